@@ -1,0 +1,114 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Net.NetworkInformation;
+using System.Timers;
+using System.Windows.Forms;
+using BraraRen.MyContral;
+using Microsoft.Win32;
+using valvalio;
+using valvalio.MyClass;
+using TorbeTro.SelteVia;
+using ZnServer.Cls;
+using KeyEventArgs = System.Windows.Forms.KeyEventArgs;
+using ZnServer.Properties;
+using Button = System.Windows.Forms.Button;
+using Label = System.Windows.Forms.Label;
+using ListBox = System.Windows.Forms.ListBox;
+using MenuStrip = System.Windows.Forms.MenuStrip;
+
+namespace ZnServer
+{
+    public partial class FrmMain : Form
+    {
+        /// <summary>
+        /// Name of the table that the logged-in user list is read from.
+        /// </summary>
+        const string _strTable = "sy_loginuser";
+        string _mjbh;
+        string _dwbm;
+        private DataTable _dtLoginUser;
+        private static DataTable _dtFymb;
+        private MenuStrip menuStrip1;
+        private ToolStripMenuItem tsmiSystem;
+        private ToolStripMenuItem menuThStart;
+        private ToolStripSeparator toolStripSeparator1;
+        private ToolStripMenuItem menuThStop;
+        private StatusStrip statusStrip1;
+        private ToolStripStatusLabel tsslStatus;
+        private NotifyIcon notifyIcon1;
+        private ContextMenuStrip contextMenuStrip1;
+        private ToolStripMenuItem tsmiShow;
+        private ToolStripSeparator toolStripSeparator2;
+        private ToolStripMenuItem tsmiGood_Button;
+        private ToolStripMenuItem tsmiChkProgram;
+        private ToolStripSeparator toolStripSeparator3;
+        private ToolStripMenuItem tsmiSetTime;
+        private ToolStripSeparator toolStripSeparator4;
+        private ToolStripMenuItem ExitAppToolStripMenuItem;
+        private ToolStripMenuItem tsmiUpSet;
+        private MyDataGridView dgvLoginUser;
+        private MyPanel myPanel1;
+        private Label lblTitle;
+        private ToolStripStatusLabel tsslTime;
+        private ToolStripMenuItem tsmiAutoFile;
+        private ToolStripStatusLabel tsslUser;
+        private ToolStripMenuItem tsmiHelp;
+        readonly MyCommon _mycommon = new MyCommon();
+        readonly BindingSource _bindingSource = new BindingSource();
+        readonly AlveMexActivation _alveMexActivation = new AlveMexActivation();
+        /// <summary>
+        /// Two System.Timers timers raise Elapsed on thread-pool threads, not the UI thread, so
+        /// handlers that touch controls need to marshal back to the form.
+        /// </summary>
+        readonly System.Timers.Timer _jlTimer = new System.Timers.Timer();
+        readonly System.Timers.Timer _timer = new System.Timers.Timer();
+        private IContainer components = null;
+
+        public FrmMain()
+        {
+            InitializeComponent();
+        }
+        private void menuThStop_Click(object sender, EventArgs e)
+        {
+            DelServerJh();
+        }
+        private void tsmiGood_Button_Click(object sender, EventArgs e)
+        {
+            Thread_GetNetOut();
+        }
+        private void menuThStart_Click(object sender, EventArgs e)
+        {
+            TsmiStartService(sender, e);
+        }
+        private void ExitAppToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+        /// <summary>
+        /// Called on a timer thread; see the note on the timers above.
+        /// </summary>
+        private void _timer_Tick(object sender, ElapsedEventArgs e)
+        {
+            FrmMainJs();
+        }
+
+        private void tsmiChkProgram_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void tsslStatus_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Runs the shared startup before the first FrmMain is created.
+        /// </summary>
+        static FrmMain()
+        {
+            obvozo.Startup();
+        }
+    }
+}

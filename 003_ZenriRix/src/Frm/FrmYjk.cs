@@ -1,0 +1,56 @@
+using System.Windows.Forms;
+using System.Data;
+using valvalio.MyClass;
+
+namespace ZenriRix.Frm
+{
+	public partial class FrmYjk : Form
+	{
+		readonly MyCommon _myCommon = new MyCommon(); 
+		readonly BindingSource _Bs医疗卡 = new BindingSource();
+		DataTable _dt医疗卡;
+		/// <summary>
+		/// Card-number column name used as a lookup key; it must match the column name in the card
+		/// table exactly.
+		/// </summary>
+		const string StrJykh = "医疗卡号";
+		const string StrDakh = "档案卡号";
+		readonly DataRow _dr;
+		string _strPatLb;
+		DataRow[] _drJkxx;
+		readonly string _strYbLx;
+		private System.ComponentModel.IContainer components = null;
+
+		private BraraRen.MyContral.MyPanel myPanel1;
+		private BraraRen.MyContral.MyPanel myPanel2;
+		private BraraRen.MyContral.MyPanel myPanel3;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
+		private BraraRen.MyContral.MyDataGridView myDataGridView1;
+		private System.Windows.Forms.Label label1;
+		private TorbeTro.MyControl.MyComboBox myComboBox1;
+		private BraraRen.MyContral.TNumEditBox tNumEditBox1;
+		private System.Windows.Forms.Label label2;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
+		private BraraRen.MyContral.MyPanel myPanel4;
+		private System.Windows.Forms.Label label3;
+		private System.Windows.Forms.Label label4;
+
+		/// <summary>
+		/// 医疗卡
+		/// </summary>
+		public FrmYjk(DataRow dr, string strYbLx)
+		{
+			_dr = dr;
+			_strYbLx = strYbLx;
+			InitializeComponent();
+		}
+
+		private void buttonCancel_Click(object sender, System.EventArgs e)
+		{
+			Close();
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using System.Data;
+using System.Windows.Forms;
+using valvalio.MyClass;
+
+namespace ZenriRix.Frm
+{
+	public partial class FrmYjkEdit : Form
+	{
+		readonly DataRow _drJkxx;
+	    readonly MyCommon _myCommon = new MyCommon();
+		private System.ComponentModel.IContainer components = null;
+
+		private BraraRen.MyContral.MyPanel myPanel1;
+		private System.Windows.Forms.TextBox textBox1;
+		private BraraRen.MyContral.TNumEditBox tNumEditBox1;
+		private TorbeTro.MyControl.MyComboBox myComboBox1;
+		private System.Windows.Forms.Label label1;
+		private System.Windows.Forms.Label label2;
+		private System.Windows.Forms.Label label3;
+		private System.Windows.Forms.Label label4;
+		private BraraRen.MyContral.MyPanel myPanel2;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+		private System.Windows.Forms.CheckBox checkBox1;
+		private System.Windows.Forms.Label label5;
+
+        /// <summary>
+        /// Edits one card-record row in place; the caller's row is changed directly, with no copy
+        /// taken.
+        /// </summary>
+        public FrmYjkEdit(DataRow drJkxx)
+		{
+			_drJkxx = drJkxx;
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,124 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using valvalio.MyClass;
+using valvalio.App;
+using ZnCfgl.Cls;
+using ZenriRix.Cls;
+using C1.Win.C1FlexGrid;
+using TorbeTro.SelteVia;
+
+
+namespace ZenriRix.Frm
+{
+	public partial class FrmZyyrqd : WeifenLuo.WinFormsUI.Docking.DockContent
+	{
+		readonly MyCommon _myCommon = new MyCommon();
+        readonly Cfgl _cfgl = new Cfgl();
+        /// <summary>
+        /// Each form creates its own YbZyClass, yet the fields inside are static, so all instances
+        /// share the same state.
+        /// </summary>
+        readonly YbZyClass _ybzyclass = new YbZyClass();
+		DataTable _dt医保住院患者信息;
+		DataTable _dt随访日期;
+		DataTable _dt随访检查记录;
+		DataTable _dt随访表;
+		/// <summary>
+		/// The follow-up tables start as empty tables rather than null, so binding before the first
+		/// load shows an empty grid instead of failing.
+		/// </summary>
+		DataTable _dt下次随访表 = new DataTable();
+		DataRow _dr医保患者;
+		DataRow _dr是与否;
+		DataTable _dtShow2 = new DataTable();
+		readonly BindingSource _bs1 = new BindingSource();
+		/// <summary>
+		/// Not readonly, unlike _bs1, _bs3 and _bs4, so this binding source may be replaced at run
+		/// time; rebind the grid after any replacement.
+		/// </summary>
+		BindingSource _bs2 = new BindingSource();
+		DataTable _dtShow3 = new DataTable();
+		readonly BindingSource _bs3 = new BindingSource();
+		DataTable _dtShow4 = new DataTable();
+		readonly BindingSource _bs4 = new BindingSource();
+		DataTable _dtShow5 = new DataTable();
+		BindingSource _bs5 = new BindingSource();
+		private System.ComponentModel.IContainer components = null;
+
+		private BraraRen.MyContral.MyPanel myPanel1;
+		private BraraRen.MyContral.MyDataGridView myDataGridView1;
+		private BraraRen.MyContral.MyDataGridView myDataGridView2;
+		private BraraRen.MyContral.MyDataGridView myDataGridView3;
+		private BraraRen.MyContral.MyDataGridView myDataGridView4;
+		private BraraRen.MyContral.MyDataGridView myDataGridView5;
+		private valvalio.MyContral.Mydatetime01 myDatetime1;
+		private BraraRen.MyContral.MyTabControl myTabControl1;
+		private System.Windows.Forms.TabPage tabPage1;
+		private System.Windows.Forms.TabPage tabPage2;
+		private System.Windows.Forms.TabPage tabPage3;
+		private System.Windows.Forms.TabPage tabPage4;
+		private System.Windows.Forms.TabPage tabPage5;
+		private BraraRen.MyContral.MyPanel myPanel2;
+		private System.Windows.Forms.Label label1;
+		private System.Windows.Forms.CheckBox checkBox1;
+		private System.Windows.Forms.CheckBox checkBox2;
+		private System.Windows.Forms.CheckBox checkBox3;
+		private System.Windows.Forms.CheckBox checkBox4;
+		private BraraRen.MyContral.MyPanel myPanel3;
+		private System.Windows.Forms.Label label2;
+		private System.Windows.Forms.CheckBox checkBox5;
+		private System.Windows.Forms.CheckBox checkBox6;
+		private System.Windows.Forms.CheckBox checkBox7;
+		private System.Windows.Forms.CheckBox checkBox8;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+		private System.Windows.Forms.ToolStrip toolStrip1;
+		private System.Windows.Forms.ToolStripButton toolStripButton1;
+		private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton1;
+		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+		private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+		private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
+		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem4;
+		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem5;
+		private System.Windows.Forms.ToolStripButton toolStripButton2;
+		private System.Windows.Forms.ToolStripComboBox toolStripComboBox1;
+		private System.Windows.Forms.ToolStripLabel toolStripLabel1;
+		private System.Windows.Forms.ToolStripButton toolStripButton3;
+		private BraraRen.MyContral.MyPanel myPanel4;
+		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem6;
+		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem7;
+
+        /// <summary>
+        /// Dockable follow-up list window that is hosted in a DockPanel rather than shown as a
+        /// dialog.
+        /// </summary>
+        public FrmZyyrqd()
+		{
+			InitializeComponent();
+		}
+
+		#region 事件函数
+		/// <summary>
+		/// 关闭
+		/// </summary>
+		private void CloseToolStripButton_Click(object sender, EventArgs e)
+		{
+			this.Close();
+		}
+		
+		/// <summary>
+		/// The toolbar button just forwards to the add-patient routine so the menu and the toolbar
+		/// share one path.
+		/// </summary>
+		private void toolStripButton_新增病人_Click(object sender, EventArgs e)
+		{
+			新增病人();
+		}
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,54 @@
+using System.Data;
+using System.Windows.Forms;
+using valvalio.MyClass;
+
+namespace ZenriRix.Frm
+{
+	public partial class Frm住院诊断编辑 : Form
+	{
+	    readonly string _strYBLX;
+		readonly DataTable _dtDiag;
+        private static readonly MyCommon _mycommon = new MyCommon();
+		private System.ComponentModel.IContainer components = null;
+
+		private BraraRen.MyContral.MyPanel myPanel1;
+		private BraraRen.MyContral.MyPanel myPanel2;
+		private System.Windows.Forms.ToolStrip toolStrip1;
+		private System.Windows.Forms.ToolStripButton toolStripButton1;
+		private System.Windows.Forms.ToolStripButton toolStripButton2;
+		private System.Windows.Forms.ToolStripLabel toolStripLabel1;
+		private System.Windows.Forms.ToolStripComboBox toolStripComboBox1;
+		private System.Windows.Forms.ToolStripButton toolStripButton3;
+		private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+		private TorbeTro.MyControl.MyTextBox myTextBox1;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+		private TorbeTro.MyControl.MyTextBox myTextBox2;
+		private System.Windows.Forms.Label label1;
+		private TorbeTro.MyControl.MyTextBox myTextBox3;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+		private TorbeTro.MyControl.MyTextBox myTextBox4;
+		private System.Windows.Forms.Label label2;
+		private TorbeTro.MyControl.MyTextBox myTextBox5;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
+		private TorbeTro.MyControl.MyTextBox myTextBox6;
+		private System.Windows.Forms.Label label3;
+		private System.Windows.Forms.Panel panel1;
+		private TorbeTro.MyControl.MyTextBox myTextBox7;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
+		private TorbeTro.MyControl.MyTextBox myTextBox8;
+		private System.Windows.Forms.Label label4;
+		private System.Windows.Forms.Label label5;
+		private TorbeTro.MyControl.MyComboBox myComboBox1;
+
+        /// <summary>
+        /// The insurance type is read once per open form, and the diagnosis table stays null for
+        /// the life of the form.
+        /// </summary>
+        public Frm住院诊断编辑()
+		{
+			_strYBLX = CfPublic.GetYbLx();
+			_dtDiag = null;
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,272 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using WeifenLuo.WinFormsUI.Docking;
+using ZnCfgl.Cls;
+using TorbeTro.MyControl;
+using valvalio.MyClass;
+using IxleRen.YkClass;
+
+namespace ZenriRix.FrmFsz
+{
+    public partial class FrmYzgl : DockContent
+    {
+        /// <summary>
+        /// Configuration helper shared by this form; created once per form instance and never
+        /// replaced, as it is readonly.
+        /// </summary>
+        private readonly Cfgl cfgl = new Cfgl();
+        private readonly MyCommon myCommon = new MyCommon();
+        /// <summary>
+        /// Master/detail pair: bsMaster and bsSlave wrap dtMaster and dtSlave, so both tables must
+        /// be reassigned through these sources for the grids to see new data.
+        /// </summary>
+        private readonly BindingSource bsMaster = new BindingSource();
+        private DataTable dtMaster;
+        private readonly BindingSource bsSlave = new BindingSource();
+        private DataTable dtSlave;
+        private DataRow drPatient;
+        /// <summary>
+        /// Money amounts are kept as decimal so sums of charges do not pick up binary rounding
+        /// errors.
+        /// </summary>
+        private decimal totalAmount;
+        private decimal prepaidAmount;
+        private decimal balanceAmount;
+        private decimal limitAmount;
+        private DataRowView currentRowView;
+        private DataTable dtOrders;
+        private DataTable dtDrugs;
+        private DataTable dtItems;
+        private DataRow[] selectedRows;
+        /// <summary>
+        /// Starts as an empty string rather than null so it can be concatenated or compared without
+        /// a null check.
+        /// </summary>
+        private string filterText = "";
+        private DataTable dtFrequency;
+        private string currentZyh;
+        private readonly string startParameter;
+        private string selectedCode;
+        private string[] codeParts;
+        /// <summary>
+        /// Read once at construction; a change to this setting is seen only by forms opened
+        /// afterwards.
+        /// </summary>
+        private readonly string ybLx = CfPublic.GetYbLx();
+        /// <summary>
+        /// Also fixed for the life of the form, so whether prices may be edited cannot change while
+        /// it is open.
+        /// </summary>
+        private readonly bool canEditPrice = ZnYkClass.GetEditYpjg();
+        private readonly Zxycf zxycf = new Zxycf();
+        private IContainer components = null;
+
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private TextBox textBox1;
+        private Label label1;
+        private BraraRen.MyContral.MyPanel myPanel2;
+        private Label label2;
+        private Label label3;
+        private Label label4;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private Label label5;
+        private Label label6;
+        private Label label7;
+        private BraraRen.MyContral.MyPanel myPanel3;
+        private BraraRen.MyContral.MyPanel myPanel4;
+        private Label label8;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
+        private BraraRen.MyContral.MyDataGridView gridMaster;
+        private MyComboBox myComboBox1;
+        private Label label9;
+        private MyComboBox myComboBox2;
+        private Label label10;
+        private valvalio.MyContral.MyNumericUpDown myNumericUpDown1;
+        private Label label11;
+        private ToolStrip toolStrip1;
+        private ToolStripButton toolStripButton1;
+        private ToolStripButton toolStripButton2;
+        private Panel panel1;
+        private BraraRen.MyContral.MyPanel myPanel5;
+        private CheckBox checkBox1;
+        private ToolStripSeparator toolStripSeparator1;
+        private ToolStrip toolStrip2;
+        private ToolStripDropDownButton toolStripDropDownButton1;
+        private ToolStripMenuItem toolStripMenuItem1;
+        private ToolStripSeparator toolStripSeparator2;
+        private ToolStripMenuItem toolStripMenuItem2;
+        private ToolStripDropDownButton toolStripDropDownButton2;
+        private ToolStripMenuItem toolStripMenuItem3;
+        private ToolStripMenuItem toolStripMenuItem4;
+        private ContextMenuStrip contextMenuStrip1;
+        private ToolStripMenuItem toolStripMenuItem5;
+        private ToolStripMenuItem toolStripMenuItem6;
+        private ToolStripMenuItem toolStripMenuItem7;
+        private ToolStripMenuItem toolStripMenuItem8;
+        private ToolStripMenuItem toolStripMenuItem9;
+        private ToolStripMenuItem toolStripMenuItem10;
+        private ToolStripMenuItem toolStripMenuItem11;
+        private ToolStripMenuItem toolStripMenuItem12;
+        private ToolStripSeparator toolStripSeparator3;
+        private ToolStripMenuItem toolStripMenuItem13;
+        private ToolStripSeparator toolStripSeparator4;
+        private ToolStripSeparator toolStripSeparator5;
+        private ToolStripMenuItem toolStripMenuItem14;
+        private ToolStripMenuItem toolStripMenuItem15;
+        private ToolStripMenuItem toolStripMenuItem16;
+        private ToolStripMenuItem toolStripMenuItem17;
+        private ToolStripSeparator toolStripSeparator6;
+        private ToolStripMenuItem toolStripMenuItem18;
+        private ToolStripMenuItem toolStripMenuItem19;
+        private ToolStripMenuItem toolStripMenuItem20;
+        private ToolStripMenuItem toolStripMenuItem21;
+        private ToolStripSeparator toolStripSeparator7;
+        private ToolStripMenuItem toolStripMenuItem22;
+        private ToolStripSeparator toolStripSeparator8;
+        private Label label12;
+        private BraraRen.MyContral.MyPanel myPanel6;
+        private Panel panel2;
+        private ToolStripMenuItem toolStripMenuItem23;
+        private ToolStripMenuItem toolStripMenuItem24;
+        private ToolStripMenuItem toolStripMenuItem25;
+        private ToolStripMenuItem toolStripMenuItem26;
+        private ToolStripMenuItem toolStripMenuItem27;
+        private ToolStripMenuItem toolStripMenuItem28;
+        private ToolStripMenuItem toolStripMenuItem29;
+        private ToolStripSeparator toolStripSeparator9;
+        private ToolStripMenuItem toolStripMenuItem30;
+        private ToolStripMenuItem toolStripMenuItem31;
+        private ToolStripMenuItem toolStripMenuItem32;
+        private ToolStripMenuItem toolStripMenuItem33;
+        private ToolStripMenuItem toolStripMenuItem34;
+        private ToolStripButton toolStripButton3;
+        private MyComboBox myComboBox3;
+        private Label label13;
+        private ToolStripDropDownButton toolStripDropDownButton3;
+        private ToolStripMenuItem toolStripMenuItem35;
+        private ToolStripMenuItem toolStripMenuItem36;
+        private ToolStripSeparator toolStripSeparator10;
+        private ToolStripMenuItem toolStripMenuItem37;
+        private Label label14;
+        private Label label15;
+        private Label label16;
+        private Label label17;
+        private ContextMenuStrip contextMenuStrip2;
+        private ToolStripMenuItem toolStripMenuItem38;
+        private ToolStripSeparator toolStripSeparator11;
+        private ToolStripMenuItem toolStripMenuItem39;
+        private ToolStripLabel toolStripLabel1;
+        private ToolStripComboBox toolStripComboBox1;
+        private BraraRen.MyContral.MyPanel myPanel7;
+        private RadioButton radioButton1;
+        private RadioButton radioButton2;
+        private RadioButton radioButton3;
+        private BraraRen.MyContral.TNumEditBox tNumEditBox1;
+        private ToolStripButton toolStripButton4;
+        private MyC1FlexGrid myC1FlexGrid1;
+        private CheckBox checkBox2;
+        private ToolStripButton toolStripButton5;
+        private ToolStripMenuItem toolStripMenuItem40;
+        private ToolStripSeparator toolStripSeparator12;
+        private ToolStripSeparator toolStripSeparator13;
+        private ToolStripMenuItem toolStripMenuItem41;
+        private Panel panel3;
+        private RadioButton radioButton4;
+        private RadioButton radioButton5;
+        private MyComboBox myComboBox4;
+        private Label label18;
+        private Panel panel4;
+        private ToolStripButton toolStripButton6;
+        private Label label19;
+        private MyTextNumBox myTextNumBox1;
+        private ToolStripDropDownButton toolStripDropDownButton4;
+        private ToolStripMenuItem toolStripMenuItem42;
+        private ToolStripMenuItem toolStripMenuItem43;
+        private ToolStripMenuItem toolStripMenuItem44;
+        private ToolStripMenuItem toolStripMenuItem45;
+        private Label label20;
+        private Label label21;
+        private ToolStripSeparator toolStripSeparator14;
+        private ToolStripMenuItem toolStripMenuItem46;
+        private ToolStripMenuItem toolStripMenuItem47;
+        private ToolStripSeparator toolStripSeparator15;
+        private ToolStripSeparator toolStripSeparator16;
+        private ToolStripMenuItem toolStripMenuItem48;
+        private ToolStripMenuItem toolStripMenuItem49;
+        private ToolStripTextBox toolStripTextBox1;
+        private MyComboBox myComboBox5;
+        private ToolStripMenuItem toolStripMenuItem50;
+        private ToolStripMenuItem toolStripMenuItem51;
+        private ToolStripSeparator toolStripSeparator17;
+        private TableLayoutPanel tableLayoutPanel1;
+        private Panel panel5;
+        private MyTextBox myTextBox1;
+        private Label label22;
+        private Panel panel6;
+        private MyTextBox myTextBox2;
+        private Label label23;
+        private Panel panel7;
+        private MyTextBox myTextBox3;
+        private Label label24;
+        private valvalio.MyContral.MyNumericUpDown myNumericUpDown2;
+        private Label label25;
+
+        /// <summary>
+        /// parameter must not be null, since Trim is called on it before anything else; surrounding
+        /// spaces are removed so later comparisons match.
+        /// </summary>
+        public FrmYzgl(string parameter)
+        {
+            // Stored before InitializeComponent so any handler raised during designer setup
+            // already sees the trimmed value.
+            this.startParameter = parameter.Trim();
+            this.InitializeComponent();
+        }
+
+        private void HidePanel()
+        {
+            this.myPanel2.Visible = false;
+        }
+
+        /// <summary>
+        /// Shared click handler for tool items; the 0 passed on is the only value this handler
+        /// supplies, and DoToolAction tells the items apart by sender.
+        /// </summary>
+        private void ToolItem_Click(object sender, EventArgs e)
+        {
+            this.DoToolAction(sender, e, 0);
+        }
+
+        /// <summary>
+        /// Any mouse click on a cell, header included, refreshes the detail view for the current
+        /// order.
+        /// </summary>
+        private void gridMaster_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            this.ShowOrderDetail();
+        }
+
+        private void tlbExit_Click(object sender, EventArgs e)
+        {
+            base.Close();
+        }
+
+        private void tlbHelp_Click(object sender, EventArgs e)
+        {
+            TorbeTro.SelteVia.ZnGeneral.ShowHelp("3502");
+        }
+
+        /// <summary>
+        /// Delegates to the shared Zxycf instance, passing the clicked control so it can tell which
+        /// item raised the query.
+        /// </summary>
+        private void tlbQueryLr_Click(object sender, EventArgs e)
+        {
+            this.zxycf.QueryLr(sender);
+        }
+    }
+}

@@ -1,0 +1,114 @@
+using BraraRen.MyContral;
+using WeifenLuo.WinFormsUI.Docking;
+using System.Windows.Forms;
+using System;
+using System.Data;
+using TorbeTro.SelteVia;
+using ZenriRix.Cls;
+using ZnCfgl.Cls;
+
+namespace ZenriRix.FrmFsz
+{
+    public partial class FrmYzqd : DockContent
+    {
+        /*私有变量 */
+        /*=====================*/
+        private readonly valvalio.MyClass.MyCommon _common = new valvalio.MyClass.MyCommon();
+        /// <summary>
+        /// Each form creates its own helper instances, so no helper state is shared between open
+        /// windows.
+        /// </summary>
+        private readonly ZnCfgl.Cls.Cfgl _cfgl = new ZnCfgl.Cls.Cfgl();
+
+        private DataTable _table1;
+        private DataTable _table2;
+        private DataTable _table3;
+        private DataTable _table4;
+        private DataTable _table5;
+        /// <summary>
+        /// Each BindingSource is created once and kept for the form's life, so rebinding replaces
+        /// its data source rather than the object.
+        /// </summary>
+        private readonly BindingSource _bindingSource1 = new BindingSource();
+        private readonly BindingSource _bindingSource2 = new BindingSource();
+        private readonly BindingSource _bindingSource3 = new BindingSource();
+        private readonly BindingSource _bindingSource4 = new BindingSource();
+        private System.ComponentModel.IContainer components = null;
+        
+        private MyPanel panel1;
+        private RowMergeView rowMergeView1;
+        private MyPanel panel2;
+        private RadioButton radioButton1;
+        private RadioButton radioButton2;
+        private MyPanel panel3;
+        private RadioButton radioButton3;
+        private RadioButton radioButton4;
+        private RadioButton radioButton5;
+        private valvalio.MyContral.MyButtonPelmenia button1;
+        private MyTabControl tabControl1;
+        private TabPage tabPage1;
+        private TabPage tabPage2;
+        private TabPage tabPage3;
+        private TabPage tabPage4;
+        private RowMergeView rowMergeView2;
+        private RowMergeView rowMergeView3;
+        private RowMergeView rowMergeView4;
+        private valvalio.MyContral.MyButtonPelmenia button2;
+        private MyPanel panel4;
+        private RadioButton radioButton6;
+        private RadioButton radioButton7;
+        private valvalio.MyContral.MyButtonPelmenia button3;
+        private ContextMenuStrip contextMenuStrip1;
+        private ToolStripMenuItem toolStripMenuItem1;
+        private ToolStripMenuItem toolStripMenuItem2;
+        private ToolStripMenuItem toolStripMenuItem3;
+        private ToolStripMenuItem toolStripMenuItem4;
+        private ToolStripSeparator toolStripSeparator1;
+        private valvalio.MyContral.MyButtonPelmenia button4;
+
+
+        /*构造函数 */
+        /*=======================*/
+
+        public FrmYzqd()
+        {
+            // The component initialisation is the only constructor step; the tables stay null
+            // until something assigns them.
+            O0O11101OO1O0Ol01lO();
+        }
+
+
+        /*功能函数 */
+        /*==========================*/
+
+        /*事件 */
+        /*=====================*/
+        private void Grid_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// The menu and cell handlers are empty, so wiring events to them currently has no effect.
+        /// </summary>
+        private void MenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Close_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// The key passed here selects which help topic opens; changing it changes the topic shown.
+        /// </summary>
+        private void Help_Click(object sender, EventArgs e)
+        {
+            /*帮助*/
+            ZnGeneral.ShowHelp("4002");
+        }
+
+        /*---------------------*/
+    }
+
+}

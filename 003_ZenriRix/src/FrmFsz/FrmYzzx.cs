@@ -1,0 +1,114 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using C1.Win.C1FlexGrid;
+using BraraRen.MyContral;
+using valvalio.MyClass;
+using valvalio.MyContral;
+using TorbeTro.SelteVia;
+using ZenriRix.Cls;
+
+namespace ZenriRix.FrmFsz
+{
+    /// <summary>
+    /// 医嘱执行表
+    /// </summary>
+    public partial class FrmYzzx : Form
+    {
+        /// <summary>
+        /// Time the current query started; used to judge the period being shown.
+        /// </summary>
+        private DateTime startTime;
+        private DataTable dtZyZyq;
+        private DataTable dtMaster;
+        private DataTable dtDetail;
+        private DataTable dtPrint;
+        /// <summary>
+        /// Ward row passed in by the caller; readonly, so the form stays tied to that ward for its
+        /// lifetime.
+        /// </summary>
+        private readonly DataRow _dr;
+        private string sqlWhere;
+        private MyPanel panel11;
+        private MyButtonPelmenia btExit;
+        private MyButtonPelmenia btPrint;
+        private MyButtonPelmenia btQuery;
+        private MyButtonPelmenia btPreView;
+        private MyButtonPelmenia btTime;
+        private MyButtonPelmenia btnEdit;
+
+        
+        #region
+
+        private MyPanel panel6;
+        private ContextMenuStrip contextMenuStrip1;
+        private ToolStripMenuItem toolStripMenuItem1;
+        private ToolStripMenuItem toolStripMenuItem2;
+        private ToolStripMenuItem toolStripMenuItem3;
+        private ToolStripSeparator toolStripSeparator1;
+        private ToolStripMenuItem toolStripMenuItem4;
+        #endregion
+        private MyPanel panel4;
+
+        #region
+
+        private MyPanel panel5;
+        private RadioButton rdbYbSj;
+        private RadioButton rdbZxSj;
+        private RadioButton rabCzSj;
+        private RadioButton rbkbYz;
+        private RadioButton rdbZxTs;
+        private RadioButton rbkqEnd;
+        private RadioButton rdbDayEnd;
+        #endregion
+        private MyDataGridView gridMaster;
+        private MyButtonPelmenia button1;
+        #region
+
+        private MyButtonPelmenia btnexit;
+
+        private Panel panel1;
+        #endregion
+
+        private Panel panel2;
+        private Label label1;
+        private StatusStrip statusStrip1;
+        private ToolStripStatusLabel toolStripStatusLabel1;
+        private ToolStripStatusLabel toolStripStatusLabel2;
+        private ToolStripStatusLabel toolStripStatusLabel3;
+        private RadioButton rbdOther;
+        private RadioButton rdbZt;
+        private RadioButton radioButton1;
+        private RadioButton radioButton2;
+        private Label label2;
+        
+
+        #region 实体对象
+
+        private readonly MyCommon myCommon = new MyCommon();
+        private readonly YzjzClass yzjzClass = new YzjzClass();
+        private readonly BindingSource bsMaster = new BindingSource();
+        #endregion
+        private IContainer components = null;
+
+        /// <summary>
+        /// Lets the caller supply or read the table directly; no copy is made, so both sides share
+        /// one DataTable.
+        /// </summary>
+        public DataTable DtZyZyq
+        {
+            get { return dtZyZyq; }
+            set { dtZyZyq = value; }
+        }
+        /// <summary>
+        /// _bqinfo is stored before InitializeComponent so designer-raised events can already read
+        /// it.
+        /// </summary>
+        public FrmYzzx(DataRow _bqinfo)
+        {
+            this._dr = _bqinfo;
+            this.InitializeComponent();
+        }
+    }
+}

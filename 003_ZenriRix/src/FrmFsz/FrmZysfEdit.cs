@@ -1,0 +1,98 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using C1.Win.C1FlexGrid;
+using BraraRen.MyContral;
+using ZnCfgl.Cls;
+using valvalio.MyClass;
+using TorbeTro.SelteVia;
+using ZenriRix.Cls;
+
+namespace ZenriRix.FrmFsz
+{
+    public partial class FrmZysfEdit : Form
+    {
+        private readonly Cfgl cfgl = new Cfgl();
+        private readonly MyCommon myCommon = new MyCommon();
+        /// <summary>
+        /// Public so the caller can read back the table after editing; it is the same object passed
+        /// into the constructor.
+        /// </summary>
+        public DataTable _dtYpxxb;
+        private readonly BindingSource bsMaster = new BindingSource();
+        private DataTable dtMaster;
+        private readonly BindingSource bsSlave = new BindingSource();
+        private DataTable dtSlave;
+        private DataTable dtItems;
+        /// <summary>
+        /// Starts empty, not null, so string comparisons on it need no null check.
+        /// </summary>
+        private string _type = "";
+        private DataRow[] selectedRows;
+        private DataTable dtCharge;
+        private DataRow drPatient;
+        private DataTable dtTemp;
+        private readonly YbZyClass ybZyClass = new YbZyClass();
+        /// <summary>
+        /// Read once when the form is created; a later change to this setting is not seen by an
+        /// open form.
+        /// </summary>
+        private readonly string ybLx = CfPublic.GetYbLx();
+        #region
+
+        private IContainer components = null;
+        private Panel panel4;
+        private MyDataGridView gridMaster;
+        private WhDataGridView gridSlave;
+        private SplitContainer splitContainer1;
+        private Panel panel1;
+        private Panel panel3;
+
+        #region 
+
+        private ToolStrip toolStrip1;
+        private ToolStripLabel lbLb;
+        private ToolStripComboBox tscLb;
+        private ToolStripButton tbUpdate;
+        private ToolStripButton toolStripButton1;
+        private ToolStripButton tbDelete;
+        private ToolStripButton tbSave;
+        private ToolStripButton tbExit;
+        private ToolStripButton toolStripButton2;
+        private ToolStripButton toolStripButton3;
+        #endregion
+        #endregion
+
+        /// <summary>
+        /// _dr is the patient row and _dt the lookup table; both are kept by reference and set
+        /// before controls are built.
+        /// </summary>
+        public FrmZysfEdit(DataRow _dr, DataTable _dt)
+        {
+            this.drPatient = _dr;
+            this._dtYpxxb = _dt;
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// Forces panel1 to repaint, as some changes do not trigger a redraw by themselves.
+        /// </summary>
+        private void RefreshPanel(object sender, EventArgs e)
+        {
+            this.panel1.Refresh();
+        }
+
+        /// <summary>
+        /// Event-shaped wrapper so LoadDetail can be hooked straight to a control event.
+        /// </summary>
+        private void ReloadData(object sender, EventArgs e)
+        {
+            this.LoadDetail();
+        }
+
+        private void gridSlave_CellChanged(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.Data;
+using System.Windows.Forms;
+using TorbeTro.SelteVia;
+using ZnCfgl.Cls;
+
+namespace ZenriRix.FrmFsz
+{
+    public partial class Rrm历史中处方查询 : Form
+    {
+        /*成员变量 */
+        /*====================*/
+        private readonly string _key;
+        private DataTable _table;
+        private ListBox listBox1;
+        private TextBox textBox1;
+        private System.ComponentModel.IContainer components = null;
+
+        /*构造函数 */
+        /*===================*/
+        public Rrm历史中处方查询(string key)
+        {
+            // The key is stored before initialisation so the lookup can use it.
+            _key = key;
+            O00OO0lO10OOlO001l1();
+        }
+
+        /*functions*/
+        /*========*/
+
+    }
+}

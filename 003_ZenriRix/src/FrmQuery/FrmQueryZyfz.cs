@@ -1,0 +1,79 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using valvalio.MyClass;
+using C1.Win.C1FlexGrid;
+
+namespace ZenriRix.FrmQuery
+{
+	/// <summary>
+	/// 费用查询
+	/// </summary>
+	public partial class FrmQueryZyfz : WeifenLuo.WinFormsUI.Docking.DockContent
+	{
+		/// <summary>
+		/// Filled by the query; stays null until the first query runs, so bindings must allow for
+		/// that.
+		/// </summary>
+		DataTable _dtShow;
+		DataTable _dtFzlb;
+		readonly MyCommon _myCommon = new MyCommon(); 
+		readonly BindingSource _bsShow = new BindingSource() ;
+		/// <summary>
+		/// Group categories get their own binding source so the category filter and the result grid
+		/// move independently.
+		/// </summary>
+		readonly BindingSource _bsFzlb = new BindingSource();
+		private System.ComponentModel.IContainer components = null;
+
+		private BraraRen.MyContral.MyPanel myPanel1;
+		private BraraRen.MyContral.MyPanel myPanel2;
+		private System.Windows.Forms.Label label1;
+		private BraraRen.MyContral.TTextBoxEx tTextBoxEx1;
+		private BraraRen.MyContral.MyPanel myPanel3;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
+		private valvalio.MyContral.Mydatetime05 myDatetime1;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
+		private System.Windows.Forms.Label label2;
+		private TorbeTro.MyControl.MyComboBox myComboBox1;
+		private System.Windows.Forms.Label label3;
+		private TorbeTro.MyControl.MyComboBox myComboBox2;
+		private System.Windows.Forms.Label label4;
+		private TorbeTro.MyControl.MyComboBox myComboBox3;
+		private BraraRen.MyContral.MyPanel myPanel4;
+		private System.Windows.Forms.SplitContainer splitContainer1;
+		private RowMergeView rowMergeView1;
+		private BraraRen.MyContral.MyPanel myPanel5;
+		private BraraRen.MyContral.MyDataGridView myDataGridView1;
+		private BraraRen.MyContral.MyPanel myPanel6;
+		private System.Windows.Forms.Label label5;
+		private System.Windows.Forms.RadioButton radioButton1;
+		private System.Windows.Forms.RadioButton radioButton2;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia6;
+
+		public FrmQueryZyfz()
+		{
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// 关闭
+		/// </summary>
+		private void CloseToolStripButton_Click(object sender, System.EventArgs e)
+		{
+			Close();
+		}
+
+		/// <summary>
+		/// Repaints on scroll so the merged-row grid does not leave stale drawing behind while the
+		/// form scrolls.
+		/// </summary>
+		private void FrmQueryZyfz_Scroll(object sender, ScrollEventArgs e)
+		{
+			this.Refresh();
+		}
+	}
+}

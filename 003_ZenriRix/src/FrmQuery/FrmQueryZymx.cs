@@ -1,0 +1,75 @@
+using System;
+using System.Data;
+using System.Collections;
+using System.Windows.Forms;
+using valvalio.MyClass;
+using C1.Win.C1FlexGrid;
+using valvalio.App;
+using TorbeTro.SelteVia;
+
+namespace ZenriRix.FrmQuery
+{
+	/// <summary>
+	/// 费用查询
+	/// </summary>
+	public partial class FrmQueryZymx : WeifenLuo.WinFormsUI.Docking.DockContent
+	{
+		readonly MyCommon _myCommon = new MyCommon();
+		DataTable _dtShow;
+		/// <summary>
+		/// Not initialised here; code that reads it before the first query must handle null.
+		/// </summary>
+		Hashtable _ht;
+		readonly BindingSource _bindingSource1 = new BindingSource();
+		private System.ComponentModel.IContainer components = null;
+
+		private BraraRen.MyContral.MyPanel myPanel1;
+		private BraraRen.MyContral.MyPanel myPanel2;
+		private System.Windows.Forms.Label label1;
+		private BraraRen.MyContral.TTextBoxEx tTextBoxEx1;
+		private BraraRen.MyContral.MyPanel myPanel3;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
+		private System.Windows.Forms.Label label2;
+		private BraraRen.MyContral.MyPanel myPanel4;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia6;
+		private TorbeTro.MyControl.MyC1FlexGrid myC1FlexGrid1;
+		private TorbeTro.MyControl.MyPanel myPanel5;
+		private System.Windows.Forms.TextBox textBox1;
+		private System.Windows.Forms.Label label3;
+		private TorbeTro.MyControl.MyComboBox myComboBox1;
+		private System.Windows.Forms.Label label4;
+		private System.Windows.Forms.CheckBox checkBox1;
+		private System.Windows.Forms.CheckBox checkBox2;
+		private System.Windows.Forms.Label label5;
+		private TorbeTro.MyControl.MyDateTime10 myDateTime1;
+		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia7;
+
+		/// <summary>
+		/// 费用查询
+		/// </summary>
+		public FrmQueryZymx()
+		{
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// 关闭
+		/// </summary>
+		private void CloseToolStripButton_Click(object sender, System.EventArgs e)
+		{
+			Close();
+		}
+
+		/// <summary>
+		/// Opens help topic 350801, the fee detail page.
+		/// </summary>
+		private void 帮助_Click(object sender, System.EventArgs e)
+		{
+			ZnGeneral.ShowHelp("350801");
+		}
+	}
+}

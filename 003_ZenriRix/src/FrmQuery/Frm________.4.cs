@@ -1,0 +1,118 @@
+namespace ZenriRix.FrmQuery {
+    using System;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Windows.Forms;
+    using WeifenLuo.WinFormsUI.Docking;
+    using ZnCfgl.Cls;
+    using ZenriRix.Cls;
+    using MyButtonPelmenia = valvalio.MyContral.MyButtonPelmenia;
+    using MyCommon = valvalio.MyClass.MyCommon;
+    using MyDataGridView = BraraRen.MyContral.MyDataGridView;
+    using MyPanel = BraraRen.MyContral.MyPanel;
+    using MyTabControl = BraraRen.MyContral.MyTabControl;
+    using Mydatetime01 = valvalio.MyContral.Mydatetime01;
+
+    public partial class Frm出院患者一日清单 : DockContent {
+        private DataTable _dtSource1;
+        private DataTable _dtSource2;
+        private DataTable _dtSource3;
+        private DataTable _dtSource4;
+        private DataTable _dtSource5;
+        private MyPanel panelTop;
+        private MyDataGridView dgvPatients;
+        private MyDataGridView dgvList1;
+        private MyDataGridView dgvList2;
+        private MyDataGridView dgvList3;
+        private MyDataGridView dgvList4;
+        private Mydatetime01 dateRange;
+        private MyTabControl tabMain;
+        private TabPage tabPage1;
+        private TabPage tabPage2;
+        private TabPage tabPage3;
+        private TabPage tabPage4;
+        private TabPage tabPage5;
+        /// <summary>
+        /// Both rows are null until assigned, so code reading them must allow for that.
+        /// </summary>
+        private DataRow _row1;
+        private DataRow _row2;
+        private MyPanel panelItemTypes;
+        private CheckBox chkType1;
+        private CheckBox chkType2;
+        private CheckBox chkType3;
+        private CheckBox chkType4;
+        private MyPanel panelSummaryTypes;
+        private Label lblSummaryTypes;
+        private CheckBox chkSummaryType1;
+        private CheckBox chkSummaryType2;
+        private CheckBox chkSummaryType3;
+        private CheckBox chkSummaryType4;
+        private Label lblItemTypes;
+        private MyButtonPelmenia btnQuery;
+        private ToolStrip toolStrip;
+        /// <summary>
+        /// Both list tables start empty, not null, so code reading them before a query sees zero
+        /// rows.
+        /// </summary>
+        private DataTable _dtList1 = new DataTable();
+        private DataTable _dtList2 = new DataTable();
+        private readonly MyCommon _myCommon = new MyCommon();
+        private readonly Cfgl _cfgl = new Cfgl();
+        private readonly YbZyClass _ybZyClass = new YbZyClass();
+        private readonly BindingSource _bindingSource1 = new BindingSource();
+        /// <summary>
+        /// Not readonly, unlike the other binding sources here, so it can be replaced. Anything
+        /// bound to the old instance would keep pointing at it.
+        /// </summary>
+        private BindingSource _bindingSource2 = new BindingSource();
+        private DataTable _dataTable1 = new DataTable();
+        private readonly BindingSource _bindingSource3 = new BindingSource();
+        private DataTable _dataTable2 = new DataTable();
+        private readonly BindingSource _bindingSource4 = new BindingSource();
+        private DataTable _dataTable3 = new DataTable();
+        private BindingSource _bindingSource5 = new BindingSource();
+        private IContainer components = null;
+        private ToolStripButton tsbQuery;
+        private ToolStripDropDownButton tsbPrintMenu;
+        private ToolStripMenuItem menuItem1;
+        private ToolStripSeparator menuSeparator1;
+        private ToolStripMenuItem menuItem2;
+        private ToolStripSeparator menuSeparator2;
+        private ToolStripMenuItem menuItem3;
+        private ToolStripMenuItem menuItem4;
+        private ToolStripMenuItem menuItem5;
+        private ToolStripButton tsbExport;
+        /// <summary>
+        /// The department is picked in the toolbar through a ToolStripComboBox rather than a
+        /// separate combo control.
+        /// </summary>
+        private ToolStripComboBox tscboDepartment;
+        private ToolStripLabel tslDepartment;
+        private ToolStripButton tsbClose;
+        private MyPanel panelBottom;
+        private ToolStripMenuItem menuItem6;
+        private ToolStripMenuItem menuItem7;
+        private ToolStripLabel tslSearch;
+        private ToolStripTextBox tstSearch;
+
+        public Frm出院患者一日清单() {
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// Closing through the Form base still raises FormClosing and FormClosed as usual.
+        /// </summary>
+        private void tsbClose_Click(object sender, EventArgs e) {
+            base.Close();
+        }
+
+        /// <summary>
+        /// The toolbar query only calls RefreshData. Put query changes there so every caller of
+        /// RefreshData gets them.
+        /// </summary>
+        private void tsbQuery_Click(object sender, EventArgs e) {
+            this.RefreshData();
+        }
+    }
+}

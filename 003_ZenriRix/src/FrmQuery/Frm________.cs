@@ -1,0 +1,66 @@
+namespace ZenriRix.FrmQuery {
+    using System;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Windows.Forms;
+    using WeifenLuo.WinFormsUI.Docking;
+    using ZenriRix.Cls;
+    using MyButtonPelmenia = valvalio.MyContral.MyButtonPelmenia;
+    using MyComboBox = TorbeTro.MyControl.MyComboBox;
+    using MyCommon = valvalio.MyClass.MyCommon;
+    using MyDataGridView = BraraRen.MyContral.MyDataGridView;
+    using MyPanel = BraraRen.MyContral.MyPanel;
+    using MyTabControl = BraraRen.MyContral.MyTabControl;
+    using Mydatetime01 = valvalio.MyContral.Mydatetime01;
+
+    public partial class Frm住院一日清单汇总 : DockContent {
+        private DataTable _dtSource;
+        private MyPanel panelTop;
+        private MyPanel panelButtons;
+        private MyButtonPelmenia btnQuery;
+        private MyButtonPelmenia btnPrint;
+        private MyButtonPelmenia btnClose;
+        private MyDataGridView dgvList1;
+        private MyDataGridView dgvList2;
+        private MyDataGridView dgvList3;
+        private MyPanel panelFilter;
+        private Mydatetime01 dateRange;
+        private Label lblItemTypes;
+        private CheckBox chkType1;
+        private CheckBox chkType2;
+        private CheckBox chkType3;
+        private CheckBox chkType4;
+        private MyComboBox cboDepartment;
+        private Label lblDepartment;
+        private MyTabControl tabMain;
+        private TabPage tabPage1;
+        private TabPage tabPage2;
+        private TabPage tabPage3;
+        private readonly MyCommon _myCommon = new MyCommon();
+        private readonly YbZyClass _ybZyClass = new YbZyClass();
+        private readonly BindingSource _bindingSource1 = new BindingSource();
+        private DataTable _dataTable1 = new DataTable();
+        private readonly BindingSource _bindingSource2 = new BindingSource();
+        private DataTable _dataTable2 = new DataTable();
+        private readonly BindingSource _bindingSource3 = new BindingSource();
+        private DataTable _dataTable3 = new DataTable();
+        private readonly BindingSource _bindingSource4 = new BindingSource();
+        private readonly DataTable _dataTable4 = null;
+        private IContainer components = null;
+
+        /// <summary>
+        /// Field initializers run before this body, so the helpers, tables and binding sources
+        /// already exist when InitializeComponent runs.
+        /// </summary>
+        public Frm住院一日清单汇总() {
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// Closing through the Form base still raises FormClosing and FormClosed as usual.
+        /// </summary>
+        private void btnClose_Click(object sender, EventArgs e) {
+            base.Close();
+        }
+    }
+}

@@ -1,0 +1,146 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using ZnCfgl.Cls;
+
+namespace ZnWzGl.Frm
+{
+    public partial class FrmRkEdit : Form
+    {
+        /// <summary>
+        /// Detail table for goods-received lines. Keep it matched with the header table used by the
+        /// goods-received browser.
+        /// </summary>
+        private const string _strTableMx = "WZ_RKMX";
+        /// <summary>
+        /// The three tables start null and must be filled before any code reads them.
+        /// </summary>
+        private DataTable dataTable1 = null;
+        private DataTable dataTable2 = null;
+        private DataTable dataTable3 = null;
+        /// <summary>
+        /// Readonly: the row being edited is fixed for the life of the dialog. Open a new dialog to
+        /// edit a different row.
+        /// </summary>
+        private readonly DataRow editRow;
+        private Label label1;
+        private Label label2;
+        private Label label3;
+        private Label label4;
+        private Label label5;
+        private TorbeTro.MyControl.MyComboBox comboBox1;
+        private TorbeTro.MyControl.MyComboBox comboBox2;
+        private Label label6;
+        private TorbeTro.MyControl.MyTextBox myTextBox1;
+        private Label label7;
+        private TorbeTro.MyControl.MyComboBox comboBox3;
+        private TorbeTro.MyControl.MyComboBox comboBox4;
+        private Label label8;
+        private Label label9;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
+        private Label label10;
+        private Label label11;
+        private Label label12;
+        private Label label13;
+        private Label label14;
+        private TorbeTro.MyControl.MyComboBox comboBox5;
+        private Label label15;
+        private Label label16;
+        private TorbeTro.MyControl.MyTextNumBox numBox1;
+        private Label label17;
+        private Label label18;
+        private TorbeTro.MyControl.MyTextNumBox numBox2;
+        private TorbeTro.MyControl.MyTextNumBox numBox3;
+        private TorbeTro.MyControl.MyPanel panel3;
+        private TorbeTro.MyControl.MyPanel panel4;
+        private Label label19;
+        private Label label20;
+        private TorbeTro.MyControl.MyTextBox myTextBox2;
+        private TextBox textBox1;
+        private TorbeTro.MyControl.MyPanel panel5;
+        private TorbeTro.MyControl.MyDataGridView dataGridView1;
+        private TorbeTro.MyControl.MyPanel panel6;
+        private Label label21;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyPanel panel7;
+        private TorbeTro.MyControl.MyDateTimePicker dateTimePicker1;
+        private TorbeTro.MyControl.MyTextNumBox numBox4;
+        private Label label22;
+        private Label label23;
+        private Label label24;
+        private TorbeTro.MyControl.MyTextNumBox numBox5;
+        private ToolStrip toolStrip1;
+        private ToolStripButton toolStripButton1;
+        private ToolStripButton toolStripButton2;
+        private ToolStrip toolStrip2;
+        private ToolStripButton toolStripButton3;
+        private ToolStripButton toolStripButton4;
+        private ToolStripButton toolStripButton5;
+        private Label label25;
+        private Label label26;
+        private Label label27;
+        private Label label28;
+        private ToolStripButton toolStripButton6;
+        private Label label29;
+        private Label label30;
+        private Label label31;
+        private Label label32;
+        private TorbeTro.MyControl.MyC1FlexGrid flexGrid1;
+        private ToolStripButton toolStripButton7;
+        /// <summary>
+        /// Configuration loader created once with the form. Only this editor holds one.
+        /// </summary>
+        private readonly ConfigLoader config = new ConfigLoader();
+        private readonly valvalio.MyClass.MyCommon myCommon = new valvalio.MyClass.MyCommon();
+        private readonly BindingSource bindingSource1 = new BindingSource();
+        private readonly BindingSource bindingSource2 = new BindingSource();
+        private IContainer components = null;
+
+        /// <summary>
+        /// Editor for one goods-received record. The row is stored before InitializeComponent, so
+        /// handlers that fire while the controls are being built already see editRow.
+        /// </summary>
+        public FrmRkEdit(DataRow row)
+        {
+            editRow = row;
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// Shared handler that puts the cursor back in the entry text box after another control
+        /// takes it.
+        /// </summary>
+        private void FocusTextBox(object sender, EventArgs e)
+        {
+            this.textBox1.Focus();
+        }
+
+        /// <summary>
+        /// The refresh button reloads the detail lines and nothing else.
+        /// </summary>
+        private void RefreshButton_Click(object sender, EventArgs e)
+        {
+            this.RefreshDetail();
+        }
+
+        /// <summary>
+        /// Passes the fixed action code 1. Other triggers may pass other codes to the same
+        /// ExecuteAction.
+        /// </summary>
+        private void ActionButton_Click(object sender, EventArgs e)
+        {
+            this.ExecuteAction(1);
+        }
+
+        /// <summary>
+        /// Thin forwarder: all selection logic lives in HandleSelection, so change it there.
+        /// </summary>
+        private void Selection_Changed(object sender, EventArgs e)
+        {
+            this.HandleSelection(sender, e);
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace ZnWzGl.Frm 
+{
+    public partial class FrmTzCkSel : Form 
+    {
+        private valvalio.MyContral.MyButtonPelmenia button1;
+        private valvalio.MyContral.MyButtonPelmenia button2;
+        private BraraRen.MyContral.MyPanel panel1;
+        private BraraRen.MyContral.MyPanel panel2;
+        private Label label1;
+        private TorbeTro.MyControl.MyComboBox comboBox1;
+        /// <summary>
+        /// Stays null until RunCk is set, so set it before the dialog reads it.
+        /// </summary>
+        private string runCk;
+        private readonly valvalio.MyClass.MyCommon myCommon = new valvalio.MyClass.MyCommon();
+        private IContainer components = null;
+
+        /// <summary>
+        /// Dialog for choosing a store.
+        /// </summary>
+        public FrmTzCkSel()
+        {
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// Write-only: callers can set the value but cannot read it back through this property.
+        /// </summary>
+        public string RunCk
+        {
+            set
+            {
+                this.runCk = value;
+            }
+        }
+	}
+}

@@ -1,0 +1,50 @@
+using C1.Win.C1FlexGrid;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using WeifenLuo.WinFormsUI.Docking;
+
+namespace ZnWzGl.Frm
+{
+    public partial class Frm出库统计表 : DockContent
+    {
+        public Frm出库统计表 Demendset;
+        private DataTable dataTable1;
+        /// <summary>
+        /// Unlike the summary report, this map has no initializer and stays null until something
+        /// assigns it.
+        /// </summary>
+        private Dictionary<string, AggregateEnum> aggregates;
+        private valvalio.MyContral.MyButtonPelmenia button1;
+        private valvalio.MyContral.MyButtonPelmenia button2;
+        private valvalio.MyContral.MyButtonPelmenia button3;
+        private BraraRen.MyContral.MyPanel panel1;
+        private TorbeTro.MyControl.MyC1FlexGrid flexGrid1;
+        private valvalio.MyContral.Mydatetime01 datetime1;
+        private readonly valvalio.MyClass.MyCommon myCommon = new valvalio.MyClass.MyCommon();
+        private readonly BindingSource bindingSource1 = new BindingSource();
+        private IContainer components = null;
+
+        /// <summary>
+        /// Issue statistics report, shown as a docked document.
+        /// </summary>
+        public Frm出库统计表()
+        {
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// Empty handler: attaching it keeps an event wired with no effect.
+        /// </summary>
+        private void IgnoreEvent(object sender, EventArgs e)
+        {
+        }
+
+        private void CloseButton_Click(object sender, EventArgs e)
+        {
+            base.Close();
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using C1.Win.C1FlexGrid;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using WeifenLuo.WinFormsUI.Docking;
+
+namespace ZnWzGl.Frm 
+{
+    public partial class Frm入出库汇总表 : DockContent 
+    {
+        /// <summary>
+        /// Points at this same instance from construction onward. It is assigned before
+        /// InitializeComponent, so it is never null once the constructor has run.
+        /// </summary>
+        public Frm入出库汇总表 Demendset;
+        private DataTable dataTable1 = null;
+        private BraraRen.MyContral.MyPanel panel1;
+        private valvalio.MyContral.MyButtonPelmenia button1;
+        private valvalio.MyContral.MyButtonPelmenia button2;
+        private valvalio.MyContral.MyButtonPelmenia button3;
+        private valvalio.MyContral.MyButtonPelmenia button4;
+        private BraraRen.MyContral.MyPanel panel2;
+        private Label label1;
+        private TextBox textBox1;
+        private TorbeTro.MyControl.MyC1FlexGrid flexGrid1;
+        private valvalio.MyContral.Mydatetime01 datetime1;
+        private Label label2;
+        private TorbeTro.MyControl.MyComboBox comboBox1;
+        private readonly valvalio.MyClass.MyCommon myCommon = new valvalio.MyClass.MyCommon();
+        private readonly BindingSource bindingSource1 = new BindingSource();
+        /// <summary>
+        /// Maps a column name to the FlexGrid aggregate for that column. Each key appears once, so
+        /// adding a column again replaces its aggregate.
+        /// </summary>
+        private Dictionary<string, AggregateEnum> aggregates = new Dictionary<string, AggregateEnum>();
+        private IContainer components = null;
+
+        /// <summary>
+        /// Inbound and outbound summary report, shown as a docked document.
+        /// </summary>
+        public Frm入出库汇总表()
+        {
+            this.Demendset = this;
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// Closes only this report window.
+        /// </summary>
+        private void CloseButton_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+using ZnCfgl.Cls;
+
+namespace ZnWzGl {
+    /// <summary>
+    /// Static class: it can never be instantiated and holds only static members.
+    /// </summary>
+    static class Program {
+    }
+}

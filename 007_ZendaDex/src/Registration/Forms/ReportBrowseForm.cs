@@ -1,0 +1,82 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using C1.Win.C1FlexGrid;
+using WeifenLuo.WinFormsUI.Docking;
+using ZendaDex.Logic;
+using valvalio.MyClass;
+using BraraRen.MyContral;
+
+namespace Registration.Forms
+{
+public partial class ReportBrowseForm : DockContent
+{
+	private MyPanel panelTop;
+
+	private MyPanel panelBottom;
+
+	private MyDataGridView dataGridView;
+
+	private valvalio.MyContral.MyButtonPelmenia btnRefresh;
+
+	private valvalio.MyContral.MyButtonPelmenia btnAdd;
+
+	private valvalio.MyContral.MyButtonPelmenia btnEdit;
+
+	private valvalio.MyContral.MyButtonPelmenia btnDelete;
+
+	private valvalio.MyContral.MyButtonPelmenia btnClose;
+
+	/// <summary>
+	/// Created once per form instance and never reassigned.
+	/// </summary>
+	private readonly MyCommon myCommon = new MyCommon();
+
+	/// <summary>
+	/// One service per form, so each open window holds its own data-access object.
+	/// </summary>
+	private readonly ReportService reportService = new ReportService();
+
+	/// <summary>
+	/// Reassignable, unlike the binding source, so a reload can swap in a new table.
+	/// </summary>
+	private DataTable dataTable = new DataTable();
+
+	private readonly BindingSource bindingSource = new BindingSource();
+
+	/// <summary>
+	/// Stays null until InitializeComponent sets it.
+	/// </summary>
+	private IContainer components = null;
+
+	public ReportBrowseForm()
+	{
+		InitializeComponent();
+	}
+
+	/// <summary>
+	/// Refresh reloads through LoadData, so it shows whatever the service returns at click time.
+	/// </summary>
+	private void btnRefresh_Click(object sender, EventArgs e)
+	{
+		LoadData();
+	}
+
+	/// <summary>
+	/// Double-click on a cell takes the same path as editing the row.
+	/// </summary>
+	private void dataGridView_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+	{
+		EditRow(sender, e);
+	}
+
+	/// <summary>
+	/// Close ends this docked window.
+	/// </summary>
+	private void btnClose_Click(object sender, EventArgs e)
+	{
+		Close();
+	}
+}
+}

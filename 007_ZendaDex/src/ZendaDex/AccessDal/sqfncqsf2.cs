@@ -1,0 +1,6 @@
+namespace ZendaDex.AccessDal
+{
+    public partial class SqFncqsf2 : App.Idal.IFncqsf2Repository
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZendaDex.AccessDal
+{
+    public partial class SqJtgrb : App.Idal.IJtgrbRepository
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZendaDex.AccessDal
+{
+    public partial class SqJtgrkmyjzb : App.Idal.IJtgrkmyjzbRepository
+    {
+    }
+}

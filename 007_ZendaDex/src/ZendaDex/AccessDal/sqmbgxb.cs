@@ -1,0 +1,6 @@
+namespace ZendaDex.AccessDal
+{
+    public partial class SqMbgxb : App.Idal.IMbgxbRepository
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZendaDex.AccessDal
+{
+    public partial class SqMbmxzqg : App.Idal.IMbmxzqgRepository
+    {
+    }
+}

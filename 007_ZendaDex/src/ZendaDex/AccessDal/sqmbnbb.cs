@@ -1,0 +1,6 @@
+namespace ZendaDex.AccessDal
+{
+    public partial class SqmbNbb : App.Idal.IMbNbbRepository
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZendaDex.AccessDal
+{
+    public partial class SqmbsfGxy : App.Idal.IGxyStore
+    {
+    }
+}

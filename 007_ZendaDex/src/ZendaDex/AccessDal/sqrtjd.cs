@@ -1,0 +1,6 @@
+namespace ZendaDex.AccessDal
+{
+    public partial class SqRtjd : App.Idal.IRtjdRepository
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System.Data.OleDb;
+using TorbeTro.MyClass;
+using App.Model;
+namespace ZendaDex.AccessDal
+{
+    public partial class SqWsjdxxdj : App.Idal.IWsjdxxdjRepository
+    {
+    }
+}

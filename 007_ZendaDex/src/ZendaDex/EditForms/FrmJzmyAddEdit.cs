@@ -1,0 +1,53 @@
+using System.Data;
+using System.Windows.Forms;
+using WeifenLuo.WinFormsUI.Docking;
+using App.Model;
+
+namespace ZendaDex.EditForms
+{
+    public partial class FrmJzmyAddEdit : Form
+    {
+        private readonly string _strState;
+        private readonly System.Data.DataTable _Tb;
+        private System.Data.DataRow _row;
+        private readonly System.Data.DataTable _TbItem;
+        private readonly string _strArg5;
+        private readonly string _strArg6;
+        private BraraRen.MyContral.MyPanel panel1;
+        private BraraRen.MyContral.MyPanel panel2;
+        private valvalio.MyContral.MyButtonPelmenia btnSave;
+        private valvalio.MyContral.MyButtonPelmenia btnClose;
+        private Label label1;
+        private Label label2;
+        private valvalio.MyContral.MyNumericUpDown numericUpDown1;
+        private TorbeTro.MyControl.MyComboBox comboBox1;
+        private Label label3;
+        private TorbeTro.MyControl.MyDateTimePicker dtRzsj;
+        private CheckBox checkBox1;
+        private TorbeTro.MyControl.MyTextBox ctxtxm;
+        private Label label4;
+        private readonly valvalio.MyClass.MyCommon _myCommon = new valvalio.MyClass.MyCommon();
+
+        private readonly ZendaDex.Logic.JtgrkmymxbLogic _bll = new ZendaDex.Logic.JtgrkmymxbLogic();
+
+        /// <summary>
+        /// A single model instance is reused, so fields left unset on a later save keep the earlier
+        /// value.
+        /// </summary>
+        private readonly App.Model.VaccinationDetail _model = new App.Model.VaccinationDetail();
+        private System.ComponentModel.IContainer components = null;
+
+        #region  构造函数
+        /// <summary>
+        /// FrmJzmyAddEdit
+        /// </summary>
+        public FrmJzmyAddEdit(string strState, System.Data.DataTable tb, System.Data.DataRow row, DataTable tbItem, string strArg5,string strArg6)
+        {
+            // All fields are set before InitializeComponent so designer-triggered code never sees
+            // them unassigned.
+            _strArg6 = strArg6; _strState = strState; _Tb = tb; _row = row; _TbItem = tbItem; _strArg5 = strArg5;
+            InitializeComponent();
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,167 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using valvalio.MyClass;
+using TorbeTro;
+using TorbeTro.Frm;
+using TorbeTro.Frmfunction;
+using TorbeTro.MyControl;
+using TorbeTro.SelteVia;
+using ZendaDex.DALFactory;
+using App.Model;
+
+#pragma warning disable 1591
+
+namespace ZendaDex.EditForms
+{
+    public partial class JtgrkmyjzbEditForm : System.Windows.Forms.Form
+    {
+        /// <summary>
+        /// Table handed in by the caller that opened this form; kept by reference, so rows changed
+        /// here show up in the caller's grid.
+        /// </summary>
+        private readonly System.Data.DataTable _sourceTable;
+        /// <summary>
+        /// Row being edited; it is not readonly, so the form may point it at another row after
+        /// construction.
+        /// </summary>
+        private System.Data.DataRow _currentRow;
+        /// <summary>
+        /// Mode string from the caller, fixed for the form's lifetime; it decides how the record is
+        /// treated.
+        /// </summary>
+        private readonly string _mode;
+        
+        /// <summary>
+        /// Logic object for the resident profile, built per form, so each open form has its own
+        /// instance.
+        /// </summary>
+        private readonly ZendaDex.Logic.JtgrkmyjzbLogic _profileLogic = new ZendaDex.Logic.JtgrkmyjzbLogic();
+        private readonly App.Model.ResidentProfile _profile = new App.Model.ResidentProfile();
+        
+        private readonly valvalio.MyClass.MyCommon _common = new valvalio.MyClass.MyCommon();
+        
+        private System.Data.DataTable _lookupTable;
+        
+        private System.Data.DataTable _recordTable;
+        
+        /// <summary>
+        /// The detail model, logic, table and binding below belong to the detail lines shown in the
+        /// grid.
+        /// </summary>
+        private readonly App.Model.VaccinationDetail _detail = new App.Model.VaccinationDetail();
+        private readonly ZendaDex.Logic.JtgrkmymxbLogic _detailLogic = new ZendaDex.Logic.JtgrkmymxbLogic();
+        /// <summary>
+        /// Starts as an empty table, so code bound to it before data loads sees no rows rather than
+        /// null.
+        /// </summary>
+        private System.Data.DataTable _detailTable = new System.Data.DataTable();
+        private readonly System.Windows.Forms.BindingSource _detailBinding = new System.Windows.Forms.BindingSource();
+
+        private System.ComponentModel.IContainer components = null;
+
+        private BraraRen.MyContral.MyPanel panel1;
+        private valvalio.MyContral.MyButtonPelmenia button1;
+        private valvalio.MyContral.MyButtonPelmenia button2;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private TorbeTro.MyControl.MyTextBox textBox1;
+        private System.Windows.Forms.Label label3;
+        private TorbeTro.MyControl.MyTextBox textBox2;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+        private TorbeTro.MyControl.MyTextBox textBox3;
+        private System.Windows.Forms.Label label7;
+        private TorbeTro.MyControl.MyTextBox textBox4;
+        private System.Windows.Forms.Label label8;
+        private TorbeTro.MyControl.MyTextBox textBox5;
+        private valvalio.MyContral.MyMaskedTextBox maskedTextBox1;
+        private System.Windows.Forms.Label label9;
+        private valvalio.MyContral.MyMaskedTextBox maskedTextBox2;
+        private TorbeTro.MyControl.MyTextBox textBox6;
+        private TorbeTro.MyControl.MyComboBox comboBox1;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label11;
+        private TorbeTro.MyControl.MyDateTimePicker dateTimePicker1;
+        private valvalio.MyContral.MyButtonPelmenia button3;
+        private RowMergeView rowMergeView1;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Button button4;
+        private BraraRen.MyContral.MyPanel panel2;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label18;
+        private BraraRen.MyContral.MyPanel panel3;
+        private System.Windows.Forms.Label label19;
+        private TorbeTro.MyControl.MyTextBox textBox7;
+        private TorbeTro.MyControl.MyComboBox comboBox2;
+        private System.Windows.Forms.Label label20;
+        private BraraRen.MyContral.MyPanel panel4;
+        private System.Windows.Forms.SplitContainer splitContainer1;
+        private valvalio.MyContral.MyButtonPelmenia button5;
+        private System.Windows.Forms.DataGridViewTextBoxColumn column1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn column2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn column3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn column4;
+        private System.Windows.Forms.DataGridViewTextBoxColumn column5;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn column6;
+        private valvalio.MyContral.MyButtonPelmenia button6;
+        private valvalio.MyContral.MyButtonPelmenia button7;
+        private valvalio.MyContral.MyButtonPelmenia button8;
+        private valvalio.MyContral.MyButtonPelmenia button9;
+        private TorbeTro.MyControl.MyComboBox comboBox3;
+        private TorbeTro.MyControl.MyDateTimePicker dateTimePicker2;
+        private TorbeTro.MyControl.MyTextBox textBox8;
+        private TorbeTro.MyControl.MyTextBox textBox9;
+        private TorbeTro.MyControl.MyTextBox textBox10;
+        private TorbeTro.MyControl.MyTextBox textBox11;
+        private TorbeTro.MyControl.MyTextBox textBox12;
+        private System.Windows.Forms.Label label21;
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// Fields are assigned before InitializeComponent, so handlers wired up there can already
+        /// read them.
+        /// </summary>
+        public JtgrkmyjzbEditForm(System.Data.DataTable sourceTable, System.Data.DataRow currentRow, string mode)
+        {
+            _sourceTable = sourceTable;
+            _currentRow = currentRow;
+            _mode = mode;
+            InitializeComponent();
+        }
+
+        private void OnCloseClick(object sender, System.EventArgs e)
+        {
+            
+            this.Close();
+        }
+
+        /// <summary>
+        /// Focus is set on Shown rather than Load, because a control can only take focus once the
+        /// form is visible.
+        /// </summary>
+        private void OnFormShown(object sender, System.EventArgs e)
+        {
+            
+            this.textBox10.Focus();
+        }
+
+        #region 帮助
+
+        private void OnHelpClick(object sender, System.EventArgs e)
+        {
+            // 53 is the help topic for this screen; each form passes its own number.
+            ZnGeneral.GetHelp(53);
+        }
+
+        #endregion
+
+        #endregion
+    }
+}

@@ -1,0 +1,81 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using WeifenLuo.WinFormsUI.Docking;
+using App.Model;
+
+namespace ZendaDex.EditForms
+{
+    public partial class YmjzBrowser : DockContent
+    {
+        /// <summary>
+        /// Three tables share one declaration; none is set in the constructor, so each stays null
+        /// until loaded.
+        /// </summary>
+        private DataTable _dtMain, _dtDetail, _dtVaccine;
+        private DataRow _currentRow;
+        private BraraRen.MyContral.MyPanel panelTop;
+        private valvalio.MyContral.MyButtonPelmenia button1;
+        private SplitContainer splitContainer1;
+        private BraraRen.MyContral.MyDataGridView dgYmjz;
+        private RowMergeView gvYmjz;
+        private valvalio.MyContral.MyButtonPelmenia button2;
+        private valvalio.MyContral.MyButtonPelmenia button3;
+        private valvalio.MyContral.MyButtonPelmenia button4;
+        private BraraRen.MyContral.MyPanel panel2;
+        private RadioButton radioButton1;
+        private BraraRen.MyContral.MyPanel panel3;
+        private Button btnQuery;
+        private TextBox txtQuery;
+        private Label label1;
+        private RadioButton radioButton2;
+        private BraraRen.MyContral.MyPanel panel4;
+        private RadioButton radioButton3;
+        private RadioButton radioButton4;
+        private RadioButton radioButton5;
+        private RadioButton radioButton6;
+        private DataGridViewTextBoxColumn column1;
+        private DataGridViewTextBoxColumn column2;
+        private DataGridViewTextBoxColumn column3;
+        private DataGridViewTextBoxColumn column4;
+        private DataGridViewTextBoxColumn column5;
+        private DataGridViewCheckBoxColumn column6;
+        private DataGridViewTextBoxColumn column7;
+        private DataGridViewTextBoxColumn column8;
+        private DataGridViewTextBoxColumn column9;
+        private DataGridViewTextBoxColumn column10;
+        private DataGridViewTextBoxColumn column11;
+        private DataGridViewTextBoxColumn column12;
+        private DataGridViewTextBoxColumn column13;
+        private DataGridViewTextBoxColumn column14;
+        private Label label2;
+        private readonly valvalio.MyClass.MyCommon _myCommon = new valvalio.MyClass.MyCommon();
+        private readonly ZendaDex.Logic.JtgrkmyjzbLogic _bll = new ZendaDex.Logic.JtgrkmyjzbLogic();
+        /// <summary>
+        /// Two separate binding sources keep the main grid and the vaccine grid positioned
+        /// independently.
+        /// </summary>
+        private readonly BindingSource _bllSet = new BindingSource();
+        private readonly BindingSource _bllYm = new BindingSource();
+        private System.ComponentModel.IContainer components = null;
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        public YmjzBrowser()
+        {
+            InitializeComponent();
+        }
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        /// <summary>
+        /// Wired to text changes, so the query runs again on every keystroke in the search box.
+        /// </summary>
+        private void txtQuery_Changed(object sender, EventArgs e)
+        {
+            Query(sender, e);
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using System;
+using System.Data;
+
+using System.Windows.Forms;
+
+using valvalio.MyClass;
+using valvalio.MyContral;
+using WeifenLuo.WinFormsUI.Docking;
+using App.Model;
+using ZendaDex.Logic;
+
+using TorbeTro.SelteVia;
+
+namespace ZendaDex.FnbjForms
+{
+    public partial class ConfigBrowseForm : DockContent
+    {
+        private readonly MyCommon myCommon = new MyCommon();
+        private DataRow myMasterRow;
+        private string myRzxh;
+
+        private readonly ConfigService myBll = new ConfigService();
+
+        private DataTable myDataTable = new DataTable();
+        private BindingSource myBindingSource = new BindingSource();
+        private System.ComponentModel.IContainer components = null;
+
+        private BraraRen.MyContral.MyPanel panel1;
+
+        private BraraRen.MyContral.MyDataGridView myDataGridView1;
+        private System.Windows.Forms.ToolStrip toolStrip1;
+
+        private System.Windows.Forms.ToolStripButton btnNewRecord;
+        private System.Windows.Forms.ToolStripButton btnAlter;
+        private System.Windows.Forms.ToolStripButton btnDelete;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
+        private System.Windows.Forms.ToolStripDropDownButton tsbSet;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem4;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem6;
+        private System.Windows.Forms.ToolStripDropDownButton tsbClose;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem7;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripButton btnOutput;
+        /// <summary>
+        /// Docked list bound to the table the caller passes; changes show up in the caller's table.
+        /// </summary>
+        public ConfigBrowseForm(DataTable currentTable, DataRow masterRow, string rzxh)
+        {
+            myRzxh = rzxh;
+            myMasterRow = masterRow;
+            // Replaces the empty table made at declaration.
+            myDataTable = currentTable;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Data is loaded once on Load, after InitializeComponent has built the grid.
+        /// </summary>
+        private void ConfigBrowseForm_Load(object sender, EventArgs e)
+        {
+            LoadData();
+        }
+
+        /// <summary>
+        /// Double-clicking a cell runs the same code as the edit button.
+        /// </summary>
+        private void myDataGridView1_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            btnAlter_Click(sender, e);
+        }
+
+        private void tsbClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}

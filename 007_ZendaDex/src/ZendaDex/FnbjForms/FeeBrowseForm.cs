@@ -1,0 +1,72 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+using valvalio.MyClass;
+using valvalio.MyContral;
+using WeifenLuo.WinFormsUI.Docking;
+using App.Model;
+using ZendaDex.Logic;
+
+using TorbeTro.SelteVia;
+
+namespace ZendaDex.FnbjForms
+{
+    public partial class FeeBrowseForm : DockContent
+    {
+        private readonly MyCommon myCommon = new MyCommon();
+        private DataRow myMasterRow;
+        private string myRzxh;
+        private readonly FeeService myBll = new FeeService();
+        private DataTable myDataTable = new DataTable();
+        private BindingSource myBindingSource = new BindingSource();
+        private System.ComponentModel.IContainer components = null;
+        private BraraRen.MyContral.MyPanel panel1;
+        private BraraRen.MyContral.MyDataGridView myDataGridView1;
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripButton btnNewRecord;
+        private System.Windows.Forms.ToolStripButton btnAlter;
+        private System.Windows.Forms.ToolStripButton btnDelete;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
+        private System.Windows.Forms.ToolStripDropDownButton tsbSet;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem4;
+        private System.Windows.Forms.ToolStripDropDownButton tsbClose;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem5;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem8;
+        private System.Windows.Forms.ToolStripButton btnOutput;
+        /// <summary>
+        /// Docked list over a caller-supplied table; rows shown are the caller's rows, not a copy.
+        /// </summary>
+        public FeeBrowseForm(DataTable currentTable, DataRow masterRow, string rzxh)
+        {
+            myRzxh = rzxh;
+            myMasterRow = masterRow;
+            // Overwrites the field initializer's empty table.
+            myDataTable = currentTable;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Data is bound on Load, after controls exist.
+        /// </summary>
+        private void FeeBrowseForm_Load(object sender, EventArgs e)
+        {
+            LoadData();
+        }
+
+        /// <summary>
+        /// Double-click goes through the edit button's handler so both entry points stay identical.
+        /// </summary>
+        private void myDataGridView1_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            btnAlter_Click(sender, e);
+        }
+
+        private void tsbClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}

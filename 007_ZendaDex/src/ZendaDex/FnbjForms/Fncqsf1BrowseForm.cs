@@ -1,0 +1,86 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using valvalio.MyClass;
+using TorbeTro;
+using TorbeTro.Frmfunction;
+using TorbeTro.SelteVia;
+using ZendaDex.Logic;
+
+#pragma warning disable 1591
+
+namespace ZendaDex.FnbjForms
+{
+    public partial class Fncqsf1BrowseForm : WeifenLuo.WinFormsUI.Docking.DockContent
+    {
+        /// <summary>
+        /// Parent record whose follow-up visits this list shows; readonly, so it is fixed for the
+        /// form's lifetime.
+        /// </summary>
+        private readonly System.Data.DataRow _parentRow;
+        private readonly string _mode;
+        private readonly valvalio.MyClass.MyCommon _common = new valvalio.MyClass.MyCommon();
+
+        private readonly ZendaDex.Logic.SqFncqsf1 _logic = new ZendaDex.Logic.SqFncqsf1();
+
+        private System.Data.DataTable _dataTable = new System.Data.DataTable();
+
+        private readonly System.Windows.Forms.BindingSource _bindingSource = new System.Windows.Forms.BindingSource();
+
+        private System.ComponentModel.IContainer components = null;
+
+        private BraraRen.MyContral.MyPanel panel1;
+        private BraraRen.MyContral.MyDataGridView dataGridView1;
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripButton toolStripButton1;
+        private System.Windows.Forms.ToolStripButton toolStripButton2;
+        private System.Windows.Forms.ToolStripButton toolStripButton3;
+        private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton1;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton2;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem4;
+        private System.Windows.Forms.ToolStripButton toolStripButton4;
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// The caller's table replaces the empty one from the field initializer, so both forms
+        /// share the same rows.
+        /// </summary>
+        public Fncqsf1BrowseForm(System.Data.DataTable dataTable, System.Data.DataRow parentRow, string mode)
+        {
+            _mode = mode;
+            _parentRow = parentRow;
+            _dataTable = dataTable;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Refresh reloads from the store, dropping any unsaved changes in the grid.
+        /// </summary>
+        private void OnRefreshClick(object sender, System.EventArgs e)
+        {
+            LoadData();
+        }
+
+        /// <summary>
+        /// A double-click on a cell opens that record; the sender and event args go along
+        /// unchanged.
+        /// </summary>
+        private void OnGridCellMouseDoubleClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
+        {
+            OpenRecord(sender, e);
+        }
+
+        private void OnCloseClick(object sender, System.EventArgs e)
+        {
+            this.Close();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Windows.Forms;
+using System.Data;
+
+using WeifenLuo.WinFormsUI.Docking;
+using valvalio.MyClass;
+using ZendaDex.Logic;
+
+using TorbeTro.SelteVia;
+
+
+namespace ZendaDex.FnbjForms
+{
+    public partial class SearchBrowseForm : DockContent
+    {
+        private readonly MyCommon myCommon = new MyCommon();
+        private readonly SearchService myBll = new SearchService();
+        private DataTable myDataTable = new DataTable();
+        private BindingSource myBindingSource = new BindingSource();
+        private System.ComponentModel.IContainer components = null;
+        private BraraRen.MyContral.MyPanel panel1;
+        private BraraRen.MyContral.MyPanel panel2;
+        private BraraRen.MyContral.MyDataGridView myDataGridView1;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
+        private BraraRen.MyContral.MyPanel panel3;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia6;
+        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+
+        /// <summary>
+        /// Takes no arguments; unlike the other lists it builds its data itself rather than
+        /// receiving a table.
+        /// </summary>
+        public SearchBrowseForm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Data loads on Load, after the grid exists.
+        /// </summary>
+        private void SearchBrowseForm_Load(object sender, EventArgs e)
+        {
+            LoadData();
+        }
+
+        /// <summary>
+        /// Double-click opens the record for viewing rather than editing.
+        /// </summary>
+        private void myDataGridView1_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            ViewRecord(sender, e);
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}

@@ -1,0 +1,47 @@
+namespace ZendaDex.FrmSQ
+{
+    using BraraRen.MyContral;
+    using System;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Windows.Forms;
+    using TorbeTro.MyControl;
+    using valvalio.MyContral;
+
+    public partial class FrmAjkGrPassEdit : Form
+    {
+        private DataRow row;
+        private BraraRen.MyContral.MyPanel panel1;
+        private BraraRen.MyContral.MyPanel panel2;
+        private Label label1;
+        private Label label2;
+        private Label label3;
+        private Label label4;
+        private MyTextBox textBox1;
+        private MyTextBox textBox2;
+        private Label label5;
+        private MyButtonPelmenia button1;
+        private MyButtonPelmenia button2;
+        private Label label6;
+        private Label label7;
+        private MyTextBox textBox3;
+        private valvalio.MyClass.MyCommon common;
+        private IContainer components;
+
+        /// <summary>
+        /// The row is stored as given and is not copied; the constructor does no null check.
+        /// </summary>
+        public FrmAjkGrPassEdit(DataRow row)
+        {
+            // Created before InitializeComponent so that designer-wired handlers can use it.
+            this.common = new valvalio.MyClass.MyCommon();
+            this.row = row;
+            this.InitializeComponent();
+        }
+
+        private void CloseButton_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}

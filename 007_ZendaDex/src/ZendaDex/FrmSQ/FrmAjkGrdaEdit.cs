@@ -1,0 +1,118 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using WeifenLuo.WinFormsUI.Docking;
+using BraraRen.MyContral;
+using valvalio.MyClass;
+using TorbeTro.SelteVia;
+using TorbeTro.Properties;
+using valvalio.Properties;
+using ZendaDex.Logic;
+using ZendaDex.Frm;
+
+namespace ZendaDex.FrmSQ
+{
+    public partial class FrmAjkGrdaEdit : DockContent
+    {
+        private ToolStripButton tsbAsh0000, tsbCk,tso;
+        private readonly int[] offsets = new int[2];
+      
+        private DataTable Dt, Dt61, Dt71, TableZd;
+        private DataRow DrEdit;
+        private DataRow DrSelected;
+        private string AshWhere;
+        private string strXzqh0000;       //行政区划
+        private string AjhAju;
+        private readonly string strMode;
+        private string StrTo;
+        private string StrExtra;
+        private readonly RecordManager BllSqJtgrb = new RecordManager();
+        private readonly App.Model.PersonalArchive ModelSqJtgrb = new App.Model.PersonalArchive();
+        private readonly MyCommon OMy = new MyCommon();
+        private FrmGrdaxxBrow FrmGtGrda;
+
+        private Label label1, label2, label3, label4, label5, label6, label7, label8, label9, label10,
+            label11, label12, label13, label14, label15, label16, label17, label18, label19, label20,
+            label21, label22, label23, label24, label25, label26, label27, label28, label29, label30,
+            label31, label32, label33, label34, label35, label36, label37, label38, label39, label40,
+            label41, label42, label43, label44, label45, label46, label47;
+        private TorbeTro.MyControl.MyComboBox comboBox1, comboBox2, comboBox3, comboBox4, comboBox5, comboBox6, comboBox7,
+            comboBox8, comboBox9, comboBox10, comboBox11, comboBox12, comboBox13, comboBox14,
+            comboBox15, comboBox16, comboBox17, comboBox18, comboBox19, comboBox20, comboBox21;
+        private TorbeTro.MyControl.MyTextBox textBox1, textBox2, textBox3, textBox4, textBox5,
+            textBox6, textBox7, textBox8, textBox9, textBox10;
+        private TextBox textBox11, textBox12, textBox13, textBox14;
+        private BraraRen.MyContral.MyPanel myPanel1, panelDetail, myPanel2, myPanel3;
+        private Panel panel1;
+        private valvalio.MyContral.MyButtonPelmenia buttonPelmenia1, buttonPelmenia2;
+        private valvalio.MyContral.MyMaskedTextBox maskedTextBox1;
+        private valvalio.MyContral.MyPictureBox pictureBox1;
+        private valvalio.MyContral.MyNumericUpDown numericUpDown1, numericUpDown2, numericUpDown3,
+            numericUpDown4, numericUpDown5, numericUpDown6;
+        private TorbeTro.MyControl.MyDateTimePicker dateTimePicker1, dateTimePicker2;
+        private Button button1, button2, button3, button4, button5, button6;
+        private TabControl tabControl1;
+        private TabPage tabPage1, tabPage2;
+        private ToolStrip toolStrip1;
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Takes the browse window's table and selected row, the encoded area filter and the
+        /// add/edit mode chosen there; fields are stored before the controls are built so setup
+        /// code can read them.
+        /// </summary>
+        public FrmAjkGrdaEdit(DataTable dt, DataRow dr, string strEncryptXzqh, string strModex, FrmGrdaxxBrow frm)
+        {
+            this.Dt = dt;
+            this.DrEdit = dr;
+            this.AshWhere = strEncryptXzqh;
+            this.strMode = strModex;  //主界面选择的增删改查操作类型，增、改
+            FrmGtGrda = frm;
+            InitializeComponents();
+        }
+
+        /// <summary>
+        /// F1 on this window opens help topic 42; the browse window uses topic 41.
+        /// </summary>
+        private void FrmProxyEdit_HelpRequested(object sender, EventArgs hlpevent)
+        {
+            ZnGeneral.GetHelp(42);
+        }
+
+        /// <summary>
+        /// Every close request is cancelled here, so neither the close box nor Close() shuts this
+        /// window while the handler stays attached.
+        /// </summary>
+        private void FrmAjkGrdaEdit_FormClosing(object sender, FormClosingEventArgs e)
+        {
+           
+            e.Cancel = true;
+        }
+
+        /// <summary>
+        /// Repaints the detail panel after each scroll so its contents are redrawn at the new
+        /// position.
+        /// </summary>
+        private void panel22_Scroll(object sender, ScrollEventArgs e)
+        {
+            panelDetail.Refresh();
+        }
+
+        /// <summary>
+        /// Recalculates once a bound input has passed validation, so derived values follow the
+        /// latest accepted entry.
+        /// </summary>
+        private void input_Validated(object sender, EventArgs e)
+        {
+            ApplyCalculation();
+        }
+
+        /// <summary>
+        /// Handles the secondary button by running the secondary action.
+        /// </summary>
+        private void buttonSecondary_Click(object sender, EventArgs e)
+        {
+            RunSecondaryAction();
+        }
+    }
+}

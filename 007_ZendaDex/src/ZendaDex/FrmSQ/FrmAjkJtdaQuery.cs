@@ -1,0 +1,57 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using BraraRen.MyContral;
+using WeifenLuo.WinFormsUI.Docking;
+using TorbeTro;
+using TorbeTro.MyControl;
+using valvalio.MyClass;
+using valvalio.MyContral;
+
+namespace ZendaDex.FrmSQ
+{
+    public partial class FrmAjkJtdaQuery : DockContent
+    {
+        /// <summary>
+        /// Starts null; no table is created at construction.
+        /// </summary>
+        private DataTable menu02t;
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private BraraRen.MyContral.MyPanel myPanel2;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.ImageList imageList1;
+        private System.Windows.Forms.TextBox txtQueryJtbh;
+        private TorbeTro.MyControl.MyC1FlexGrid myC1FlexGrid1;
+        /// <summary>
+        /// Public and settable, so code outside the form can read or set this value at any time.
+        /// </summary>
+        public string RunStrJtbh { get; set; }
+        private readonly BindingSource bs = new BindingSource();
+        private System.ComponentModel.IContainer components = null;
+
+        public FrmAjkJtdaQuery()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Moves focus back to the query text box after a selection, so typing continues there.
+        /// </summary>
+        private void comboBoxJtbh_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            txtQueryJtbh.Focus();
+        }
+
+        /// <summary>
+        /// The mouse event is passed on unchanged to the shared grid click handler.
+        /// </summary>
+        private void myDataGridView_MouseClick(object sender, MouseEventArgs e)
+        {
+            MyDataGridView_MouseClick(sender, e);
+        }
+
+    }
+}

@@ -1,0 +1,60 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Data.OleDb;
+
+namespace ZendaDex.FrmSQ
+{
+    /// <summary>
+    /// 窗体
+    /// </summary>
+    public partial class FrmAzCheckSelect : Form
+    {
+        #region 声明
+        private string _RunStr;
+        private readonly string strTitle;
+        private readonly string strBtnOkText;
+        private readonly string strBtnQuitText;
+        #endregion
+
+        #region 控件
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private System.Windows.Forms.Panel panel1;
+        private BraraRen.MyContral.MyPanel myPanel2;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private System.ComponentModel.IContainer components = null;
+        #endregion
+
+        #region DevelopRule
+
+        #region 公共属性
+        /// <summary>
+        /// 定义运行字串
+        /// </summary>
+        public string RunStr
+        {
+            get { return _RunStr; }
+            set { _RunStr = value; }
+        }
+        #endregion
+
+        #region 窗体构造函数,
+        ///<summary>
+        ///</summary>
+        public FrmAzCheckSelect(string _Title, string _BtnOkText, string _BtnQuitText)
+            : base()
+        {
+            strTitle = _Title;
+            strBtnOkText = _BtnOkText;
+            strBtnQuitText = _BtnQuitText;
+            InitializeComponent();
+        }
+        #endregion       
+
+        #endregion
+
+        #region 程序自定义的方法部分
+
+        #endregion
+    }
+}

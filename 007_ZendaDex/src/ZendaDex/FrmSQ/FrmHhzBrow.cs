@@ -1,0 +1,70 @@
+namespace ZendaDex.FrmSQ
+{
+    using BraraRen.MyContral;
+    using System;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Windows.Forms;
+    using WeifenLuo.WinFormsUI.Docking;
+    using valvalio.MyContral;
+    using ZendaDex;
+    using ZendaDex.Logic;
+    using TorbeTro;
+    using TorbeTro.SelteVia;
+    using valvalio.MyClass;
+
+    public partial class FrmHhzBrow : DockContent
+    {
+        private DataTable table;
+        private MyPanel panel1;
+        private MyPanel panel2;
+        private MyDataGridView dataGridView;
+        private MyButtonPelmenia button1;
+        private MyButtonPelmenia button2;
+        private MyButtonPelmenia button3;
+        private MyButtonPelmenia button4;
+        private MyButtonPelmenia button5;
+        private readonly MyCommon common;
+        private readonly ReportService2 service;
+        private readonly DataRow row;
+        private readonly string mode;
+        private readonly BindingSource bindingSource;
+        private IContainer components;
+
+        /// <summary>
+        /// The caller's table is kept as given; unlike the other browse forms, no empty table is
+        /// made first.
+        /// </summary>
+        public FrmHhzBrow(DataTable table, DataRow row, string mode)
+        {
+            this.common = new MyCommon();
+            this.service = new ReportService2();
+            this.mode = mode;
+            this.row = row;
+            this.table = table;
+            this.bindingSource = new BindingSource();
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// Every toolbar button shares this handler, and RunAction works out which one was pressed.
+        /// </summary>
+        private void ActionButton_Click(object sender, EventArgs e)
+        {
+            this.RunAction();
+        }
+
+        private void CloseButton_Click(object sender, EventArgs e)
+        {
+            base.Close();
+        }
+
+        /// <summary>
+        /// Cell events go through one method, which uses mode and row to decide what to do.
+        /// </summary>
+        private void DataGridView_CellEvent(object sender, DataGridViewCellEventArgs e)
+        {
+            this.HandleGridCell(sender, e);
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace ZendaDex.FrmSQ
+{
+    using BraraRen.MyContral;
+    using System.ComponentModel;
+    using System.Windows.Forms;
+    using valvalio.MyContral;
+
+    public partial class FrmJmDwipBrow : Form
+    {
+        private MyPanel panel1;
+        private MyPanel panel2;
+        private MyButtonPelmenia button1;
+        private MyButtonPelmenia button2;
+        private TextBox textBox1;
+        private IContainer components;
+
+        /// <summary>
+        /// This form holds only designer controls and builds no helpers.
+        /// </summary>
+        public FrmJmDwipBrow()
+        {
+            this.InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,70 @@
+namespace ZendaDex.FrmSQ
+{
+    using BraraRen.MyContral;
+    using System;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Windows.Forms;
+    using valvalio.MyContral;
+    using ZendaDex.Logic;
+    using App.Model;
+    using TorbeTro.MyControl;
+    using valvalio.MyClass;
+
+    public partial class FrmJmDwipEdit : Form
+    {
+        private DataTable table;
+        private DataRow row;
+        private readonly string mode;
+        private BraraRen.MyContral.MyPanel panel1;
+        private BraraRen.MyContral.MyPanel panel2;
+        private valvalio.MyContral.MyButtonPelmenia button1;
+        private valvalio.MyContral.MyButtonPelmenia button2;
+        private Label label1;
+        private MyTextBox textBox1;
+        private MyTextBox textBox2;
+        private Label label2;
+        private MyTextBox textBox3;
+        private Label label3;
+        private BraraRen.MyContral.MyPanel panel3;
+        private JmDwip logic;
+        private UserLocationRecord record;
+        private MyCommon common;
+        private IContainer components;
+
+        /// <summary>
+        /// The caller owns table and row; mode decides whether Submit adds a new binding or changes
+        /// the given row.
+        /// </summary>
+        public FrmJmDwipEdit(DataTable table, DataRow row, string mode)
+        {
+            // Built before InitializeComponent so that handlers wired by the designer never find
+            // them null.
+            this.logic = new JmDwip();
+            this.record = new UserLocationRecord();
+            this.common = new MyCommon();
+            this.table = table;
+            this.row = row;
+            this.mode = mode;
+            this.InitializeComponent();
+        }
+
+        private void OkButton_Click(object sender, EventArgs e)
+        {
+            this.Submit();
+        }
+
+        private void CloseButton_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        /// <summary>
+        /// Focus goes to the first text box, which is where entry starts.
+        /// </summary>
+        private void SetInitialFocus(object sender, EventArgs e)
+        {
+            this.textBox1.Focus();
+        }
+    }
+}

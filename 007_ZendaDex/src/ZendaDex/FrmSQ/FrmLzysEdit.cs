@@ -1,0 +1,74 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using BraraRen.MyContral;
+using TorbeTro.MyControl;
+using valvalio.MyClass;
+
+namespace ZendaDex.FrmSQ
+{
+    public partial class FrmLzysEdit : Form
+    {
+        /// <summary>
+        /// The table and rows are held by reference, so changes through them reach the caller's
+        /// objects.
+        /// </summary>
+        private readonly DataTable dtB;
+        private readonly DataRow drY;
+        private readonly string InfoFrom;
+        private readonly DataRow drA;
+        private readonly string FormTitle;
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private BraraRen.MyContral.MyPanel myPanel2;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmeniaOk;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmeniaCancel;
+        private System.Windows.Forms.Label label1;
+        private TorbeTro.MyControl.MyTextBox myTextBox1;
+        private System.Windows.Forms.Label label2;
+        private TorbeTro.MyControl.MyTextBox myTextBox2;
+        private System.Windows.Forms.Label label3;
+        private TorbeTro.MyControl.MyTextBox myTextBox3;
+        private System.Windows.Forms.Label label4;
+        private TorbeTro.MyControl.MyTextBox myTextBox4;
+        private System.Windows.Forms.Label label5;
+        private valvalio.MyContral.MyMaskedTextBox myMaskedTextBox1;
+        private System.Windows.Forms.Label label6;
+        private valvalio.MyContral.MyMaskedTextBox myMaskedTextBox2;
+        private BraraRen.MyContral.MyPanel myPanel3;
+        /// <summary>
+        /// The service is built with the form, so its repository is requested from the factory each
+        /// time this form is created.
+        /// </summary>
+        private readonly Logic.FamilyRelationJzybService bll = new Logic.FamilyRelationJzybService();
+        /// <summary>
+        /// The model is readonly and belongs to this form instance only.
+        /// </summary>
+        private readonly App.Model.FamilyMemberDischargeRecord model = new App.Model.FamilyMemberDischargeRecord();
+        private readonly MyCommon mc = new MyCommon();
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        public FrmLzysEdit(System.Data.DataTable adt, System.Data.DataRow adr, string aInfoFrom
+            , System.Data.DataRow parDataSource, string aFormTitle)
+        {
+            // Arguments are stored before InitializeComponent so any handler run during designer
+            // setup can already use them.
+            FormTitle = aFormTitle;
+            dtB = adt;
+            drY = adr;
+            InfoFrom = aInfoFrom;
+            drA = parDataSource;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// This handler only closes the form; no DialogResult is set.
+        /// </summary>
+        private void Event_ButtonPelmenia_btnOk(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}

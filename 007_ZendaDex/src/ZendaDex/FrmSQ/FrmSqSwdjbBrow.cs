@@ -1,0 +1,62 @@
+namespace ZendaDex.FrmSQ
+{
+    using BraraRen.MyContral;
+    using System;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Windows.Forms;
+    using WeifenLuo.WinFormsUI.Docking;
+    using valvalio.MyContral;
+    using ZendaDex.Logic;
+    using valvalio.MyClass;
+
+    public partial class FrmSqSwdjbBrow : DockContent
+    {
+        private MyPanel panel1;
+        private MyPanel panel2;
+        private MyDataGridView dataGridView;
+        private MyButtonPelmenia button1;
+        private MyButtonPelmenia button2;
+        private MyButtonPelmenia button3;
+        private MyButtonPelmenia button4;
+        private MyButtonPelmenia button5;
+        private readonly MyCommon common;
+        private readonly SqSwdjb logic;
+        private DataTable table;
+        private readonly BindingSource bindingSource;
+        private IContainer components;
+
+        /// <summary>
+        /// The table starts empty, so grid code never sees null before the first load fills it.
+        /// </summary>
+        public FrmSqSwdjbBrow()
+        {
+            this.common = new MyCommon();
+            this.logic = new SqSwdjb();
+            this.table = new DataTable();
+            this.bindingSource = new BindingSource();
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// Every toolbar button shares this handler, and RunAction works out which one was pressed.
+        /// </summary>
+        private void ActionButton_Click(object sender, EventArgs e)
+        {
+            this.RunAction();
+        }
+
+        /// <summary>
+        /// Only forwards to HandleGridCellMouse, so the grid's mouse handling lives in one place.
+        /// </summary>
+        private void DataGridView_CellMouseEvent(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            this.HandleGridCellMouse(sender, e);
+        }
+
+        private void CloseButton_Click(object sender, EventArgs e)
+        {
+            base.Close();
+        }
+    }
+}

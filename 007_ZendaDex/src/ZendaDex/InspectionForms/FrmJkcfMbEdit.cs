@@ -1,0 +1,50 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+using BraraRen.MyContral;
+using valvalio.MyContral;
+using valvalio.MyClass;
+using TorbeTro.MyControl;
+
+namespace ZendaDex.InspectionForms
+{
+    public partial class FrmJkcfMbEdit : Form
+    {
+        /// <summary>
+        /// Not readonly, so the edit can replace the row it was given.
+        /// </summary>
+        private DataRow row;
+        private readonly DataTable _SqlDt;
+        private readonly string _SqlRowSum;
+        private string _SqlfName;
+        private readonly MyCommon myCom = new MyCommon();
+
+        private System.ComponentModel.IContainer components = null;
+        private MyPanel panelTop;
+        private MyPanel panelFoot;
+        private MyButtonPelmenia butCancel;
+        private MyButtonPelmenia butEnter;
+        private MyTextBox txt_name;
+        private MyTextBox txt_xh;
+        private Label label_No;
+        private Label label_name;
+
+        /// <summary>
+        /// Keeps the row, the table and the text argument for use when saving; InitializeComponent
+        /// runs afterwards.
+        /// </summary>
+        public FrmJkcfMbEdit(DataRow DrIn, DataTable dtIn, string SqlIn)
+        {
+            row = DrIn;
+            _SqlDt = dtIn;
+            _SqlRowSum = SqlIn;
+            InitializeComponent();
+        }
+
+        private void butCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Data;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Windows.Forms;
+
+using valvalio.MyContral;
+using BraraRen.MyContral;
+using valvalio.MyClass;
+using TorbeTro.MyControl;
+
+namespace ZendaDex.InspectionForms
+{
+    public partial class InspectionTemplateForm : Form
+    {
+        /// <summary>
+        /// Hidden from debugger views; the public RunDrMb property exposes the same row.
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private DataRow row;
+        private readonly DataTable OldDt = new DataTable();
+        private readonly BindingSource _JkcfmbBindingSource = new BindingSource();
+        private readonly MyCommon myCom = new MyCommon();
+
+        private IContainer components = null;
+        private MyPanel panel_head;
+        private MyPanel panel_main;
+        private SplitContainer splitContainer1;
+        private MyTextBox txt_summaryName;
+        private MyPanel panel_mainDown;
+        private MyButtonPelmenia buthelp;
+        private MyButtonPelmenia butExit;
+        private MyButtonPelmenia butModify;
+        private MyButtonPelmenia butAdd;
+        private MyDataGridView gridview_Down;
+        private MyButtonPelmenia butRefresh;
+        /// <summary>
+        /// Lets the caller read back the template row that was chosen after the form closes.
+        /// </summary>
+        public DataRow RunDrMb
+        {
+            get => row;
+            set => row = value;
+        }
+
+        public InspectionTemplateForm(DataTable Jkcfmb)
+        {
+            // The readonly field is assigned again here, so its initial empty table is replaced by
+            // the caller's table.
+            OldDt = Jkcfmb;
+            InitializeComponent();
+        }
+
+        private void butRefresh_Click(object sender, EventArgs e)
+        {
+            ZolFandRefr();
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.Windows.Forms;
+using System.ComponentModel;
+using System.Data;
+using valvalio.MyContral;
+using BraraRen.MyContral;
+using valvalio.MyClass;
+using TorbeTro.SelteVia;
+using ZendaDex.Logic;
+using WeifenLuo.WinFormsUI.Docking;
+
+namespace ZendaDex.InspectionForms
+{
+
+    public partial class ReviewListForm : DockContent
+    {
+        private readonly MyCommon myCom = new MyCommon();
+        private readonly ReviewLogic mySqJkjy = new ReviewLogic();
+        /// <summary>
+        /// Starts empty so that binding works before the first refresh.
+        /// </summary>
+        private DataTable dt = new DataTable();
+        private readonly BindingSource _BindingSourceXjbl = new BindingSource();
+
+        private IContainer components = null;
+        private MyPanel panel_head;
+        private MyDataGridView gridview_mian;
+        private ToolStripMenuItem 检查单位ToolStripMenuItem;
+        private ToolStripSeparator toolStripSeparator3;
+        private ToolStripMenuItem JkdmToolStripMenuItem;
+        private ToolStrip toolStripMain;
+        private ToolStripButton tsbNew;
+        private ToolStripButton tsbEdit;
+        private ToolStripButton tsbDelete;
+        private ToolStripDropDownButton tslbName;
+        private ToolStripMenuItem fnameToolStripMenuItem;
+        private ToolStripSeparator toolStripSeparator1;
+        private ToolStripMenuItem exmToolStripMenuItem;
+        private ToolStripButton tsbRefresh;
+        private ToolStripButton tsbClose;
+
+        public ReviewListForm()
+        {
+            InitializeComponent();
+        }
+
+        private void tsbRefresh_Click(object sender, EventArgs e)
+        {
+           // Refresh reloads the grid from the data layer.
+           SGV_view();
+        }
+
+        private void DataGridView_Mian_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            DataGridView_Mian_CellMouseDoubleClick_1(sender, e);
+        }
+
+        private void tsbClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace ZendaDex.Logic
+{
+    using App.Idal;
+    using App.Model;
+    using ZendaDex.DALFactory;
+
+    /// <summary>
+    /// Gets its data access object once, from the factory, when it is constructed.
+    /// </summary>
+    public class JmDwip
+    {
+        private readonly IDwipRepository dal;
+
+        public JmDwip()
+        {
+            this.dal = DatabaseType.CreateJmDwip();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using App.Idal;
+
+namespace ZendaDex.Logic
+{
+    public class ListBusinessLogic
+    {
+        /// <summary>
+        /// Data access for this list comes from the factory once, at construction.
+        /// </summary>
+        readonly IGxyStore _dal = ZendaDex.DALFactory.DatabaseType.CreateSqmbsfGxy();
+    }
+}

@@ -1,0 +1,11 @@
+namespace ZendaDex.Logic
+{
+    public class OtherRecordService
+    {
+        /// <summary>
+        /// Obtained from the factory whenever a service is constructed; never reassigned
+        /// afterwards.
+        /// </summary>
+        private readonly App.Idal.IQtStore Idal_SqmbsfQt = ZendaDex.DALFactory.DatabaseType.CreateSqmbsfQt();
+    }
+}

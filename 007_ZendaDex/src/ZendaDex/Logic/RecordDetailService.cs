@@ -1,0 +1,11 @@
+namespace ZendaDex.Logic
+{
+    public class RecordDetailService
+    {
+        /// <summary>
+        /// Obtained from the factory whenever a service is constructed; never reassigned
+        /// afterwards.
+        /// </summary>
+        private readonly App.Idal.IXnxgStore Idal_SqmbsfXnxg = ZendaDex.DALFactory.DatabaseType.CreateSqmbsfXnxg();
+    }
+}

@@ -1,0 +1,11 @@
+namespace ZendaDex.Logic
+{
+    public class RecordService3
+    {
+        /// <summary>
+        /// Obtained from the factory whenever a service is constructed; never reassigned
+        /// afterwards.
+        /// </summary>
+        private readonly App.Idal.IMbsfGxbRepository Idal_SqmbsfGxb = ZendaDex.DALFactory.DatabaseType.CreateSqmbsfGxb();
+    }
+}

@@ -1,0 +1,13 @@
+using App.Idal;
+
+namespace ZendaDex.Logic
+{
+    public class ReportBusinessLogic
+    {
+        /// <summary>
+        /// The store is chosen by the factory when the business object is built and is never
+        /// reassigned.
+        /// </summary>
+        readonly ITnbStore _dal = ZendaDex.DALFactory.DatabaseType.CreateSqmbsfTnb();
+    }
+}

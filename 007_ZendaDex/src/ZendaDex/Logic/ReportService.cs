@@ -1,0 +1,18 @@
+using App.Model;
+using ZendaDex.DALFactory;
+using App.Idal;
+
+namespace ZendaDex.Logic
+{
+/// <summary>
+/// Holds one repository obtained from the factory when the service is constructed.
+/// </summary>
+public class ReportService
+{
+	/// <summary>
+	/// Chosen by the factory at construction; readonly, so the service keeps this instance for its
+	/// lifetime.
+	/// </summary>
+	private readonly ICrbbgkRepository dal = DatabaseType.CreateSqCrbbgk();
+}
+}

@@ -1,0 +1,15 @@
+using App.Idal;
+using ZendaDex.DALFactory;
+namespace ZendaDex.Logic
+{
+	public class SqMbglmain
+	{
+		/// <summary>
+		/// The data-access object comes from DatabaseType, so the database backend is picked by the
+		/// factory rather than by this class.
+		/// </summary>
+		private readonly ISqMbglmain dal = DatabaseType.CreateSqMbglmain();
+		public SqMbglmain()
+		{}
+	}
+}

@@ -1,0 +1,58 @@
+using System;
+using System.Data;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+using ZendaDex.Logic;
+using valvalio.MyContral;
+using BraraRen.MyContral;
+using valvalio.MyClass;
+using TorbeTro.MyControl;
+using WeifenLuo.WinFormsUI.Docking;
+
+namespace ZendaDex.ReportForms
+{
+    public partial class ReportListForm : DockContent
+    {
+        private readonly MyCommon myCom = new MyCommon();
+        private readonly ReportLogic mySqWsjdxxdj = new ReportLogic();
+        /// <summary>
+        /// Empty table so the grid can bind before the first load.
+        /// </summary>
+        private DataTable dt = new DataTable();
+        private readonly BindingSource _BindingSourceXjbl = new BindingSource();
+
+        private IContainer components = null;
+        private MyPanel panelHead;
+        private MyPanel splitContainer_mian;
+        private MyButtonPelmenia butAdd;
+        private MyButtonPelmenia butModify;
+        private MyButtonPelmenia butDelete;
+        private MyButtonPelmenia butRefresh;
+        private MyButtonPelmenia butClose;
+        private SplitContainer splitContainer1;
+        private MyTextBox txt_UpperWorkCode;
+        private MyDataGridView gridview_mian;
+
+        public ReportListForm()
+        {
+            InitializeComponent();
+        }
+
+        private void butRefresh_Click(object sender, EventArgs e)
+        {
+            // Reloads the registration list.
+            SGV_view();
+        }
+
+        private void gridview_mian_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            gridview_mian_CellMouseDoubleClick_1(sender, e);
+        }
+
+        private void butClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZendaDex.SQLServerDal
+{
+    public partial class SqFncqsf1 : App.Idal.IFncqsf1Repository
+    {
+    }
+}

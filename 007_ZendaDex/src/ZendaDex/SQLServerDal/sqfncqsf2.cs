@@ -1,0 +1,6 @@
+namespace ZendaDex.SQLServerDal
+{
+    public partial class SqFncqsf2 : App.Idal.IFncqsf2Repository
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZendaDex.SQLServerDal
+{
+    public partial class SqFncsyxzm : App.Idal.IFncsyxzmRepository
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZendaDex.SQLServerDal
+{
+    public partial class SqJtgrbtjb : App.Idal.IJtgrbtjbRepository
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZendaDex.SQLServerDal
+{
+    public partial class SqJtgrefzb : App.Idal.IJtgrefzbRepository
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZendaDex.SQLServerDal
+{
+    public partial class SqJtgrfzzb : App.Idal.IJtgrfzzbRepository
+    {
+    }
+}

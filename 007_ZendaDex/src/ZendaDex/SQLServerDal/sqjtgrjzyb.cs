@@ -1,0 +1,6 @@
+namespace ZendaDex.SQLServerDal
+{
+    public partial class SqJtgrjzyb : App.Idal.IJtgrjzybRepository
+    {
+    }
+}

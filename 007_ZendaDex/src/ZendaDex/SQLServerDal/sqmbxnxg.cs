@@ -1,0 +1,6 @@
+namespace ZendaDex.SQLServerDal
+{
+    public partial class SqMbxnxg : App.Idal.IMbxnxgRepository
+    {
+    }
+}

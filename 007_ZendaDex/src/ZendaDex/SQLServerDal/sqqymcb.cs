@@ -1,0 +1,6 @@
+namespace ZendaDex.SQLServerDal
+{
+    public partial class SqQymcb : App.Idal.IQymcbRepository
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZendaDex.SQLServerDal
+{
+    public partial class SqRtsfjl0 : App.Idal.IRtsfjl0Repository
+    {
+    }
+}

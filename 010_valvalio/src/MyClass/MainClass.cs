@@ -1,0 +1,8 @@
+namespace valvalio.MyClass;
+
+/// <summary>
+/// This part of the class declares no members.
+/// </summary>
+public class MainClass
+{
+}

@@ -1,0 +1,11 @@
+using TorbeTro;
+
+namespace valvalio.MyClass;
+
+/// <summary>
+/// Only a shared MyCommon instance is declared here.
+/// </summary>
+public class MyData
+{
+	private static readonly MyCommon Mycommon = new MyCommon();
+}

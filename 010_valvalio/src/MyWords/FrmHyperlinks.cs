@@ -1,0 +1,36 @@
+using System;
+using System.Windows.Forms;
+using TXTextControl;
+using BraraRen.MyContral;
+namespace valvalio.MyWords
+{
+    public partial class FrmHyperlinks : Form
+    {
+        /// <summary>
+        /// The constructor does not set tx. The caller assigns the text control this dialog acts
+        /// on.
+        /// </summary>
+        public TextControl tx;
+        private MyPanel myPanel1;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private TextBox textBox1;
+        private 
+        StatusStrip statusStrip1;
+        private 
+        ToolStripStatusLabel toolStripStatusLabel1;
+        private System.ComponentModel.IContainer components = null;
+
+        public FrmHyperlinks()
+        {
+            InitializeComponent();           
+        }
+        /// <summary>
+        /// This runs on load and moves focus to the text box.
+        /// </summary>
+        private void FrmHyperlinks_Load(object sender, EventArgs e)
+        {
+            textBox1.Focus();
+        }
+    }
+}

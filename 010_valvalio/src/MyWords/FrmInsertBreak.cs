@@ -1,0 +1,41 @@
+using System;
+using System.Windows.Forms;
+using TXTextControl;
+using BraraRen.MyContral;
+
+namespace valvalio.MyWords
+{
+    public partial class FrmInsertBreak : Form
+    {
+        /// <summary>
+        /// The constructor does not set tx. The caller assigns the text control that receives the
+        /// break.
+        /// </summary>
+        public TextControl tx;
+        SectionBreakKind sectionBreakKind;
+        MyPanel myPanel1;
+        valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+        valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        /// <summary>
+        /// Radio buttons exclude each other only within their own container. Each group box
+        /// therefore holds one independent choice.
+        /// </summary>
+        private GroupBox groupBox1;
+        private RadioButton radioButton1;
+        private RadioButton radioButton2;
+        private GroupBox groupBox2;
+        private RadioButton radioButton3;
+        private RadioButton radioButton4;
+
+        private System.ComponentModel.IContainer components = null;
+
+        public FrmInsertBreak()
+        {
+            InitializeComponent();           
+        }
+        private void FrmInsertBreak_Load(object sender, EventArgs e)
+        {
+            
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System.Windows.Forms;
+using TXTextControl;
+using BraraRen.MyContral;
+using System.Diagnostics;
+
+namespace valvalio.MyWords
+{
+    public partial class FrmSymbol : Form
+    {
+        /// <summary>
+        /// The debugger attribute hides this field from variable windows. Read StrInput while
+        /// debugging instead.
+        /// </summary>
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        string strInput;
+        /// <summary>
+        /// This is a plain read/write wrapper with no checks, so it can hold null or an empty
+        /// string.
+        /// </summary>
+        public string StrInput
+        {
+            get => strInput;
+            set => strInput = value;
+        }
+        private TabControl tabControl1;
+        private TabPage tabPage1;
+        private TabPage tabPage2;
+        private Button button1;
+        private Button button2;
+        private Panel panel1;
+        private Panel panel2;
+        private TabPage tabPage3;
+        private TabPage tabPage4;
+        private TabPage tabPage5;
+        private TabPage tabPage6;
+        private Label label1;
+        private TableLayoutPanel tableLayoutPanel1;
+        private TableLayoutPanel tableLayoutPanel2;
+        private TableLayoutPanel tableLayoutPanel3;
+        private TableLayoutPanel tableLayoutPanel4;
+        private TableLayoutPanel tableLayoutPanel5;
+        private TableLayoutPanel tableLayoutPanel6;
+
+        private System.ComponentModel.IContainer components = null;
+        
+        public FrmSymbol()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using BraraRen.MyContral;
+using valvalio.MyContral;
+namespace valvalio.MyWords
+{
+	public partial class InputDate : Form
+	{
+		private IContainer components = null;
+
+		/// <summary>
+		/// RunStr carries the dialog's result back to the caller.
+		/// </summary>
+		public string RunStr { get; set; }
+
+		private MyPanel myPanel1;
+
+		private MyButtonPelmenia buttonOk;
+
+		private MyButtonPelmenia buttonCancel;
+
+		private ListBox listBox1;
+
+		public InputDate()
+		{
+			InitializeComponent();
+		}
+
+		private void listBox1_DoubleClick(object sender, EventArgs e)
+		{
+			// Double-clicking a list entry takes the same path as pressing OK, so both ways of
+			// confirming behave the same.
+			buttonOk_Click(sender, e);
+		}
+	}
+}

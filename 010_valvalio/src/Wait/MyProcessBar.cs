@@ -1,0 +1,22 @@
+using System.Windows.Forms;
+
+namespace valvalio.Wait
+{
+    public partial class MyProcessBar
+    {
+        private FrmWait frmwait1;
+        FindProcBar ffind;
+        private readonly Form _form;
+        public int iProcess
+        {
+            get;
+            set;
+        }
+        public MyProcessBar(Form form1)
+        {
+            // The owner form is readonly and fixed once stored here.
+            _form = form1;
+            iProcess = 0;
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using valvalio.MyClass;
+using valvalio.MyContral;
+namespace valvalio.frm;
+
+public partial class FrmDicd10 : Form
+{
+	private readonly MyCommon _mycommon = new MyCommon();
+
+	private readonly BindingSource _bs = new BindingSource();
+
+	private System.Windows.Forms.Label label1;
+
+	private BraraRen.MyContral.MyDataGridView myDataGridView1;
+
+	private System.Windows.Forms.ToolTip toolTip1;
+
+	private MyButtonPelmenia myButtonPelmenia1;
+
+	private MyButtonPelmenia myButtonPelmenia2;
+
+	private BraraRen.MyContral.MyPanel myPanel1;
+
+	private System.Windows.Forms.TextBox textBox1;
+
+	private MyButtonPelmenia myButtonPelmenia3;
+
+	private MyButtonPelmenia myButtonPelmenia4;
+
+	private IContainer components = null;
+
+	/// <summary>
+	/// Public result array for the caller to read after the dialog is done.
+	/// </summary>
+	public string[] RunStrA { get; set; }
+
+	public FrmDicd10()
+	{
+		InitializeComponent();
+	}
+
+	/// <summary>
+	/// The button and a double-click on a row both go through SelectValue, so they share one result
+	/// path.
+	/// </summary>
+	private void myButtonPelmenia1_Click(object sender, EventArgs e)
+	{
+		SelectValue();
+	}
+
+	private void myDataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+	{
+		SelectValue();
+	}
+}

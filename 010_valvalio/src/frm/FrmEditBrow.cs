@@ -1,0 +1,92 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using WeifenLuo.WinFormsUI.Docking;
+using BraraRen.MyContral;
+using TorbeTro;
+using TorbeTro.MyControl;
+using TorbeTro.SelteVia;
+using valvalio.MyClass;
+using valvalio.MyContral;
+
+namespace valvalio.frm
+{
+    public partial class FrmEditBrow : DockContent
+    {
+        /// <summary>
+        /// Shared helper instance used by this form's handlers.
+        /// </summary>
+        private readonly MyCommon myCommon = new MyCommon();
+        private DataTable DtFileList;
+
+        #region 变量
+        private readonly string _strBla;
+        private readonly string _strKeyId;
+        private readonly string _strKey;
+        private string[] _strAryAttr;
+        private readonly string _strLxrList;
+        private readonly string _strClFzr;
+        private readonly string _strClztList;
+        #endregion
+
+        private readonly BindingSource bindingSource = new BindingSource();
+
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private valvalio.MyContral.MyButtonPelmenia myButton1;
+        private valvalio.MyContral.MyButtonPelmenia myButton2;
+        private valvalio.MyContral.MyButtonPelmenia myButton3;
+        private valvalio.MyContral.MyButtonPelmenia myButton4;
+        private valvalio.MyContral.MyButtonPelmenia myButton5;
+        private valvalio.MyContral.MyButtonPelmenia myButton6;
+        private BraraRen.MyContral.MyDataGridView Grid1;
+        private System.Windows.Forms.TextBox TxtKey;
+        private valvalio.MyContral.MyButtonPelmenia myButton7;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private valvalio.MyContral.MyButtonPelmenia myButton8;
+        private System.Windows.Forms.SplitContainer splitContainer1;
+        private System.Windows.Forms.Label label3;
+        private BraraRen.MyContral.MyPanel myPanel2;
+        private valvalio.MyContral.MyDgTree myDgTree1;
+        private valvalio.MyContral.MyButtonPelmenia myButton9;
+        private BraraRen.MyContral.MyPanel myPanel3;
+        private BraraRen.MyContral.MyPanel myPanel4;
+        private System.ComponentModel.IContainer components = null;
+        
+        /// <summary>
+        /// 功能：构造
+        /// </summary>
+        public FrmEditBrow(string strbla, string strkeyid, string strkey, string strlxrlst, string strclfzr, string strclztlst)
+        {
+            // The constructor arguments are copied into readonly fields before
+            // InitializeComponent, so any handler run during designer setup already sees them.
+            _strBla = strbla;
+            _strKeyId = strkeyid;
+            _strKey = strkey;
+            _strLxrList = strlxrlst;
+            _strClFzr = strclfzr;
+            _strClztList = strclztlst;
+            // Controls do not exist until this call returns, so nothing above may touch them.
+            InitializeComponent();
+        }
+
+        #region 窗口事件
+        private void BtnClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void BtnHelp_Click(object sender, EventArgs e)
+        {
+            // Numeric help topic for this screen, unlike the string keys used by other forms.
+            ZnGeneral.GetHelp(41);
+        }
+
+        private void BtnFind_Click(object sender, EventArgs e)
+        {
+            // Find and Search share one path so both buttons give the same result.
+            BtnSearch_Click(sender, e);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,53 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using valvalio.MyClass;
+
+namespace valvalio.frm
+{
+    public partial class FrmGridSele1 : Form
+    {
+        readonly DataTable _mDt;
+        /// <summary>
+        /// 选中的数据
+        /// </summary>
+        public string StrSelect { get; set; }
+
+        readonly BindingSource bs = new BindingSource();
+        readonly string _Title;
+
+        readonly MyCommon myCommon = new MyCommon();
+
+        private BraraRen.MyContral.MyPanel pnlGrid;
+        private BraraRen.MyContral.MyDataGridView gridSelect;
+        private BraraRen.MyContral.MyPanel pnlButtons;
+        private valvalio.MyContral.MyButtonPelmenia btnOk;
+        private valvalio.MyContral.MyButtonPelmenia btnCancel;
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        /// <param name="mDt"></param>
+        /// <param name="sTitle"></param>
+        public FrmGridSele1(DataTable mDt, string sTitle)
+        {
+            // Holds the caller's table by reference; rows are not copied.
+            _mDt = mDt;
+            _Title = sTitle;
+            InitializeComponent();
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            // OK button and double-click both go through ConfirmSelect, so the chosen value is set
+            // the same way.
+            ConfirmSelect();
+        }
+
+        private void gridSelect_DoubleClick(object sender, EventArgs e)
+        {
+            ConfirmSelect();
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Windows.Forms;
+
+namespace valvalio.frm
+{
+    public partial class FrmPicCut : Form
+    {
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private BraraRen.MyContral.MyPanel myPanel2;
+        private valvalio.MyContral.MyButtonPelmenia myButton1;
+        private valvalio.MyContral.MyButtonPelmenia myButton2;
+        private valvalio.MyContral.MyPicCut pCut;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Label label1;
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 功能：构造
+        /// </summary>
+        public FrmPicCut(System.Drawing.Image pCurImage)
+        {
+            InitializeComponent();
+
+            // A failed assignment is swallowed, so the dialog still opens with no background.
+            try
+            {
+                // The caller's image is shown directly, not copied, so it must stay undisposed
+                // while the form is open.
+                pCut.BackgroundImage = (System.Drawing.Image)pCurImage;
+            }
+            catch (Exception)
+            {
+            }
+        }
+    }
+}

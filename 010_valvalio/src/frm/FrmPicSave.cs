@@ -1,0 +1,36 @@
+using System;
+using System.Windows.Forms;
+
+namespace valvalio.frm
+{
+    public partial class FrmPicSave : Form
+    {
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private BraraRen.MyContral.MyPanel myPanel2;
+        private valvalio.MyContral.MyButtonPelmenia myButton1;
+        private valvalio.MyContral.MyButtonPelmenia myButton2;
+        private System.Windows.Forms.PictureBox PicEditZoom1;
+        /// <summary>
+        /// Fixed temp file beside the executable; each save overwrites the one before.
+        /// </summary>
+        private readonly string _strPicSave = Application.StartupPath + @"\tmppicsave.bmp";
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 功能：构造
+        /// </summary>
+        public FrmPicSave(System.Drawing.Image mPic)
+        {
+            InitializeComponent();
+
+            // If the image cannot be assigned, the error is dropped and the box stays empty.
+            try
+            {
+                PicEditZoom1.Image = mPic;
+            }
+            catch (Exception)
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace valvalio.frm
+{
+    /// <summary>
+    /// 图片放大
+    /// </summary>
+    public partial class FrmPicView : Form
+    {
+        #region 图片处理相关代码
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        /// <param name="fname"></param>
+        public FrmPicView(string fname)
+        {
+            // File name stored before the controls are built, so designer code can load it.
+            Sfname = fname;
+            InitializeComponent();
+            
+        }
+
+
+        /// <summary>
+        /// 图片的文件名
+        /// </summary>
+        public string Sfname = "";
+        /// <summary>
+        /// Public image fields; callers can read or replace them directly.
+        /// </summary>
+        public Bitmap NewBitmap;
+        public Image image;
+
+        private Panel pnlButtons;
+        private Button btnRotate;
+        private Button btnExit;
+        private Button btnSaveExit;
+        private Button btnSave;
+        private Panel pnlPicture;
+        private PictureBox picView;
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 退出
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnExitForm_Click(object sender, EventArgs e)
+        {
+            // Leaving goes through ExitAndRefresh, not Close, so the caller's view can be updated.
+            ExitAndRefresh();
+        }
+
+        private void picView_Handler(object sender, EventArgs e)
+        {
+            // Picture events go to SavePicture with the same sender and arguments.
+            SavePicture(sender, e);
+        }
+        
+        #endregion
+    }
+}

@@ -1,0 +1,81 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using valvalio.MyClass;
+
+namespace valvalio.frm
+{
+    /// <summary>
+    /// 通讯录
+    /// </summary>
+    public partial class FrmTxl : WeifenLuo.WinFormsUI.Docking.DockContent
+    {
+        private DataTable dtTree;
+        /// <summary>
+        /// Table name used by this address book.
+        /// </summary>
+        private const string _strTable = "HZ_TXL";
+        private TreeView treeGroup;
+        private BraraRen.MyContral.MyPanel pnlTop;
+        private BraraRen.MyContral.MyPanel pnlButtons;
+        private valvalio.MyContral.MyButtonPelmenia btnAdd;
+        private valvalio.MyContral.MyButtonPelmenia btnEdit;
+        private valvalio.MyContral.MyButtonPelmenia btnDelete;
+        private valvalio.MyContral.MyButtonPelmenia btnSave;
+        private valvalio.MyContral.MyButtonPelmenia btnExit;
+        private Label label1;
+        private Label label2;
+        private Label label3;
+        private Label label4;
+        private Label label5;
+        private Label label6;
+        private Label label7;
+        private Label label8;
+        private Label label9;
+        private Label label10;
+        private Label label11;
+        private BraraRen.MyContral.MyDataGridView gridContacts;
+        private TorbeTro.MyControl.MyTextBox textBox1;
+        private Label label12;
+        private Label label13;
+        private TorbeTro.MyControl.MyComboBox comboBox1;
+        private TorbeTro.MyControl.MyTextBox textBox2;
+        private TorbeTro.MyControl.MyTextBox textBox3;
+        private TorbeTro.MyControl.MyTextBox textBox4;
+        private TorbeTro.MyControl.MyTextBox textBox5;
+        private TorbeTro.MyControl.MyTextBox textBox6;
+        private TorbeTro.MyControl.MyTextBox textBox7;
+        private TorbeTro.MyControl.MyTextBox textBox8;
+        private TorbeTro.MyControl.MyTextBox textBox9;
+        private TorbeTro.MyControl.MyTextBox textBox10;
+        private TorbeTro.MyControl.MyTextBox textBox11;
+        private ImageList imageList;
+        private BraraRen.MyContral.TNumEditBox numEditBox1;
+        private TorbeTro.MyControl.MyComboBox comboBox2;
+        private BraraRen.MyContral.MyPanel pnlDetail;
+        private SplitContainer splitMain;
+
+        readonly MyCommon myCommon = new MyCommon();
+        readonly BindingSource bs = new BindingSource();
+        /// <summary>
+        /// Created at field initialisation, so it is never null even before any data is loaded.
+        /// </summary>
+        private DataTable dtContacts = new DataTable();
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 构造函数-通讯录
+        /// </summary>
+        public FrmTxl()
+        {
+            // Only builds the controls; the tree and contact tables are filled elsewhere.
+            InitializeComponent();
+        }
+
+        private void btnExit_Click(object sender, EventArgs e)
+        {
+            // Closes without saving; unsaved edits are left to whatever the close handling does.
+            this.Close();
+        }
+    }
+}

@@ -1,0 +1,132 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using WeifenLuo.WinFormsUI.Docking;
+using TorbeTro;
+using TorbeTro.MyControl;
+using TorbeTro.SelteVia;
+using TorbeTro.ZnDataBare;
+
+namespace valvalio.frm
+{
+    public partial class FrmZnMain : Form
+    {
+        private DataTable dtg;
+        private string _tag;
+
+        private readonly string _ognCode;
+        private readonly string _sysCode;
+        /// <summary>
+        /// Holds exactly two entries; code reading it must not index past 1.
+        /// </summary>
+        private readonly string[] _strFnItem = new string[2];
+        private readonly DataBr _datatb = new DataBr();
+        private readonly AlveMexActivation _softActivation = new AlveMexActivation();
+        /// <summary>
+        /// Counters for text and RTF documents opened in this window, starting from zero.
+        /// </summary>
+        private int _iCountTxt = 0;
+        private int _iCountRtf = 0;
+        private FrmZnMain _frmText = null;
+
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private global::Windows.Forms.Panel panelMain;
+        private System.Windows.Forms.ImageList imageList1;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem2;
+        private System.Windows.Forms.ToolStripSeparator ToolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem3;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem4;
+        private System.Windows.Forms.ToolStripSeparator ToolStripSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem5;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem6;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem7;
+        private System.Windows.Forms.ToolStripSeparator ToolStripSeparator3;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem8;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem9;
+        private System.Windows.Forms.ToolStripSeparator ToolStripSeparator4;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem10;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem11;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem12;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem13;
+        public WeifenLuo.WinFormsUI.Docking.DockPanel dockPanel1;
+        private System.Windows.Forms.ToolStripSeparator ToolStripSeparator5;
+        private System.Windows.Forms.ToolStripSeparator ToolStripSeparator6;
+        public global::Windows.Forms.XPanderPanelList SysMainLeft;
+        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem14;
+        private System.Windows.Forms.StatusStrip statusStrip1;
+        private System.Windows.Forms.ToolStripStatusLabel StatusLabel1;
+        private System.Windows.Forms.ToolStripStatusLabel StatusLabel2;
+        private System.Windows.Forms.ToolStripStatusLabel StatusLabel3;
+        private System.Windows.Forms.ToolStripStatusLabel StatusLabel4;
+        private System.Windows.Forms.ToolStripStatusLabel StatusLabel6;
+        private System.Windows.Forms.ToolStripStatusLabel StatusLabel7;
+        private System.Windows.Forms.ToolStripStatusLabel StatusLabel8;
+        private System.Windows.Forms.ToolStripStatusLabel StatusLabel9;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem15;
+        private System.Windows.Forms.ToolStripSeparator ToolStripSeparator7;
+        private System.Windows.Forms.ToolStripSeparator ToolStripSeparator8;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem16;
+        private System.Windows.Forms.ToolStripSeparator ToolStripSeparator9;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem17;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem18;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem19;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem20;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem21;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem22;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox textBox2;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.Button button1;
+        private TorbeTro.MyControl.MyPanel myPanel3;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.ToolStripStatusLabel StatusLabel5;
+
+        /// <summary>
+        /// 功能：构造
+        /// </summary>
+        public FrmZnMain(string strOcn, string strSyf)
+        {
+            // Controls must exist before InitializeSys runs, because it works on the menus and
+            // panels.
+            InitializeComponent();
+            // The codes are stored after InitializeComponent but before InitializeSys, which may
+            // read them.
+            _ognCode = strOcn;
+            _sysCode = strSyf;
+            InitializeSys();
+            // Only the first character of StrSysEn decides whether StatusLabel5 shows; an empty
+            // string would make Substring throw, so StrSysEn must hold at least one character by
+            // now.
+            if (ZnPublicClass.StrSysEn.Substring(0, 1) == "T")
+            {
+                StatusLabel5.Visible = true;
+            }
+            else
+            {
+                StatusLabel5.Visible = false;
+            }
+        }
+
+        private void ZnMain_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            // Closing the main window ends the whole application, not only this form.
+            ZnGeneral.SysExit();
+        }
+        
+        private void BtnHelp_Click(object sender, EventArgs e)
+        {
+            ZnGeneral.ShowHelp();
+        }
+
+        private void ToolStripMenuItem64_Click(object sender, EventArgs e)
+        {
+            // Opens the web page from the menu; it has no effect on the open documents.
+            ZnGeneral.OpenZnWeb();
+        }
+    }
+}

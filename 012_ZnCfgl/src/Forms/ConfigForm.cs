@@ -1,0 +1,937 @@
+using System;
+using System.Collections;
+using System.Diagnostics;
+using System.Windows.Forms;
+using System.ComponentModel;
+using System.Data;
+using C1.Win.C1FlexGrid;
+using WeifenLuo.WinFormsUI.Docking;
+using TorbeTro.SelteVia;
+using TorbeTro.MyClass;
+using valvalio.MyClass;
+using TorbeTro.NorbeNor.Frm;
+using TorbeTro.NorbeNor.PrtClass;
+namespace ZnCfgl.Forms
+{
+	public partial class ConfigForm : DockContent
+	{
+		private readonly Configuration.Models.Cfgl cfgl=new Configuration.Models.Cfgl();
+        private readonly Configuration.Models.GridSorter gridSorter=new Configuration.Models.GridSorter();
+		private readonly valvalio.MyClass.MyCommon myCommon=new valvalio.MyClass.MyCommon();
+	    private DataTable dataTable1;
+		private DataTable dataTable2;
+	    private DataRow[] dataRows;
+		private DataTable dataTable3;
+		private DataTable dataTable4;
+		private DataTable dataTable5;
+        /// <summary>
+        /// The BindingSource fields are readonly and created per instance. Controls bound to them
+        /// keep the same object for the form's lifetime, so reloading data means changing
+        /// DataSource, not replacing the BindingSource.
+        /// </summary>
+        private readonly BindingSource bindingSource1=new BindingSource();
+        private readonly BindingSource bindingSource2=new BindingSource();
+        private DataTable dataTable6;
+		private DataTable dataTable7;
+		private DataTable dataTable8;
+        private readonly BindingSource bindingSource3=new BindingSource();
+        private DataTable dataTable9;
+        private readonly BindingSource bindingSource4=new BindingSource();
+        private DataTable dataTable10;
+        private readonly BindingSource bindingSource5=new BindingSource();
+        private DataTable dataTable11;
+		private readonly BindingSource bindingSource6=new BindingSource();
+        private DataTable dataTable12;
+        private readonly BindingSource bindingSource7=new BindingSource();
+        private DataTable dataTable13;
+        private readonly BindingSource bindingSource8=new BindingSource();
+        private DataTable dataTable14;
+        private readonly BindingSource bindingSource9=new BindingSource();
+        private DataTable dataTable15;
+        private readonly BindingSource bindingSource10=new BindingSource();
+        private DataTable dataTable16;
+        private readonly BindingSource bindingSource11=new BindingSource();
+        private DataTable dataTable17;
+        private readonly BindingSource bindingSource12=new BindingSource();
+        private DataTable dataTable18;
+        private DataTable dataTable19;
+        private DataTable dataTable20;
+        private DataTable dataTable21;
+        private readonly BindingSource bindingSource13=new BindingSource();
+        private DataTable dataTable22;
+        private readonly System.Windows.Forms.BindingSource bindingSource14=new System.Windows.Forms.BindingSource();
+        private DataTable dataTable23;
+        private string text1=string.Empty;
+        private string visitType=string.Empty;//急诊/门诊
+        /// <summary>
+        /// A new form starts with this treatment type until the visit data sets another one.
+        /// </summary>
+        private string treatmentType="初";//诊疗类型
+        private string text2=string.Empty;
+        private string text3=string.Empty;
+        private string text4=string.Empty;
+        private string text5=string.Empty;
+        private int number1;
+        private DataTable dataTable24;
+        private string text6=string.Empty;
+        private DataRow currentRow;
+        private DataTable dataTable25;
+        private DataTable dataTable26;
+        private DataTable dataTable27;
+        private string text7=string.Empty;
+        /// <summary>
+        /// Initialised to an empty string rather than null, so reading it before any selection is
+        /// made does not return null.
+        /// </summary>
+        private object selectedValue=string.Empty;
+        private DataTable dataTable28;
+        /// <summary>
+        /// Holds the current patient's existing drug cost. newDrugCost below holds only the rows
+        /// being added, and the two are kept separate so the deposit check can consider the new
+        /// amount on its own.
+        /// </summary>
+        private decimal patientDrugCost;//当前病人药费
+        private decimal amount1;
+        private decimal newDrugCost;//新增记录药费(用于预存款验证)
+        private string text8;
+        private decimal amount2;
+        private bool flag1 = false;
+        private string text9;
+        private decimal amount3;
+        private bool flag2;
+        #region 病例
+        /// <summary>
+        /// Medical-record behaviour defaults to on: create the record automatically, submit it, and
+        /// print it, unless something changes these flags.
+        /// </summary>
+        private bool autoCreateRecord=true;//是否自动生成病历
+        private bool autoSubmit=true;//是否自动提交
+        private bool printRecord=true;//是否打印病历
+        #endregion
+        /// <summary>
+        /// Zero means no medical record id has been assigned yet for the current work.
+        /// </summary>
+        private long recordId = 0;//病历id
+        long otherId = 0;
+        /// <summary>
+        /// Readonly and created empty with the form. The DataTable itself can still be filled or
+        /// cleared, but the reference never changes, so anything bound to it stays valid.
+        /// </summary>
+        private readonly DataTable dataTable29=new DataTable();
+        private readonly DataTable dataTable30=new DataTable();
+        private System.Windows.Forms.Panel panel1;
+        private DataTable dataTable31;
+        private string text10=string.Empty;
+        private DataTable dataTable32;
+        private string text11;
+        private string[] items1;
+		private DataTable dataTable33;
+		private string text12;
+        private string genericName;//通用名
+        private string text13;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip2;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip3;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip4;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip5;
+		/// <summary>
+		/// Two separate preview windows, one for the medical record and one for the charge slip, so
+		/// printing one does not reuse or overwrite the other's preview.
+		/// </summary>
+		private FrmPreview recordPreview;//病历预览
+		private FrmPreview chargeGuidePreview;//收费引导单
+		private readonly MyPrint myPrint=new MyPrint();
+		private DataTable dataTable34;
+		private int number2=0;
+		private int number3=0;
+		private int number4;
+		private bool flag3=false;
+		private DataTable dataTable35;
+		private string[] items2;
+		private string[] items3;
+		private bool flag4=false;
+		private decimal amount4=0;
+		private string text14="";
+		private int number5;
+		private decimal amount5=0;
+        /// <summary>
+        /// Hides the backing field from the debugger's variable views. The value can still be
+        /// inspected through the FormStr property.
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string formStr;
+        #region 组合项目
+        private string[] items4;
+		private string[] items5;
+        private DataTable dataTable36;
+        #endregion
+        private bool flag5 = false;
+        private System.Collections.Hashtable hashtable1;
+        private bool flag6=false;
+		private bool flag7=false;
+        private bool drugsChanged;//标记处方上药品改变
+        private DataTable dataTable37;
+        private DataTable dataTable38;
+        /// <summary>
+        /// The insurance type is read once, when the form is constructed, and the field is
+        /// readonly. A change to the insurance setting made while this window is open is not seen
+        /// until a new ConfigForm is created.
+        /// </summary>
+        private readonly string insuranceType=valvalio.MyClass.CfPublic.GetYbLx();//医保类型
+        private string[] items6;
+		private bool flag8=true;
+		private string startArgument="";
+		private DataTable dataTable39=null;
+		private bool flag9=false;
+		private string text15=string.Empty;
+		private string text16=string.Empty;
+		/// <summary>
+		/// Starts at 1, not 0, so code that relies on this count sees at least one prescription row
+		/// before any drug is added.
+		/// </summary>
+		private int drugRowCount = 1;//处方药总行数
+        private const int CpNocloseButton = 512;
+        private System.Windows.Forms.BindingSource bindingSource15=new System.Windows.Forms.BindingSource();
+        private System.Windows.Forms.DataGridView dataGridView1;
+        private TorbeTro.MyControl.MyC1FlexGrid flexGrid1;
+        private System.Windows.Forms.BindingSource bindingSource16=new System.Windows.Forms.BindingSource();
+        private System.ComponentModel.IContainer components=null;
+        private System.Windows.Forms.Label label1;
+        private TorbeTro.MyControl.MyComboBox myComboBox1;
+        private System.Windows.Forms.Label label2;
+        private TorbeTro.MyControl.MyTextBox myTextBox1;
+        private TorbeTro.MyControl.MyTextBox myTextBox2;
+        private System.Windows.Forms.Label label3;
+        private TorbeTro.MyControl.MyComboBox myComboBox2;
+        private System.Windows.Forms.Label label4;
+        private TorbeTro.MyControl.MyComboBox myComboBox3;
+        private System.Windows.Forms.Label label5;
+        private TorbeTro.MyControl.MyComboBox myComboBox4;
+        private System.Windows.Forms.Label label6;
+        private TorbeTro.MyControl.MyComboBox myComboBox5;
+        private BraraRen.MyContral.TNumEditBox numEditBox1;
+        private System.Windows.Forms.Label label7;
+        private BraraRen.MyContral.TNumEditBox numEditBox2;
+        private System.Windows.Forms.Label label8;
+        private TorbeTro.MyControl.MyTextBox myTextBox3;
+        private System.Windows.Forms.Label label9;
+        private TorbeTro.MyControl.MyTextBox myTextBox4;
+        private System.Windows.Forms.Label label10;
+        private TorbeTro.MyControl.MyTextBox myTextBox5;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label12;
+        private TorbeTro.MyControl.MyComboBox myComboBox6;
+        private TorbeTro.MyControl.MyTextBox myTextBox6;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label16;
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private System.Windows.Forms.Label label17;
+        private TorbeTro.MyControl.MyComboBox myComboBox7;
+        private System.Windows.Forms.Label label18;
+        private TorbeTro.MyControl.MyComboBox myComboBox8;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label21;
+        private TorbeTro.MyControl.MyTextBox myTextBox7;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox textBox2;
+        private System.Windows.Forms.Label label26;
+        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyTextBox myTextBox8;
+        private TorbeTro.MyControl.MyTextBox myTextBox9;
+        private TorbeTro.MyControl.MyTextBox myTextBox10;
+        private TorbeTro.MyControl.MyTextBox myTextBox11;
+        private TorbeTro.MyControl.MyTextBox myTextBox12;
+        private System.Windows.Forms.TextBox textBox3;
+        private System.Windows.Forms.Label label27;
+        private TorbeTro.MyControl.MyTextBox myTextBox13;
+        private TorbeTro.MyControl.MyTextBox myTextBox14;
+        private System.Windows.Forms.TextBox textBox4;
+        private System.Windows.Forms.Label label28;
+        private TorbeTro.MyControl.MyTextBox myTextBox15;
+        private TorbeTro.MyControl.MyTextBox myTextBox16;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.TextBox textBox5;
+        private TorbeTro.MyControl.MyTextBox myTextBox17;
+        private TorbeTro.MyControl.MyTextBox myTextBox18;
+        private TorbeTro.MyControl.MyTextBox myTextBox19;
+        private System.Windows.Forms.TextBox textBox6;
+        private System.Windows.Forms.Label label31;
+        private TorbeTro.MyControl.MyTextBox myTextBox20;
+        private TorbeTro.MyControl.MyTextBox myTextBox21;
+        private System.Windows.Forms.TextBox textBox7;
+        private System.Windows.Forms.Label label32;
+        private TorbeTro.MyControl.MyTextBox myTextBox22;
+        private TorbeTro.MyControl.MyTextBox myTextBox23;
+        private TorbeTro.MyControl.MyTextBox myTextBox24;
+        private TorbeTro.MyControl.MyTextBox myTextBox25;
+        private System.Windows.Forms.TextBox textBox8;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label36;
+        private BraraRen.MyContral.MyPanel myPanel3;
+        private valvalio.MyContral.MyButtonPelmenia button1;
+        private System.Windows.Forms.ToolTip toolTip1;
+        private System.Windows.Forms.TreeView treeView1;
+        private BraraRen.MyContral.MyPanel myPanel4;
+        private valvalio.MyContral.MyButtonPelmenia button2;
+        private valvalio.MyContral.MyButtonPelmenia button3;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.TextBox textBox9;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.TextBox textBox10;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.TextBox textBox11;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Panel panel5;
+        private System.Windows.Forms.TextBox textBox12;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Panel panel6;
+        private System.Windows.Forms.TextBox textBox13;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Panel panel7;
+        private System.Windows.Forms.TextBox textBox14;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Panel panel8;
+        private System.Windows.Forms.TextBox textBox15;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Panel panel9;
+        private System.Windows.Forms.TextBox textBox16;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Panel panel10;
+        private BraraRen.MyContral.MyPanel myPanel5;
+        private valvalio.MyContral.MyButtonPelmenia button4;
+        private valvalio.MyContral.MyButtonPelmenia button5;
+        private valvalio.MyContral.MyButtonPelmenia button6;
+        private System.Windows.Forms.Panel panel11;
+        private System.Windows.Forms.TextBox textBox17;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.Panel panel12;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.TextBox textBox18;
+        private System.Windows.Forms.Panel panel13;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.TextBox textBox19;
+        private System.Windows.Forms.Panel panel14;
+        private System.Windows.Forms.TextBox textBox20;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Panel panel15;
+        private System.Windows.Forms.TextBox textBox21;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Panel panel16;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.TextBox textBox22;
+        private System.Windows.Forms.Panel panel17;
+        private System.Windows.Forms.TextBox textBox23;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Panel panel18;
+        private System.Windows.Forms.TextBox textBox24;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.Panel panel19;
+        private System.Windows.Forms.TextBox textBox25;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Panel panel20;
+        private System.Windows.Forms.TextBox textBox26;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Panel panel21;
+        private System.Windows.Forms.TextBox textBox27;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Panel panel22;
+        private System.Windows.Forms.TextBox textBox28;
+        private System.Windows.Forms.Label label56;
+        private BraraRen.MyContral.MyPanel myPanel6;
+        private valvalio.MyContral.MyButtonPelmenia button7;
+        private System.Windows.Forms.Panel panel23;
+        private BraraRen.MyContral.MyPanel myPanel7;
+        private valvalio.MyContral.MyButtonPelmenia button8;
+        private System.Windows.Forms.Panel panel24;
+        private System.Windows.Forms.TextBox textBox29;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Panel panel25;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.TextBox textBox30;
+        private System.Windows.Forms.Panel panel26;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.TextBox textBox31;
+        private System.Windows.Forms.Panel panel27;
+        private System.Windows.Forms.TextBox textBox32;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Panel panel28;
+        private System.Windows.Forms.TextBox textBox33;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Panel panel29;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.TextBox textBox34;
+        private System.Windows.Forms.Panel panel30;
+        private System.Windows.Forms.TextBox textBox35;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Panel panel31;
+        private System.Windows.Forms.TextBox textBox36;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.Panel panel32;
+        private System.Windows.Forms.TextBox textBox37;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.Panel panel33;
+        private System.Windows.Forms.TextBox textBox38;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.Panel panel34;
+        private System.Windows.Forms.TextBox textBox39;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Panel panel35;
+        private System.Windows.Forms.TextBox textBox40;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.Panel panel36;
+        private System.Windows.Forms.TextBox textBox41;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.Panel panel37;
+        private System.Windows.Forms.TextBox textBox42;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.Panel panel38;
+        private System.Windows.Forms.TextBox textBox43;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.Panel panel39;
+        private System.Windows.Forms.TextBox textBox44;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.Panel panel40;
+        private System.Windows.Forms.TextBox textBox45;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.Panel panel41;
+        private System.Windows.Forms.TextBox textBox46;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Panel panel42;
+        private System.Windows.Forms.TextBox textBox47;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Panel panel43;
+        private System.Windows.Forms.TextBox textBox48;
+        private System.Windows.Forms.Label label76;
+        private valvalio.MyContral.MyButtonPelmenia button9;
+        private System.Windows.Forms.ListBox listBox1;
+        private System.Windows.Forms.Label label77;
+        private BraraRen.MyContral.MyPanel myPanel8;
+        private System.Windows.Forms.Label label78;
+        private System.Windows.Forms.Label label79;
+        private TorbeTro.MyControl.MyComboBox myComboBox9;
+        private TorbeTro.MyControl.MyComboBox myComboBox10;
+        private System.Windows.Forms.Label label80;
+        private System.Windows.Forms.Label label81;
+        private System.Windows.Forms.Label label82;
+        private TorbeTro.MyControl.MyTextBox myTextBox26;
+        private System.Windows.Forms.Label label83;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.Label label85;
+        private System.Windows.Forms.Label label86;
+        private TorbeTro.MyControl.MyTextBox myTextBox27;
+        private TorbeTro.MyControl.MyTextBox myTextBox28;
+        private TorbeTro.MyControl.MyTextBox myTextBox29;
+        private TorbeTro.MyControl.MyTextBox myTextBox30;
+        private TorbeTro.MyControl.MyTextBox myTextBox31;
+        private TorbeTro.MyControl.MyTextBox myTextBox32;
+        private System.Windows.Forms.Label label87;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.Label label89;
+        private System.Windows.Forms.Label label90;
+        private System.Windows.Forms.Label label91;
+        private System.Windows.Forms.Label label92;
+        private System.Windows.Forms.Label label93;
+        private System.Windows.Forms.Label label94;
+        private System.Windows.Forms.Label label95;
+        private System.Windows.Forms.Label label96;
+        private System.Windows.Forms.Panel panel44;
+        private TorbeTro.MyControl.MyComboBox myComboBox11;
+        private valvalio.MyContral.MyTextTab textTab1;
+        private valvalio.MyContral.MyTextTab textTab2;
+        private valvalio.MyContral.MyTextTab textTab3;
+        private valvalio.MyContral.MyTextTab textTab4;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPage1;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.TabPage tabPage3;
+        private BraraRen.MyContral.MyPanel myPanel9;
+        private System.Windows.Forms.SplitContainer splitContainer1;
+        private BraraRen.MyContral.MyTabControl myTabControl1;
+        private System.Windows.Forms.TabPage tabPage4;
+        private System.Windows.Forms.TabPage tabPage5;
+        private BraraRen.MyContral.MyPanel myPanel10;
+        private System.Windows.Forms.SplitContainer splitContainer2;
+        private BraraRen.MyContral.MyPanel myPanel11;
+        private System.Windows.Forms.SplitContainer splitContainer3;
+        private BraraRen.MyContral.MyPanel myPanel12;
+        private BraraRen.MyContral.MyTabControl myTabControl2;
+        private System.Windows.Forms.TabPage tabPage6;
+        private System.Windows.Forms.TabPage tabPage7;
+        private BraraRen.MyContral.MyTabControl myTabControl3;
+        private System.Windows.Forms.TabPage tabPage8;
+        private System.Windows.Forms.TabPage tabPage9;
+        private BraraRen.MyContral.MyPanel myPanel13;
+        private BraraRen.MyContral.MyPanel myPanel14;
+        private BraraRen.MyContral.MyPanel myPanel15;
+        private System.Windows.Forms.SplitContainer splitContainer4;
+        private System.Windows.Forms.SplitContainer splitContainer5;
+        private System.Windows.Forms.SplitContainer splitContainer6;
+        private System.Windows.Forms.SplitContainer splitContainer7;
+        private BraraRen.MyContral.MyPanel myPanel16;
+        private BraraRen.MyContral.MyPanel myPanel17;
+        private BraraRen.MyContral.MyPanel myPanel18;
+        private System.Windows.Forms.SplitContainer splitContainer8;
+        private BraraRen.MyContral.MyPanel myPanel19;
+        private System.Windows.Forms.SplitContainer splitContainer9;
+        private BraraRen.MyContral.MyTabControl myTabControl4;
+        private System.Windows.Forms.TabPage tabPage10;
+        private System.Windows.Forms.TabPage tabPage11;
+        private System.Windows.Forms.TabPage tabPage12;
+        private System.Windows.Forms.TabPage tabPage13;
+        private BraraRen.MyContral.MyPanel myPanel20;
+        private System.Windows.Forms.SplitContainer splitContainer10;
+        private BraraRen.MyContral.MyPanel myPanel21;
+        private BraraRen.MyContral.MyPanel myPanel22;
+        private System.Windows.Forms.SplitContainer splitContainer11;
+        private BraraRen.MyContral.MyPanel myPanel23;
+        private BraraRen.MyContral.MyPanel myPanel24;
+        private System.Windows.Forms.SplitContainer splitContainer12;
+        private BraraRen.MyContral.MyPanel myPanel25;
+        private BraraRen.MyContral.MyPanel myPanel26;
+        private System.Windows.Forms.SplitContainer splitContainer13;
+        private BraraRen.MyContral.MyPanel myPanel27;
+        private BraraRen.MyContral.MyTabControl myTabControl5;
+        private System.Windows.Forms.TabPage tabPage14;
+        private BraraRen.MyContral.MyPanel myPanel28;
+        private System.Windows.Forms.SplitContainer splitContainer14;
+        private BraraRen.MyContral.MyPanel myPanel29;
+        private System.Windows.Forms.TabPage tabPage15;
+        private BraraRen.MyContral.MyPanel myPanel30;
+        private System.Windows.Forms.SplitContainer splitContainer15;
+        private BraraRen.MyContral.MyPanel myPanel31;
+        private System.Windows.Forms.TabPage tabPage16;
+        private BraraRen.MyContral.MyPanel myPanel32;
+        private System.Windows.Forms.SplitContainer splitContainer16;
+        private System.Windows.Forms.TabPage tabPage17;
+        private BraraRen.MyContral.MyPanel myPanel33;
+        private System.Windows.Forms.SplitContainer splitContainer17;
+        private BraraRen.MyContral.MyPanel myPanel34;
+        private valvalio.MyContral.MyButtonPelmenia button10;
+        private valvalio.MyContral.MyButtonPelmenia button11;
+        private valvalio.MyContral.MyButtonPelmenia button12;
+        private valvalio.MyContral.MyButtonPelmenia button13;
+        private valvalio.MyContral.MyButtonPelmenia button14;
+        private valvalio.MyContral.MyButtonPelmenia button15;
+        private valvalio.MyContral.MyButtonPelmenia button16;
+        private valvalio.MyContral.MyButtonPelmenia button17;
+        private valvalio.MyContral.MyButtonPelmenia button18;
+        private valvalio.MyContral.MyButtonPelmenia button19;
+        private valvalio.MyContral.MyButtonPelmenia button20;
+        private valvalio.MyContral.MyButtonPelmenia button21;
+        private valvalio.MyContral.MyButtonPelmenia button22;
+        private valvalio.MyContral.JjDataGridView jjDataGridView1;
+        private System.Windows.Forms.SplitContainer splitContainer18;
+        private valvalio.MyContral.JjDataGridView jjDataGridView2;
+        private System.Windows.Forms.TextBox textBox49;
+        private valvalio.MyContral.MyPictureBox pictureBox1;
+        private System.Windows.Forms.Label label97;
+        private System.Windows.Forms.Label label98;
+        private System.Windows.Forms.Label label99;
+        private System.Windows.Forms.Label label100;
+        private System.Windows.Forms.Label label101;
+        private System.Windows.Forms.Label label102;
+        private System.Windows.Forms.Label label103;
+        private System.Windows.Forms.Label label104;
+        private System.Windows.Forms.Label label105;
+        private System.Windows.Forms.Label label106;
+        private System.Windows.Forms.Label label107;
+        private System.Windows.Forms.Label label108;
+        private System.Windows.Forms.Label label109;
+        private System.Windows.Forms.Label label110;
+        private System.Windows.Forms.Label label111;
+        private System.Windows.Forms.Label label112;
+        private System.Windows.Forms.Label label113;
+        private System.Windows.Forms.Label label114;
+        private System.Windows.Forms.Label label115;
+        private System.Windows.Forms.Label label116;
+        private System.Windows.Forms.Label label117;
+        private System.Windows.Forms.Label label118;
+        private System.Windows.Forms.Label label119;
+        private System.Windows.Forms.Label label120;
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripDropDownButton dropDownButton1;
+        private System.Windows.Forms.ToolStripMenuItem menuItem1;
+        private System.Windows.Forms.ToolStripSeparator separator1;
+        private System.Windows.Forms.ToolStripMenuItem menuItem2;
+        private System.Windows.Forms.ToolStripButton toolButton1;
+        private System.Windows.Forms.ToolStripButton toolButton2;
+        private System.Windows.Forms.ToolStripButton toolButton3;
+        private System.Windows.Forms.ToolStripButton toolButton4;
+        private System.Windows.Forms.ToolStripButton toolButton5;
+        private System.Windows.Forms.ToolStripButton toolButton6;
+        private System.Windows.Forms.ToolStripButton toolButton7;
+        private System.Windows.Forms.ToolStripButton toolButton8;
+        private System.Windows.Forms.ToolStripButton toolButton9;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip6;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip7;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip8;
+        private System.Windows.Forms.ToolStrip toolStrip2;
+        private System.Windows.Forms.ToolStripButton toolButton10;
+        private System.Windows.Forms.ToolStripButton toolButton11;
+        private System.Windows.Forms.ToolStripButton toolButton12;
+        private System.Windows.Forms.ToolStripButton toolButton13;
+        private System.Windows.Forms.ToolStripButton toolButton14;
+        private System.Windows.Forms.ToolStripButton toolButton15;
+        private System.Windows.Forms.ToolStripButton toolButton16;
+        private System.Windows.Forms.ToolStripDropDownButton dropDownButton2;
+        private System.Windows.Forms.ToolStripMenuItem menuItem3;
+        private System.Windows.Forms.ToolStripMenuItem menuItem4;
+        private System.Windows.Forms.ToolStripSeparator separator2;
+        private System.Windows.Forms.ToolStripMenuItem menuItem5;
+        private System.Windows.Forms.ToolStrip toolStrip3;
+        private System.Windows.Forms.ToolStripButton toolButton17;
+        private System.Windows.Forms.ToolStripButton toolButton18;
+        private System.Windows.Forms.ToolStripButton toolButton19;
+        private System.Windows.Forms.ToolStripDropDownButton dropDownButton3;
+        private System.Windows.Forms.ToolStripMenuItem menuItem6;
+        private System.Windows.Forms.ToolStripMenuItem menuItem7;
+        private System.Windows.Forms.ToolStripSeparator separator3;
+        private System.Windows.Forms.ToolStripMenuItem menuItem8;
+        private System.Windows.Forms.ToolStripButton toolButton20;
+        private System.Windows.Forms.ToolStripButton toolButton21;
+        private System.Windows.Forms.ToolStripButton toolButton22;
+        private System.Windows.Forms.ToolStripButton toolButton23;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip9;
+        private System.Windows.Forms.ToolStripMenuItem menuItem9;
+        private System.Windows.Forms.ToolStripMenuItem menuItem10;
+        private System.Windows.Forms.ToolStripSeparator separator4;
+        private System.Windows.Forms.ToolStripLabel toolStripLabel1;
+        private System.Windows.Forms.Label label121;
+        private System.Windows.Forms.Label label122;
+        private System.Windows.Forms.ToolStripButton toolButton24;
+        private System.Windows.Forms.ToolStripButton toolButton25;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel4;
+        private System.Windows.Forms.NumericUpDown numericUpDown1;
+        private System.Windows.Forms.ToolStripDropDownButton dropDownButton4;
+        private System.Windows.Forms.ToolStripMenuItem menuItem11;
+        private System.Windows.Forms.ToolStripSeparator separator5;
+        private System.Windows.Forms.ToolStripMenuItem menuItem12;
+        private TorbeTro.MyControl.MyDateTimePicker dateTimePicker1;
+        private TorbeTro.MyControl.MyDateTimePicker dateTimePicker2;
+        private System.Windows.Forms.Label label123;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel5;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel6;
+        private System.Windows.Forms.Panel panel45;
+        private System.Windows.Forms.Panel panel46;
+        private System.Windows.Forms.Panel panel47;
+        private System.Windows.Forms.Panel panel48;
+        private System.Windows.Forms.Panel panel49;
+        private System.Windows.Forms.Panel panel50;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel7;
+        private System.Windows.Forms.Panel panel51;
+        private System.Windows.Forms.Panel panel52;
+        private System.Windows.Forms.Panel panel53;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel8;
+        private System.Windows.Forms.Panel panel54;
+        private System.Windows.Forms.Panel panel55;
+        private System.Windows.Forms.Panel panel56;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel9;
+        private System.Windows.Forms.Panel panel57;
+        private System.Windows.Forms.Panel panel58;
+        private System.Windows.Forms.Panel panel59;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel10;
+        private System.Windows.Forms.Panel panel60;
+        private System.Windows.Forms.Panel panel61;
+        private System.Windows.Forms.Panel panel62;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel11;
+        private System.Windows.Forms.Panel panel63;
+        private System.Windows.Forms.Panel panel64;
+        private System.Windows.Forms.Panel panel65;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel12;
+        private System.Windows.Forms.Panel panel66;
+        private System.Windows.Forms.Panel panel67;
+        private System.Windows.Forms.Panel panel68;
+        private System.Windows.Forms.NumericUpDown numericUpDown2;
+        private System.Windows.Forms.ToolStripLabel toolStripLabel2;
+        private valvalio.MyContral.MyButtonPelmenia button23;
+        private valvalio.MyContral.MyButtonPelmenia button24;
+        private TorbeTro.MyControl.MyC1FlexGrid flexGrid2;
+        private TorbeTro.MyControl.MyC1FlexGrid flexGrid3;
+        private TorbeTro.MyControl.MyC1FlexGrid flexGrid4;
+        private valvalio.MyContral.MyButtonPelmenia button25;
+        private valvalio.MyContral.MyButtonPelmenia button26;
+        private valvalio.MyContral.MyButtonPelmenia button27;
+        private valvalio.MyContral.MyButtonPelmenia button28;
+        private valvalio.MyContral.MyButtonPelmenia button29;
+        private valvalio.MyContral.MyButtonPelmenia button30;
+        private valvalio.MyContral.MyButtonPelmenia button31;
+        private valvalio.MyContral.MyButtonPelmenia button32;
+        private valvalio.MyContral.MyButtonPelmenia button33;
+        private valvalio.MyContral.MyButtonPelmenia button34;
+        private valvalio.MyContral.MyButtonPelmenia button35;
+        private valvalio.MyContral.MyButtonPelmenia button36;
+        private valvalio.MyContral.MyButtonPelmenia button37;
+        private valvalio.MyContral.MyButtonPelmenia button38;
+        private valvalio.MyContral.MyButtonPelmenia button39;
+        private valvalio.MyContral.MyButtonPelmenia button40;
+        private TorbeTro.MyControl.MyC1FlexGrid flexGrid5;
+        private TorbeTro.MyControl.MyC1FlexGrid flexGrid6;
+        private valvalio.MyContral.MyButtonPelmenia button41;
+        private valvalio.MyContral.MyButtonPelmenia button42;
+        private valvalio.MyContral.MyButtonPelmenia button43;
+        private TorbeTro.MyControl.MyC1FlexGrid flexGrid7;
+        private BraraRen.MyContral.MyPanel myPanel35;
+        private valvalio.MyContral.MyButtonPelmenia button44;
+        private valvalio.MyContral.MyButtonPelmenia button45;
+        private valvalio.MyContral.MyButtonPelmenia button46;
+        private TorbeTro.MyControl.MyC1FlexGrid flexGrid8;
+        private TorbeTro.MyControl.MyC1FlexGrid flexGrid9;
+        private valvalio.MyContral.MyButtonPelmenia button47;
+        private valvalio.MyContral.MyButtonPelmenia button48;
+        private valvalio.MyContral.MyButtonPelmenia button49;
+        private valvalio.MyContral.MyButtonPelmenia button50;
+        private valvalio.MyContral.MyButtonPelmenia button51;
+        private valvalio.MyContral.MyButtonPelmenia button52;
+        private valvalio.MyContral.MyButtonPelmenia button53;
+        private valvalio.MyContral.MyButtonPelmenia button54;
+        private System.Windows.Forms.ImageList imageList1;
+        private System.Windows.Forms.Panel panel69;
+        private System.Windows.Forms.Panel panel70;
+        private System.Windows.Forms.Panel panel71;
+        private System.Windows.Forms.Panel panel72;
+        private System.Windows.Forms.Panel panel73;
+        private System.Windows.Forms.Panel panel74;
+        private System.Windows.Forms.ToolStripComboBox toolStripComboBox1;
+        private System.Windows.Forms.ToolStripButton toolButton26;
+        private System.Windows.Forms.ToolStripDropDownButton dropDownButton5;
+        private System.Windows.Forms.ToolStripMenuItem menuItem13;
+        private System.Windows.Forms.ToolStripMenuItem menuItem14;
+        private System.Windows.Forms.ToolStripMenuItem menuItem15;
+        private TorbeTro.MyControl.MyDateTimePicker dateTimePicker3;
+        private System.Windows.Forms.ToolStripButton toolButton27;
+        private System.Windows.Forms.ToolStripButton toolButton28;
+        private System.Windows.Forms.Label label124;
+        private TorbeTro.MyControl.MyTextBox myTextBox33;
+        private System.Windows.Forms.Label label125;
+        private TorbeTro.MyControl.MyDateTimePicker dateTimePicker4;
+        private TorbeTro.MyControl.MyTextBox myTextBox34;
+        private System.Windows.Forms.Label label126;
+        private System.Windows.Forms.ToolStripSeparator separator6;
+        private System.Windows.Forms.ToolStripMenuItem menuItem16;
+        private System.Windows.Forms.ToolStripMenuItem menuItem17;
+        private System.Windows.Forms.ToolStripDropDownButton dropDownButton6;
+        private System.Windows.Forms.ToolStripMenuItem menuItem18;
+        private System.Windows.Forms.ToolStripSeparator separator7;
+        private System.Windows.Forms.ToolStripMenuItem menuItem19;
+        private System.Windows.Forms.ToolStripMenuItem menuItem20;
+        private System.Windows.Forms.ToolStripMenuItem menuItem21;
+        private System.Windows.Forms.ToolStripSeparator separator8;
+        private System.Windows.Forms.ToolStripMenuItem menuItem22;
+        private System.Windows.Forms.ToolStripMenuItem menuItem23;
+        private System.Windows.Forms.ToolStripSeparator separator9;
+        private System.Windows.Forms.ToolStripMenuItem menuItem24;
+        private System.Windows.Forms.ToolStripMenuItem menuItem25;
+        private valvalio.MyContral.MyButtonPelmenia button55;
+        private valvalio.MyContral.MyButtonPelmenia button56;
+        private valvalio.MyContral.MyButtonPelmenia button57;
+        private valvalio.MyContral.MyButtonPelmenia button58;
+        private System.Windows.Forms.Label label127;
+        private System.Windows.Forms.TextBox textBox50;
+		/// <summary>
+		/// Static, so every ConfigForm instance shares this one array. Setting it from one window
+		/// replaces it for all open windows.
+		/// </summary>
+		public static System.Windows.Forms.Control[] TabControls { get; set; }
+		
+		/// <summary>
+		/// Plain pass-through to formStr, with no validation or change notification. Callers may
+		/// set null.
+		/// </summary>
+		public string FormStr{
+			get{return formStr;}
+			set{formStr=value;}
+		}
+		
+		/// <summary>
+		/// The parameterless constructor leaves startArgument as an empty string, so InitializeData
+		/// runs the same way it does for a caller that passes "".
+		/// </summary>
+		public ConfigForm()
+		{
+		    InitializeData();
+		}
+		/// <summary>
+		/// Builds the form with a start argument. startArgument is assigned before InitializeData
+		/// runs, so InitializeData and anything it calls already see the argument. Swapping these
+		/// two lines would make the first load run with an empty argument.
+		/// </summary>
+		public ConfigForm(string argument)
+		{
+		    startArgument=argument;
+			InitializeData();
+		}
+		
+		#region 窗体事件
+		private void RefreshClick(object sender, System.EventArgs e)
+		{
+			// Reloads the grid data on demand from the refresh command.
+			RefreshGridData();
+		}
+		private void FormRefresh(object sender, System.EventArgs e)
+		{
+			// Only repaints the form. It does not reload data; RefreshClick does that through
+			// RefreshGridData.
+			this.Refresh();
+		}
+		/// <summary>
+		/// Delegates to the shared grid data-error handler, so every grid wired here reports bad
+		/// cell values the same way, without the default DataGridView error dialog.
+		/// </summary>
+		private void GridDataError(object sender, System.Windows.Forms.DataGridViewDataErrorEventArgs e)
+		{
+			Configuration.Models.FrmClass.DgvDataError(sender, e);
+		}
+		private void FindKeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			// Always searches bindingSource5, whichever control raised the key event. Attaching
+			// this handler to another grid's input box still searches bindingSource5's list.
+			ZnGeneral.BsFind(bindingSource5, e);
+		}
+		private void HelpClick(object sender, System.EventArgs e)
+		{
+			ZnGeneral.ShowHelp("3001");
+		}
+		private void CommandEClick(object sender, System.EventArgs e)
+		{
+			RunCommand("E");
+		}
+        /// <summary>
+        /// The OnMouse handlers only forward sender and e. Each is tied to its own HandleMouse
+        /// method by number, so attaching the wrong one to a control runs another control's mouse
+        /// logic.
+        /// </summary>
+        private void OnMouse1(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			HandleMouse1(sender, e);
+		}
+        private void TextBox7Changed(object sender, System.EventArgs e)
+		{
+			// Passes the textBox7 field rather than sender. If this handler is attached to another
+			// control, it still works on textBox7. The same holds for the TextBox6, TextBox2 and
+			// TextBox3 handlers below.
+			HandleTextBox(textBox7);
+		}
+        private void OnMouse2(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			HandleMouse2(sender, e);
+		}
+        private void TextBox6Changed(object sender, System.EventArgs e)
+		{
+			HandleTextBox(textBox6);
+		}
+        private void TextBox2Changed(object sender, System.EventArgs e)
+		{
+			HandleTextBox(textBox2);
+		}
+        private void OnMouse3(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			HandleMouse3(sender, e);
+		}
+        private void OnMouse4(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			HandleMouse4(sender, e);
+		}
+        private void TextBox3Changed(object sender, System.EventArgs e)
+		{
+			HandleTextBox(textBox3);
+		}
+        private void OnMouse5(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			HandleMouse5(sender, e);
+		}
+        private void OnMouse6(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			HandleMouse6(sender, e);
+		}
+        private void OnMouse7(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			HandleMouse7(sender, e);
+		}
+        private void OnMouse8(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			HandleMouse8(sender, e);
+		}
+		
+        /// <summary>
+        /// One shared handler for value changes on several controls. HandleControlChanged receives
+        /// the raising control as sender and has to tell the controls apart itself.
+        /// </summary>
+        private void ControlChanged(object sender, System.EventArgs e)
+		{
+			HandleControlChanged(sender, e);
+		}
+		/// <summary>
+		/// The ListN handlers forward list-change events one-to-one to HandleListNChanged. Keep
+		/// each handler paired with the BindingSource it was attached for, because the handler
+		/// bodies are specific to their list.
+		/// </summary>
+		private void List1Changed(object sender, System.ComponentModel.ListChangedEventArgs e)
+		{
+			HandleList1Changed(sender, e);
+		}
+        private void List2Changed(object sender, System.ComponentModel.ListChangedEventArgs e)
+		{
+			HandleList2Changed(sender, e);
+		}
+        private void List3Changed(object sender, System.ComponentModel.ListChangedEventArgs e)
+		{
+			HandleList3Changed(sender, e);
+		}
+        private void List4Changed(object sender, System.ComponentModel.ListChangedEventArgs e)
+		{
+			HandleList4Changed(sender, e);
+		}
+        private void List5Changed(object sender, System.ComponentModel.ListChangedEventArgs e)
+		{
+			HandleList5Changed(sender, e);
+		}
+        private void List6Changed(object sender, System.ComponentModel.ListChangedEventArgs e)
+		{
+			HandleList6Changed(sender, e);
+		}
+        private void List7Changed(object sender, System.ComponentModel.ListChangedEventArgs e)
+		{
+			HandleList7Changed(sender, e);
+		}
+        private void List8Changed(object sender, System.ComponentModel.ListChangedEventArgs e)
+		{
+			HandleList8Changed(sender, e);
+		}
+		
+        /// <summary>
+        /// Intentionally does nothing on close. No cleanup of the static TabControls or the bound
+        /// tables happens here.
+        /// </summary>
+        private void ConfigFormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
+		{
+		}
+        private void SplitterMoved(object sender, System.Windows.Forms.SplitterEventArgs e)
+        {
+            // Runs on every SplitterMoved event, meaning after each completed drag of any splitter
+            // wired to it. Any work in ReloadSplitLayout is repeated that often.
+            ReloadSplitLayout();
+        }
+        /// <summary>
+        /// Handler body is empty, so key presses routed here are not filtered or marked handled.
+        /// </summary>
+        private void InputKeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        {
+        }
+        #endregion
+	}
+}

@@ -1,0 +1,106 @@
+using Configuration.Models;
+using TorbeTro.SelteVia;
+using valvalio.MyClass;
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using WeifenLuo.WinFormsUI.Docking;
+
+namespace ZnCfgl.Forms
+{
+    public partial class FrmQueryMzrz : DockContent
+    {
+        DataTable _dt1;
+        DataTable _dt2;
+        DataTable _dt3;
+        DataTable _dt4;
+        /// <summary>
+        /// Filter text is null until the first query builds it, so any concatenation before then
+        /// must handle null.
+        /// </summary>
+        string _strWhere;
+        /// <summary>
+        /// Mode fixed at construction; the same form class serves several query modes.
+        /// </summary>
+        readonly string _strMode;
+        DataTable _dt5;
+        /// <summary>
+        /// Fixed key name shared by the saved layout and the field list for this query.
+        /// </summary>
+        private const string _strTableName = "query_mzrz";
+        /// <summary>
+        /// Field list is null until loaded; anything that reads it earlier fails.
+        /// </summary>
+        string[] _strFields;
+
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private BraraRen.MyContral.MyPanel myPanel2;
+        private BraraRen.MyContral.MyPanel myPanel3;
+        private valvalio.MyContral.Mydatetime05 mydatetime1;
+        private ToolStrip toolStrip1;
+        private ToolStripButton toolStripButton1;
+        private ToolStripButton toolStripButton2;
+        private ToolStripDropDownButton toolStripDropDownButton1;
+        private ToolStripMenuItem toolStripMenuItem1;
+        private ToolStripSeparator toolStripSeparator1;
+        private ToolStripMenuItem toolStripMenuItem2;
+        private ToolStripDropDownButton toolStripDropDownButton2;
+        private ToolStripMenuItem toolStripMenuItem3;
+        private ToolStripSeparator toolStripSeparator2;
+        private ToolStripMenuItem toolStripMenuItem4;
+        private ToolStripSeparator toolStripSeparator3;
+        private ToolStripMenuItem toolStripMenuItem5;
+        private ToolStripButton toolStripButton3;
+        private Panel panel1;
+        private Label label1;
+        private CheckBox checkBox1;
+        private CheckBox checkBox2;
+        private CheckBox checkBox3;
+        private valvalio.MyContral.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyComboBox comboBox1;
+        private Label label2;
+        private TextBox textBox1;
+        private Label label3;
+        private TorbeTro.MyControl.MyC1FlexGrid flexGrid1;
+        private ToolStripButton toolStripButton4;
+        private ToolStripButton toolStripButton5;
+
+        readonly Cfgl _cfgl = new Cfgl();
+        readonly MyCommon _cl = new MyCommon();
+        readonly BindingSource _binding = new BindingSource();
+        private IContainer components = null;
+
+        public FrmQueryMzrz(string mode)
+        {
+            _strMode = mode;
+            InitializeComponent();
+        }
+
+        private void BtnClose_Click(object sender, EventArgs e)
+        {
+            base.Close();
+        }
+
+        private void BtnUpdateKsys_Click(object sender, EventArgs e)
+        {
+            // Operates on the bound rows, so it affects only what is currently loaded in the grid.
+            IxleRen.YkClass.ZnYkClass.UpdateKsys(_binding);
+        }
+
+        /// <summary>
+        /// Any list change, including a reset after reload, recalculates the totals, so the totals
+        /// always follow the binding.
+        /// </summary>
+        private void Binding_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            RefreshTotal();
+        }
+
+        private void BtnHelp_Click(object sender, EventArgs e)
+        {
+            // Fixed help topic key for this screen.
+            ZnGeneral.ShowHelp("300801");
+        }
+    }
+}

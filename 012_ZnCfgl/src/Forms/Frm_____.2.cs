@@ -1,0 +1,196 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using ZnConfig;
+using TorbeTro;
+using TorbeTro.MyControl;
+using TorbeTro.SelteVia;
+
+namespace ZnCfgl.Forms
+{
+    public partial class Frm辅助检查单 : System.Windows.Forms.Form
+    {
+        /// <summary>
+        /// The constructor assigns all readonly members, so they are set once for the whole life of
+        /// the dialog.
+        /// </summary>
+        private readonly Configuration.Models.Cfgl _cfgl;
+
+        private readonly valvalio.MyClass.MyCommon _common;
+
+        private readonly BindingSource _bindingSource1;
+
+        private System.Data.DataTable _resultTable;
+
+        private readonly BindingSource _bindingSource2;
+
+        private System.Data.DataTable _table1;
+
+        /// <summary>
+        /// Both row fields start as null until a row is chosen, so code that reads them has to
+        /// allow for no selection.
+        /// </summary>
+        private System.Data.DataRow _currentRow;
+
+        private readonly BindingSource _bindingSource3;
+        private System.Data.DataTable _table2;
+        private DataTable _table3;
+
+        private string _value1;
+
+        private string _value2;
+
+        private System.Data.DataTable _table4;
+
+        private string[] _items;
+
+        private bool _flag;
+
+        private readonly string _arg1;
+
+        private readonly string _arg2;
+
+        private readonly string _arg3;
+
+        private readonly string _arg4;
+
+        private System.DateTime _date;
+
+        private System.Data.DataTable _table5;
+
+        /// <summary>
+        /// The insurance type is read once, when the dialog is built. A change made while the
+        /// dialog is open is not seen.
+        /// </summary>
+        private readonly System.String _insuranceType = valvalio.MyClass.CfPublic.GetYbLx();
+
+        private readonly System.Data.DataTable _sourceTable;
+
+        private System.Data.DataRow _selectedRow;
+
+        /// <summary>
+        /// The dialog starts in state "A".
+        /// </summary>
+        private string _state = "A";
+
+        private string _kind;
+
+        private System.ComponentModel.IContainer components = null;
+
+        private MyControl.MyTextBox myTextBox1;
+
+        private System.Windows.Forms.Label label1;
+
+        private System.Windows.Forms.Label label2;
+
+        private System.Windows.Forms.Label label3;
+
+        private System.Windows.Forms.TextBox textBox1;
+
+        private System.Windows.Forms.Label label4;
+
+        private System.Windows.Forms.Label label5;
+
+        private System.Windows.Forms.Label label6;
+
+        private MyControl.MyComboBox comboBox1;
+
+        private MyControl.MyComboBox comboBox2;
+
+        private System.Windows.Forms.ToolStrip toolStrip1;
+
+        private System.Windows.Forms.ToolStripButton toolStripButton1;
+
+        private System.Windows.Forms.ToolStripButton toolStripButton2;
+
+        private MyControl.MyC1FlexGrid flexGrid1;
+
+        private System.Windows.Forms.Label label7;
+
+        private System.Windows.Forms.Panel panel1;
+
+        private MyControl.MyButtonPelmenia buttonPelmenia1;
+
+        private MyControl.MyTextBox myTextBox2;
+
+        private MyControl.MyTextBox myTextBox3;
+
+        private MyControl.MyC1FlexGrid flexGrid2;
+
+        private System.Windows.Forms.GroupBox groupBox1;
+
+        private System.Windows.Forms.GroupBox groupBox2;
+
+        private System.Windows.Forms.GroupBox groupBox3;
+
+        private System.Windows.Forms.Panel panel2;
+
+        private System.Windows.Forms.Label label8;
+
+        private System.Windows.Forms.ToolStripButton toolStripButton3;
+
+        private MyControl.MyTextBox myTextBox4;
+
+        private System.Windows.Forms.Label label9;
+
+        private System.Windows.Forms.Label label10;
+
+        private MyControl.MyTextBox myTextBox5;
+
+        private MyControl.MyDateTimePicker dateTimePicker1;
+
+        private System.Windows.Forms.TextBox textBox2;
+
+        /// <summary>
+        /// sourceTable and resultTable are passed by ref, but only the references are stored. If
+        /// the caller later swaps in a new table, this dialog keeps the old one. The fields are set
+        /// before InitializeComponent, so designer-triggered events already see the arguments.
+        /// </summary>
+        public Frm辅助检查单(string kind, string arg1, string arg2, string arg3, string arg4, ref System.Data.DataTable sourceTable, ref System.Data.DataTable resultTable, System.DateTime date)
+        {
+            _cfgl = new Configuration.Models.Cfgl();
+            _common = new valvalio.MyClass.MyCommon();
+            _bindingSource1 = new BindingSource();
+            _bindingSource2 = new BindingSource();
+            _bindingSource3 = new BindingSource();
+            // Starts as an empty string, not null, so string comparisons and concatenation work
+            // before any value is chosen.
+            _value1 = "";
+            _value2 = "";
+            _sourceTable = sourceTable;
+            _arg1 = arg1;
+            _arg2 = arg2;
+            _arg3 = arg3;
+            _arg4 = arg4;
+            _kind = kind;
+            _resultTable = resultTable;
+            _date = date;
+            InitializeComponent();
+        }
+
+        private void CloseButton_Click(object sender, System.EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// Sends focus back to the search box so the user can keep typing after using another
+        /// control.
+        /// </summary>
+        private void FocusTextBox_Handler(object sender, System.EventArgs e)
+        {
+            textBox1.Focus();
+        }
+
+        private void RefreshButton_Click(object sender, System.EventArgs e)
+        {
+            RefreshData();
+        }
+
+        private void ToolStripButton_Click(object sender, System.EventArgs e)
+        {
+            HandleSelection(sender, e);
+        }
+
+    }
+}

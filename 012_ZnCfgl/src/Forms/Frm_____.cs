@@ -1,0 +1,44 @@
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+
+namespace ZnCfgl.Forms
+{
+    /// <summary>
+    /// 初复诊选择
+    /// </summary>
+    public partial class Frm初复诊选择 : Form
+    {
+
+        /// <summary>
+        /// 处方主表名
+        /// </summary>
+        public string _strCfz { get; set; }
+
+
+        private System.Windows.Forms.RadioButton rdb复诊;
+        /// <summary>
+        /// rdb复诊 and rdb初诊 exclude each other only while they share one parent container.
+        /// </summary>
+        private System.Windows.Forms.RadioButton rdb初诊;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label1;
+        private BraraRen.MyContral.MyPanel panel4;
+        private valvalio.MyContral.MyButtonPelmenia btnCancel;
+        private valvalio.MyContral.MyButtonPelmenia btnSave;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.Panel panel1;
+        readonly System.Data.DataRow row = null;
+        private System.ComponentModel.IContainer components = null;
+        /// <summary>
+        /// 初复诊选择
+        /// </summary>
+        public Frm初复诊选择(DataRow rowIn)
+        {
+            // rowIn is stored in a readonly field before InitializeComponent, so the row reference
+            // cannot change later. Null is stored as given.
+            row = rowIn;
+            InitializeComponent();
+        }
+    }
+}

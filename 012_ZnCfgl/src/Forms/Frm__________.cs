@@ -1,0 +1,76 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using ZnConfig;
+using TorbeTro;
+using TorbeTro.MyControl;
+using TorbeTro.SelteVia;
+
+namespace ZnCfgl.Forms
+{
+    public partial class Frm儿童剂量计算公式管理 : WeifenLuo.WinFormsUI.Docking.DockContent
+    {
+        /// <summary>
+        /// Table that holds the children's dose formulas. Every load and save in this window uses
+        /// this one name.
+        /// </summary>
+        private const string _strTableName = "CF_RTJLGS";
+        
+        private System.Windows.Forms.ToolStripButton toolStripButton1;
+
+        private System.Windows.Forms.ToolStrip toolStrip1;
+
+        private System.Windows.Forms.ToolStripButton toolStripButton2;
+
+        private System.Windows.Forms.ToolStripButton toolStripButton3;
+
+        private System.Windows.Forms.ToolStripButton toolStripButton4;
+
+        private System.Windows.Forms.ToolStripButton toolStripButton5;
+
+        private System.Windows.Forms.ToolStripButton toolStripButton6;
+
+        private System.Windows.Forms.ToolStripButton toolStripButton7;
+
+        private MyControl.MyC1FlexGrid flexGrid1;
+
+        /// <summary>
+        /// Starts as an empty table so the grid can bind to it before the first load without
+        /// hitting null.
+        /// </summary>
+        private System.Data.DataTable _dataTable = new System.Data.DataTable();
+
+        private readonly BindingSource _bindingSource1 = new BindingSource();
+
+        /// <summary>
+        /// Two separate binding sources let two views move their current rows independently.
+        /// </summary>
+        private readonly System.Windows.Forms.BindingSource _bindingSource2 = new BindingSource();
+
+        private System.ComponentModel.IContainer components = null;
+
+        public Frm儿童剂量计算公式管理()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Refresh reloads the data from the table, so edits that were not saved are lost.
+        /// </summary>
+        private void RefreshButton_Click(object sender, EventArgs e)
+        {
+            LoadData();
+        }
+
+        private void CloseButton_Click(object sender, EventArgs e)
+        {
+            base.Close();
+        }
+
+        private void HelpButton_Click(object sender, EventArgs e)
+        {
+            // Opens the help topic with this fixed id. If the id changes, the help link breaks.
+            ZnGeneral.ShowHelp("300604");
+        }
+    }
+}

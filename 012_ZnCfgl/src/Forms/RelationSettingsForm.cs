@@ -1,0 +1,50 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using BraraRen.ComControls;
+using TorbeTro.MyControl;
+using valvalio.MyClass;
+
+
+namespace ZnCfgl.Forms
+{
+    /// <summary>
+    /// 处方疗法关系设置
+    /// </summary>
+    public partial class RelationSettingsForm : Form
+    {
+        private BraraRen.MyContral.MyPanel myPanel2;
+        private BraraRen.MyContral.MyPanel myPanel3;
+        private valvalio.MyContral.MyButtonPelmenia btnCancel;
+        private valvalio.MyContral.MyButtonPelmenia btnConfirm;
+        private BraraRen.MyContral.MyPanel MyPanel1;
+        private BraraRen.MyContral.MyPanel MyPanel2;
+        /// <summary>
+        /// These four are independent CheckBox controls, not radio buttons. The control type
+        /// therefore does not stop several of them being checked at once.
+        /// </summary>
+        private System.Windows.Forms.CheckBox cb正常选中;
+        private System.Windows.Forms.CheckBox cb不可选;
+        private System.Windows.Forms.CheckBox cb替代;
+        private System.Windows.Forms.CheckBox cb本次禁用;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+        readonly MyCommon my = new MyCommon();
+        private System.ComponentModel.IContainer components = null;
+        /// <summary>
+        /// 处方疗法关系设置
+        /// </summary>
+        public RelationSettingsForm()
+        {
+            InitializeComponent();
+        }
+        void btnCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using TorbeTro.SelteVia;
+
+namespace ZnCfgl.FrmHy
+{
+    /// <summary>
+    /// 会员查询 的摘要说明。
+    /// </summary>
+    public partial class FrmMemberCX : WeifenLuo.WinFormsUI.Docking.DockContent
+    {
+        #region 
+        /// <summary>
+        /// Table names for member records, top-ups and spending. Each of the three grids below
+        /// shows one of these tables through its own binding source and DataTable pair.
+        /// </summary>
+        private const string _strDa_hyinfo = "da_hyinfo";
+        private const string _strda_hycz = "da_hycz";
+        private const string _strda_hyxf = "da_hyxf";
+        private BraraRen.MyContral.TTextBoxEx txtQuery;
+        private System.Windows.Forms.Label label1;
+        private valvalio.MyContral.MyButtonPelmenia btnQuery;
+        private System.Windows.Forms.SplitContainer splitContainer1;
+        private System.Windows.Forms.SplitContainer splitContainer2;
+        TorbeTro.MyControl.MyC1FlexGrid c1FlexGrid1;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripButton toolStripButton1;
+        private System.Windows.Forms.ToolStripButton toolStripButton2;
+        private System.Windows.Forms.ToolStripButton toolStripButton3;
+        private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton1;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
+        TorbeTro.MyControl.MyC1FlexGrid c1FlexGrid2;
+        TorbeTro.MyControl.MyC1FlexGrid c1FlexGrid3;
+        private readonly valvalio.MyClass.MyCommon _znG = new valvalio.MyClass.MyCommon();
+        private readonly BindingSource bindingSource1 = new BindingSource();
+        /// <summary>
+        /// The three tables start out empty rather than null, so binding them before the first
+        /// query shows empty grids and does not fail.
+        /// </summary>
+        private DataTable _dt = new DataTable();
+
+        private readonly BindingSource bindingSource2 = new BindingSource();
+        private DataTable _dt2 = new DataTable();
+
+        private readonly BindingSource bindingSource3 = new BindingSource();
+        private DataTable _dt3 = new DataTable();
+        private System.ComponentModel.IContainer components = null;
+        public FrmMemberCX()
+        {
+            InitializeComponent();
+        }
+        #endregion
+
+        #region
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+        #endregion
+        #region
+        private void toolStrip1_btRefresh(object sender, EventArgs e)
+        {
+            // Control.Refresh only repaints the form. No data is queried again.
+            this.Refresh();
+        }
+        #endregion
+
+        #region
+        private void toolStripBtnhelp_Click(object sender, EventArgs e)
+        {
+            // The key passed here selects the help page for the member lookup window. It must stay
+            // in step with the help content.
+            TorbeTro.SelteVia.ZnGeneral.ShowHelp("4502");
+        }
+        #endregion
+
+        #region
+        private void txtQuery_EnterPressed(object sender, EventArgs e)
+        {
+            // Pressing Enter runs exactly the same path as clicking the query button, so query
+            // logic only needs changing in one place.
+            btnQuery_Click(sender, e);
+        }
+        #endregion
+    }
+}

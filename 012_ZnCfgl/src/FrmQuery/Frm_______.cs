@@ -1,0 +1,72 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using System.ComponentModel;
+using BraraRen.MyContral;
+using C1.Win.C1FlexGrid;
+using WeifenLuo.WinFormsUI.Docking;
+using System.Collections.Generic;
+using TorbeTro.MyControl;
+using TorbeTro.SelteVia;
+using TorbeTro;
+using valvalio.MyContral;
+
+namespace ZnCfgl.FrmQuery
+{
+    public partial class Frm住院收入统计表 : DockContent
+    {
+		private DataTable dataTable;
+
+        /// <summary>
+        /// Maps a key to the aggregate to apply; starts null until it is assigned.
+        /// </summary>
+        private Dictionary<string, AggregateEnum> aggregates;
+        private readonly valvalio.MyClass.MyCommon myCommon = new valvalio.MyClass.MyCommon();
+        private readonly BindingSource bindingSource = new BindingSource();
+        /// <summary>
+        /// Not readonly here, unlike the other query forms, so it can be changed after
+        /// construction.
+        /// </summary>
+        private string queryType;
+        private readonly CfglQueryCls queryCls = new CfglQueryCls();
+        #region 自动设置
+        private BraraRen.MyContral.MyPanel panel1;
+        private valvalio.MyContral.MyButtonPelmenia button1;
+        private valvalio.MyContral.MyButtonPelmenia button2;
+        private valvalio.MyContral.MyButtonPelmenia button3;
+        private ContextMenuStrip contextMenuStrip1;
+        private ToolStripMenuItem menuItem1;
+        private ToolStripSeparator toolStripSeparator1;
+        private ToolStripMenuItem menuItem2;
+        private BraraRen.MyContral.MyPanel panel2;
+        private Mydatetime05 dateRange1;
+        private BraraRen.MyContral.MyPanel panel3;
+        private TorbeTro.MyControl.MyPanel panel4;
+        private CheckBox checkBox1;
+        private MyC1FlexGrid grid1;
+        private CheckBox checkBox2;
+        private IContainer components = null;
+        public Frm住院收入统计表(string type)
+		{
+			// Assigned before InitializeComponent so designer-wired handlers see the requested
+			// type.
+			queryType = type;
+            InitializeComponent();
+		}
+
+        #endregion
+
+        private void Close_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// The handler is empty, so changing the option does not requery by itself.
+        /// </summary>
+        private void OnOptionChanged(object sender, EventArgs e)
+        {
+
+        }
+    }
+}

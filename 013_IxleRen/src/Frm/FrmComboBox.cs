@@ -1,0 +1,62 @@
+using System.Diagnostics;
+using System.Windows.Forms;
+using valvalio.MyClass;
+
+namespace IxleRen.Frm;
+
+/// <summary>
+/// 该窗口的功能是提供一个列表供选择。
+/// </summary>
+public partial class FrmComboBox : Form
+{
+    /// <summary>
+    /// 选中返回值
+    /// </summary>
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private string runStr;
+
+    /// <summary>
+    /// 打开时的操作值
+    /// </summary>
+    private readonly string operationValue;
+
+    /// <summary>
+    /// Each dialog owns its own MyCommon instance; nothing here shares it with the opener.
+    /// </summary>
+    private readonly MyCommon myCommon = new();
+    private System.ComponentModel.IContainer components;
+    private BraraRen.MyContral.MyPanel panel1;
+    private Label label1;
+    private valvalio.MyContral.MyButtonPelmenia button1;
+    private valvalio.MyContral.MyButtonPelmenia button2;
+    private BraraRen.MyContral.MyPanel panel2;
+    private TorbeTro.MyControl.MyComboBox comboBox;
+
+    /// <summary>
+    /// 返回值
+    /// </summary>
+    public string RunStr
+    {
+        // The property only passes the field through, so callers and the class itself always see
+        // the same value.
+        get => runStr;
+        set => runStr = value;
+    }
+
+    /// <summary>
+    /// 初始控件
+    /// </summary>
+    /// <param name="operation">操作值</param>
+    public FrmComboBox(string operation)
+    {
+        // This is stored before InitializeComponent, so anything that runs during control setup
+        // already sees the value passed in. Being readonly, it can only be set here.
+        operationValue = operation;
+        InitializeComponent();
+    }
+
+    /// <summary>
+    /// This runs once for the type, before the first FrmComboBox is built.
+    /// </summary>
+    static FrmComboBox() => obvozo.Startup();
+}

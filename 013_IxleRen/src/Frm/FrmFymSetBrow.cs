@@ -1,0 +1,65 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using TorbeTro.MyControl;
+using TorbeTro.SelteVia;
+using TorbeTro.ZnData;
+
+namespace IxleRen.Frm;
+
+/// <summary>
+/// 日常用药全拼编辑窗口
+/// </summary>
+public partial class FrmFymSetBrow : Form
+{
+    /// <summary>
+    /// This is not created in the field initializer, so it stays null until other code in this
+    /// partial class assigns it.
+    /// </summary>
+    private DataTable dataTable;
+    /// <summary>
+    /// A compile-time constant, so every use in this class names the same table and cannot be
+    /// reassigned.
+    /// </summary>
+    private const string _strTable = "Cf_DictFym";
+    private System.ComponentModel.IContainer components = null;
+    private BraraRen.MyContral.MyPanel panel;
+    private ToolStrip toolStrip;
+    private ToolStripButton toolStripButton1;
+    private ToolStripButton toolStripButton2;
+    private ToolStripButton toolStripButton3;
+    private ToolStripButton toolStripButton4;
+    private ToolStripButton toolStripButton5;
+    private ToolStripButton toolStripButton6;
+    private ToolStripButton toolStripButton7;
+    /// <summary>
+    /// A single BindingSource is created with the form and lives as long as the form does.
+    /// </summary>
+    private readonly BindingSource bindingSource = new();
+    private MyC1FlexGrid flexGrid;
+
+    /// <summary>
+    /// 初始控件
+    /// </summary>
+    public FrmFymSetBrow() => InitializeComponent();
+
+    /// <summary>
+    /// This runs once for the type, on the first use of FrmFymSetBrow.
+    /// </summary>
+    static FrmFymSetBrow() => obvozo.Startup();
+
+    /// <summary>
+    /// 关闭
+    /// </summary>
+    /// <param name="sender">类名</param>
+    /// <param name="e">事件</param>
+    private void BtnClose_Click(object sender, EventArgs e) => Close();
+
+    /// <summary>
+    /// 帮助
+    /// </summary>
+    /// <param name="sender">类名</param>
+    /// <param name="e">事件</param>
+    private void BtnHelp_Click(object sender, EventArgs e) =>
+        ZnGeneral.ShowHelp("0505");
+}

@@ -1,0 +1,99 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using TorbeTro.SelteVia;
+using TorbeTro.ZnData;
+using TorbeTro.MyControl;
+using valvalio.MyClass;
+
+namespace IxleRen.Frm;
+
+/// <summary>
+/// 医用耗材编辑
+/// </summary>
+public partial class FrmOneTimeToolInfo : Form
+{
+    /// <summary>
+    /// The MyCommon instance and the BindingSource are readonly and are created once per form
+    /// instance.
+    /// </summary>
+    private readonly MyCommon myCommon = new();
+    private readonly BindingSource bindingSource = new();
+    /// <summary>
+    /// This field is not readonly, but the constructor sets it from the caller before any controls
+    /// exist.
+    /// </summary>
+    private DataTable headerTable;
+    /// <summary>
+    /// This constant holds the table name for every operation this form performs.
+    /// </summary>
+    private const string _strTable = "gsp_ycxxjb";
+
+    private System.ComponentModel.IContainer components = null;
+    private BraraRen.MyContral.MyPanel panel1;
+    private BraraRen.MyContral.MyPanel panel2;
+    private BraraRen.MyContral.MyPanel panel3;
+    private Label label1;
+    private TorbeTro.MyControl.MyTextBox textBox1;
+    private Label label2;
+    private Label label3;
+    private Label label4;
+    private Label label5;
+    private TorbeTro.MyControl.MyTextBox textBox2;
+    private TorbeTro.MyControl.MyTextBox textBox3;
+    private TorbeTro.MyControl.MyTextBox textBox4;
+    private Label label6;
+    private Label label7;
+    private TorbeTro.MyControl.MyTextBox textBox5;
+    private TorbeTro.MyControl.MyTextBox textBox6;
+    private Label label8;
+    private TorbeTro.MyControl.MyTextBox textBox7;
+    private TorbeTro.MyControl.MyTextBox textBox8;
+    private Label label9;
+    private TorbeTro.MyControl.MyTextBox textBox9;
+    private Label label10;
+    private Label label11;
+    private Label label12;
+    private TorbeTro.MyControl.MyTextBox textBox10;
+    private TorbeTro.MyControl.MyTextBox textBox11;
+    private valvalio.MyContral.MyButtonPelmenia button1;
+    private valvalio.MyContral.MyButtonPelmenia button2;
+    private valvalio.MyContral.MyButtonPelmenia button3;
+    private valvalio.MyContral.MyButtonPelmenia button4;
+    private BraraRen.MyContral.MyDataGridView dataGridView;
+    private BraraRen.MyContral.TNumEditBox numEditBox;
+    private valvalio.MyContral.MyButtonPelmenia button5;
+    private valvalio.MyContral.MyMaskedTextBox maskedTextBox;
+    private valvalio.MyContral.MyButtonPelmenia button6;
+
+    /// <summary>
+    /// 初始类
+    /// </summary>
+    /// <param name="header">输入表头</param>
+    public FrmOneTimeToolInfo(DataTable header) {
+        // The header is stored before InitializeComponent, so it is already set when the controls
+        // are built and their events are wired.
+        headerTable = header;
+        InitializeComponent();
+    }
+
+    /// <summary>
+    /// This runs once for the type, before the first FrmOneTimeToolInfo is created.
+    /// </summary>
+    static FrmOneTimeToolInfo() => obvozo.Startup();
+
+    /// <summary>
+    /// 关闭
+    /// </summary>
+    /// <param name="sender">类名</param>
+    /// <param name="e">事件</param>
+    private void BtnClose_Click(object sender, EventArgs e) => Close();
+
+    /// <summary>
+    /// 单击修改
+    /// </summary>
+    /// <param name="sender">类名</param>
+    /// <param name="e">事件</param>
+    private void DataGridView_CellClick(object sender, DataGridViewCellEventArgs e) =>
+        ModifyRecord();
+}

@@ -1,0 +1,84 @@
+#region
+
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using BraraRen.MyContral;
+using WeifenLuo.WinFormsUI.Docking;
+using valvalio.MyClass;
+using valvalio.MyContral;
+
+#endregion
+
+namespace IxleRen.Frm
+{
+    public partial class FrmYbdm : DockContent
+    {
+        private MyPanel panelTop;
+        private RadioButton radio1;
+        private RadioButton radio2;
+        private RadioButton radio3;
+        private RadioButton radio4;
+        private MyDataGridView dgvLeft;
+        private TTextBoxEx txtFind;
+        private Label label1;
+        private RadioButton radio5;
+        private MyPanel panelBottom;
+        private MyButtonPelmenia btn1;
+        private MyButtonPelmenia btn2;
+        private MyButtonPelmenia btn3;
+        private MyButtonPelmenia btn4;
+        private RadioButton radio6;
+        private SplitContainer splitContainer1;
+        private MyPanel panel3;
+        private MyDataGridView dgvRight;
+        private MyPanel panel4;
+        private Label label2;
+        private MyButtonPelmenia btn5;
+        private TTextBoxEx txtFind2;
+        private Label label3;
+        private Label label4;
+        private Label label5;
+        /// <summary>
+        /// _table1/_source1 and _table2/_source2 form two independent table and binding-source
+        /// pairs. Keep each table paired with its own source when reloading, or the wrong grid will
+        /// show the data.
+        /// </summary>
+        private readonly MyCommon _common = new MyCommon();
+        private DataTable _table1 = new DataTable();
+        private readonly BindingSource _source1 = new BindingSource();
+        private DataTable _table2 = new DataTable();
+        private readonly BindingSource _source2 = new BindingSource();
+        private IContainer components = null;
+
+        /// <summary>
+        /// Both tables and binding sources are created empty with the form, so code that runs
+        /// before the first query finds no rows rather than null.
+        /// </summary>
+        public FrmYbdm()
+        {
+            InitializeComponent();
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void btnQuery_Click(object sender, EventArgs e)
+        {
+            QueryData();
+        }
+
+        /// <summary>
+        /// This one handler may serve more than one grid. The sender is passed through unchanged so
+        /// ShowDetail can tell which grid was double-clicked; don't swap it for a fixed control
+        /// reference.
+        /// </summary>
+        private void dgv_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            ShowDetail(sender, e);
+        }
+    }
+}

@@ -1,0 +1,109 @@
+#region
+
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using BraraRen.MyContral;
+using WeifenLuo.WinFormsUI.Docking;
+using TorbeTro.MyControl;
+using valvalio.MyClass;
+using valvalio.MyContral;
+
+#endregion
+
+namespace IxleRen.Frm
+{
+    public partial class FrmYpinfoBrow : DockContent
+    {
+        private DataTable _table;
+        private readonly string _code;
+        private TTextBoxEx txtFind;
+        private Label label1;
+        private MyPanel panelTop;
+        private Label label2;
+        private PictureBox pictureBox1;
+        private MyButtonPelmenia btnQuery;
+        private ToolStrip toolStrip1;
+        private ToolStripButton tsb1;
+        private ToolStripButton tsb2;
+        private ToolStripButton tsb3;
+        private ToolStripButton tsb4;
+        private ToolStripButton tsb5;
+        private ToolStripButton tsb6;
+        private ToolStripButton tsb7;
+        private ToolStripDropDownButton tsdd1;
+        private ToolStripMenuItem menuItem1;
+        private ToolStripMenuItem menuItem2;
+        private ToolStripMenuItem menuItem3;
+        private ToolStripSeparator toolStripSeparator1;
+        private ToolStripMenuItem menuItem4;
+        private ToolStripMenuItem menuItem5;
+        private ToolStripSeparator toolStripSeparator2;
+        private ToolStripMenuItem menuItem6;
+        private MyC1FlexGrid grid;
+        private Panel panelGrid;
+        private ToolStripButton tsb8;
+        private ToolStripButton tsb9;
+        private ToolStripButton tsb10;
+        private Label label3;
+        private MyComboBox cbo1;
+        private Label label4;
+        private MyComboBox cbo2;
+        private ToolStripSeparator toolStripSeparator3;
+        private ToolStripSeparator toolStripSeparator4;
+        private ToolStripSeparator toolStripSeparator5;
+        private readonly MyCommon _common = new MyCommon();
+        private DataTable _gridTable = new DataTable();
+        private readonly BindingSource _source = new BindingSource();
+        /// <summary>
+        /// _filter starts empty and _tableName starts at "yp_ypxxb". Neither is readonly, so later
+        /// code can change which filter and source table a reload uses.
+        /// </summary>
+        private string _filter = "";
+        private string _tableName = "yp_ypxxb";
+        private IContainer components = null;
+
+        /// <summary>
+        /// _code is assigned before InitializeComponent and cannot change afterwards, because the
+        /// field is readonly.
+        /// </summary>
+        public FrmYpinfoBrow(string code)
+        {
+            _code = code;
+            InitializeComponent();
+        }
+
+        private void btnQuery_Click(object sender, EventArgs e)
+        {
+            // A null argument is passed to LoadData. Any change to how LoadData treats null
+            // changes what the Query button does.
+            LoadData(null);
+        }
+
+        private void btnHelp_Click(object sender, EventArgs e)
+        {
+            // Help topic "1002" is the same topic the Western-medicine edit form opens.
+            TorbeTro.SelteVia.ZnGeneral.ShowHelp("1002");
+        }
+
+        private void menuByBatch_Click(object sender, EventArgs e)
+        {
+            // The duplicate key is passed as a literal string, with fields joined by '+'.
+            // FindDuplicates receives exactly this text, so edit it with care. The two menu items
+            // differ only in the last field.
+            FindDuplicates("药名+规格+小单位+批号");
+        }
+
+        private void menuByOrigin_Click(object sender, EventArgs e)
+        {
+            // Same key as the batch search except for the final field.
+            FindDuplicates("药名+规格+小单位+产地");
+        }
+
+        private void tsbExport_Click(object sender, EventArgs e)
+        {
+            ExportData();
+        }
+    }
+}

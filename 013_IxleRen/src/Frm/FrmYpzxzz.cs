@@ -1,0 +1,109 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+
+using valvalio.MyClass;
+
+using BraraRen.MyContral;
+using ZnCfgl;
+using ZnCfgl.Cls;
+using ZnCfgl.Data;
+using TorbeTro.MyControl;
+using TorbeTro.SelteVia;
+using TorbeTro;
+using ObleNor.MyClass;
+using ZnCfgl.MyControl;
+using valvalio.MyContral;
+
+namespace IxleRen.Frm
+{
+    /// <summary>
+    /// 药品资讯资料
+    /// </summary>
+    public partial class FrmYpzxzz : WeifenLuo.WinFormsUI.Docking.DockContent
+    {
+        /// <summary>
+        /// Name of the database table this form reads and writes; any query built from it must
+        /// match this exact name.
+        /// </summary>
+        private const string _strTable = "yp_ypzxzz";
+
+        private System.Windows.Forms.TreeView treeView1;
+        private BraraRen.MyContral.MyDataGridView mdatagridview;
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia6;
+        private System.Windows.Forms.Label label1;
+        private TorbeTro.MyControl.MyTextBox myTextBox1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private BraraRen.MyContral.MyPanel myPanel2;
+        private System.Windows.Forms.ImageList imageList1;
+        private TorbeTro.MyControl.MyTextBox myTextBox2;
+        private TorbeTro.MyControl.MyTextBox myTextBox3;
+        private TorbeTro.MyControl.MyTextBox myTextBox4;
+        private TorbeTro.MyControl.MyTextBox myTextBox5;
+        private TorbeTro.MyControl.MyTextBox myTextBox6;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia7;
+        private System.Windows.Forms.Label label6;
+        private TorbeTro.MyControl.MyTextBox myTextBox7;
+        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.SplitContainer splitContainer1;
+        private System.Windows.Forms.SplitContainer splitContainer2;
+        private System.Windows.Forms.Panel panel1;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia8;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.GroupBox groupBox2;
+
+        // 数据库公用类
+        private readonly MyCommon _bll = new MyCommon();
+
+        // 绑定数据资源集
+        private DataTable _Dt = new DataTable();
+        /// <summary>
+        /// Binds _Dt to the grid, so replacing _Dt needs the binding source's DataSource reset too.
+        /// </summary>
+        private readonly BindingSource _bindingSource = new BindingSource();
+
+        private System.ComponentModel.IContainer components = null;
+
+        public FrmYpzxzz()
+        {
+            InitializeComponent();
+        }
+
+        private void txtAuotSearch_Click(object sender, EventArgs e)
+        {
+            // Each click runs the search again from scratch instead of filtering the rows already
+            // loaded.
+            Msrc();
+        }
+
+        private void mbtnExit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void mdatagridview_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // A double-click on any cell, header included, goes straight to eventEdit, which must
+            // cope with no current row.
+            eventEdit();
+        }
+
+        private void FrmYpzxzz_HelpButtonClicked(object sender, EventArgs e)
+        {
+            // The help topic key is fixed; it must match an entry in the help system or nothing
+            // useful is shown.
+            ZnGeneral.ShowHelp("300603");
+
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Windows.Forms;
+using System.ComponentModel;
+using System.Data;
+using BraraRen.MyContral;
+using WeifenLuo.WinFormsUI.Docking;
+using TorbeTro.MyControl;
+using TorbeTro.SelteVia;
+using valvalio.MyClass;
+using valvalio.MyContral;
+using ZnCfgl.MyClass;
+
+namespace IxleRen.FrmCx
+{
+    /// <summary>
+    /// 明细表
+    /// </summary>
+    public partial class FrmCXDateCharge : WeifenLuo.WinFormsUI.Docking.DockContent
+    {
+        /// <summary>
+        /// Passed in by the caller and fixed for the form's lifetime; it is set before
+        /// InitializeComponent runs.
+        /// </summary>
+        private readonly string _queryType;
+        private string _condition;
+        private valvalio.MyContral.Mydatetime02 mydatetime;
+        private valvalio.MyContral.MyButtonPelmenia button1;
+        private valvalio.MyContral.MyButtonPelmenia button2;
+        private valvalio.MyContral.MyButtonPelmenia button3;
+        private BraraRen.MyContral.MyDataGridView dgvDetail;
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private BraraRen.MyContral.MyPanel myPanel2;
+        readonly MyCommon _myCommon = new MyCommon();
+        readonly BindingSource _bindingSource = new BindingSource();
+        private DataTable _dataTable = new DataTable();
+        private IContainer components = null;
+
+        public FrmCXDateCharge(string queryType)
+        {
+            // Stored before InitializeComponent so anything that runs during component setup
+            // already sees the query type.
+            _queryType = queryType;
+            InitializeComponent();
+        }
+
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+        static FrmCXDateCharge()
+        {
+            obvozo.Startup();
+        }
+    }
+}

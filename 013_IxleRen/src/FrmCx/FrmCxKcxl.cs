@@ -1,0 +1,81 @@
+using System;
+using System.Windows.Forms;
+using System.ComponentModel;
+using System.Data;
+using BraraRen.MyContral;
+using WeifenLuo.WinFormsUI.Docking;
+using TorbeTro.MyControl;
+using TorbeTro.SelteVia;
+using valvalio.MyClass;
+using ZnCfgl.MyClass;
+
+namespace IxleRen.FrmCx
+{
+    /// <summary>
+    /// 库存余额查询
+    /// </summary>
+    public partial class FrmCxKcxl : DockContent
+    {
+        private System.Data.DataTable _dataTable1;
+        private System.Data.DataTable _dataTable2;
+        private System.Data.DataTable _dataTable3;
+        private const string _strTableName = "query_rcfzcx";
+        readonly MyCommon _myCommon = new MyCommon();
+        readonly BindingSource _bindingSource = new BindingSource();
+        readonly string _value3 = "";
+        readonly string _value1 = string.Empty;
+        readonly string _value2 = "";
+        private string _filter = string.Empty;
+        private string _strWhere;
+        private string _strSql;
+        private int _rowCount;
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private valvalio.MyContral.MyButtonPelmenia btnQuery;
+        private BraraRen.MyContral.TTextBoxEx txtSearch;
+        private Label label1;
+        private valvalio.MyContral.Mydatetime02 mydatetime;
+        private ToolStrip toolStrip1;
+        private ToolStripButton toolStripButton1;
+        private ToolStripButton toolStripButton2;
+        private ToolStripButton toolStripButton3;
+        private ToolStripButton toolStripButton4;
+        private ToolStripButton toolStripButton5;
+        private ToolStripButton toolStripButton6;
+        private Label label2;
+        private TorbeTro.MyControl.MyC1FlexGrid flexGrid;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private Label label3;
+        private Label label4;
+        private TorbeTro.MyControl.MyComboBox comboBox1;
+        private TorbeTro.MyControl.MyComboBox comboBox2;
+        private TorbeTro.MyControl.MyComboBox comboBox3;
+        private IContainer components = null;
+
+        /// <summary>
+        /// The three values are kept only in lowercase form.
+        /// </summary>
+        public FrmCxKcxl(string value1, string value2, string value3)
+        {
+            // All three arguments are lowercased, so later comparisons against them are
+            // case-insensitive; a null argument throws NullReferenceException here.
+            _value2 = value2.ToLower();
+            _value3 = value3.ToLower();
+            _value1 = value1.ToLower();
+            InitializeComponent();
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void btnHelp_Click(object sender, EventArgs e)
+        {
+            ZnGeneral.ShowHelp("100608");
+        }
+        static FrmCxKcxl()
+        {
+            obvozo.Startup();
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using System.Windows.Forms;
+using System.ComponentModel;
+using System.Data;
+using BraraRen.MyContral;
+using WeifenLuo.WinFormsUI.Docking;
+using TorbeTro.MyControl;
+using TorbeTro.SelteVia;
+using valvalio.MyClass;
+using ZnCfgl.MyClass;
+
+namespace IxleRen.FrmCx
+{
+    /// <summary>
+    /// 药库库存查询
+    /// </summary>
+    public partial class FrmCxYkKcxl : WeifenLuo.WinFormsUI.Docking.DockContent
+    {
+        private System.Data.DataTable _queryTable;
+        private const string _strTable = "yk_kcxxb";
+        readonly MyCommon _myCommon = new MyCommon();
+        readonly DataTable _stockTable = new DataTable();
+        readonly BindingSource _bindingSource = new BindingSource();
+        readonly string _param = "";
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private valvalio.MyContral.MyButtonPelmenia btnQuery;
+        private BraraRen.MyContral.TTextBoxEx txtSearch;
+        private Label label1;
+        private BraraRen.MyContral.MyDataGridView dgvStock;
+        private valvalio.MyContral.Mydatetime02 mydatetime;
+        private ToolStrip toolStrip1;
+        private ToolStripButton toolStripButton1;
+        private ToolStripButton toolStripButton2;
+        private ToolStripButton toolStripButton3;
+        private ToolStripButton toolStripButton4;
+        private ToolStripButton toolStripButton5;
+        private ToolStripButton toolStripButton6;
+        private Panel panel1;
+        private Panel panel2;
+        private Label label2;
+        private IContainer components = null;
+
+        public FrmCxYkKcxl()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// With the parameterless constructor _param stays empty.
+        /// </summary>
+        public FrmCxYkKcxl(string param)
+        {
+            _param = param;
+            InitializeComponent();
+        }
+
+       private void btnClose_Click(object sender, EventArgs e)
+        {
+            base.Close();
+        }
+
+        private void btnHelp_Click(object sender, EventArgs e)
+        {
+            ZnGeneral.ShowHelp("150209");
+        }
+
+        private void dgvStock_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // Double-clicking a stock row opens its detail view.
+            ShowDetail(sender, e);
+        }
+        static FrmCxYkKcxl()
+        {
+            obvozo.Startup();
+        }
+    }
+}

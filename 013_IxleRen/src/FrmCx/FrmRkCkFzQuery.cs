@@ -1,0 +1,103 @@
+using System;
+using System.Windows.Forms;
+using System.ComponentModel;
+using System.Data;
+using BraraRen.MyContral;
+using WeifenLuo.WinFormsUI.Docking;
+using TorbeTro.MyControl;
+using TorbeTro.SelteVia;
+using valvalio.MyClass;
+using ZnCfgl.MyClass;
+
+namespace IxleRen.FrmCx
+{
+    /// <summary>
+    ///  分账汇总查询——入账/出账
+    /// </summary>
+    public partial class FrmRkCkFzQuery : WeifenLuo.WinFormsUI.Docking.DockContent
+    {
+        readonly MyCommon _myCommon = new MyCommon();
+        string _param = "";
+        private readonly string _queryType;
+        readonly BindingSource _bindingSource = new BindingSource();
+        private string _value1;
+        private string _value2;
+        private string _value3;
+        private string _value4;
+        private string _value5;
+        private string _helpId;
+        private System.Data.DataTable _dataTable;
+        private valvalio.MyContral.MyButtonPelmenia button1;
+        private valvalio.MyContral.MyButtonPelmenia button2;
+        private valvalio.MyContral.MyButtonPelmenia button3;
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyComboBox comboBox1;
+        private Label label1;
+        private valvalio.MyContral.Mydatetime01 mydatetime;
+        private RowMergeView rowMergeView;
+        private valvalio.MyContral.MyButtonPelmenia button4;
+        private IContainer components = null;
+
+        public FrmRkCkFzQuery(string queryType)
+        {
+            _queryType = queryType;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// With the single-argument constructor _param stays empty.
+        /// </summary>
+        public FrmRkCkFzQuery(string queryType, string param)
+        {
+            _param = param;
+            _queryType = queryType;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 函数功能 关闭
+        /// </summary>
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        void ShowInSummary()
+        {
+            // The in and out summaries differ only in the caption and the help id.
+            BK01007().Text = "入账汇总";
+            button1.Visible = true;
+            button2.Visible = true;
+            button3.Visible = false;
+            _helpId = "100805";
+        }
+
+        void ShowOutSummary()
+        {
+            BK01007().Text = "出账汇总";
+            button1.Visible = true;
+            button2.Visible = true;
+            button3.Visible = false;
+            _helpId = "100806";
+        }
+
+        private void rowMergeView_Scroll(object sender, ScrollEventArgs e)
+        {
+            // The merged-row grid is repainted on every scroll so merged cells are drawn again at
+            // their new position.
+            this.Refresh();
+        }
+
+        private void btnHelp_Click(object sender, EventArgs e)
+        {
+            // _helpId is set only by ShowInSummary or ShowOutSummary; before either runs it is
+            // null.
+            ZnGeneral.ShowHelp(_helpId);
+        }
+        static FrmRkCkFzQuery()
+        {
+            obvozo.Startup();
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace IxleRen.FrmGsp
+{
+    public partial class FrmAcceptancePersonnel : WeifenLuo.WinFormsUI.Docking.DockContent
+    {
+        /// <summary>
+        /// Fixed name of the table holding acceptance staff records.
+        /// </summary>
+        private const string _strTable = "gs_yhrydab";
+
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private BraraRen.MyContral.MyPanel myPanel2;
+        private BraraRen.MyContral.MyPanel myPanel3;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
+        private BraraRen.MyContral.TNumEditBox tNumEditBox1;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia6;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.CheckBox checkBox1;
+        private TorbeTro.MyControl.MyTextBox myTextBox1;
+        private TorbeTro.MyControl.MyTextBox myTextBox2;
+        private TorbeTro.MyControl.MyTextBox myTextBox3;
+        private TorbeTro.MyControl.MyTextBox myTextBox4;
+        private TorbeTro.MyControl.MyTextBox myTextBox5;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia7;
+        private System.Windows.Forms.Label label7;
+        private BraraRen.MyContral.TTextBoxEx tTextBoxEx1;
+        private System.Windows.Forms.Label label8;
+        private BraraRen.MyContral.MyDataGridView myDataGridView1;
+        private System.Windows.Forms.TextBox textBox1;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia8;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia9;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel2;
+
+        /// <summary>
+        /// 绑定数据源
+        /// </summary>
+        private readonly BindingSource _bindSource = new BindingSource();
+        /// <summary>
+        /// Starts as an empty table rather than null, so binding before any load shows zero rows
+        /// instead of failing.
+        /// </summary>
+        private DataTable _dTable = new DataTable();
+        
+        /// <summary>
+        /// 操作类
+        /// </summary>
+        private readonly valvalio.MyClass.MyCommon _myCommon = new valvalio.MyClass.MyCommon();
+
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// All controls and event wiring come from the designer.
+        /// </summary>
+        public FrmAcceptancePersonnel()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 退出
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void MytoolStripButtonExit_Click(object sender, EventArgs e)
+        {
+            // Only closes the docked window.
+            Close();
+        }
+        /// <summary>
+        /// GetInfo receives no row index from e. It works from the grid's current selection, so
+        /// which row it uses depends on that selection.
+        /// </summary>
+        private void MyDataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            GetInfo();
+        }
+    }
+}

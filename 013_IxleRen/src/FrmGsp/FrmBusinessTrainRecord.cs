@@ -1,0 +1,115 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using TorbeTro.SelteVia;
+
+namespace IxleRen.FrmGsp
+{
+    /// <summary>
+    /// 业务培训记录
+    /// </summary>
+    public partial class FrmBusinessTrainRecord : WeifenLuo.WinFormsUI.Docking.DockContent
+    {
+        /// <summary>
+        /// Fixed name of the table holding training records.
+        /// </summary>
+        private const string _strTable = "gs_ywpxjlb";
+
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private BraraRen.MyContral.MyPanel myPanel2;
+        private BraraRen.MyContral.MyPanel myPanel3;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+        private System.Windows.Forms.Label label1;
+        private BraraRen.MyContral.TTextBoxEx tTextBoxEx1;
+        private System.Windows.Forms.Label label2;
+        private TorbeTro.MyControl.MyTextBox myTextBox1;
+        private TorbeTro.MyControl.MyTextBox myTextBox2;
+        private TorbeTro.MyControl.MyTextBox myTextBox3;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label11;
+        private BraraRen.MyContral.TNumEditBox tNumEditBox1;
+        private TorbeTro.MyControl.MyTextBox myTextBox4;
+        private System.Windows.Forms.Label label12;
+        private BraraRen.MyContral.MyDataGridView myDataGridView1;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia6;
+        private BraraRen.MyContral.TNumEditBox tNumEditBox2;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia7;
+        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox textBox2;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia8;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia9;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel2;
+        private TorbeTro.MyControl.MyDateTimePicker myDateTimePicker1;
+        private TorbeTro.MyControl.MyDateTimePicker myDateTimePicker2;
+
+        /// <summary>
+        /// 操作类
+        /// </summary>
+        private readonly valvalio.MyClass.MyCommon _myCommon = new valvalio.MyClass.MyCommon();
+        /// <summary>
+        /// Starts as an empty table rather than null, so binding before any load shows zero rows.
+        /// </summary>
+        private DataTable _dTable = new DataTable();
+        /// <summary>
+        /// 绑定数据源
+        /// </summary>
+        private readonly BindingSource _bindSource = new BindingSource();
+
+        private System.ComponentModel.IContainer components = null;
+
+        public FrmBusinessTrainRecord()
+        {
+            // All controls and event wiring come from the designer.
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 退出
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void MytoolStripButtonExit_Click(object sender, EventArgs e)
+        {
+            // Only closes the docked window.
+            Close();
+        }
+
+        /// <summary>
+        /// GetInfo receives no row index from e. It works from the grid's current selection.
+        /// </summary>
+        private void MyDataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            GetInfo();
+        }
+
+        private void MyButton1_Click(object sender, EventArgs e)
+        {
+            // Fixed help topic code for training records. It must match the help page's key.
+            ZnGeneral.ShowHelp("100506");
+        }
+
+        private void MyDateTimePicker1_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void MyButtonEx5_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void MyButtonEx6_Click(object sender, EventArgs e)
+        {
+        }
+    }
+}

@@ -1,0 +1,94 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using TorbeTro.SelteVia;
+
+namespace IxleRen.FrmGsp
+{
+    public partial class FrmClientMind : WeifenLuo.WinFormsUI.Docking.DockContent
+    {
+        /// <summary>
+        /// Fixed name of the table holding customer feedback records.
+        /// </summary>
+        private const string _strTable = "gs_gkyjdjb";
+
+        private System.Windows.Forms.Label label1;
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
+        private BraraRen.MyContral.TNumEditBox tNumEditBox1;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia6;
+        private TorbeTro.MyControl.MyTextBox myTextBox1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label3;
+        private BraraRen.MyContral.MyPanel myPanel2;
+        private BraraRen.MyContral.MyDataGridView myDataGridView1;
+        private System.Windows.Forms.Label label4;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia7;
+        private System.Windows.Forms.Label label5;
+        private BraraRen.MyContral.MyPanel myPanel3;
+        private BraraRen.MyContral.TTextBoxEx tTextBoxEx1;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox textBox2;
+        private System.Windows.Forms.TextBox textBox3;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia8;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia9;
+        private TorbeTro.MyControl.MyDateTimePicker myDateTimePicker1;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel2;
+
+        private readonly valvalio.MyClass.MyCommon _myCommon = new valvalio.MyClass.MyCommon();
+        /// <summary>
+        /// Starts as an empty table rather than null, so binding before any load shows zero rows.
+        /// </summary>
+        private DataTable _dt = new DataTable();
+        /// <summary>
+        /// 绑定数据源
+        /// </summary>
+        private readonly BindingSource _bindSource = new BindingSource();
+
+        private System.ComponentModel.IContainer components = null;
+
+        public FrmClientMind()
+        {
+            // All controls and event wiring come from the designer.
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 退出
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void MytoolStripButtonExit_Click(object sender, EventArgs e)
+        {
+            // Only closes the docked window.
+            Close();
+        }
+        /// <summary>
+        /// 双击查明细
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void MyDataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // GetInfo receives no row index from e. It works from the grid's current selection.
+            GetInfo();
+        }
+       /// <summary>
+       /// 帮助
+       /// </summary>
+       /// <param name="sender"></param>
+       /// <param name="e"></param>
+        private void MyButton9_Click(object sender, EventArgs e)
+        {
+            // Fixed help topic code for customer feedback. It must match the help page's key.
+            ZnGeneral.ShowHelp("100508");
+        }
+    }
+}

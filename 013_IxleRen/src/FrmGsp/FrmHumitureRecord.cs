@@ -1,0 +1,213 @@
+using System;
+using System.Windows.Forms;
+using System.ComponentModel;
+using System.Data;
+using BraraRen.MyContral;
+using WeifenLuo.WinFormsUI.Docking;
+using TorbeTro.MyControl;
+using TorbeTro.SelteVia;
+using valvalio.MyClass;
+using ZnCfgl.MyClass;
+
+namespace IxleRen.FrmGsp
+{
+    /// <summary>
+    /// 库房温湿度记录
+    /// </summary>
+    public partial class FrmHumitureRecord : DockContent
+    {
+        private const string _strTable = "gs_kfwsdjlb";
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private BraraRen.MyContral.MyPanel myPanel2;
+        private BraraRen.MyContral.MyPanel myPanel3;
+        private valvalio.MyContral.MyButtonPelmenia btnInput;
+        private valvalio.MyContral.MyButtonPelmenia btnClose;
+        private Label label1;
+        private BraraRen.MyContral.TTextBoxEx textBoxEx1;
+        private Label label2;
+        private BraraRen.MyContral.MyDataGridView dgvHumiture;
+        private Label label3;
+        private Label label4;
+        private Label label5;
+        private Label label6;
+        private Label label7;
+        private Label label8;
+        private Label label9;
+        private Label label10;
+        private TorbeTro.MyControl.MyTextBox txtPerson1;
+        private Label label11;
+        private Label label12;
+        private TorbeTro.MyControl.MyTextBox myTextBox1;
+        private TorbeTro.MyControl.MyTextBox myTextBox2;
+        private Label label13;
+        private Label label14;
+        private Label label15;
+        private Label label16;
+        private BraraRen.MyContral.TNumEditBox numTemperature;
+        private BraraRen.MyContral.TNumEditBox numHumidity;
+        private BraraRen.MyContral.TNumEditBox numEditBox1;
+        private BraraRen.MyContral.TNumEditBox numWTemperature;
+        private BraraRen.MyContral.TNumEditBox numWHumidity;
+        private valvalio.MyContral.MyButtonPelmenia button1;
+        private valvalio.MyContral.MyButtonPelmenia button2;
+        private valvalio.MyContral.MyButtonPelmenia button3;
+        private valvalio.MyContral.MyButtonPelmenia button4;
+        private valvalio.MyContral.MyButtonPelmenia button5;
+        private TextBox txtPerson;
+        private TextBox textBox1;
+        private valvalio.MyContral.MyButtonPelmenia button6;
+        private valvalio.MyContral.MyButtonPelmenia button7;
+        private TorbeTro.MyControl.MyDateTimePicker dtpTime;
+        private Panel panel1;
+        private Panel panel2;
+        readonly MyCommon _myCommon = new MyCommon();
+        private DataTable _dataTable = new DataTable();
+        readonly BindingSource _bindingSource = new BindingSource();
+        private IContainer components = null;
+        #region 构造函数
+        public FrmHumitureRecord()
+        {
+            InitializeComponent();
+        }
+        #endregion
+
+        #region 函数
+
+        /// <summary>
+        /// 函数功能：退出、关闭画面
+        /// </summary>
+         void CloseForm()
+        {
+            this.Close();
+        }
+
+        /// <summary>
+        /// 函数功能：温湿度信息录入
+        /// </summary>
+        void SaveHumitureInfo()
+        {
+            if (HasInputError())
+            {
+                return;
+            }
+
+            string errStr = CheckData();
+            // Tag carries the department id; a null Tag saves under department 0 and a non-numeric
+            // Tag makes int.Parse throw.
+            int departid = Tag == null ? 0 : int.Parse(Tag.ToString());
+
+            errStr = SaveData(departid, errStr);
+           
+
+            // An empty error string is the only success signal; any text from CheckData or
+            // SaveData is shown instead.
+            if (errStr == "")
+            {
+                valvalio.MyClass.MessageDialog.MsgBox(" 保存数据成功！ ");
+                RefreshData();
+            }
+            else
+            {
+                MessageBox.Show(@" 保存数据时出现下列错误 " + "\n" + errStr);
+            }
+            
+        }
+
+        /// <summary>
+        /// 函数功能：温湿度录入
+        /// </summary>
+        void ShowInput()
+        {
+            // Input mode only clears the fields and reloads the grid; nothing is saved here.
+            ClearControls();
+            LoadData();
+        }
+
+        /// <summary>
+        /// 函数功能：选中查询的温湿度信息
+        /// </summary>
+        void ShowSelectedRecord()
+        {
+            if (GetSelectedRowIndex() < 0)
+            {
+                return;
+            }
+
+            int row = dgvHumiture.CurrentRow.Index;
+            string id = dgvHumiture.Rows[row].Cells["id"].Value.ToString();
+
+            if (_dataTable.Rows.Count == 0)
+            {
+                return;
+            }
+
+            DataRow[] foundRows;
+            // The id is put into the filter without quotes, so Id is compared as a number; an
+            // empty or non-numeric id makes Select throw.
+            foundRows = _dataTable.Select("Id = " + id);
+
+            if (foundRows.Length == 0)
+            {
+                return;
+            }
+            DataRow deliveryRow = foundRows[0];
+
+            // The time column must hold a parseable date, or Convert.ToDateTime throws.
+            dtpTime.Value = Convert.ToDateTime(deliveryRow["time"].ToString());
+            txtPerson.Text = deliveryRow["person"].ToString();
+            numTemperature.Text = deliveryRow["temperature"].ToString();
+            numHumidity.Text = deliveryRow["humidity"].ToString();
+            
+            numWTemperature.Text = deliveryRow["wtemperature"].ToString();
+            numWHumidity.Text = deliveryRow["whumidity"].ToString();
+            
+            txtPerson1.Text = deliveryRow["person1"].ToString();
+        }
+        #endregion
+
+        #region 控件事件
+        /// <summary>
+        /// 函数功能：画面加载
+        /// </summary>
+        private void FrmHumitureRecord_Load(object sender, EventArgs e)
+        {
+            CenterToScreen();
+            // Loading goes through the input button so that opening the form runs the same path as
+            // pressing it.
+            btnInput.PerformClick();
+        }
+
+        /// <summary>
+        /// 函数功能：关闭按钮
+        /// </summary>
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            CloseForm();
+        }
+
+
+        private void btnExit_Click(object sender, EventArgs e)
+        {
+            base.Close();
+        }
+
+        private void btnInput_Click(object sender, EventArgs e)
+        {
+            ShowInput();
+        }
+
+
+        private void dgvHumiture_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // Clicking any cell, including a header, reloads the edit fields; GetSelectedRowIndex
+            // decides whether a row is really selected.
+            ShowSelectedRecord();
+        }
+        #endregion
+
+        static FrmHumitureRecord()
+        {
+            obvozo.Startup();
+        }
+    }
+}

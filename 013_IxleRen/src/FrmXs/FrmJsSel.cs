@@ -1,0 +1,26 @@
+using System.Windows.Forms;
+namespace IxleRen.FrmXs
+{
+	public partial class FrmJsSel : Form
+	{
+		private Label label1;
+		private DateTimePicker dateTimePicker1;
+		private Label label2;
+		private Label label3;
+		private Button button1;
+		private Button button2;
+		private Label label4;
+		private RadioButton radioButton1;
+		private RadioButton radioButton2;
+		/// <summary>
+		/// Auto-properties start null; a caller must expect null if nothing assigned them.
+		/// </summary>
+		public string RunDate { get; set; }
+		public string RunSfy { get; set; }
+		private global::System.ComponentModel.IContainer components = null;
+		public FrmJsSel()
+		{
+			this.InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,151 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using TorbeTro.ZnControl;
+using IxleRen.YkClass;
+using TorbeTro.MyControl;
+using BraraRen.MyContral;
+
+namespace IxleRen.FrmXs
+{
+    /// <summary>
+    /// FrmQtSound 的摘要说明
+    /// </summary>
+    public partial class FrmQtSound : Form
+    {
+        private readonly RcYf _objYf = new RcYf();
+
+        private readonly valvalio.MyClass.MyCommon _myCommon = new valvalio.MyClass.MyCommon();
+        private readonly ZnCfgl.Cls.Cfgl _myCfgl = new ZnCfgl.Cls.Cfgl();
+        private readonly DataTable _dtFl;
+        private readonly DataTable _dtBz;
+        private readonly DataTable _dtFyfs;
+        private readonly DataTable _dtYtmx;
+        private readonly string _strSearch;
+        private readonly int _intRowIndex;
+        private readonly string _strYptbms;
+        private readonly string _ywlx;
+        private bool _blPrint;
+        private readonly DataTable _dtModel;
+        private System.Collections.Hashtable _htlPrintPort;
+        private readonly System.Collections.Hashtable _htlPrintSet = null;
+        private bool _blSave;
+        private bool _blFirst;
+        private string _sbsg;
+        private string _strBsnc;
+        private DataTable _dtBsxx;
+        private System.ComponentModel.IContainer components = null;
+
+        private valvalio.MyContral.MyButtonPelmenia btnOk;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private BraraRen.MyContral.TNumEditBox txtYsje;
+        private BraraRen.MyContral.TNumEditBox txtQf;
+        private BraraRen.MyContral.TNumEditBox txtXjsr;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private BraraRen.MyContral.MyPanel myPanel2;
+        private System.Windows.Forms.TextBox txtBz;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label7;
+        private BraraRen.MyContral.MyPanel myPanel3;
+        private BraraRen.MyContral.MyPanel myPanel4;
+        private System.Windows.Forms.CheckBox chkPrint;
+        private BraraRen.MyContral.MyPanel myPanel5;
+        private valvalio.MyContral.MyButtonPelmenia btnSave;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label9;
+        private valvalio.MyContral.MyButtonPelmenia btnPrintSet;
+        private System.Windows.Forms.Label label10;
+        private TorbeTro.MyControl.MyComboBox cmbFkfs;
+        private TorbeTro.MyControl.MyTextBox txtKh;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.RadioButton rbtnFkfs1;
+        private System.Windows.Forms.RadioButton rbtnFkfs2;
+        private System.Windows.Forms.RadioButton rbtnFkfs3;
+        private valvalio.MyContral.MyButtonPelmenia btnCancel;
+        private valvalio.MyContral.MyButtonPelmenia btnBs;
+        private TorbeTro.MyControl.ButtonLabel btnLabel;
+        private TorbeTro.MyControl.MyTextBox txtBsnc;
+        private System.Windows.Forms.Label label12;
+
+        /// <summary>
+        /// The amount passed to the constructor; the other public properties carry payment values
+        /// that callers read back.
+        /// </summary>
+        public decimal DecJe { get; set; }
+
+        public decimal DecQf { get; set; }
+
+        public bool BlFkfs { get; set; }
+
+        public decimal DecKlye { get; set; }
+
+        public decimal DecYbjz { get; set; }
+
+        public decimal DecGrjf { get; set; }
+
+        public string StrFkfs { get; set; }
+
+        public string StrSaveBs { get; set; }
+
+        /// <summary>
+        /// The row passed to the constructor; it is public and settable, so callers can read it and
+        /// replace it.
+        /// </summary>
+        public DataRow _drCfmxbx { get; set; }
+
+        /// <summary>
+        /// Keeps references to the passed tables and row rather than copies. strYwlx must not be
+        /// null, because ToUpper is called on it.
+        /// </summary>
+        public FrmQtSound(decimal decInJe, DataTable dtFl, DataTable dtBz, DataTable dtBzmx, DataTable dtFymx,
+            string strInYptbms, DataRow drCfmxbx, int intRowIndex, string strSearch, string strYwlx,DataTable dtmodel)
+        {
+            _dtModel = dtmodel;
+            DecJe = decInJe;
+            _dtFl = dtFl;
+            _dtBz = dtBz;
+            _strYptbms = strInYptbms;
+            _dtFyfs = dtBzmx;
+            _dtYtmx = dtFymx;
+            _drCfmxbx = drCfmxbx;
+            _intRowIndex = intRowIndex;
+            _strSearch = strSearch;
+            // Upper-cased once, so later comparisons against _ywlx ignore the caller's letter
+            // case.
+            _ywlx = strYwlx.ToUpper();
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Focus is set in Shown rather than in the constructor, because a control can only take
+        /// focus once the form is visible.
+        /// </summary>
+        private void FrmQtSound_Shown(object sender, EventArgs e)
+        {
+            txtXjsr.Focus();
+        }
+
+        /// <summary>
+        /// Selecting everything on focus lets a newly typed amount replace the old one instead of
+        /// adding to it.
+        /// </summary>
+        private void txtXjsr_GotFocus(object sender, EventArgs e)
+        {
+            ((TextBoxBase)txtXjsr).SelectAll();
+        }
+
+        /// <summary>
+        /// Runs obvozo.Startup once per process, before the first FrmQtSound is created.
+        /// </summary>
+        static FrmQtSound()
+        {
+            obvozo.Startup();
+        }
+    }
+}

@@ -1,0 +1,116 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using BraraRen.MyContral;
+using ZnCfgl.Cls;
+using IxleRen.YkClass;
+
+namespace IxleRen.FrmXs
+{
+    /// <summary>
+    /// FrmQtfyQuery 的摘要说明
+    /// </summary>
+    public partial class FrmQtfyQuery : WeifenLuo.WinFormsUI.Docking.DockContent
+    {
+        private readonly valvalio.MyClass.MyCommon _myCommon = new valvalio.MyClass.MyCommon();
+        private readonly ZnCfgl.Cls.Cfgl _myCfgl = new ZnCfgl.Cls.Cfgl();
+        private DataTable _dtMain;
+        private DataTable _dtchk;
+        private DataTable _dtTurn;
+        private System.Windows.Forms.Label label1;
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyDataGridView dgvChargeXz;
+        private valvalio.MyContral.MyButtonPelmenia btnQuery;
+        private valvalio.MyContral.MyButtonPelmenia btnSearch;
+        private valvalio.MyContral.MyButtonPelmenia btnPrint;
+        private valvalio.MyContral.MyButtonPelmenia btnSort;
+        private valvalio.MyContral.MyButtonPelmenia btnHelp;
+        private BraraRen.MyContral.MyPanel myPanel3;
+        private valvalio.MyContral.MyButtonPelmenia btnTurnback;
+        private System.Windows.Forms.ToolTip toolTip1;
+        private BraraRen.MyContral.MyPanel myPanel6;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.TextBox TxtUseDate;
+        private ContextMenuStrip myMeun2;
+        private ToolStripMenuItem IsSelected;
+        private ToolStripSeparator toolStripSeparator1;
+        private ToolStripMenuItem 汇总打印;
+        private ContextMenuStrip myMeun;
+        private ToolStripMenuItem toolStripMenuItem5;
+        private ToolStripSeparator toolStripSeparator2;
+        private ToolStripMenuItem toolStripMenuItem6;
+        private BraraRen.MyContral.MyPanel myPanel8;
+        private TorbeTro.MyControl.MyComboBox xxksqssq;
+        private System.Windows.Forms.Label label11;
+        private TorbeTro.MyControl.MyComboBox myCmbBlqsf;
+        private System.Windows.Forms.Label yxh;
+        private System.Windows.Forms.Panel panel5;
+        private System.Windows.Forms.RadioButton rbtnStatus0;
+        private System.Windows.Forms.RadioButton rbtnStatus1;
+        private System.Windows.Forms.RadioButton rbtnStatus2;
+        private valvalio.MyContral.MyButtonPelmenia btnAuto;
+        private valvalio.MyContral.MyButtonPelmenia mzsbsc;
+        private valvalio.MyContral.MyButtonPelmenia znClose1;
+        private readonly BindingSource _bs = new BindingSource();
+        private readonly RcYf _objYf = new RcYf();
+        private readonly string _strTable;
+        private readonly string _strInputNw = "";
+
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// The first argument is stored as the table name; the second constructor also takes an
+        /// input value, which otherwise stays empty.
+        /// </summary>
+        public FrmQtfyQuery(string strInYbFlxm)
+        {
+            _strTable = strInYbFlxm;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Both fields are assigned before InitializeComponent, so the designer code never sees
+        /// them unset.
+        /// </summary>
+        public FrmQtfyQuery(string strInYbFlxm, string strInputNew)
+        {
+            _strInputNw = strInputNew;
+            _strTable = strInYbFlxm;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 退出
+        /// </summary>
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// Sorting hands the grid's binding source to ZnYkClass.UpdateKsys, so it acts on whatever
+        /// rows _bs holds at that moment.
+        /// </summary>
+        private void btnSort_Click(object sender, EventArgs e)
+        {
+            ZnYkClass.UpdateKsys(_bs);
+        }
+
+        /// <summary>
+        /// The help topic code is fixed per form; this form and FrmQthjGl pass different codes.
+        /// </summary>
+        private void btnHelp_Click(object sender, EventArgs e)
+        {
+            TorbeTro.SelteVia.ZnGeneral.ShowHelp("250603");
+        }
+
+        /// <summary>
+        /// Runs obvozo.Startup once per process, before the first FrmQtfyQuery is created.
+        /// </summary>
+        static FrmQtfyQuery()
+        {
+            obvozo.Startup();
+        }
+    }
+}

@@ -1,0 +1,122 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Data.SqlClient;
+using System.Resources;
+using System.Windows.Forms;
+using WeifenLuo.WinFormsUI.Docking;
+using ZnCfgl.Cls;
+using TorbeTro.SelteVia;
+using IxleRen.YkClass;
+
+namespace IxleRen.FrmXs
+{
+    public partial class FrmQthjQuery : DockContent
+    {
+        private readonly valvalio.MyClass.MyCommon _common = new valvalio.MyClass.MyCommon();
+        private readonly Cfgl _cfgl = new Cfgl();
+        private readonly BindingSource _bindingSource = new BindingSource();
+        private readonly RcYf _rcYf = new RcYf();
+        private DataTable _mainTable;
+        private DataTable _detailTable;
+        private readonly string _typeCode;
+        private DataTable _extraTable;
+        private readonly string _option = "";
+        private Label _titleLabel;
+        private BraraRen.MyContral.MyPanel _topPanel;
+        private BraraRen.MyContral.MyPanel _gridPanel;
+        private TorbeTro.MyControl.MyDataGridView _grid;
+        private BraraRen.MyContral.MyPanel _bottomPanel;
+        private BraraRen.MyContral.MyPanel _buttonPanel;
+        private ToolTip _toolTip;
+        private TorbeTro.MyControl.MyComboBox _comboBox;
+        private Label _comboLabel;
+        private BraraRen.MyContral.MyPanel _radioPanel;
+        private RadioButton _radio1;
+        private RadioButton _radio2;
+        private RadioButton _radio3;
+        private Label _searchLabel;
+        private TextBox _searchTextBox;
+        private Panel _radioContainer;
+        private RadioButton _radio4;
+        private ContextMenuStrip _gridMenu;
+        private ToolStripMenuItem _menuItem1;
+        private ToolStripSeparator _menuSeparator1;
+        private ToolStripMenuItem _menuItem2;
+        private valvalio.MyContral.MyButtonPelmenia _button1;
+        private valvalio.MyContral.MyButtonPelmenia _button2;
+        private valvalio.MyContral.MyButtonPelmenia _button3;
+        private valvalio.MyContral.MyButtonPelmenia _button4;
+        private valvalio.MyContral.MyButtonPelmenia _button5;
+        private ContextMenuStrip _columnMenu;
+        private ToolStripMenuItem _columnMenuItem1;
+        private ToolStripSeparator _columnSeparator;
+        private ToolStripMenuItem _columnMenuItem2;
+        private IContainer components = null;
+        private RadioButton _radio5;
+        private valvalio.MyContral.MyButtonPelmenia _button6;
+        private TorbeTro.MyControl.MyComboBox _comboBox2;
+        private Label _comboLabel2;
+        private valvalio.MyContral.MyButtonPelmenia _button7;
+        private valvalio.MyContral.MyButtonPelmenia _button8;
+        private valvalio.MyContral.MyButtonPelmenia _button9;
+
+        /// <summary>
+        /// Both constructors store the type code before InitializeComponent, so it is already set
+        /// when designer-wired handlers run. This overload leaves _option at its empty-string
+        /// initializer.
+        /// </summary>
+        public FrmQthjQuery(string typeCode)
+        {
+            _typeCode = typeCode;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The option and type code are assigned before InitializeComponent, so both are set once
+        /// the controls exist.
+        /// </summary>
+        public FrmQthjQuery(string typeCode, string option)
+        {
+            _option = option;
+            _typeCode = typeCode;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Closing the DockContent removes it from its dock panel.
+        /// </summary>
+        private void CloseButton_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// Column settings act on the binding source, so they follow whichever table is bound when
+        /// the menu item is clicked.
+        /// </summary>
+        private void UpdateColumnsMenu_Click(object sender, EventArgs e)
+        {
+            ZnYkClass.UpdateKsys(_bindingSource);
+        }
+
+        /// <summary>
+        /// The help key is fixed per screen. Each screen passes its own key, so keys must not be
+        /// swapped between forms.
+        /// </summary>
+        private void HelpButton_Click(object sender, EventArgs e)
+        {
+            ZnGeneral.ShowHelp("250601");
+        }
+
+        /// <summary>
+        /// Row colouring is delegated to a shared routine so this screen paints rows the same way
+        /// as the other priced, charged and fee grids. It runs before each row paints, so it should
+        /// stay light.
+        /// </summary>
+        private void Grid_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
+        {
+            ZnYkClass.RowPrePaint_hj_sj_fy(_grid, e);
+        }
+    }
+}

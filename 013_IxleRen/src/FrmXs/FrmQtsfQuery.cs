@@ -1,0 +1,145 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Data.SqlClient;
+using System.Resources;
+using System.Windows.Forms;
+using WeifenLuo.WinFormsUI.Docking;
+using ZnCfgl.Cls;
+using TorbeTro.SelteVia;
+using IxleRen.YkClass;
+using valvalio.MyClass;
+
+
+namespace IxleRen.FrmXs
+{
+    public partial class FrmQtsfQuery : DockContent
+    {
+        private BraraRen.MyContral.MyPanel _topPanel;
+        private BraraRen.MyContral.MyPanel _gridPanel;
+        private TorbeTro.MyControl.MyDataGridView _grid;
+        private valvalio.MyContral.MyButtonPelmenia _button1;
+        private valvalio.MyContral.MyButtonPelmenia _button2;
+        private valvalio.MyContral.MyButtonPelmenia _button3;
+        private valvalio.MyContral.MyButtonPelmenia _button4;
+        private valvalio.MyContral.MyButtonPelmenia _button5;
+        private BraraRen.MyContral.MyPanel _buttonPanel;
+        private valvalio.MyContral.MyButtonPelmenia _button6;
+        private ToolTip _toolTip;
+        private BraraRen.MyContral.MyPanel _radioPanel;
+        private RadioButton _radio1;
+        private RadioButton _radio2;
+        private RadioButton _radio3;
+        private Label _searchLabel;
+        private TextBox _searchTextBox;
+        private Panel _radioContainer;
+        private RadioButton _radio4;
+        private readonly valvalio.MyClass.MyCommon _common;
+        private readonly Cfgl _cfgl;
+        private readonly BindingSource _bindingSource;
+        private DataTable _mainTable;
+        private DataTable _detailTable;
+        private DataTable _extraTable;
+        private readonly string _typeCode;
+        private readonly RcYf _rcYf;
+        private ContextMenuStrip _gridMenu;
+        private ToolStripMenuItem _menuItem1;
+        private ToolStripSeparator _menuSeparator1;
+        private ToolStripMenuItem _menuItem2;
+        private DataTable _queryTable;
+        private readonly string _option;
+        private readonly string _insuranceType;
+        private ContextMenuStrip _columnMenu;
+        private ToolStripMenuItem _columnMenuItem1;
+        private ToolStripSeparator _columnSeparator;
+        private ToolStripMenuItem _columnMenuItem2;
+        private IContainer components;
+        private RadioButton _radio5;
+        private BraraRen.MyContral.MyPanel _filterPanel;
+        private TorbeTro.MyControl.MyComboBox _comboBox;
+        private Label _comboLabel;
+        private TorbeTro.MyControl.MyComboBox _comboBox2;
+        private Label _comboLabel2;
+        private valvalio.MyContral.MyButtonPelmenia _button7;
+        private valvalio.MyContral.MyButtonPelmenia _button8;
+        private Label _titleLabel;
+
+        /// <summary>
+        /// Every field is initialised explicitly in each constructor instead of with field
+        /// initialisers. Any new readonly field must therefore be set in both overloads.
+        /// </summary>
+        public FrmQtsfQuery(string typeCode)
+        {
+            _common = new valvalio.MyClass.MyCommon();
+            _cfgl = new Cfgl();
+            _bindingSource = new BindingSource();
+            _rcYf = new RcYf();
+            _option = "";
+            // The insurance type is read once when the form is built. A change made while the form
+            // is open is not picked up.
+            _insuranceType = CfPublic.GetYbLx();
+            components = null;
+
+            _typeCode = typeCode;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Same setup as the single-argument overload, followed by the option.
+        /// </summary>
+        public FrmQtsfQuery(string typeCode, string option)
+        {
+            _common = new valvalio.MyClass.MyCommon();
+            _cfgl = new Cfgl();
+            _bindingSource = new BindingSource();
+            _rcYf = new RcYf();
+            // _option is first reset to the empty default. The assignment below then overwrites it
+            // with the caller's value, so the later write is the one that holds.
+            _option = "";
+            _insuranceType = CfPublic.GetYbLx();
+            components = null;
+
+            _option = option;
+            _typeCode = typeCode;
+            InitializeComponent();
+        }
+        private void CloseButton_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// Every radio button and both combo boxes share one refresh path. Changing any filter
+        /// re-runs the query at once.
+        /// </summary>
+        private void Radio_CheckedChanged(object sender, EventArgs e)
+        {
+            RefreshQuery(sender, e);
+        }
+
+        /// <summary>
+        /// Selection changes also fire while the combo box is being filled, so the refresh may run
+        /// during setup.
+        /// </summary>
+        private void ComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            RefreshQuery(sender, e);
+        }
+
+        /// <summary>
+        /// Column settings apply to the binding source behind the grid.
+        /// </summary>
+        private void UpdateColumnsMenu_Click(object sender, EventArgs e)
+        {
+            ZnYkClass.UpdateKsys(_bindingSource);
+        }
+
+        /// <summary>
+        /// Passes this screen's fixed help key.
+        /// </summary>
+        private void HelpButton_Click(object sender, EventArgs e)
+        {
+            ZnGeneral.ShowHelp("250602");
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System.Data;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Windows.Forms;
+
+using valvalio.MyClass;
+
+using TorbeTro.SelteVia;
+using TorbeTro.MyControl;
+using ZnCfgl.Cls;
+using TorbeTro;
+
+namespace IxleRen.FrmYf
+{
+    public partial class FrmCgSel : Form
+    {
+        /// <summary>
+        /// Hidden from the debugger's variable view; the table is reached through RunDt.
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private System.Data.DataTable _dtSel;
+        private readonly string _strCHR;
+        private string _strSel;
+
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripButton toolStripButton1;
+        private System.Windows.Forms.ToolStripButton toolStripButton2;
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.CheckBox checkBox1;
+        private TorbeTro.MyControl.MyComboBox myComboBox1;
+        private TorbeTro.MyControl.MyComboBox myComboBox2;
+        private System.Windows.Forms.Label label2;
+
+        /// <summary>
+        /// The caller reads the chosen rows here after the dialog closes; it is null if nothing was
+        /// set.
+        /// </summary>
+        public System.Data.DataTable RunDt
+        {
+            get { return _dtSel; }
+            set { _dtSel = value; }
+        }
+        // 配置类
+        private readonly Cfgl _oCfgl = new Cfgl();
+        private readonly string _strNoGH = string.Empty;
+
+        private System.ComponentModel.IContainer components = null;
+
+        public FrmCgSel(string pSrc, string pNoGH)
+        {
+            _strCHR = pSrc;
+            // Kept as given; an empty value is allowed since the field defaults to string.Empty.
+            _strNoGH = pNoGH;
+
+            //
+            // Windows 窗体设计器支持所必需的
+            //
+            InitializeComponent();
+        }
+    }
+}

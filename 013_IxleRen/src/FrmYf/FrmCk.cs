@@ -1,0 +1,213 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using System.ComponentModel;
+
+using valvalio;
+using valvalio.MyClass;
+
+using ZnCfgl;
+using ZnCfgl.Cls;
+using ZnCfgl.Data;
+using TorbeTro.SelteVia;
+using TorbeTro.MyControl;
+using BraraRen.MyContral;
+using TorbeTro;
+using System.Data.SqlClient;
+
+namespace IxleRen.FrmYf
+{
+    /// <summary>
+    /// 发药登记
+    /// </summary>
+    public partial class FrmCk : Form
+    {
+        private readonly ZnCfgl.Cls.Cfgl _oPublic = new Cfgl();
+        // 公用类
+        private static readonly MyCommon _mycommon = new MyCommon();
+        // 药房信息dt格式
+        private DataTable _dt;
+        // 药房信息相应的行数据
+        private DataRow _mDrYF;
+        // 出库单行数据
+        private DataRow _mDr出库单;
+
+        private readonly string _strXTSZSY = "";
+        private readonly string _strCRLB;
+        private string[] _strParams;
+        private string _strValue1;
+
+        // 调用的来源
+        private readonly string _strZD = "";
+        private string _strValue2;
+        private string _strValue3;
+        private int _intValue;
+
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+        private TorbeTro.MyControl.MyComboBox myComboBox1;
+        private TorbeTro.MyControl.MyComboBox myComboBox2;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label8;
+        private TorbeTro.MyControl.MyComboBox myComboBox3;
+        private TorbeTro.MyControl.MyTextBox myTextBox1;
+        private System.Windows.Forms.Label label9;
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label19;
+        private BraraRen.MyContral.TNumEditBox tNumEditBox1;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label23;
+        private TorbeTro.MyControl.MyComboBox myComboBox4;
+        private TorbeTro.MyControl.MyComboBox myComboBox5;
+        private System.Windows.Forms.Label label24;
+        private BraraRen.MyContral.MyPanel myPanel2;
+        private BraraRen.MyContral.MyPanel myPanel3;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label28;
+        private BraraRen.MyContral.MyPanel myPanel4;
+        private BraraRen.MyContral.MyDataGridView myDataGridView1;
+        private BraraRen.MyContral.MyPanel myPanel5;
+        private System.Windows.Forms.Label label29;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private System.Windows.Forms.CheckBox checkBox1;
+        private System.Windows.Forms.TextBox textBox1;
+        private BraraRen.MyContral.MyPanel myPanel6;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.StatusStrip statusStrip1;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.RadioButton radioButton1;
+        private System.Windows.Forms.RadioButton radioButton2;
+        private System.Windows.Forms.Label label54;
+        private TorbeTro.MyControl.MyDateTimePicker myDateTimePicker1;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripButton toolStripButton1;
+        private System.Windows.Forms.ToolStripButton toolStripButton2;
+        private System.Windows.Forms.ToolStrip toolStrip2;
+        private System.Windows.Forms.ToolStripButton toolStripButton3;
+        private System.Windows.Forms.ToolStripButton toolStripButton4;
+        private System.Windows.Forms.ToolStripButton toolStripButton5;
+        private System.Windows.Forms.ToolStripButton toolStripButton6;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.ToolStripButton toolStripButton7;
+        private System.Windows.Forms.Panel panel1;
+        private TorbeTro.MyControl.MyC1FlexGrid myC1FlexGrid1;
+        private System.Windows.Forms.ToolStripButton toolStripButton8;
+
+        // 绑定数据集
+        private readonly BindingSource _bindingSource = new BindingSource();
+        private DataTable dtSong = new DataTable();
+        private readonly BindingSource _bindingSourceCF = new BindingSource();
+
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 出库处方浏览
+        /// </summary>
+        /// <param name="pDrCK">出库单数据行</param>
+        /// <param name="pXTSZSY">系统参数:是否使用配制柜</param>
+        /// <param name="pSrc">来源</param>
+        public FrmCk(DataRow pDrCK, string pXTSZSY, string pSrc)
+        {
+            // Set to empty explicitly so code testing _strZD can tell this browse mode from the
+            // review mode.
+            _strZD = "";
+            _mDr出库单 = pDrCK;
+            _strXTSZSY = pXTSZSY;
+            // Upper-cased so comparisons of the source ignore case; pSrc must not be null.
+            _strCRLB = pSrc.ToUpper();
+            //
+            // Windows 窗体设计器支持所必需的
+            //
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 用药审核
+        /// </summary>
+        /// <param name="pDrCK">出库单数据行</param>
+        /// <param name="pXTSZSY">系统参数:是否使用配制柜</param>
+        /// <param name="pSrc">来源</param>
+        public FrmCk(DataRow pDrCK, string pXTSZSY, string pSrc, string pZD)
+        {
+            // The review-mode constructor upper-cases the extra value; pZD must not be null.
+            _strZD = pZD.ToUpper();
+            _mDr出库单 = pDrCK;
+            // Only this constructor lower-cases the setting, so checks on _strXTSZSY must allow
+            // both cases.
+            _strXTSZSY = pXTSZSY.ToLower();
+            _strCRLB = pSrc.ToUpper();
+
+            //
+            // Windows 窗体设计器支持所必需的
+            //
+            InitializeComponent();
+        }
+
+        private void mbarDYMX_Click(object sender, EventArgs e)
+        {
+            // The menu item and the button share one print routine, so both always print the same
+            // slip.
+            mbdulDYBYD();
+        }
+
+        private void mbtnDYBYD_Click(object sender, EventArgs e)
+        {
+            mbdulDYBYD();
+        }
+
+        private void mbtnExit_Click(object sender, EventArgs e)
+        {
+            // Closes without saving; any data not yet written is dropped.
+            Close();
+        }
+    }
+}

@@ -1,0 +1,136 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using BraraRen.MyContral;
+using WeifenLuo.WinFormsUI.Docking;
+using ZnCfgl.Cls;
+using TorbeTro.SelteVia;
+
+namespace IxleRen.FrmYf;
+
+public partial class FrmCkBrow : DockContent
+{
+	private DataTable dtMain;
+
+	private readonly string FmId;
+
+	private readonly string FormId;
+
+	private string HelpId;
+
+	private int currentRow;
+
+	private MyPanel panelTop;
+
+	private TextBox txtFind;
+
+	private Label label1;
+
+	private Label label2;
+
+	private valvalio.MyContral.MyButtonPelmenia btnFind;
+
+	private SplitContainer splitContainer1;
+
+	private Label label3;
+
+	private MyPanel panel1;
+
+	private MyPanel panel2;
+
+	private MyPanel panel3;
+
+	private ToolStrip toolStrip1;
+
+	private ToolStripButton toolStripButton1;
+
+	private ToolStripButton toolStripButton2;
+
+	private ToolStripButton toolStripButton3;
+
+	private ToolStripButton toolStripButton4;
+
+	private ToolStrip toolStrip2;
+
+	private ToolStripButton toolStripButton5;
+
+	private ToolStripButton toolStripButton6;
+
+	private ToolStripButton toolStripButton7;
+
+	private valvalio.MyContral.Mydatetime01 dateRange;
+
+	private MyDataGridView dgvMain;
+
+	private TorbeTro.MyControl.MyC1FlexGrid flexDetail;
+
+	private ToolStripButton toolStripButton8;
+
+	private ToolStripButton toolStripButton9;
+
+	private ToolStripSeparator toolStripSeparator1;
+
+	private ToolStripButton toolStripButton10;
+
+	private ToolStripSeparator toolStripSeparator2;
+
+	private ToolStripComboBox toolStripComboBox1;
+
+	private readonly valvalio.MyClass.MyCommon myCommon = new valvalio.MyClass.MyCommon();
+
+	private readonly BindingSource bsMain = new BindingSource();
+
+	private readonly BindingSource bsDetail = new BindingSource();
+
+	private string formName = string.Empty;
+
+	private IContainer components = null;
+
+	/// <summary>
+	/// Builds the record table name from the business id, so BizId "01" gives "y01_ckmain"; a null
+	/// BizId makes ToLower throw here, before any control exists.
+	/// </summary>
+	public FrmCkBrow(string BizId)
+	{
+		FmId = $"y{BizId}_ckmain";
+		// FormId keeps a lower-cased copy while FmId keeps BizId in its original case; code
+		// comparing the two must allow for that.
+		FormId = BizId.ToLower();
+		InitializeComponent();
+	}
+
+	/// <summary>
+	/// Same as the single-argument constructor, but also keeps a form name; without it formName
+	/// stays empty.
+	/// </summary>
+	public FrmCkBrow(string BizId, string FormName)
+	{
+		formName = FormName;
+		FmId = $"y{BizId}_ckmain";
+		FormId = BizId.ToLower();
+		InitializeComponent();
+	}
+
+	private void btnExit_Click(object sender, EventArgs e)
+	{
+		Close();
+	}
+
+	/// <summary>
+	/// HelpId is never assigned in the code shown here, so ShowHelp receives whatever is set
+	/// elsewhere, or null.
+	/// </summary>
+	private void btnHelp_Click(object sender, EventArgs e)
+	{
+		ZnGeneral.ShowHelp(HelpId);
+	}
+
+	/// <summary>
+	/// The handler is wired to the grid but does nothing; clicking a cell leaves currentRow
+	/// unchanged.
+	/// </summary>
+	private void dgvMain_CellClick(object sender, DataGridViewCellEventArgs e)
+	{
+	}
+}

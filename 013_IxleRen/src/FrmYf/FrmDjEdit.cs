@@ -1,0 +1,102 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using BraraRen.MyContral;
+
+namespace IxleRen.FrmYf;
+
+public partial class FrmDjEdit : Form
+{
+	private readonly DataRowView modeRow;
+
+	private readonly string bizSysName;
+
+	private readonly string bizName;
+
+	private DataTable dtData;
+
+	private MyPanel panel1;
+
+	private valvalio.MyContral.MyButtonPelmenia btnOk;
+
+	private valvalio.MyContral.MyButtonPelmenia btnCancel;
+
+	private Label label1;
+
+	private Label label2;
+
+	private Label label3;
+
+	private Label label4;
+
+	private Label label5;
+
+	private Label label6;
+
+	private Label label7;
+
+	private TNumEditBox numEdit1;
+
+	private Label label8;
+
+	private TNumEditBox numEdit2;
+
+	private Label label9;
+
+	private TNumEditBox numEdit3;
+
+	private Label label10;
+
+	private TNumEditBox numEdit4;
+
+	private Label label11;
+
+	private Label label12;
+
+	private Label label13;
+
+	private Label label14;
+
+	private Label label15;
+
+	private Label label16;
+
+	private Label label17;
+
+	private TNumEditBox numEdit5;
+
+	private MyPanel panel2;
+
+	private Label label18;
+
+	private TNumEditBox numEdit6;
+
+	private IContainer components = null;
+
+	/// <summary>
+	/// Fields are set before InitializeComponent so designer-triggered events already see the row
+	/// and names; ModeRow is the row whose prices are edited.
+	/// </summary>
+	public FrmDjEdit(DataRowView ModeRow, string BizSysName, string BizName)
+	{
+		bizName = BizName;
+		bizSysName = BizSysName;
+		modeRow = ModeRow;
+		InitializeComponent();
+	}
+
+	private void btnCancel_Click(object sender, EventArgs e)
+	{
+		Close();
+	}
+
+	/// <summary>
+	/// Shared handler that moves focus to the fourth price box, for example after Enter in a
+	/// preceding field.
+	/// </summary>
+	private void GoToNumEdit4(object sender, EventArgs e)
+	{
+		numEdit4.Focus();
+	}
+}

@@ -1,0 +1,64 @@
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using BraraRen.MyContral;
+
+namespace IxleRen.FrmYf;
+
+public partial class FrmMx : Form
+{
+	private readonly DataRow modeRow;
+
+	private readonly string bizName;
+
+	private MyTabControl tabControl1;
+
+	private TabPage tabPage1;
+
+	private TabPage tabPage2;
+
+	private MyPanel panel1;
+
+	private Label label1;
+
+	private Label label2;
+
+	private Label label3;
+
+	private Label label4;
+
+	private Label label5;
+
+	private Label label6;
+
+	private Label label7;
+
+	private Label label8;
+
+	private Label label9;
+
+	private Label label10;
+
+	private Label label11;
+
+	private Label label12;
+
+	private MyDataGridView dgvDetail1;
+
+	private MyDataGridView dgvDetail2;
+
+	private readonly valvalio.MyClass.MyCommon myCommon = new valvalio.MyClass.MyCommon();
+
+	private IContainer components = null;
+
+	/// <summary>
+	/// Keeps the selected row and business name for the two detail grids; the row is held by
+	/// reference, not copied.
+	/// </summary>
+	public FrmMx(DataRow ModeRow, string BizName)
+	{
+		modeRow = ModeRow;
+		bizName = BizName;
+		InitializeComponent();
+	}
+}

@@ -1,0 +1,247 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using BraraRen.MyContral;
+using ZnCfgl.Cls;
+using TorbeTro.SelteVia;
+
+namespace IxleRen.FrmYf;
+
+public partial class FrmQl : Form
+{
+	private DataTable dtDetail;
+
+	private DataRow curRow;
+
+	private readonly DataRow masterRow;
+
+	private readonly string fromName;
+
+	private Label label1;
+
+	private Label label2;
+
+	private Label label3;
+
+	private TorbeTro.MyControl.MyComboBox cmbDept;
+
+	private Label label4;
+
+	private Label label5;
+
+	private TorbeTro.MyControl.MyTextBox txtNote;
+
+	private Label label6;
+
+	private MyPanel panel1;
+
+	private Label label7;
+
+	private Label label8;
+
+	private Label label9;
+
+	private Label label10;
+
+	private Label label11;
+
+	private Label label12;
+
+	private Label label13;
+
+	private Label label14;
+
+	private Label label15;
+
+	private Label label16;
+
+	private TNumEditBox numAmount;
+
+	private Label label17;
+
+	private Label label18;
+
+	private Label label19;
+
+	private Label label20;
+
+	private TorbeTro.MyControl.MyComboBox cmbStore;
+
+	private Label label21;
+
+	private MyPanel panel2;
+
+	private MyPanel panel3;
+
+	private Label label22;
+
+	private Label label23;
+
+	private Label label24;
+
+	private Label label25;
+
+	private MyPanel panel4;
+
+	private MyDataGridView dgvMaster;
+
+	private MyPanel panel5;
+
+	private Label label26;
+
+	private valvalio.MyContral.MyButtonPelmenia btnOk;
+
+	private valvalio.MyContral.MyButtonPelmenia btnCancel;
+
+	private CheckBox checkBox1;
+
+	private TextBox txtFind;
+
+	private MyPanel panel6;
+
+	private MyDataGridView dgvDetail;
+
+	private Label label27;
+
+	private Label label28;
+
+	private Label label29;
+
+	private Label label30;
+
+	private Label label31;
+
+	private Label label32;
+
+	private Label label33;
+
+	private Label label34;
+
+	private Label label35;
+
+	private Label label36;
+
+	private Label label37;
+
+	private Label label38;
+
+	private Label label39;
+
+	private Label label40;
+
+	private Label label41;
+
+	private Label label42;
+
+	private Label label43;
+
+	private Label label44;
+
+	private RadioButton radioButton1;
+
+	private RadioButton radioButton2;
+
+	private Label label45;
+
+	private TorbeTro.MyControl.MyDateTimePicker dtpDate;
+
+	private Label label46;
+
+	private Label label47;
+
+	private Label label48;
+
+	private Label label49;
+
+	private Label label50;
+
+	private Label label51;
+
+	private Label label52;
+
+	private ToolStrip toolStrip1;
+
+	private ToolStripButton toolStripButton1;
+
+	private ToolStripButton toolStripButton2;
+
+	private ToolStrip toolStrip2;
+
+	private ToolStripButton toolStripButton3;
+
+	private ToolStripButton toolStripButton4;
+
+	private ToolStripButton toolStripButton5;
+
+	private ToolStripButton toolStripButton6;
+
+	private ToolStripDropDownButton toolStripDropDownButton1;
+
+	private ToolStripMenuItem toolStripMenuItem1;
+
+	private ToolStripSeparator toolStripSeparator1;
+
+	private ToolStripMenuItem toolStripMenuItem2;
+
+	private Label label53;
+
+	private Label label54;
+
+	private Label label55;
+
+	private Label label56;
+
+	private readonly ZnCfgl.Cls.Cfgl cfgl = new ZnCfgl.Cls.Cfgl();
+
+	private readonly valvalio.MyClass.MyCommon myCommon = new valvalio.MyClass.MyCommon();
+
+	private readonly BindingSource bsMaster = new BindingSource();
+
+	private DataTable dtSelect = new DataTable();
+
+	private readonly BindingSource bsDetail = new BindingSource();
+
+	private IContainer components = null;
+
+	/// <summary>
+	/// FromName is upper-cased, so later comparisons must use upper-case names; a null FromName
+	/// throws here.
+	/// </summary>
+	public FrmQl(DataRow master, string FromName)
+	{
+		fromName = FromName.ToUpper();
+		// The master row is held by reference, so changes made through it reach the caller's
+		// table.
+		masterRow = master;
+		InitializeComponent();
+	}
+
+	/// <summary>
+	/// Both radio buttons reload the data. One checking and the other unchecking raises two change
+	/// events, so LoadData runs twice per switch.
+	/// </summary>
+	private void radioButton1_CheckedChanged(object sender, EventArgs e)
+	{
+		LoadData();
+	}
+
+	private void radioButton2_CheckedChanged(object sender, EventArgs e)
+	{
+		LoadData();
+	}
+
+	private void btnExit_Click(object sender, EventArgs e)
+	{
+		Close();
+	}
+
+	/// <summary>
+	/// The help topic id is fixed rather than taken from a field, and this browse screen uses the
+	/// same one.
+	/// </summary>
+	private void btnHelp_Click(object sender, EventArgs e)
+	{
+		ZnGeneral.ShowHelp("1004");
+	}
+}

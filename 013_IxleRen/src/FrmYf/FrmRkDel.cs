@@ -1,0 +1,54 @@
+using System.Windows.Forms;
+
+namespace IxleRen.FrmYf
+{
+    public partial class FrmRkDel : Form
+    {
+
+        #region "Private Variable"
+
+        private readonly valvalio.MyClass.MyCommon oMyClass = new valvalio.MyClass.MyCommon();
+        private string _StrRkdh;
+
+        private System.Windows.Forms.Label label1;
+        private BraraRen.MyContral.TTextBoxEx tTextBoxEx1;
+        private System.Windows.Forms.Button button1;
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private System.Windows.Forms.Button button2;
+        private System.ComponentModel.IContainer components = null;
+
+        #endregion
+
+        #region "Public Function and Sub""
+
+        /// <summary>
+        /// Holds a receipt number for the caller to read back after the dialog closes; nothing in
+        /// this form validates it.
+        /// </summary>
+        public string StrRkdh
+        {
+            get { return this._StrRkdh; }
+
+            set { this._StrRkdh = value; }
+        }
+        /// <summary>
+        /// Starts with no receipt number set, so reading StrRkdh before anything assigns it returns
+        /// null.
+        /// </summary>
+        public FrmRkDel()
+        {
+            this.InitializeComponent();
+        }
+
+        #endregion
+
+
+
+        #region "Private Function and Sub"
+
+
+        #endregion
+
+    }
+
+}

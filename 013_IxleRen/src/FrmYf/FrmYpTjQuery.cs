@@ -1,0 +1,68 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using WeifenLuo.WinFormsUI.Docking;
+using System.Data.Common;
+using TorbeTro;
+using TorbeTro.SelteVia;
+
+namespace IxleRen.FrmYf
+{
+    public partial class FrmYpTjQuery : DockContent
+    {
+
+        readonly string mJgid;
+        DataTable _kctjdData;
+        readonly valvalio.MyClass.MyCommon mycommon = new valvalio.MyClass.MyCommon();
+        private readonly BindingSource bsypxxb = new BindingSource();
+        /// <summary>
+        /// Default table for stock adjustment records; not readonly, so other members may switch
+        /// it.
+        /// </summary>
+        string _strTableName = "yp_kctjb";
+        string _strwhere;
+        readonly string _strBz = "";
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+        private valvalio.MyContral.Mydatetime02 mydatetime021;
+        private TorbeTro.MyControl.MyComboBox myComboBox1;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TextBox textBox1;
+        private BraraRen.MyContral.MyPanel myPanel2;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
+        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
+        private TorbeTro.MyControl.MyC1FlexGrid myC1FlexGrid1;
+        private IContainer components = null;
+               
+
+              
+        /// <summary>
+        /// Keeps the type code as given, without changing its case, unlike the price adjustment
+        /// screen.
+        /// </summary>
+        public FrmYpTjQuery(string strLx)
+        {
+            mJgid = strLx;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The marker stays an empty string unless this constructor sets it.
+        /// </summary>
+        public FrmYpTjQuery(string strLx, string strBz)
+        {
+            _strBz = strBz;
+            mJgid = strLx;
+            InitializeComponent();
+        }
+
+        private void simpleButtonOut_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}

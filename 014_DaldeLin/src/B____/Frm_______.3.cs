@@ -1,0 +1,127 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using WeifenLuo.WinFormsUI.Docking;
+
+namespace DaldeLin.B护理记录
+{
+    public partial class Frm护理体温单浏览 : DockContent
+    {
+        /// <summary>
+        /// The two table names are fixed constants, so every place that reads them refers to the
+        /// same pair of tables.
+        /// </summary>
+        private const string _strTable1 = "HL_TWD1";
+        private const string _strTable2 = "HL_TWD2";
+
+        private DataTable _dt;
+        private ToolStripButton toolStripButton1;
+        private ToolStrip toolStrip1;
+        private ToolStripButton toolStripButton2;
+        private ToolStripButton toolStripButton3;
+        private ToolStripButton toolStripButton4;
+        private TorbeTro.MyControl.MyC1FlexGrid myC1FlexGrid1;
+        private BraraRen.MyContral.MyPanel myPanel1;
+        private Label label1;
+        private SplitContainer splitContainer1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyComboBox myComboBox1;
+        private Label label2;
+        private TreeView treeView1;
+        private Panel panel1;
+        private TabControl tabControl1;
+        private TabPage tabPage1;
+        private TabPage tabPage2;
+        private Panel panel2;
+        private Panel panel3;
+        private TorbeTro.TiWenDan.TiWenDan tiWenDan1;
+        private SplitContainer splitContainer2;
+        private TorbeTro.MyControl.MyC1FlexGrid myC1FlexGrid2;
+        private Panel panel4;
+        private ToolStripButton toolStripButton5;
+        private Panel panel5;
+        private Label label3;
+        private TorbeTro.MyControl.ButtonLabel buttonLabel1;
+        private TorbeTro.MyControl.ButtonLabel buttonLabel2;
+        private TorbeTro.MyControl.ButtonLabel buttonLabel3;
+        private TorbeTro.MyControl.ButtonLabel buttonLabel4;
+        private TorbeTro.MyControl.ButtonLabel buttonLabel5;
+        private TorbeTro.MyControl.ButtonLabel buttonLabel6;
+        private Label label4;
+        private TorbeTro.MyControl.ButtonLabel buttonLabel7;
+        private ToolStripButton toolStripButton6;
+
+        /// <summary>
+        /// Each window creates its own helper instance rather than sharing one with other windows.
+        /// </summary>
+        private readonly valvalio.MyClass.MyCommon _myCommon = new valvalio.MyClass.MyCommon();
+        /// <summary>
+        /// The tables and binding sources start out empty rather than null, so controls bound to
+        /// them can be wired up before any data is loaded.
+        /// </summary>
+        private DataTable _dt1 = new DataTable();
+        private readonly BindingSource _bs1 = new BindingSource();
+        private DataTable _dt2 = new DataTable();
+        private readonly BindingSource _bs2 = new BindingSource();
+        /// <summary>
+        /// This array always has eight slots, and each slot starts as null until something fills
+        /// it. Code that indexes it must stay within 0 to 7.
+        /// </summary>
+        private string[] _strArr = new string[8];
+        /// <summary>
+        /// The counter starts at zero each time a window is created.
+        /// </summary>
+        private int _num = 0;
+        private IContainer components = null;
+
+        public Frm护理体温单浏览()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Closing this window only affects this DockContent. Other docked windows stay open.
+        /// </summary>
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            base.Close();
+        }
+
+        /// <summary>
+        /// A refresh always goes through RefreshData, so a manual refresh loads data the same way
+        /// as any other caller.
+        /// </summary>
+        private void btnRefresh_Click(object sender, EventArgs e)
+        {
+            RefreshData();
+        }
+
+        /// <summary>
+        /// Preview, print and export all go to the chart control. Each one works on whatever chart
+        /// that control is showing at the moment of the click.
+        /// </summary>
+        private void btnPreview_Click(object sender, EventArgs e)
+        {
+            tiWenDan1.PrintPreview();
+        }
+
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            tiWenDan1.PrintTiwendan();
+        }
+
+        private void btnPrintToFile_Click(object sender, EventArgs e)
+        {
+            tiWenDan1.Print2File();
+        }
+
+        private void btnHelp_Click(object sender, EventArgs e)
+        {
+            // The help topic is named by a fixed key string. The key must match an entry the help
+            // system knows.
+            TorbeTro.SelteVia.ZnGeneral.ShowHelp("400402");
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Data;
+using valvalio;
+using System.Data.SqlClient;
+using TorbeTro.MyControl;
+using TorbeTro.SelteVia;
+using C1.Win.C1FlexGrid;
+using BraraRen.MyContral;
+using TorbeTro;
+using C1.Win.C1FlexGrid.Util;
+using System.Drawing.Drawing2D;
+using valvalio.MyClass;
+using valvalio.MyWords;
+using C1.Framework;
+using WeifenLuo.WinFormsUI.Docking;
+
+namespace DaldeLin.FrmBagl
+{
+    public partial class Frm修改上柜号 : Form
+    {
+        /// <summary>
+        /// Record row passed in by the caller. It supplies the values shown, and the edit is made
+        /// against it.
+        /// </summary>
+        private DataRow _VrowSelected;
+
+        private Label label1;
+
+        private Label label2;
+
+        private Label label3;
+
+        private Label label4;
+
+        private Label label5;
+
+        private Label label6;
+
+        private Label label7;
+
+        private Label label8;
+
+        private Label label9;
+
+        private TorbeTro.MyControl.MyTextBox txtSgh;
+
+        private Button btnOk;
+
+        private Button btnCancel;
+
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// The row is stored before the controls are built so that handlers raised during
+        /// construction can use it.
+        /// </summary>
+        public Frm修改上柜号(DataRow vRow)
+        {
+            this._VrowSelected = vRow;
+            this.InitializeComponent();
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            // Closes without touching the row, so cancelling leaves the cabinet number as it was.
+            this.Close();
+        }
+    }
+}

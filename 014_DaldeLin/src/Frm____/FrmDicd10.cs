@@ -1,0 +1,76 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+using BraraRen.MyContral;
+
+using valvalio.MyClass;
+
+using TorbeTro.MyControl;
+
+
+namespace DaldeLin.Frm病历管理
+{
+    public partial class FrmDicd10 : System.Windows.Forms.Form
+    {
+        private readonly MyCommon myCommon = new MyCommon();
+
+        public DataTable DtSysicd10 = new DataTable();
+        public BindingSource BsSysicd10 = new BindingSource();
+
+        private Label label1;
+        private MyDataGridView myDataGridView1;
+        private ToolTip toolTip1;
+        private RadioButton radioButton4;
+        private Button button2;
+        private Button button1;
+        private MyPanel panel1;
+        private MyTextBox textBox_Mz_Sfzh;
+        private Button button3;
+        private Button button;
+        private Button button4;
+        private System.ComponentModel.IContainer components = null;
+
+
+        public string Slb = "";
+
+        /// <summary>
+        /// Holds two empty strings until a code is picked, so readers can index both slots without
+        /// a null check.
+        /// </summary>
+        public string[] _strBmMc = new string[] { "", "" };
+
+
+        /// <summary>
+        /// The category is stored as given, with no case change, unlike the edit form.
+        /// </summary>
+        public FrmDicd10(string Slb)
+        {
+            this.Slb = Slb;
+            InitializeComponent();
+        }
+
+
+        /// <summary>
+        /// Searching and switching the filter both reload the same way through GetMyData.
+        /// </summary>
+        private void button_Click(object sender, EventArgs e)
+        {
+            GetMyData();
+        }
+
+
+        private void radioButton4_Click(object sender, EventArgs e)
+        {
+            GetMyData();
+        }
+
+
+        private void textBox_Mz_Sfzh_Click(object sender, EventArgs e)
+        {
+            textBox_Mz_Sfzh.Focus();
+        }
+
+
+    }
+}

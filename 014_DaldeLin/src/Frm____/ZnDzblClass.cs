@@ -1,0 +1,42 @@
+using System;
+using BraraRen.MyContral;
+using System.Windows.Forms;
+namespace DaldeLin.Frm病历管理
+{
+    public partial class ZnDzblClass
+    {
+        /// <summary>
+        /// Each instance creates its own common helper rather than sharing one.
+        /// </summary>
+        readonly valvalio.MyClass.MyCommon _myCommon = new valvalio.MyClass.MyCommon();
+
+        public void Pic_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        public void pic_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        public void ButRpicAdd_Click(object sender, EventArgs e)
+        {
+        }
+
+        public void PicDelect_Click(object sender, EventArgs e)
+        {
+        }
+
+        public void ButRpicZoom_Click(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Overload that fills the given combo box from the doctor list by passing the fixed type
+        /// key "13.医生".
+        /// </summary>
+        public void D_ysComBox(ComboBox comboBox1)
+        {
+            D_ysComBox(comboBox1, "13.医生");
+        }
+    }
+}

@@ -1,0 +1,75 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace TorbeTro.MyControl
+{
+    public partial class MyDateTime19 : System.Windows.Forms.UserControl
+    {
+        private string _strDate;
+        private string _strMode;
+        private Label label2;
+        public Label label1;
+        private Button button1;
+        private ContextMenuStrip contextMenuStrip1;
+        private ToolStripMenuItem toolStripMenuItem1;
+        private ToolStripMenuItem toolStripMenuItem2;
+        private ToolStripMenuItem toolStripMenuItem3;
+        private ToolStripSeparator toolStripSeparator1;
+        private ToolStripMenuItem toolStripMenuItem4;
+        private ToolStripMenuItem toolStripMenuItem5;
+        private ToolStripMenuItem toolStripMenuItem6;
+        private ToolStripSeparator toolStripSeparator2;
+        private ToolStripMenuItem toolStripMenuItem7;
+        private ToolStripMenuItem toolStripMenuItem8;
+        private ToolStripSeparator toolStripSeparator3;
+        private ToolStripMenuItem toolStripMenuItem9;
+        public DateTimePicker dateTimePicker1;
+        public DateTimePicker dateTimePicker2;
+
+        [Description("文本标签")]
+        [EditorBrowsable(EditorBrowsableState.Always)]
+        [Browsable(true)]
+        [DefaultValue("起止日期")]
+        public string MyCatpionText { get; set; }
+
+        public string Value { get; set; }
+
+        [EditorBrowsable(EditorBrowsableState.Always)]
+        [Description("选择起止日期")]
+        [Browsable(true)]
+        [DefaultValue("")]
+        public string StrRq { get; set; }
+
+        /// <summary>
+        /// The caption defaults to the same text as the DefaultValue declared on MyCatpionText.
+        /// </summary>
+        private string _captionText = "起止日期";
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// The control starts in the "今天" mode, and SetDatetime runs at once so StrRq holds a value
+        /// before the user changes anything.
+        /// </summary>
+        public MyDateTime19()
+        {
+            InitializeComponent();
+            _strMode = "今天";
+            SetDatetime();
+        }
+
+        /// <summary>
+        /// A change to either picker recomputes the range through the same SetDatetime call, so the
+        /// two ends stay consistent.
+        /// </summary>
+        private void dateTimePicker1_ValueChanged(object sender, EventArgs e)
+        {
+            SetDatetime();
+        }
+
+        private void dateTimePicker2_ValueChanged(object sender, EventArgs e)
+        {
+            SetDatetime();
+        }
+    }
+}

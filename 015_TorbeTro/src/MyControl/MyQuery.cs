@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Windows.Forms;
+using System.Collections;//词典
+
+namespace TorbeTro.MyControl
+{
+    public partial class MyQuery : UserControl
+    {
+        #region 变量
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string _strFilter;
+
+        /// <summary>
+        /// Filter text kept by the control.
+        /// </summary>
+        public string StrFilter
+        {
+            set { _strFilter = value; }
+            get { return _strFilter; }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private MyC1FlexGrid _c1FlexGrid;
+
+        private Dictionary<string, string> _dictFields;
+
+        private string[] _strField = null;
+
+        private Label label1;
+        private ButtonLabel buttonLabel1;
+        public TextBox TextQuery;
+        public MyComboBox MyCombox;
+
+        [Browsable(true)]
+        [EditorBrowsable(EditorBrowsableState.Always)]
+        [DefaultValue(null)]
+        [Description("智能检索表格名C1FlexGrid")]
+        public MyC1FlexGrid MyC1FlexGrid1
+        {
+            set { _c1FlexGrid = value; }
+            get { return _c1FlexGrid; }
+        }
+
+        /// <summary>
+        /// Maps field names to display names for the query combo.
+        /// </summary>
+        public Dictionary<string, string> MyDictFiels { get; set; }
+
+        [DefaultValue(70)]
+        [Description("下拉框宽度")]
+        [Browsable(true)]
+        [EditorBrowsable(EditorBrowsableState.Always)]
+        public int MyComboWidth { get; set; }
+
+        /// <summary>
+        /// Default combo width, matching the DefaultValue of 70.
+        /// </summary>
+        private int _comboWidth = 70;
+
+        private IContainer components = null;
+
+        #endregion 变量
+
+
+        #region 基本方法
+
+        public MyQuery()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Each text change runs the query again, so filtering follows typing.
+        /// </summary>
+        private void TextQuery_Changed(object sender, EventArgs e)
+        {
+            DoQuery(sender, e);
+        }
+
+        #endregion 基本方法
+    }
+}

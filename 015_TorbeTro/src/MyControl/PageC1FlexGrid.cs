@@ -1,0 +1,76 @@
+using System.Data;
+using System.Windows.Forms;
+using C1.Win.C1FlexGrid;
+using TorbeTro.MyControl.MyC1Grid;
+
+namespace TorbeTro.MyControl
+{
+    public partial class PageC1FlexGrid : UserControl
+    {
+
+        /// <summary>
+        /// Extra display fields, starting empty rather than null.
+        /// </summary>
+        private string _PageC1GridstrFiels = string.Empty;  //增加显示字段
+
+        public PageC1FlexGrid()
+        {
+            InitializeComponent();
+        }
+
+        #region  ==属性==
+
+        /// <summary>
+        /// 分页中显示的dt
+        /// </summary>
+        private DataTable _pageC1GridDt;
+
+        /// <summary>
+        /// DataTable for the current page; setting it does not rebind the grid.
+        /// </summary>
+        public DataTable PageC1GridDt
+        {
+            get { return _pageC1GridDt; }
+            set { _pageC1GridDt = value; }
+        }
+
+
+        /// <summary>
+        /// 数据源
+        /// </summary>
+        private BindingSource _pageC1Gridbs;
+
+        /// <summary>
+        /// Binding source shared with callers; the control does not create one.
+        /// </summary>
+        public BindingSource PageC1Gridbs
+        {
+            get { return _pageC1Gridbs; }
+            set { _pageC1Gridbs = value; }
+        }
+
+
+        /// <summary>
+        /// 表名
+        /// </summary>
+        private string _pageC1GridstrTableName;
+
+        public string PageC1GridstrTableName
+        {
+            get { return _pageC1GridstrTableName; }
+            set { _pageC1GridstrTableName = value; }
+        }
+
+
+        #endregion
+        #region ==事件的设置和写变量的变化==
+        /// <summary>
+        /// Parameterless handler, so subscribers have to read the selection from the grid
+        /// themselves.
+        /// </summary>
+        public delegate void C1GridSelHandle();
+        //定义事件
+        public event C1GridSelHandle C1GridSelChange;
+        #endregion
+    }
+}

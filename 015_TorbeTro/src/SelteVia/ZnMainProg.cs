@@ -1,0 +1,15 @@
+namespace TorbeTro.SelteVia
+{
+    /// <summary>
+    /// 主程序
+    /// </summary>
+    public class ZnMainProg
+    {
+        /// <summary>
+        /// 主程序
+        /// </summary>
+        public ZnMainProg()
+        {
+        }
+    }
+}
