@@ -801,7 +801,7 @@ namespace TorbeTro
         /// This is the class that references from TorbeTro.NorbeNor.Frm resolve to, not the same-named
         /// class in TorbeTro.NorbeNor.
         /// </summary>
-        internal class GridppReportZn
+        internal partial class GridppReportZn
         {
             static GridppReportZn()
             {

@@ -16,5 +16,10 @@ namespace valvalio.MyClass
         public static void SysExit() {
             TorbeTro.SelteVia.ZnGeneral.SysExit();
         }
+
+        public static void RunFile(string strFile)
+        {
+            ZnGeneral.RunFile(strFile);
+        }
     }
 }

@@ -112,6 +112,15 @@ namespace valvalio.frm
             }
         }
 
+        /// <summary>Title, status bar and clock of the shell for the logged-in operator.</summary>
+        private void InitializeSys()
+        {
+            Text = ZnPublicClass.StrSysCn.Length > 0 ? ZnPublicClass.StrSysCn : "医学软件";
+            StatusLabel2.Text = ZnPublicClass.StrCzy;
+            StatusLabel4.Text = ZnPublicClass.StrKs;
+            timer1.Start();
+        }
+
         private void ZnMain_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Closing the main window ends the whole application, not only this form.

@@ -17,5 +17,11 @@ namespace TorbeTro.MyDataConnection
             // its own connection from the start.
             this.Conn = GetConnection();
         }
+
+        /// <summary>A connection to the other server named in the constructor; opened by the caller.</summary>
+        public SqlConnection GetConnection()
+        {
+            return new SqlConnection(_strSourceConn);
+        }
     }
 }

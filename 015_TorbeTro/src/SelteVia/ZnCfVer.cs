@@ -12,5 +12,11 @@ namespace TorbeTro.SelteVia
             obvozo.Startup();
             InitializeStatics();
         }
+
+        private static void InitializeStatics()
+        {
+            verSoft = "";
+            verData = "";
+        }
     }
 }

@@ -103,6 +103,17 @@ namespace TorbeTro.ZnDataBare
             this._isServer = ZnGeneral.IsServer();
         }
 
+        /// <summary>Backup folder, interval (hours) and number of files kept, from tempconfig.ini.</summary>
+        private void LoadBackupSettings()
+        {
+            if (string.IsNullOrEmpty(this._filepath))
+            {
+                this._filepath = this.defaultBackupPath;
+            }
+            this._iTime = ZnGeneral.GetValueInt(ZnGeneral.IniRead("tempconfig.ini", "backuptime"));
+            this._iFile = ZnGeneral.GetValueInt(ZnGeneral.IniRead("tempconfig.ini", "backupfile"));
+        }
+
         static DataBr()
         {
             obvozo.Startup();

@@ -16,11 +16,11 @@ namespace ZendaDex.FrmQuery
     public partial class FrmSqQuery : DockContent
     {
         private DataTable sysQueryTable;
-        private BraraRen.MyContral.MyPanel panelTop;
-        private BraraRen.MyContral.MyPanel panelButtons;
-        private valvalio.MyContral.MyButtonPelmenia btnQuery;
-        private BraraRen.MyContral.MyPanel panelLeft;
-        private valvalio.MyContral.MyButtonPelmenia btnClose;
+        private TorbeTro.MyControl.MyPanel panelTop;
+        private TorbeTro.MyControl.MyPanel panelButtons;
+        private TorbeTro.MyControl.MyButtonPelmenia btnQuery;
+        private TorbeTro.MyControl.MyPanel panelLeft;
+        private TorbeTro.MyControl.MyButtonPelmenia btnClose;
         private Label lblTitle;
         private ContextMenuStrip gridMenu;
         private ToolStripMenuItem menuItem1;
@@ -33,7 +33,7 @@ namespace ZendaDex.FrmQuery
         private TabPage tabPage2;
         private TabPage tabPage3;
         private TreeView treeQuery;
-        private BraraRen.MyContral.MyPanel panelTree;
+        private TorbeTro.MyControl.MyPanel panelTree;
         private ImageList imageList;
         private CheckBox chkByDate;
         private Label lblStart;
@@ -50,22 +50,22 @@ namespace ZendaDex.FrmQuery
         private DateTimePicker dtpStart;
         private DateTimePicker dtpEnd;
         private global::Windows.Forms.Panel panelGrid;
-        private BraraRen.MyContral.MyPanel panelBottom;
-        private valvalio.MyContral.MyButtonPelmenia btnStat;
+        private TorbeTro.MyControl.MyPanel panelBottom;
+        private TorbeTro.MyControl.MyButtonPelmenia btnStat;
         private Label lblType;
         private TorbeTro.MyControl.MyComboBox cmbType;
         private BraraRen.MyContral.MyTabControl tabDetail;
         private TabPage tabPageDetail;
         private RowMergeView gridDetail;
-        private BraraRen.MyContral.MyPanel panelDetail;
-        private BraraRen.MyContral.MyPanel panelDetailTop;
-        private BraraRen.MyContral.MyPanel panelHeader;
-        private BraraRen.MyContral.MyPanel panelCaption;
+        private TorbeTro.MyControl.MyPanel panelDetail;
+        private TorbeTro.MyControl.MyPanel panelDetailTop;
+        private TorbeTro.MyControl.MyPanel panelHeader;
+        private TorbeTro.MyControl.MyPanel panelCaption;
         private Label lblCaption;
-        private BraraRen.MyContral.MyPanel panelLogo;
+        private TorbeTro.MyControl.MyPanel panelLogo;
         private PictureBox picLogo;
         private Label lblInfo;
-        private BraraRen.MyContral.MyPanel panelFilter;
+        private TorbeTro.MyControl.MyPanel panelFilter;
         private Label lblArea;
         private TorbeTro.MyControl.MyComboBox cmbArea;
 
@@ -81,7 +81,7 @@ namespace ZendaDex.FrmQuery
         private BindingSource bsMain = new BindingSource();
         private BindingSource bsDetail = new BindingSource();
         private BindingSource bsTotal = new BindingSource();
-        private readonly SqQuery sqQuery = new SqQuery();
+        private readonly MySqClass sqQuery = new MySqClass();
         private IContainer components = null;
 
         /// <summary>

@@ -1,6 +1,10 @@
 using System; 
 using System.ComponentModel; 
 using System.Windows.Forms; 
+using System.Data;
+using System.Data.SqlClient;
+using TorbeTro.MyDataConnection;
+using TorbeTro.SelteVia;
 using valvalio.MyClass;
 using TorbeTro.MyControl;
 using System.Runtime.InteropServices;
@@ -63,6 +67,48 @@ namespace ZendaDex.FrmSQ
         private void BtnExit_Click(object sender, EventArgs e)
         {
             MyFunction.SysExit();
+        }
+
+        /// <summary>Lists the operators of sy_user by name.</summary>
+        private void FrmDaLogin_Load(object sender, EventArgs e)
+        {
+            cmbUser.DataSource = RunSqlCommon.GetDataTableSql("select yhdm, yhxm from sy_user order by yhdm");
+            cmbUser.DisplayMember = "yhxm";
+            cmbUser.ValueMember = "yhdm";
+        }
+
+        /// <summary>Checks the chosen operator's password and fills the session globals.</summary>
+        private void BtnLogin_Click(object sender, EventArgs e)
+        {
+            DataTable dt = cmbUser.SelectedValue == null ? null : DbHelperMsSql.Query("select * from sy_user where yhdm=@yhdm", new SqlParameter("@yhdm", cmbUser.SelectedValue.ToString()));
+            if (dt == null || dt.Rows.Count == 0 || dt.Rows[0]["mm"].ToString() != txtPassword.Text)
+            {
+                ZnGeneral.JbMess("用户名或密码错误，请重新输入！");
+                txtPassword.Focus();
+                return;
+            }
+            DataRow dr = dt.Rows[0];
+            ZnPublicClass.StrCzy = dr["yhxm"].ToString();
+            ZnPublicClass.StrUsLx = dr["lx"].ToString();
+            ZnPublicClass.StrKs = dr["ks"].ToString();
+            ZnPublicClass.StrMenuQx = dr["qx"].ToString().Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            ZnPublicClass.StrSysEn = Mycommon.IniRead("dbconfig.ini", "SysNameYw", true);
+            DialogResult = DialogResult.OK;
+        }
+
+        private void TxtPassword_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                BtnLogin_Click(sender, e);
+            }
+        }
+
+        /// <summary>Drags the borderless window by its title bar.</summary>
+        private void PanelTop_MouseDown(object sender, MouseEventArgs e)
+        {
+            ReleaseCapture();
+            SendMessage(Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);
         }
     }
 }

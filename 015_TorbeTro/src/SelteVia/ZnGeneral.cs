@@ -1,0 +1,155 @@
+namespace TorbeTro.SelteVia
+{
+    using System;
+    using System.Data;
+    using System.Diagnostics;
+    using System.IO;
+    using System.Text;
+    using System.Windows.Forms;
+    using C1.Win.C1FlexGrid;
+
+    public partial class ZnGeneral
+    {
+        private const string MessCaption = "系统提示";
+
+        private static void old_acctor_mc()
+        {
+            _dtSyprt = null;
+        }
+
+        /// <summary>Full path of a settings file kept beside the program.</summary>
+        public static string IniPath(string strFile)
+        {
+            return Path.IsPathRooted(strFile) ? strFile : Path.Combine(Application.StartupPath, strFile);
+        }
+
+        /// <summary>Reads key=value from the settings file; a missing file or key gives "".</summary>
+        public static string IniRead(string strFile, string strKey)
+        {
+            string path = IniPath(strFile);
+            if (!File.Exists(path)) return "";
+            foreach (string line in File.ReadAllLines(path, Encoding.UTF8))
+            {
+                int i = line.IndexOf('=');
+                if (i > 0 && string.Equals(line.Substring(0, i).Trim(), strKey, StringComparison.OrdinalIgnoreCase))
+                    return line.Substring(i + 1).Trim();
+            }
+            return "";
+        }
+
+        /// <summary>Writes key=value into the settings file, replacing the key's line or adding one.</summary>
+        public static void IniWrite(string strFile, string strKey, string strValue)
+        {
+            string path = IniPath(strFile);
+            var lines = File.Exists(path) ? new System.Collections.Generic.List<string>(File.ReadAllLines(path, Encoding.UTF8)) : new System.Collections.Generic.List<string>();
+            int at = lines.FindIndex(l => l.IndexOf('=') > 0 && string.Equals(l.Substring(0, l.IndexOf('=')).Trim(), strKey, StringComparison.OrdinalIgnoreCase));
+            string text = strKey + "=" + strValue;
+            if (at >= 0) lines[at] = text; else lines.Add(text);
+            File.WriteAllLines(path, lines.ToArray(), new UTF8Encoding(false));
+        }
+
+        /// <summary>The database the program works on: "SqlServer" or "Access" (dbconfig.ini DataType).</summary>
+        public static string DataType()
+        {
+            string type = IniRead("dbconfig.ini", "DataType");
+            return type.Length == 0 ? "SqlServer" : type;
+        }
+
+        /// <summary>True when the database server named in dbconfig.ini runs on this machine.</summary>
+        public static bool IsServer()
+        {
+            string server = IniRead("dbconfig.ini", "local").Split(',', '\\')[0].Trim().ToLower();
+            return server == "" || server == "." || server == "(local)" || server == "127.0.0.1" || server == "localhost" || server == Environment.MachineName.ToLower();
+        }
+
+        public static int GetValueInt(object obj)
+        {
+            if (obj == null || obj == DBNull.Value) return 0;
+            decimal d;
+            return decimal.TryParse(obj.ToString().Trim(), out d) ? (int)d : 0;
+        }
+
+        public static bool JbMess(string strMess)
+        {
+            return JbMess(strMess, "");
+        }
+
+        /// <summary>Shows a message; with strType "yesno" asks and answers true for Yes.</summary>
+        public static bool JbMess(string strMess, string strType)
+        {
+            if (strType.ToLower() == "yesno")
+                return MessageBox.Show(strMess, MessCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+            MessageBox.Show(strMess, MessCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return true;
+        }
+
+        /// <summary>Shows a message that closes itself after i seconds (i &lt;= 0: stays until answered).</summary>
+        public static void JbMess(IWin32Window owner, string strMess, int i)
+        {
+            Timer timer = null;
+            if (i > 0)
+            {
+                timer = new Timer { Interval = i * 1000 };
+                timer.Tick += (s, e) =>
+                {
+                    timer.Stop();
+                    IntPtr hWnd = FindWindow(null, MessCaption);
+                    if (hWnd != IntPtr.Zero) PostMessage(hWnd, WmClose, IntPtr.Zero, IntPtr.Zero);
+                };
+                timer.Start();
+            }
+            if (owner == null) MessageBox.Show(strMess, MessCaption);
+            else MessageBox.Show(owner, strMess, MessCaption);
+            if (timer != null) timer.Dispose();
+        }
+
+        public static void SysExit()
+        {
+            Application.Exit();
+            Environment.Exit(0);
+        }
+
+        public static void SysExit(string strMess)
+        {
+            JbMess(strMess);
+            SysExit();
+        }
+
+        /// <summary>Opens the help page of the given number (HELP\&lt;n&gt;.htm beside the program).</summary>
+        public static void GetHelp(int iHelp)
+        {
+            ShowHelp(iHelp.ToString());
+        }
+
+        public static void ShowHelp()
+        {
+            ShowHelp("");
+        }
+
+        public static void ShowHelp(string strHelp)
+        {
+            string path = Path.Combine(Path.Combine(Application.StartupPath, "HELP"), strHelp.Length == 0 ? "index.htm" : strHelp + ".htm");
+            if (File.Exists(path)) RunFile(path);
+            else JbMess("没有找到帮助文件：" + path);
+        }
+
+        /// <summary>Opens the web address of dbconfig.ini WebUrl in the browser.</summary>
+        public static void OpenZnWeb()
+        {
+            string url = IniRead("dbconfig.ini", "WebUrl");
+            if (url.Length > 0) RunFile(url);
+        }
+
+        public static void RunFile(string strFile)
+        {
+            try { Process.Start(strFile); }
+            catch (Exception ex) { JbMess(ex.Message); }
+        }
+
+        public static void MyPrint(C1FlexGrid c1, int iFlag, string strTitle)
+        {
+            if (iFlag == 1) c1.PrintGrid(strTitle ?? "", PrintGridFlags.ShowPreviewDialog);
+            else c1.PrintGrid(strTitle ?? "", PrintGridFlags.None);
+        }
+    }
+}

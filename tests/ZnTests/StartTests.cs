@@ -1,0 +1,24 @@
+using Xunit;
+
+namespace ZnTests
+{
+    public class StartTests
+    {
+        /// <summary>With no database the program says so with its own message and ends through SysExit.</summary>
+        [Fact]
+        public void StartWithoutDatabaseShowsMessageAndExits()
+        {
+            using (var d = new Desktop())
+            {
+                d.Ini("dbconfig.ini", "local", "127.0.0.1,1");
+                d.Start("ZendaDex.exe");
+                string w = d.WaitWindow("系统提示");
+                Assert.NotNull(w);
+                d.Screenshot("start-no-database");
+                d.Keys(w, "Return");
+                Assert.True(d.Process.WaitForExit(30000));
+                Assert.Equal(0, d.Process.ExitCode);
+            }
+        }
+    }
+}
