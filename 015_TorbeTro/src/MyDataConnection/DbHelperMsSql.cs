@@ -33,24 +33,51 @@ namespace TorbeTro.MyDataConnection
 
         public static DataTable Query(string strSql, params SqlParameter[] parms)
         {
-            using (var con = new SqlConnection(_constring))
-            using (var cmd = new SqlCommand(strSql, con))
-            {
-                cmd.Parameters.AddRange(parms);
-                var dt = new DataTable();
-                new SqlDataAdapter(cmd).Fill(dt);
-                return dt;
-            }
+            return Query("", strSql, parms);
         }
 
         public static int ExecuteSql(string strSql, params SqlParameter[] parms)
         {
-            using (var con = new SqlConnection(_constring))
-            using (var cmd = new SqlCommand(strSql, con))
+            return ExecuteSql("", strSql, parms);
+        }
+
+        /// <summary>A command on strConn, or on the program's database when strConn is empty.</summary>
+        private static SqlCommand Command(string strConn, string strSql, SqlParameter[] parms)
+        {
+            var cmd = new SqlCommand(strSql, new SqlConnection(string.IsNullOrEmpty(strConn) ? _constring : strConn));
+            cmd.Parameters.AddRange(parms);
+            return cmd;
+        }
+
+        public static DataTable Query(string strConn, string strSql, params SqlParameter[] parms)
+        {
+            using (var cmd = Command(strConn, strSql, parms))
+            using (cmd.Connection)
             {
-                cmd.Parameters.AddRange(parms);
-                con.Open();
+                var dt = new DataTable();
+                new SqlDataAdapter(cmd).Fill(dt);
+                cmd.Parameters.Clear();
+                return dt;
+            }
+        }
+
+        public static int ExecuteSql(string strConn, string strSql, params SqlParameter[] parms)
+        {
+            using (var cmd = Command(strConn, strSql, parms))
+            using (cmd.Connection)
+            {
+                cmd.Connection.Open();
                 return cmd.ExecuteNonQuery();
+            }
+        }
+
+        public static object GetSingle(string strConn, string strSql, params SqlParameter[] parms)
+        {
+            using (var cmd = Command(strConn, strSql, parms))
+            using (cmd.Connection)
+            {
+                cmd.Connection.Open();
+                return cmd.ExecuteScalar();
             }
         }
     }

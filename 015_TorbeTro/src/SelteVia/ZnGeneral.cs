@@ -69,6 +69,53 @@ namespace TorbeTro.SelteVia
             return decimal.TryParse(obj.ToString().Trim(), out d) ? (int)d : 0;
         }
 
+        public static long GetValueInt64(object obj)
+        {
+            return (long)GetValueDecimal(obj);
+        }
+
+        public static decimal GetValueDecimal(object obj)
+        {
+            decimal d;
+            return obj != null && obj != DBNull.Value && decimal.TryParse(obj.ToString().Trim(), System.Globalization.NumberStyles.Any, null, out d) ? d : 0m;
+        }
+
+        public static float GetValueFloat(object obj)
+        {
+            return (float)GetValueDecimal(obj);
+        }
+
+        public static string GetValueString(object obj)
+        {
+            return obj == null || obj == DBNull.Value ? "" : obj.ToString();
+        }
+
+        /// <summary>true for True/1/是/Y; anything else is false.</summary>
+        public static bool GetValueBool(object obj)
+        {
+            string s = GetValueString(obj).Trim().ToLower();
+            return s == "true" || s == "1" || s == "是" || s == "y";
+        }
+
+        /// <summary>The date in the value; an empty or unreadable value gives DateTime.MinValue.</summary>
+        public static DateTime GetValueDateTime(object obj)
+        {
+            if (obj is DateTime) return (DateTime)obj;
+            DateTime d;
+            string s = GetValueString(obj).Trim();
+            if (DateTime.TryParse(s, out d)) return d;
+            return s.Length == 8 && DateTime.TryParseExact(s, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out d) ? d : DateTime.MinValue;
+        }
+
+        /// <summary>Date text of the given length: 8 yyyyMMdd, 10 yyyy-MM-dd, 19 yyyy-MM-dd HH:mm:ss (others cut from the 19).</summary>
+        public static string GetDateTimeToString(object obj, int iLen)
+        {
+            DateTime d = GetValueDateTime(obj);
+            if (iLen == 8) return d.ToString("yyyyMMdd");
+            string s = d.ToString("yyyy-MM-dd HH:mm:ss");
+            return s.Substring(0, Math.Min(Math.Max(iLen, 0), s.Length));
+        }
+
         public static bool JbMess(string strMess)
         {
             return JbMess(strMess, "");
