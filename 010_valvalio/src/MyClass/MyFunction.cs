@@ -17,6 +17,41 @@ namespace valvalio.MyClass
             TorbeTro.SelteVia.ZnGeneral.SysExit();
         }
 
+        /// <summary>The database server's clock.</summary>
+        public static System.DateTime GetServerTime()
+        {
+            System.Data.DataTable dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select getdate()");
+            return dt == null || dt.Rows.Count == 0 ? System.DateTime.Now : ZnGeneral.GetValueDateTime(dt.Rows[0][0]);
+        }
+
+        public static string GetServerDate()
+        {
+            return GetServerTime().ToString(GetDateFormat(10));
+        }
+
+        /// <summary>Date format of the given length: 10 yyyy-MM-dd, 19 yyyy-MM-dd HH:mm:ss, 8 yyyyMMdd.</summary>
+        public static string GetDateFormat(int iLen)
+        {
+            return iLen == 8 ? "yyyyMMdd" : "yyyy-MM-dd HH:mm:ss".Substring(0, System.Math.Min(iLen, 19));
+        }
+
+        public static string DatetimeToStr(object obj, int iLen)
+        {
+            return ZnGeneral.GetDateTimeToString(obj, iLen);
+        }
+
+        /// <summary>The database's substring function name.</summary>
+        public static string SqlSubstring()
+        {
+            return ZnGeneral.DataType() == "Access" ? "mid" : "substring";
+        }
+
+        /// <summary>True when the text holds characters that break SQL text (quote, semicolon, comment).</summary>
+        public static bool IsSqlName(string str)
+        {
+            return str.IndexOf('\'') >= 0 || str.IndexOf(';') >= 0 || str.Contains("--") || str.IndexOf('"') >= 0;
+        }
+
         public static void RunFile(string strFile)
         {
             ZnGeneral.RunFile(strFile);
