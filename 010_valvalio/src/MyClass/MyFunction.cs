@@ -52,6 +52,17 @@ namespace valvalio.MyClass
             return str.IndexOf('\'') >= 0 || str.IndexOf(';') >= 0 || str.Contains("--") || str.IndexOf('"') >= 0;
         }
 
+        /// <summary>Reads the XML resource strName of the assembly at strDll into a table (its first table).</summary>
+        public static System.Data.DataTable GetDllXmlToDataTable(string strDll, string strName)
+        {
+            using (var stream = System.Reflection.Assembly.LoadFrom(strDll).GetManifestResourceStream(strName))
+            {
+                var ds = new System.Data.DataSet();
+                ds.ReadXml(stream);
+                return ds.Tables.Count > 0 ? ds.Tables[0] : new System.Data.DataTable();
+            }
+        }
+
         public static void RunFile(string strFile)
         {
             ZnGeneral.RunFile(strFile);

@@ -26,6 +26,64 @@ public partial class MyMenuClass
         FormNewDockPanel(strFormName, strCzm, ocxho, frmarry, pDockPanel,null);
     }
 
+    /// <summary>
+    /// Opens the screen typeName (from the assembly at strFormName, else from the loaded ones) docked in pDockPanel,
+    /// with args as its constructor's arguments; a screen already open under the tag strCzm is brought forward.
+    /// </summary>
+    public static void FormNewDockPanel(string strFormName, string strCzm, string ocxho, System.Windows.Forms.Form[] frmarry, WeifenLuo.WinFormsUI.Docking.DockPanel pDockPanel, string[] args)
+    {
+        foreach (IDockContent open in pDockPanel.Contents)
+        {
+            if (Equals(open.DockHandler.Form.Tag, strCzm))
+            {
+                open.DockHandler.Activate();
+                return;
+            }
+        }
+        foreach (Form open in frmarry ?? new Form[0])
+        {
+            if (Equals(open.Tag, strCzm))
+            {
+                open.Activate();
+                return;
+            }
+        }
+        Type type = null;
+        if (System.IO.File.Exists(strFormName))
+        {
+            type = System.Reflection.Assembly.LoadFrom(strFormName).GetType(ocxho);
+        }
+        foreach (System.Reflection.Assembly asm in AppDomain.CurrentDomain.GetAssemblies())
+        {
+            type = type ?? asm.GetType(ocxho);
+        }
+        if (type == null)
+        {
+            ZnGeneral.JbMess("没有找到模块：" + ocxho);
+            return;
+        }
+        Form frm = (Form)Activator.CreateInstance(type, args == null ? new object[0] : (object[])args);
+        frm.Tag = strCzm;
+        if (frm is DockContent dc)
+        {
+            dc.Show(pDockPanel, DockState.Document);
+            dc.Activate();
+        }
+        else
+        {
+            frm.Show(pDockPanel.FindForm());
+        }
+    }
+
+    /// <summary>The about box of the system.</summary>
+    public static void SysAbout()
+    {
+        using (var frm = new TorbeTro.ZnForm.FrmAbout(ZnPublicClass.StrSysCn))
+        {
+            frm.ShowDialog();
+        }
+    }
+
     private void menuAbout_Click(object sender, EventArgs e)
     {
         SysAbout();

@@ -6,6 +6,7 @@ using TorbeTro;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
 using TorbeTro.ZnDataBare;
+using valvalio.MyClass;
 
 namespace valvalio.frm
 {
@@ -112,13 +113,66 @@ namespace valvalio.frm
             }
         }
 
-        /// <summary>Title, status bar and clock of the shell for the logged-in operator.</summary>
+        /// <summary>
+        /// Title, status bar and clock for the logged-in operator; the menu bar and the left panel from the SystemMenu XML
+        /// of ZnResources.dll (Code, Parent, Text, Assembly, Type, Args), the entries the operator has rights to.
+        /// </summary>
         private void InitializeSys()
         {
             Text = ZnPublicClass.StrSysCn.Length > 0 ? ZnPublicClass.StrSysCn : "医学软件";
             StatusLabel2.Text = ZnPublicClass.StrCzy;
             StatusLabel4.Text = ZnPublicClass.StrKs;
+            dtg = MyFunction.GetDllXmlToDataTable(Application.StartupPath + "\\ZnResources.dll", "SystemMenu");
+            var tree = new TreeView { Dock = DockStyle.Fill };
+            tree.NodeMouseDoubleClick += (s, e) => OpenMenu(e.Node.Tag as DataRow);
+            SysMainLeft.Controls.Add(tree);
+            int at = 0;
+            foreach (DataRow top in dtg.Select("Parent='' or Parent is null"))
+            {
+                var item = new ToolStripMenuItem(top["Text"].ToString());
+                var node = new TreeNode(item.Text);
+                foreach (DataRow row in dtg.Select("Parent='" + top["Code"] + "'"))
+                {
+                    if (!HasRight(row["Code"].ToString())) continue;
+                    var sub = new ToolStripMenuItem(row["Text"].ToString()) { Tag = row };
+                    sub.Click += (s, e) => OpenMenu((DataRow)((ToolStripItem)s).Tag);
+                    item.DropDownItems.Add(sub);
+                    node.Nodes.Add(new TreeNode(sub.Text) { Tag = row });
+                }
+                if (item.DropDownItems.Count == 0) continue;
+                menuStrip1.Items.Insert(at++, item);
+                tree.Nodes.Add(node);
+            }
+            tree.ExpandAll();
             timer1.Start();
+        }
+
+        /// <summary>The system administrator has every right; other operators the menu codes of their rights.</summary>
+        private static bool HasRight(string strCode)
+        {
+            return ZnPublicClass.StrUsLx == "系统管理员" || Array.IndexOf(ZnPublicClass.StrMenuQx, strCode) >= 0;
+        }
+
+        private void OpenMenu(DataRow row)
+        {
+            if (row == null || row["Type"].ToString().Length == 0) return;
+            string args = row.Table.Columns.Contains("Args") ? row["Args"].ToString() : "";
+            valvalio.MyClass.MyMenuClass.FormNewDockPanel(Application.StartupPath + "\\" + row["Assembly"], row["Code"].ToString(), row["Type"].ToString(),
+                MdiChildren, dockPanel1, args.Length == 0 ? null : args.Split(','));
+        }
+
+        /// <summary>A navigation button opens the menu entry of its text.</summary>
+        public void MenuDhClick(object sender)
+        {
+            string text = ((Control)sender).Text.Trim();
+            foreach (DataRow row in dtg.Select("Parent<>''"))
+            {
+                if (row["Text"].ToString() == text && HasRight(row["Code"].ToString()))
+                {
+                    OpenMenu(row);
+                    return;
+                }
+            }
         }
 
         private void ZnMain_FormClosed(object sender, FormClosedEventArgs e)
