@@ -38,23 +38,41 @@ namespace ZnTests
             return text.Trim();
         }
 
-        /// <summary>Waits for a window of the program whose title holds the text; returns its id or null.</summary>
-        public string WaitWindow(string title, int seconds = 60)
+        /// <summary>The window tree line of a top-level window or control whose title is text (xwininfo), or null.</summary>
+        public static System.Text.RegularExpressions.Match Find(string text)
+        {
+            string tree = Run("xwininfo", "-root -tree");
+            var m = System.Text.RegularExpressions.Regex.Match(tree, @"(0x[0-9a-f]+) ""(?:" + System.Text.RegularExpressions.Regex.Escape(text) + @")"":.*?(\d+)x(\d+)[+-]-?\d+[+-]-?\d+\s+\+(-?\d+)\+(-?\d+)");
+            return m.Success ? m : null;
+        }
+
+        /// <summary>Waits until a window titled text shows; false when the program ends or time runs out first.</summary>
+        public bool WaitWindow(string text, int seconds = 60)
         {
             for (int i = 0; i < seconds * 2; i++)
             {
-                string ids = Run("xdotool", "search --pid " + Process.Id + " --name \"" + title + "\"");
-                if (ids.Length > 0) return ids.Split('\n')[0];
-                if (Process.HasExited) return null;
+                if (Find(text) != null) return true;
+                if (Process.HasExited) return false;
                 Thread.Sleep(500);
             }
-            return null;
+            return false;
         }
 
-        public void Keys(string window, string keys)
+        /// <summary>Clicks the middle of the window or control titled text (a button's caption).</summary>
+        public void Click(string text)
         {
-            Run("xdotool", "windowactivate --sync " + window);
-            Run("xdotool", "key --window " + window + " " + keys);
+            var m = Find(text);
+            int x = int.Parse(m.Groups[4].Value) + int.Parse(m.Groups[2].Value) / 2, y = int.Parse(m.Groups[5].Value) + int.Parse(m.Groups[3].Value) / 2;
+            Run("xdotool", "mousemove --sync " + x + " " + y + " click 1");
+            Thread.Sleep(300);
+        }
+
+        /// <summary>Types text into the focused control, then the keys (xdotool key names).</summary>
+        public void Type(string text, string keys = "")
+        {
+            if (text.Length > 0) Run("xdotool", "type --delay 30 \"" + text + "\"");
+            if (keys.Length > 0) Run("xdotool", "key " + keys);
+            Thread.Sleep(300);
         }
 
         public void Screenshot(string name)

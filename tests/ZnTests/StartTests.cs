@@ -12,10 +12,9 @@ namespace ZnTests
             {
                 d.Ini("dbconfig.ini", "local", "127.0.0.1,1");
                 d.Start("ZendaDex.exe");
-                string w = d.WaitWindow("系统提示");
-                Assert.NotNull(w);
+                Assert.True(d.WaitWindow("系统提示"));
                 d.Screenshot("start-no-database");
-                d.Keys(w, "Return");
+                d.Click("OK");
                 Assert.True(d.Process.WaitForExit(30000));
                 Assert.Equal(0, d.Process.ExitCode);
             }

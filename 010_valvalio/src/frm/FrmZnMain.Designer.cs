@@ -53,6 +53,7 @@ namespace valvalio.frm
             this.SysMainLeft.Dock = DockStyle.Left; this.SysMainLeft.Width = 180;
             this.dockPanel1.Dock = DockStyle.Fill;
             this.dockPanel1.DocumentStyle = WeifenLuo.WinFormsUI.Docking.DocumentStyle.DockingMdi;
+            this.dockPanel1.Theme = new Zn.DockTheme.PlainTheme();
             this.panelMain.Dock = DockStyle.Fill;
             this.panelMain.Controls.Add(this.dockPanel1);
             this.StatusLabel1.Text = "操作员："; this.StatusLabel3.Text = "科室："; this.StatusLabel5.Text = "测试版";
