@@ -57,7 +57,7 @@ namespace grproLib
         internal readonly List<T> List = new List<T>();
         public int Count => List.Count;
         public T this[object index] => index is string s ? ByName(s) : List[Convert.ToInt32(index) - 1];
-        public T ByName(string name) => List.Find(x => string.Equals(x.Name, name, StringComparison.OrdinalIgnoreCase));
+        internal T ByName(string name) => List.Find(x => string.Equals(x.Name, name, StringComparison.OrdinalIgnoreCase));
         public IEnumerator GetEnumerator() => List.GetEnumerator();
     }
     public class IGRFields : GRItems<IGRField> { }
@@ -106,9 +106,6 @@ namespace grproLib
             edit = null;
         }
         public void Cancel() { edit = null; }
-        public void First() { pos = 0; }
-        public void Next() { pos++; }
-        public bool Eof() => pos >= Rows.Count;
         internal void Clear() { Rows.Clear(); edit = null; pos = -1; }
         internal void MoveTo(int i) { pos = i; }
 

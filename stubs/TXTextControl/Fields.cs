@@ -38,10 +38,6 @@ namespace TXTextControl
                 Owner.Replace(m.Groups[2].Index, m.Groups[2].Length, value ?? "");
             }
         }
-
-        /// <summary>1-based position of the field's text in the control's text; 0 when the field is in no document.</summary>
-        public int Start => Owner?.Span(Key)?.Groups[2].Index + 1 ?? 0;
-        public int Length => Text.Length;
     }
 
     public enum ApplicationFieldFormat { MSWord }

@@ -155,14 +155,36 @@ namespace TXTextControl
             SyncFields();
             ShowStatus();
         }
+
+        /// <summary>The clipboard carries plain text (Mono's RichTextBox garbles RTF above character 127).</summary>
+        public new void Copy()
+        {
+            if (SelectionLength > 0) Clipboard.SetText(Plain(SelectedText));
+        }
+        public new void Cut()
+        {
+            Copy();
+            SelectedText = "";
+        }
+        public new void Paste()
+        {
+            if (Clipboard.ContainsText()) SelectedText = Clipboard.GetText().Replace("\r\n", "\n");
+        }
+        public new bool CanPaste => Clipboard.ContainsText();
+
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == (Keys.Control | Keys.Z)) Undo();
-            else if (keyData == (Keys.Control | Keys.Y)) Redo();
-            else return base.ProcessCmdKey(ref msg, keyData);
+            switch (keyData)
+            {
+                case Keys.Control | Keys.Z: Undo(); break;
+                case Keys.Control | Keys.Y: Redo(); break;
+                case Keys.Control | Keys.C: case Keys.Control | Keys.Insert: Copy(); break;
+                case Keys.Control | Keys.X: case Keys.Shift | Keys.Delete: Cut(); break;
+                case Keys.Control | Keys.V: case Keys.Shift | Keys.Insert: Paste(); break;
+                default: return base.ProcessCmdKey(ref msg, keyData);
+            }
             return true;
         }
-        public new bool CanPaste => Clipboard.ContainsText() || Clipboard.ContainsData(DataFormats.Rtf);
 
         void ShowStatus()
         {
@@ -229,7 +251,8 @@ namespace TXTextControl
         }
 
         /// <summary>The text with the field markers taken out.</summary>
-        internal string PlainText => Regex.Replace(FieldSpan.Replace(base.Text, "$2"), "[\u2062-\u2064\u200B\u200C]", "");
+        internal string PlainText => Plain(base.Text);
+        static string Plain(string text) => Regex.Replace(FieldSpan.Replace(text, "$2"), "[\u2062-\u2064\u200B\u200C]", "");
 
         // ---- formatting ----
 

@@ -58,8 +58,19 @@ namespace ZnTests
             return false;
         }
 
+        /// <summary>In the background: waits for a window titled title (a message of the program) and clicks its button.</summary>
+        public static System.Threading.Tasks.Task<bool> Answer(string title, string button, int seconds = 30)
+        {
+            return System.Threading.Tasks.Task.Run(() =>
+            {
+                for (int i = 0; i < seconds * 4; i++, Thread.Sleep(250))
+                    if (Find(title) != null) { Thread.Sleep(300); Click(button); return true; }
+                return false;
+            });
+        }
+
         /// <summary>Clicks the middle of the window or control titled text (a button's caption).</summary>
-        public void Click(string text)
+        public static void Click(string text)
         {
             var m = Find(text);
             int x = int.Parse(m.Groups[4].Value) + int.Parse(m.Groups[2].Value) / 2, y = int.Parse(m.Groups[5].Value) + int.Parse(m.Groups[3].Value) / 2;
