@@ -22,7 +22,7 @@ sealed class Engine
     SqliteConnection c; Out o; Dictionary<string, V> vars;
     bool noCount, fmtOnly, browse; int tran; long rc, schemaVer = -1; byte[] tranId;
     static long tranSeq;
-    static readonly bool Trace = Environment.GetEnvironmentVariable("SQLSTUB_TRACE") == "1";
+    public static readonly bool Trace = Environment.GetEnvironmentVariable("SQLSTUB_TRACE") == "1";
     Dictionary<string, Dictionary<string, T>> tabs;
     N bulk;
 
@@ -38,12 +38,17 @@ sealed class Engine
 
     void Open(string db)
     {
+        bool fresh = Program.Init != null && !db.Equals("master", StringComparison.OrdinalIgnoreCase) && !System.IO.File.Exists(File(db));
         var cn = new SqliteConnection($"Data Source={File(db)};Pooling=False;Default Timeout=30");
         cn.Open();
         Funcs(cn);
         Run(cn, "PRAGMA journal_mode=WAL");
         Run(cn, Views.Replace("%DB%", db.Replace("'", "''")));
         c?.Close(); c = cn; Db = db.Trim('[', ']'); tabs = null;
+        // A new database gets the project's scripts (--init folder), in name order.
+        if (fresh)
+            foreach (var f in Directory.GetFiles(Program.Init, "*.sql").OrderBy(x => x, StringComparer.Ordinal))
+                if (!Batch(System.IO.File.ReadAllText(f), null, new Out())) Console.Error.WriteLine("init failed: " + f);
     }
 
     const string Views = @"CREATE TEMP VIEW sysobjects AS SELECT name COLLATE NOCASE AS name, name COLLATE NOCASE AS id, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS xtype,
@@ -194,9 +199,9 @@ CREATE TEMP VIEW information_schema_columns AS SELECT '%DB%' AS TABLE_CATALOG, '
                 if (L.Count > 2 && L[1].K == K.Var)
                 {
                     if (!vars.TryGetValue(L[1].S, out var x)) throw new SqlErr(137, $"Must declare the scalar variable \"{L[1].S}\".");
-                    var op = L[2].S;
-                    x.Val = Coerce(op.Length == 2 ? Eval(L, 3, L.Count, L[1].S + " " + op[0] + " ({0})") : Eval(L, 3, L.Count), x.T);
-                    if (op.Length == 2) { var t = new Tr(this, L); t.E(L, 1, 2); }
+                    var op = L[2].S; // = or += -= *= /=
+                    var ex = op.Length == 2 ? new List<N> { L[1], new N { K = K.Op, S = op[..1] }, new N { K = K.Group, L = L.Skip(3).ToList() } } : L.Skip(3).ToList();
+                    x.Val = Coerce(Eval(ex, 0, ex.Count), x.T);
                 }
                 else
                 {
@@ -259,19 +264,27 @@ CREATE TEMP VIEW information_schema_columns AS SELECT '%DB%' AS TABLE_CATALOG, '
     {
         var t = new Tr(this, L);
         var sql = t.E(L, 0, -1, true);
-        var (cols, rows) = Query(sql, t);
-        rc = rows.Count;
         if (t.Assign != null && t.Assign.Any(x => x != null))
-        {
-            foreach (var r in rows)
-                for (int i = 0; i < cols.Count && i < t.Assign.Count; i++)
-                    if (t.Assign[i] != null)
-                    {
-                        if (!vars.TryGetValue(t.Assign[i], out var x)) throw new SqlErr(137, $"Must declare the scalar variable \"{t.Assign[i]}\".");
-                        x.Val = Coerce(Ty.ToDb(r[i]), x.T);
-                    }
+        {   // SELECT @v = expr ...: row by row when the expressions read the variables they set
+            bool step = t.Assign.Any(x => x != null && t.Vars.Contains(x));
+            rc = 0;
+            for (int k = 0; ; k++)
+            {
+                var (cs, rs) = Query(step ? $"SELECT * FROM ({sql}) LIMIT 1 OFFSET {k}" : sql, t);
+                foreach (var r in rs)
+                    for (int i = 0; i < cs.Count && i < t.Assign.Count; i++)
+                        if (t.Assign[i] != null)
+                        {
+                            if (!vars.TryGetValue(t.Assign[i], out var x)) throw new SqlErr(137, $"Must declare the scalar variable \"{t.Assign[i]}\".");
+                            x.Val = Coerce(Ty.ToDb(r[i]), x.T);
+                        }
+                rc += rs.Count;
+                if (!step || rs.Count == 0) break;
+            }
             return;
         }
+        var (cols, rows) = Query(sql, t);
+        rc = rows.Count;
         if (t.Into != null)
         {
             if (fmtOnly) return;
@@ -329,6 +342,7 @@ CREATE TEMP VIEW information_schema_columns AS SELECT '%DB%' AS TABLE_CATALOG, '
                 col.T = Ty.Infer(rows, i);
                 foreach (var a in rows) a[i] = Ty.Conv(col.T, a[i] is DateTime d ? Ty.Iso(d) : a[i]);
             }
+            if (col.T.Str && col.T.N > 0 && rows.Any(a => a[i] is string v && v.Length > col.T.N)) col.T = new T('s', -1);
             col.NotNull = (s["AllowDBNull"] is false || col.Key || col.Ident) && rows.All(a => a[i] != null);
             cols.Add(col);
         }
@@ -371,7 +385,7 @@ CREATE TEMP VIEW information_schema_columns AS SELECT '%DB%' AS TABLE_CATALOG, '
             int k = d[0].Kw("constraint") ? 2 : 0;
             if (d[k].Kw("primary", "unique"))
             {
-                var cols = d.First(x => x.K == K.Group).L.Where(x => x.K == K.Name).Select(x => x.P[^1]).ToList();
+                var cols = Sql.Split(d.First(x => x.K == K.Group).L).Select(x => x[0].P[^1]).ToList();
                 if (idDef != null && d[k].Kw("primary") && cols.Count == 1 && cols[0].Equals(idDef[0].P[^1], StringComparison.OrdinalIgnoreCase)) continue;
                 outp.Add((d[k].Kw("primary") && idDef == null ? "PRIMARY KEY (" : "UNIQUE (") + string.Join(",", cols.Select(Sql.Q)) + ")");
                 continue;
@@ -427,14 +441,17 @@ CREATE TEMP VIEW information_schema_columns AS SELECT '%DB%' AS TABLE_CATALOG, '
     {
         tabs = null;
         var cols = Cols(table); if (cols == null) return;
-        bool tmp = table.StartsWith("#"); var q = Sql.Q(table);
-        var set = string.Join(",", cols.Where(x => x.Value != null && (x.Value.K == 'd' || x.Value.Date))
-            .Select(x => $"{Sql.Q(x.Key)}={(x.Value.K == 'd' ? $"round({Sql.Q(x.Key)},{x.Value.S})" : $"todt({Sql.Q(x.Key)})")}"));
+        bool tmp = table.StartsWith("#"); var qt = Sql.Q(table);
+        var set = string.Join(",", cols.Where(x => x.Value != null && (x.Value.K == 'd' || x.Value.K == 'b' || x.Value.Date)).Select(x =>
+        {
+            var q = Sql.Q(x.Key);
+            return q + "=" + (x.Value.K == 'd' ? $"round({q},{x.Value.S})" : x.Value.K == 'b' ? $"CASE WHEN {q} IS NULL THEN NULL WHEN lower({q}) IN ('true','false') THEN lower({q})='true' ELSE {q}<>0 END" : $"todt({q})");
+        }));
         foreach (var w in new[] { "INSERT", "UPDATE" })
         {
             var tn = Sql.Q(table + "__norm_" + w.ToLowerInvariant());
             Run($"DROP TRIGGER IF EXISTS {tn}");
-            if (set != "") Run($"CREATE {(tmp ? "TEMP " : "")}TRIGGER {tn} AFTER {w} ON {q} BEGIN UPDATE {q} SET {set} WHERE rowid=NEW.rowid; END");
+            if (set != "") Run($"CREATE {(tmp ? "TEMP " : "")}TRIGGER {tn} AFTER {w} ON {qt} BEGIN UPDATE {qt} SET {set} WHERE rowid=NEW.rowid; END");
         }
     }
 
@@ -744,6 +761,7 @@ static class Ty
         if (v is long l && l > 17530000 && l < 99991232) return DateTime.ParseExact(l.ToString(), "yyyyMMdd", Inv); // yyyyMMdd text stored as a number
         if (v is long or double) return new DateTime(1900, 1, 1).AddDays(D(v));
         var s = Text(v).Trim();
+        if (s == "") return new DateTime(1900, 1, 1);
         if (style >= 0 && Fmts.TryGetValue(style, out var f) && DateTime.TryParseExact(s, f, Inv, DateTimeStyles.AllowWhiteSpaces, out d)) return d;
         if (s.Length == 8 && DateTime.TryParseExact(s, "yyyyMMdd", Inv, 0, out d)) return d;
         if (DateTime.TryParse(s, Inv, DateTimeStyles.AllowWhiteSpaces, out d)) return d;

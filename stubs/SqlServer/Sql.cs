@@ -205,10 +205,21 @@ sealed class Tr
     public string E(List<N> L, int a = 0, int b = -1, bool top = false)
     {
         if (b < 0) b = L.Count;
-        var sb = new StringBuilder(); string limit = null;
+        var sb = new StringBuilder(); string limit = null; var at = new int[b + 1];
         for (int i = a; i < b; i++)
         {
-            var n = L[i];
+            var n = L[i]; at[i] = sb.Length;
+            if ((n.IsOp("+") || n.IsOp("-")) && Operands(L, i, a, b, out int ls, out int re, out var lt, out var rt))
+            {
+                if (lt?.Date == true && rt != null && !rt.Date && !rt.Str || n.S == "+" && rt?.Date == true && lt != null && !lt.Date && !lt.Str)
+                {   // datetime +/- days
+                    var x = sb.ToString(at[ls], sb.Length - at[ls]); sb.Length = at[ls];
+                    var y = E(L, i + 1, re);
+                    sb.Append($" dateadd('d',{(n.S == "-" ? "-" : "")}({(lt.Date ? y : x)}),{(lt.Date ? x : y)})");
+                    i = re - 1; continue;
+                }
+                if (n.S == "+" && (lt?.Str == true || rt?.Str == true)) { sb.Append(" ||"); continue; }
+            }
             switch (n.K)
             {
                 case K.Group:
@@ -221,7 +232,7 @@ sealed class Tr
                 case K.Comma: sb.Append(','); break;
                 case K.Semi: break;
                 case K.Op:
-                    sb.Append(' ').Append(n.S == "+" && Concat(L, i, a, b) ? "||" : n.S == "+=" || n.S == "-=" || n.S == "*=" || n.S == "/=" ? "=" : n.S); break;
+                    sb.Append(' ').Append(n.S == "+=" || n.S == "-=" || n.S == "*=" || n.S == "/=" ? "=" : n.S); break;
                 default:
                     if (n.Kw("select")) { i = Select(L, i, b, sb, top && !topDone, ref limit) - 1; break; }
                     if (i + 1 < b && L[i + 1].K == K.Group && n.P.Length == 1 && !n.Q && Funcs.Contains(n.Low)) { sb.Append(' ').Append(Call(n.Low, L[i + 1].L)); i++; break; }
@@ -240,13 +251,13 @@ sealed class Tr
     public static string Name(N n)
     {
         var p = n.P;
-        if (p.Length >= 2 && (p[^2] == "" || p[^2].Equals("dbo", StringComparison.OrdinalIgnoreCase))) return Part(p[^1], n.Q || p.Length > 1);
+        if (p.Length >= 2 && (p[^2] == "" || p[^2].Equals("dbo", StringComparison.OrdinalIgnoreCase))) return Part(p[^1]);
         if (p.Length >= 2 && (p[^2].Equals("sys", StringComparison.OrdinalIgnoreCase) || p[^2].Equals("information_schema", StringComparison.OrdinalIgnoreCase)))
             return (p[^2] + "_" + p[^1]).ToLowerInvariant();
         if (p.Length == 1 && !n.Q && !p[0].StartsWith("#")) return p[0];
-        return string.Join(".", p.Select(x => Part(x, true)));
+        return string.Join(".", p.Select(Part));
     }
-    static string Part(string s, bool q) => s == "*" ? s : Sql.Q(s);
+    static string Part(string s) => s == "*" ? s : Sql.Q(s);
 
     string Var(string v)
     {
@@ -307,15 +318,19 @@ sealed class Tr
         return end;
     }
 
-    bool Concat(List<N> L, int i, int a, int b)
+    // The operands around the binary operator L[i]: left start, right end and their types (false if unary).
+    bool Operands(List<N> L, int i, int a, int b, out int ls, out int re, out T lt, out T rt)
     {
+        ls = re = i; lt = rt = null;
         if (i == a || i + 1 >= b) return false;
         var p = L[i - 1];
         if (p.K == K.Op || p.K == K.Comma || p.K == K.Name && !p.Q && p.P.Length == 1 && Kws.Contains(p.Low) && !p.Kw("end", "null")) return false;
         int s = i - 1;
         if (p.K == K.Group && s > a && L[s - 1].K == K.Name && !Kws.Contains(L[s - 1].Low)) s--;
         else if (p.Kw("end")) for (int d = 0; s >= a; s--) { if (L[s].Kw("end")) d++; else if (L[s].Kw("case") && --d == 0) break; }
-        return Atom(L, Math.Max(s, a), i, out _)?.Str == true || Atom(L, i + 1, b, out _)?.Str == true;
+        ls = Math.Max(s, a);
+        lt = Atom(L, ls, i, out _); rt = Atom(L, i + 1, b, out re);
+        return true;
     }
 
     static readonly HashSet<string> Kws = new() { "as", "and", "or", "not", "is", "in", "like", "between", "when", "then", "else", "end", "from", "where",

@@ -1,7 +1,7 @@
 // Stand-in for SQL Server on this machine: a small TDS server storing data in SQLite (one file per database in the data
 // folder). This file: command line, listener and the TDS protocol (PRELOGIN, LOGIN7, SQL batch, RPC, transaction
 // manager requests, attention) and the token writer.
-// Usage: dotnet SqlServerStub.dll [--port 14330] [--data folder] [--user sa] [--password pw]
+// Usage: dotnet SqlServerStub.dll [--port 14330] [--data folder] [--user sa] [--password pw] [--init folder of .sql run on a new database]
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -13,7 +13,7 @@ using System.Threading;
 
 static class Program
 {
-    public static string Data = "data", User = "sa", Pass = "";
+    public static string Data = "data", User = "sa", Pass = "", Init;
     static void Main(string[] a)
     {
         int port = 14330;
@@ -24,6 +24,7 @@ static class Program
                 case "--data": Data = a[i + 1]; break;
                 case "--user": User = a[i + 1]; break;
                 case "--password": Pass = a[i + 1]; break;
+                case "--init": Init = Path.GetFullPath(a[i + 1]); break;
             }
         Directory.CreateDirectory(Data = Path.GetFullPath(Data));
         Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
@@ -93,31 +94,34 @@ sealed class Tds
         if (t != 18 && t != 16 && e == null) return false;
         if ((st0 & 0x18) != 0 && e != null) { e.Reset((st0 & 0x10) != 0, o); o.EnvB(18, new byte[0], new byte[0]); }
         int h = v72 && (t == 1 || t == 3 || t == 14) ? BitConverter.ToInt32(m, 0) : 0; // ALL_HEADERS
-        switch (t)
+        try
         {
-            case 18: // PRELOGIN: version, no encryption, instance ok, thread id, no MARS
-                o.Bs(new byte[] { 0, 0, 26, 0, 6, 1, 0, 32, 0, 1, 2, 0, 33, 0, 1, 3, 0, 34, 0, 0, 4, 0, 34, 0, 1, 0xFF,
-                    15, 0, 0x07, 0xD0, 0, 0, 2, 0, 0 });
-                break;
-            case 16: if (!Login(m, o)) { Send(o.M.ToArray()); return false; } break;
-            case 1: e.Batch(Encoding.Unicode.GetString(m, h, m.Length - h), null, o); o.Final(); break;
-            case 3: Rpc(m, h, o); break;
-            case 14: // transaction manager: begin 5, commit 7, rollback 8
-                int rt = m[h] | m[h + 1] << 8, p = h + 2;
-                if (rt == 5) e.Begin(o, true);
-                else if (rt == 7 || rt == 8)
-                {
-                    if (rt == 7) e.Commit(o, true); else e.Rollback(o);
-                    p += 1 + m[p] * 2;
-                    if (p < m.Length && m[p] == 1) e.Begin(o, true);
-                }
-                o.Done(0, 0, 0);
-                break;
-            case 6: o.Done(0x20, 0, 0); break;
-            case 7: Bulk(m, o); o.Final(); break; // attention: requests run to the end, so just acknowledge
-            default: return false;
+            switch (t)
+            {
+                case 18: // PRELOGIN: version, no encryption, instance ok, thread id, no MARS
+                    o.Bs(new byte[] { 0, 0, 26, 0, 6, 1, 0, 32, 0, 1, 2, 0, 33, 0, 1, 3, 0, 34, 0, 0, 4, 0, 34, 0, 1, 0xFF, 15, 0, 0x07, 0xD0, 0, 0, 2, 0, 0 });
+                    break;
+                case 16: if (!Login(m, o)) { Send(o.M.ToArray()); return false; } break;
+                case 1: e.Batch(Encoding.Unicode.GetString(m, h, m.Length - h), null, o); o.Final(); break;
+                case 3: Rpc(m, h, o); break;
+                case 7: Bulk(m, o); o.Final(); break;
+                case 14: // transaction manager: begin 5, commit 7, rollback 8 (each may begin a new one)
+                    int rt = m[h] | m[h + 1] << 8, p = h + 2;
+                    if (rt == 5) e.Begin(o, true);
+                    else if (rt == 7 || rt == 8)
+                    {
+                        if (rt == 7) e.Commit(o, true); else e.Rollback(o);
+                        p += 1 + m[p] * 2;
+                        if (p < m.Length && m[p] == 1) e.Begin(o, true);
+                    }
+                    o.Done(0, 0, 0);
+                    break;
+                case 6: o.Done(0x20, 0, 0); break; // attention: requests run to their end, so just acknowledge
+                default: return false;
+            }
         }
-        if (Environment.GetEnvironmentVariable("SQLSTUB_TRACE") == "1") Console.Error.WriteLine("reply: " + Convert.ToHexString(o.M.ToArray()));
+        catch (Exception x) { o.Msg(50000, x.Message, 16); o.Done(2, 0, 0); }
+        if (Engine.Trace) Console.Error.WriteLine("reply: " + Convert.ToHexString(o.M.ToArray()));
         Send(o.M.ToArray());
         return true;
     }
@@ -135,6 +139,7 @@ sealed class Tds
             pw[i] = (byte)(b << 4 | b >> 4);
         }
         string user = F(1), db = F(8);
+        if (Engine.Trace) Console.Error.WriteLine($"login: TDS {ver:X8}, packet {pkt}, user {user}, database {db}, app {F(3)}");
         if (!user.Equals(Program.User, StringComparison.OrdinalIgnoreCase) || Encoding.Unicode.GetString(pw) != Program.Pass)
         {
             o.Msg(18456, $"Login failed for user '{user}'.", 14);

@@ -14,9 +14,24 @@ namespace ZnTests
                 d.Start("ZendaDex.exe");
                 Assert.True(d.WaitWindow("系统提示"));
                 d.Screenshot("start-no-database");
-                d.Click("OK");
+                Desktop.Click("OK");
                 Assert.True(d.Process.WaitForExit(30000));
                 Assert.Equal(0, d.Process.ExitCode);
+            }
+        }
+
+        /// <summary>With the database the login window shows; the seeded operator logs in and the main window opens.</summary>
+        [Fact]
+        public void LoginOpensMainWindow()
+        {
+            using (var d = new Desktop())
+            {
+                d.Start("ZendaDex.exe");
+                Assert.True(d.WaitWindow("用户登录"));
+                d.Type("", "Tab");
+                d.Type("123", "Return");
+                Assert.True(d.WaitWindow("医学软件"));
+                d.Screenshot("main-window");
             }
         }
     }

@@ -12,11 +12,11 @@ public partial class FrmAzCheckSelect : Form
 
 	private readonly string _strTitle;
 
-	private BraraRen.MyContral.MyPanel myPanel1;
+	private TorbeTro.MyControl.MyPanel myPanel1;
 
 	private Panel panel1;
 
-	private BraraRen.MyContral.MyPanel myPanel2;
+	private TorbeTro.MyControl.MyPanel myPanel2;
 
 	private MyButtonPelmenia myButtonPelmenia1;
 

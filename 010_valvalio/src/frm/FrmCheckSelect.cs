@@ -15,13 +15,13 @@ public partial class FrmCheckSelect : Form
 
 	private readonly MyCommon _mycommon = new MyCommon();
 
-	private BraraRen.MyContral.MyPanel myPanel1;
+	private TorbeTro.MyControl.MyPanel myPanel1;
 
 	private MyButtonPelmenia myButtonPelmenia1;
 
 	private MyButtonPelmenia myButtonPelmenia2;
 
-	private BraraRen.MyContral.MyPanel myPanel2;
+	private TorbeTro.MyControl.MyPanel myPanel2;
 
 	private System.Windows.Forms.RadioButton radioButton1;
 

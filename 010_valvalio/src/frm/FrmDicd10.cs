@@ -21,7 +21,7 @@ public partial class FrmDicd10 : Form
 
 	private MyButtonPelmenia myButtonPelmenia2;
 
-	private BraraRen.MyContral.MyPanel myPanel1;
+	private TorbeTro.MyControl.MyPanel myPanel1;
 
 	private System.Windows.Forms.TextBox textBox1;
 

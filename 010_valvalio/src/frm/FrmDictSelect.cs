@@ -19,11 +19,11 @@ public partial class FrmDictSelect : Form
 
 	private readonly BindingSource _bs = new BindingSource();
 
-	private BraraRen.MyContral.MyPanel myPanel1;
+	private TorbeTro.MyControl.MyPanel myPanel1;
 
 	private BraraRen.MyContral.MyDataGridView myDataGridView1;
 
-	private BraraRen.MyContral.MyPanel myPanel2;
+	private TorbeTro.MyControl.MyPanel myPanel2;
 
 	private MyTextBox myTextBox1;
 

@@ -21,13 +21,13 @@ public partial class FrmDictset : Form
 
 	private DataTable _dtTree;
 
-	private BraraRen.MyContral.MyPanel myPanel1;
+	private TorbeTro.MyControl.MyPanel myPanel1;
 
 	private System.Windows.Forms.TreeView treeView1;
 
 	private BraraRen.MyContral.MyDataGridView myDataGridView1;
 
-	private BraraRen.MyContral.MyPanel myPanel2;
+	private TorbeTro.MyControl.MyPanel myPanel2;
 
 	private System.Windows.Forms.Label label1;
 
@@ -45,7 +45,7 @@ public partial class FrmDictset : Form
 
 	private MyTextBox myTextBox5;
 
-	private BraraRen.MyContral.TNumEditBox tNumEditBox1;
+	private TorbeTro.MyControl.MyTextNumBox tNumEditBox1;
 
 	private System.Windows.Forms.ImageList imageList1;
 

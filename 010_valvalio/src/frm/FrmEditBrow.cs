@@ -31,26 +31,26 @@ namespace valvalio.frm
 
         private readonly BindingSource bindingSource = new BindingSource();
 
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private valvalio.MyContral.MyButtonPelmenia myButton1;
-        private valvalio.MyContral.MyButtonPelmenia myButton2;
-        private valvalio.MyContral.MyButtonPelmenia myButton3;
-        private valvalio.MyContral.MyButtonPelmenia myButton4;
-        private valvalio.MyContral.MyButtonPelmenia myButton5;
-        private valvalio.MyContral.MyButtonPelmenia myButton6;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton3;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton4;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton5;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton6;
         private BraraRen.MyContral.MyDataGridView Grid1;
         private System.Windows.Forms.TextBox TxtKey;
-        private valvalio.MyContral.MyButtonPelmenia myButton7;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton7;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
-        private valvalio.MyContral.MyButtonPelmenia myButton8;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton8;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.Label label3;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private valvalio.MyContral.MyDgTree myDgTree1;
-        private valvalio.MyContral.MyButtonPelmenia myButton9;
-        private BraraRen.MyContral.MyPanel myPanel3;
-        private BraraRen.MyContral.MyPanel myPanel4;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton9;
+        private TorbeTro.MyControl.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel4;
         private System.ComponentModel.IContainer components = null;
         
         /// <summary>

@@ -30,15 +30,15 @@ namespace valvalio.frm
 
         private DataGridView gridData;
         private TextBox txtFile;
-        private valvalio.MyContral.MyButtonPelmenia btnBrowse;
+        private TorbeTro.MyControl.MyButtonPelmenia btnBrowse;
         private Label lblFile;
         private TorbeTro.MyControl.MyComboBox cboTable;
         private Label lblTable;
-        private valvalio.MyContral.MyButtonPelmenia btnExit;
-        private valvalio.MyContral.MyButtonPelmenia btnSaveAs;
-        private BraraRen.MyContral.MyPanel pnlTop;
-        private BraraRen.MyContral.MyPanel pnlBottom;
-        private valvalio.MyContral.MyButtonPelmenia btnSave;
+        private TorbeTro.MyControl.MyButtonPelmenia btnExit;
+        private TorbeTro.MyControl.MyButtonPelmenia btnSaveAs;
+        private TorbeTro.MyControl.MyPanel pnlTop;
+        private TorbeTro.MyControl.MyPanel pnlBottom;
+        private TorbeTro.MyControl.MyButtonPelmenia btnSave;
         private System.ComponentModel.IContainer components = null;
 
         #endregion

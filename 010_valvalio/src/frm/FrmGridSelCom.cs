@@ -24,9 +24,9 @@ namespace valvalio.frm
         private BraraRen.MyContral.MyDataGridView Grid1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox txtD0;
-        private valvalio.MyContral.MyButtonPelmenia myButton1;
-        private valvalio.MyContral.MyButtonPelmenia myButton2;
-        private valvalio.MyContral.MyButtonPelmenia myButton3;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton3;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
         private TorbeTro.MyControl.MyPanel myPanel1;

@@ -18,11 +18,11 @@ namespace valvalio.frm
 
         readonly MyCommon myCommon = new MyCommon();
 
-        private BraraRen.MyContral.MyPanel pnlGrid;
+        private TorbeTro.MyControl.MyPanel pnlGrid;
         private BraraRen.MyContral.MyDataGridView gridSelect;
-        private BraraRen.MyContral.MyPanel pnlButtons;
-        private valvalio.MyContral.MyButtonPelmenia btnOk;
-        private valvalio.MyContral.MyButtonPelmenia btnCancel;
+        private TorbeTro.MyControl.MyPanel pnlButtons;
+        private TorbeTro.MyControl.MyButtonPelmenia btnOk;
+        private TorbeTro.MyControl.MyButtonPelmenia btnCancel;
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>

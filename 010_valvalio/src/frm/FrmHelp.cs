@@ -33,11 +33,11 @@ public partial class FrmHelp : Form
 
 	private SplitContainer splitContainer1;
 
-	private BraraRen.MyContral.MyPanel myPanel1;
+	private TorbeTro.MyControl.MyPanel myPanel1;
 
-	private valvalio.MyContral.MyButtonPelmenia 退出;
+	private TorbeTro.MyControl.MyButtonPelmenia 退出;
 
-	private valvalio.MyContral.MyButtonPelmenia 复制;
+	private TorbeTro.MyControl.MyButtonPelmenia 复制;
 
 	private ToolStripButton 显示正文;
 

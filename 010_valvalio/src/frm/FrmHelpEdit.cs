@@ -21,7 +21,7 @@ namespace valvalio.frm
         private TextBox textBox5;
         private Button btnSave;
         private Button btnExit;
-        private BraraRen.MyContral.MyPanel pnlMain;
+        private TorbeTro.MyControl.MyPanel pnlMain;
         private System.ComponentModel.IContainer components = null;
 
         public FrmHelpEdit(DataRow dr,string runStr)

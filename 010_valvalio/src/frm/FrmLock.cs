@@ -32,11 +32,11 @@ namespace valvalio.frm
 
         private TextBox txtPassword;
         private Timer timerTop;
-        private BraraRen.MyContral.MyPanel pnlMain;
+        private TorbeTro.MyControl.MyPanel pnlMain;
         private Button btnUnlock;
         private Button btnExit;
         private Label lblTitle;
-        private BraraRen.MyContral.MyPanel pnlInput;
+        private TorbeTro.MyControl.MyPanel pnlInput;
         private Label lblPassword;
         private Button btnHelp;
 
@@ -55,6 +55,20 @@ namespace valvalio.frm
         {
             // The screen is only released through UnLockScrean.
             UnLockScrean();
+        }
+
+        /// <summary>The operator's password unlocks: the taskbar comes back and the screen closes.</summary>
+        private void UnLockScrean()
+        {
+            if (!myCommon.CheckCzyPass(txtPassword.Text))
+            {
+                ZnGeneral.JbMess("密码错误！");
+                txtPassword.SelectAll();
+                return;
+            }
+            unlocked = true;
+            ShowWindow(FindWindow("Shell_TrayWnd", null), SwShow);
+            Close();
         }
 
         private void timerTop_Tick(object sender, EventArgs e)

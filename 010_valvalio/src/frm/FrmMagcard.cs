@@ -5,7 +5,7 @@ namespace valvalio.frm
 {
     public partial class FrmMagcard : Form
     {
-        private BraraRen.MyContral.MyPanel pnlMain;
+        private TorbeTro.MyControl.MyPanel pnlMain;
         private PictureBox picCard;
         private TextBox txtCard;
         private Label lblCard;

@@ -27,7 +27,7 @@ namespace valvalio.frm
         private ToolStrip toolMain;
         private ToolStripButton tsbSend;
         private ToolStripButton tsbExit;
-        private BraraRen.MyContral.MyPanel pnlMain;
+        private TorbeTro.MyControl.MyPanel pnlMain;
         private TorbeTro.MyControl.MyTextBox txtEmail;
         private Label lblEmail;
         private TextBox txtAttachment;

@@ -5,10 +5,10 @@ namespace valvalio.frm
 {
     public partial class FrmPicCut : Form
     {
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private valvalio.MyContral.MyButtonPelmenia myButton1;
-        private valvalio.MyContral.MyButtonPelmenia myButton2;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton2;
         private valvalio.MyContral.MyPicCut pCut;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label label1;

@@ -5,10 +5,10 @@ namespace valvalio.frm
 {
     public partial class FrmPicSave : Form
     {
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private valvalio.MyContral.MyButtonPelmenia myButton1;
-        private valvalio.MyContral.MyButtonPelmenia myButton2;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton2;
         private System.Windows.Forms.PictureBox PicEditZoom1;
         /// <summary>
         /// Fixed temp file beside the executable; each save overwrites the one before.

@@ -16,9 +16,9 @@ namespace valvalio.frm
         readonly MyCommon myCommon = new MyCommon();
 
         private Label lblDh;
-        private BraraRen.MyContral.MyPanel pnlMain;
-        private valvalio.MyContral.MyButtonPelmenia btnOk;
-        private valvalio.MyContral.MyButtonPelmenia btnCancel;
+        private TorbeTro.MyControl.MyPanel pnlMain;
+        private TorbeTro.MyControl.MyButtonPelmenia btnOk;
+        private TorbeTro.MyControl.MyButtonPelmenia btnCancel;
         private BraraRen.MyContral.TTextBoxEx txtDh;
         private BraraRen.MyContral.MyDataGridView gridMain;
         private System.ComponentModel.IContainer components = null;

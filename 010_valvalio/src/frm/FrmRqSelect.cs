@@ -6,7 +6,7 @@ namespace valvalio.frm
     public partial class FrmRqSelect : Form
     {
         private MonthCalendar calendar;
-        private BraraRen.MyContral.MyPanel pnlMain;
+        private TorbeTro.MyControl.MyPanel pnlMain;
 
         /// <summary>
         /// The chosen date, with its year, month and day also given separately below.

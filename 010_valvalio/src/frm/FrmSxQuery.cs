@@ -23,7 +23,7 @@ public partial class FrmSxQuery : Form
 
 	private readonly MyCommon _mycommon = new MyCommon();
 
-	private BraraRen.MyContral.MyPanel myPanel1;
+	private TorbeTro.MyControl.MyPanel myPanel1;
 
 	private MyButtonPelmenia myButtonPelmenia1;
 

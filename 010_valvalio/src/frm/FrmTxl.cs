@@ -16,13 +16,13 @@ namespace valvalio.frm
         /// </summary>
         private const string _strTable = "HZ_TXL";
         private TreeView treeGroup;
-        private BraraRen.MyContral.MyPanel pnlTop;
-        private BraraRen.MyContral.MyPanel pnlButtons;
-        private valvalio.MyContral.MyButtonPelmenia btnAdd;
-        private valvalio.MyContral.MyButtonPelmenia btnEdit;
-        private valvalio.MyContral.MyButtonPelmenia btnDelete;
-        private valvalio.MyContral.MyButtonPelmenia btnSave;
-        private valvalio.MyContral.MyButtonPelmenia btnExit;
+        private TorbeTro.MyControl.MyPanel pnlTop;
+        private TorbeTro.MyControl.MyPanel pnlButtons;
+        private TorbeTro.MyControl.MyButtonPelmenia btnAdd;
+        private TorbeTro.MyControl.MyButtonPelmenia btnEdit;
+        private TorbeTro.MyControl.MyButtonPelmenia btnDelete;
+        private TorbeTro.MyControl.MyButtonPelmenia btnSave;
+        private TorbeTro.MyControl.MyButtonPelmenia btnExit;
         private Label label1;
         private Label label2;
         private Label label3;
@@ -50,9 +50,9 @@ namespace valvalio.frm
         private TorbeTro.MyControl.MyTextBox textBox10;
         private TorbeTro.MyControl.MyTextBox textBox11;
         private ImageList imageList;
-        private BraraRen.MyContral.TNumEditBox numEditBox1;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox1;
         private TorbeTro.MyControl.MyComboBox comboBox2;
-        private BraraRen.MyContral.MyPanel pnlDetail;
+        private TorbeTro.MyControl.MyPanel pnlDetail;
         private SplitContainer splitMain;
 
         readonly MyCommon myCommon = new MyCommon();

@@ -6,12 +6,12 @@ namespace valvalio.frm
 {
     public partial class FrmUnitsSet : Form
     {
-        private BraraRen.MyContral.MyPanel pnlMain;
-        private valvalio.MyContral.MyButtonPelmenia btnOk;
-        private valvalio.MyContral.MyButtonPelmenia btnExit;
+        private TorbeTro.MyControl.MyPanel pnlMain;
+        private TorbeTro.MyControl.MyButtonPelmenia btnOk;
+        private TorbeTro.MyControl.MyButtonPelmenia btnExit;
         private Label lblUnit;
         private TextBox txtUnit;
-        private BraraRen.MyContral.MyPanel pnlButtons;
+        private TorbeTro.MyControl.MyPanel pnlButtons;
         /// <summary>
         /// Starts null until a row is given to edit.
         /// </summary>

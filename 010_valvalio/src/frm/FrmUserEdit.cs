@@ -45,7 +45,7 @@ namespace valvalio.frm
         private TorbeTro.MyControl.MyComboBox cboDepartment;
         private TorbeTro.MyControl.MyTextBox txtCode;
         private TorbeTro.MyControl.MyTextBox txtPassword;
-        private BraraRen.MyContral.MyPanel pnlMain;
+        private TorbeTro.MyControl.MyPanel pnlMain;
         private Label label1;
         private Label label2;
         private Label label3;
@@ -84,6 +84,45 @@ namespace valvalio.frm
         {
             // OK reuses the toolbar save handler, so both follow the same save path.
             tsbSave_Click(sender, e);
+        }
+
+        /// <summary>The edited operator's values (an added operator starts empty).</summary>
+        private void ShowRow()
+        {
+            myCommon.DictCommbox(152, cboDepartment);
+            if (fDataRow == null) return;
+            txtUserName.Text = fDataRow["yhxm"].ToString();
+            cboDepartment.Text = fDataRow["ks"].ToString();
+            txtCode.Text = fDataRow["yhdm"].ToString();
+            txtPassword.Text = fDataRow["mm"].ToString();
+            cboRole.Text = fDataRow["lx"].ToString();
+        }
+
+        /// <summary>Writes the operator into sy_user: a new row when adding, else the edited one.</summary>
+        private void tsbSave_Click(object sender, EventArgs e)
+        {
+            if (txtUserName.Text.Trim().Length == 0 || txtCode.Text.Trim().Length == 0)
+            {
+                TorbeTro.SelteVia.ZnGeneral.JbMess("用户名和代码不能为空！");
+                return;
+            }
+            bool bAdd = fDataRow == null;
+            if (bAdd) fDataRow = dtUser.NewRow();
+            fDataRow["yhxm"] = txtUserName.Text.Trim();
+            fDataRow["ks"] = cboDepartment.Text.Trim();
+            fDataRow["yhdm"] = txtCode.Text.Trim();
+            fDataRow["mm"] = txtPassword.Text;
+            fDataRow["lx"] = cboRole.Text.Trim();
+            dtUser.TableName = _strTable;
+            if (bAdd)
+            {
+                if (fDataRow["qx"] == DBNull.Value) fDataRow["qx"] = "";
+                dtUser.Rows.Add(fDataRow);
+                TorbeTro.MyDataConnection.RunSqlCommon.RunDataAdd(fDataRow);
+            }
+            else TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(fDataRow);
+            fDataRow.AcceptChanges();
+            DialogResult = DialogResult.OK;
         }
     }
 }

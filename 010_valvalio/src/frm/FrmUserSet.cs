@@ -36,17 +36,17 @@ namespace valvalio.frm
         private DataTable dtu = new DataTable();
         private DataTable dtqx = new DataTable();
 
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private System.Windows.Forms.SplitContainer splitContainer1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private BraraRen.MyContral.MyPanel myPanel3;
-        private BraraRen.MyContral.MyPanel myPanel4;
-        private valvalio.MyContral.MyButtonPelmenia myButton1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel4;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton1;
         private System.Windows.Forms.TreeView treeView1;
-        private BraraRen.MyContral.MyPanel myPanel5;
-        private valvalio.MyContral.MyButtonPelmenia myButton2;
-        private valvalio.MyContral.MyButtonPelmenia myButton3;
-        private valvalio.MyContral.MyButtonPelmenia myButton4;
+        private TorbeTro.MyControl.MyPanel myPanel5;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton3;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton4;
         private System.Windows.Forms.ImageList imageList1;
         private System.Windows.Forms.Label label1;
         private BraraRen.MyContral.MyTabControl tabControl1;

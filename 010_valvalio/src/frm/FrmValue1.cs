@@ -10,13 +10,13 @@ namespace valvalio.frm
 
         readonly string _typez;
 
-        private BraraRen.MyContral.MyPanel pnlMain;
+        private TorbeTro.MyControl.MyPanel pnlMain;
         private Label lblTitle;
-        private BraraRen.MyContral.TNumEditBox numValue;
-        private valvalio.MyContral.MyButtonPelmenia btnOk;
-        private valvalio.MyContral.MyButtonPelmenia btnCancel;
+        private TorbeTro.MyControl.MyTextNumBox numValue;
+        private TorbeTro.MyControl.MyButtonPelmenia btnOk;
+        private TorbeTro.MyControl.MyButtonPelmenia btnCancel;
         private TorbeTro.MyControl.MyTextBox txtValue;
-        private BraraRen.MyContral.MyPanel pnlButtons;
+        private TorbeTro.MyControl.MyPanel pnlButtons;
         private TorbeTro.MyControl.MyDateTimePicker dtpValue;
         private System.ComponentModel.IContainer components = null;
 

@@ -7,11 +7,11 @@ namespace valvalio.frm;
 
 public partial class FrmValuePass : Form
 {
-    private BraraRen.MyContral.MyPanel myPanel1;
+    private TorbeTro.MyControl.MyPanel myPanel1;
     private System.Windows.Forms.Label label1;
     private MyButtonPelmenia myButtonPelmenia1;
     private MyButtonPelmenia myButtonPelmenia2;
-    private BraraRen.MyContral.MyPanel myPanel2;
+    private TorbeTro.MyControl.MyPanel myPanel2;
     private System.Windows.Forms.Label label2;
     private MyTextBox myTextBox1;
     private MyTextBox myTextBox2;
@@ -29,5 +29,16 @@ public partial class FrmValuePass : Form
     public FrmValuePass()
     {
         InitializeComponent();
+    }
+
+    /// <summary>OK only when both entries agree and are the operator's password.</summary>
+    private void CheckPass()
+    {
+        if (myTextBox1.Text != myTextBox2.Text || !_mycommon.CheckCzyPass(myTextBox1.Text))
+        {
+            TorbeTro.SelteVia.ZnGeneral.JbMess("密码错误或两次输入不一致！");
+            return;
+        }
+        DialogResult = DialogResult.OK;
     }
 }

@@ -25,7 +25,7 @@ namespace valvalio.frm
         private System.Windows.Forms.ToolStripButton toolStripButton4;
         private BraraRen.MyContral.MyDataGridView Grid1;
         private System.Windows.Forms.SplitContainer splitContainer1;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private TorbeTro.MyControl.MyDateTimePicker DtpT1;
         private System.Windows.Forms.TextBox textBox1;
         private System.Windows.Forms.Label label1;

@@ -115,7 +115,7 @@ namespace valvalio.frm
 
         /// <summary>
         /// Title, status bar and clock for the logged-in operator; the menu bar and the left panel from the SystemMenu XML
-        /// of ZnResources.dll (Code, Parent, Text, Assembly, Type, Args), the entries the operator has rights to.
+        /// of ZnResources.dll (Code, ParentCode, Text, Assembly, Type, Args), the entries the operator has rights to.
         /// </summary>
         private void InitializeSys()
         {
@@ -127,11 +127,11 @@ namespace valvalio.frm
             tree.NodeMouseDoubleClick += (s, e) => OpenMenu(e.Node.Tag as DataRow);
             SysMainLeft.Controls.Add(tree);
             int at = 0;
-            foreach (DataRow top in dtg.Select("Parent='' or Parent is null"))
+            foreach (DataRow top in dtg.Select("ParentCode='' or ParentCode is null"))
             {
                 var item = new ToolStripMenuItem(top["Text"].ToString());
                 var node = new TreeNode(item.Text);
-                foreach (DataRow row in dtg.Select("Parent='" + top["Code"] + "'"))
+                foreach (DataRow row in dtg.Select("ParentCode='" + top["Code"] + "'"))
                 {
                     if (!HasRight(row["Code"].ToString())) continue;
                     var sub = new ToolStripMenuItem(row["Text"].ToString()) { Tag = row };
@@ -165,7 +165,7 @@ namespace valvalio.frm
         public void MenuDhClick(object sender)
         {
             string text = ((Control)sender).Text.Trim();
-            foreach (DataRow row in dtg.Select("Parent<>''"))
+            foreach (DataRow row in dtg.Select("ParentCode<>''"))
             {
                 if (row["Text"].ToString() == text && HasRight(row["Code"].ToString()))
                 {

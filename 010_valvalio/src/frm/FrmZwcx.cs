@@ -33,10 +33,10 @@ namespace valvalio.frm
         private decimal _fl1;
 
         private BraraRen.MyContral.MyDataGridView Grid1;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private BraraRen.MyContral.MyDataGridView Grid2;
         private valvalio.MyContral.Mydatetime02 mydatetime1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Button button2;
         private System.Windows.Forms.Label label1;

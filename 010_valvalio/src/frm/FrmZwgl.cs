@@ -39,15 +39,15 @@ namespace valvalio.frm
         private string _sag = "";
         private string _scj = "";
 
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label5;
         private TorbeTro.MyControl.MyTextBox textBox1;
-        private BraraRen.MyContral.TNumEditBox numEditBox1;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox1;
         private BraraRen.MyContral.MyDataGridView Grid1;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label7;

@@ -14,7 +14,7 @@ namespace valvalio.frm
         private readonly string _strTitle = "";
         private readonly string _strKeyId = "";
 
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private TorbeTro.MyControl.MyTextBox OptB2;
         private TorbeTro.MyControl.MyTextBox OptB1;
         private System.Windows.Forms.Label label1;

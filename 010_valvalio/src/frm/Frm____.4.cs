@@ -27,10 +27,10 @@ namespace valvalio.frm
 		private readonly Hashtable m_htbCha;
 		private readonly int m_intPyEnd;
 
-		private BraraRen.MyContral.MyPanel mypanel01;
+		private TorbeTro.MyControl.MyPanel mypanel01;
 		private TorbeTro.MyControl.MyTextBox m_txtInput;
 		private TorbeTro.MyControl.MyTextBox m_txtPyStart;
-		private BraraRen.MyContral.TNumEditBox m_numPyCount;
+		private TorbeTro.MyControl.MyTextNumBox m_numPyCount;
 		private System.Windows.Forms.ImageList imageList1;
 		private System.Windows.Forms.SplitContainer splitContainer1;
 		private System.Windows.Forms.Panel panel1;

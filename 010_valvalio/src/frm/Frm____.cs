@@ -20,11 +20,11 @@ namespace valvalio.frm
         private TorbeTro.MyControl.MyTextBox txtPriority;
         private TorbeTro.MyControl.MyTextBox txtStandard;
         private TorbeTro.MyControl.MyTextBox txtScope;
-        private valvalio.MyContral.MyButtonPelmenia btnClose;
+        private TorbeTro.MyControl.MyButtonPelmenia btnClose;
         private Label lblOther;
         private TorbeTro.MyControl.MyTextBox txtOther;
         private SplitContainer splitMain;
-        private BraraRen.MyContral.MyPanel pnlEdit;
+        private TorbeTro.MyControl.MyPanel pnlEdit;
         private ToolStrip toolEdit;
         private ToolStripButton tsbAdd;
         private ToolStripButton tsbEdit;

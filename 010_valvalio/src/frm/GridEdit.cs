@@ -11,7 +11,7 @@ public partial class GridEdit : Form
 {
     private System.Windows.Forms.DataGridView dataGridView1;
 
-    private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+    private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
 
     private System.Windows.Forms.ToolStrip toolStrip1;
 
@@ -19,7 +19,7 @@ public partial class GridEdit : Form
 
     private System.Windows.Forms.ToolStripButton toolStripButton2;
 
-    private BraraRen.MyContral.MyPanel myPanel1;
+    private TorbeTro.MyControl.MyPanel myPanel1;
 
     private System.Windows.Forms.Label label1;
 
