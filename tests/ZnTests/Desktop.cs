@@ -51,7 +51,7 @@ namespace ZnTests
         {
             for (int i = 0; i < seconds * 2; i++)
             {
-                if (Find(text) != null) return true;
+                if (Find(text) != null) { Thread.Sleep(1500); return true; }
                 if (Process.HasExited) return false;
                 Thread.Sleep(500);
             }

@@ -26,7 +26,7 @@ namespace valvalio.FrmCf
 		/// </summary>
 		private readonly string m_strStat; //编辑状态...
 
-		private BraraRen.MyContral.MyPanel myPanel1;
+		private TorbeTro.MyControl.MyPanel myPanel1;
 		private System.Windows.Forms.Label label1;
 		private TorbeTro.MyControl.MyTextBox m_txtName;
 		private System.Windows.Forms.Label label2;

@@ -22,7 +22,7 @@ namespace valvalio.FrmCf
 		/// </summary>
 		private const string _strTableName = @"CF_YYCSSET";
 
-		private BraraRen.MyContral.MyPanel myPanel1;
+		private TorbeTro.MyControl.MyPanel myPanel1;
 		private System.Windows.Forms.ToolStrip toolStrip1;
 		private System.Windows.Forms.ToolStripButton toolStripButton1;
 		private System.Windows.Forms.ToolStripButton toolStripButton2;

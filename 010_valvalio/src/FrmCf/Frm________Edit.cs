@@ -18,7 +18,7 @@ namespace valvalio.FrmCf
 		private readonly DataTable m_tabF; //主表...
 		private readonly string m_strStat; //编辑状态...
 
-		private BraraRen.MyContral.MyPanel myPanel1;
+		private TorbeTro.MyControl.MyPanel myPanel1;
 		private System.Windows.Forms.Label label1;
 		private TorbeTro.MyControl.MyTextBox m_mtxtCode;
 		private System.Windows.Forms.Label label2;

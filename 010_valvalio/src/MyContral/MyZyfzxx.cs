@@ -16,9 +16,9 @@ namespace valvalio.MyContral
 
 		private string strZyh;
 
-		public MyPanel myPanel1;
+		public TorbeTro.MyControl.MyPanel myPanel1;
 
-		public MyPanel myPanel2;
+		public TorbeTro.MyControl.MyPanel myPanel2;
 
 		public Label LabCwh;
 

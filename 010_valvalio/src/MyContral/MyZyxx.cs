@@ -14,7 +14,7 @@ namespace valvalio.MyContral
 		/// </summary>
 		private DataRow[] dataRows;
 
-		private MyPanel myPanel1;
+		private TorbeTro.MyControl.MyPanel myPanel1;
 
 		private Label label1;
 

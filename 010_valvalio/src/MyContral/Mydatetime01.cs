@@ -59,5 +59,16 @@ namespace valvalio.MyContral
 		{
 			UpdateRunQzrq();
 		}
+
+		/// <summary>RunQzrq: the start and end dates, "yyyy-MM-dd,yyyy-MM-dd".</summary>
+		private void UpdateRunQzrq()
+		{
+			runQzrq = Qzrq(dateTimePicker1, dateTimePicker2);
+		}
+
+		internal static string Qzrq(DateTimePicker dtp1, DateTimePicker dtp2)
+		{
+			return dtp1.Value.ToString("yyyy-MM-dd") + "," + dtp2.Value.ToString("yyyy-MM-dd");
+		}
 	}
 }

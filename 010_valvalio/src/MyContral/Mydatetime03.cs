@@ -53,4 +53,9 @@ public partial class Mydatetime03 : UserControl
 	{
 		SetQzrq();
 	}
+
+	private void SetQzrq()
+	{
+		RunQzrq = Mydatetime01.Qzrq(dateTimePicker1, dateTimePicker2);
+	}
 }

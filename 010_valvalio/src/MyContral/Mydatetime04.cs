@@ -45,4 +45,9 @@ public partial class Mydatetime04 : UserControl
 	{
 		SetQzrq();
 	}
+
+	private void SetQzrq()
+	{
+		RunQzrq = Mydatetime01.Qzrq(dateTimePicker1, dateTimePicker2);
+	}
 }

@@ -12,8 +12,8 @@ namespace valvalio.MyWords
         /// </summary>
         public TextControl tx;
         private MyPanel myPanel1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         private TextBox textBox1;
         private 
         StatusStrip statusStrip1;

@@ -14,8 +14,8 @@ namespace valvalio.MyWords
         public TextControl tx;
         SectionBreakKind sectionBreakKind;
         MyPanel myPanel1;
-        valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         /// <summary>
         /// Radio buttons exclude each other only within their own container. Each group box
         /// therefore holds one independent choice.

@@ -17,8 +17,8 @@ namespace valvalio.MyWords
         /// </summary>
         public TextControl tx;
         MyPanel myPanel1;
-        valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         /// <summary>
         /// NumericUpDown values are decimals, so a row or column count read from them must be
         /// converted to an integer.

@@ -8,8 +8,8 @@ namespace valvalio.MyWords
     public partial class InputBox : Form
     {
         private MyPanel myPanel1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         /// <summary>
         /// The text box is public so the caller can read the entered text after the dialog closes.
         /// </summary>

@@ -55,5 +55,38 @@ namespace TorbeTro.MyControl
         {
 
         }
+
+        /// <summary>Shows the column's text in the named colour (红, 蓝, 绿).</summary>
+        public void ColorSelectRowC(string strCol, string strColor)
+        {
+            if (Cols.IndexOf(strCol) < 0) return;
+            Cols[strCol].Style.ForeColor = strColor == "红" ? System.Drawing.Color.Red : strColor == "蓝" ? System.Drawing.Color.Blue
+                : strColor == "绿" ? System.Drawing.Color.Green : System.Drawing.Color.Black;
+        }
+
+        /// <summary>The data row of the selected grid row, or null.</summary>
+        public System.Data.DataRow MySelRowEvent()
+        {
+            System.Data.DataRowView v = Row >= Rows.Fixed && Row < Rows.Count ? Rows[Row].DataSource as System.Data.DataRowView : null;
+            return v == null ? null : v.Row;
+        }
+
+        /// <summary>Asks before deleting the selected row (iLx 2: asks twice); true to delete.</summary>
+        public bool MyDeleteBeforeTrue(int iLx)
+        {
+            if (MySelRowEvent() == null) return false;
+            if (!ZnGeneral.JbMess("确定要删除当前记录吗？", "yesno")) return false;
+            return iLx != 2 || ZnGeneral.JbMess("删除后不能恢复，确定删除吗？", "yesno");
+        }
+
+        /// <summary>Deletes the selected row from its table in the database and from the grid.</summary>
+        public void MyDeleteDtRow()
+        {
+            System.Data.DataRow dr = MySelRowEvent();
+            if (dr == null) return;
+            MyDataConnection.RunSqlCommon.RunDataDel(dr);
+            dr.Delete();
+            dr.Table.AcceptChanges();
+        }
     }
 }

@@ -60,6 +60,35 @@ namespace TorbeTro.MyControl
         {
             SetDatetime();
         }
+
+        /// <summary>Sets both pickers to the range named by StrString; Value becomes "start～end".</summary>
+        private void SetDatetime()
+        {
+            DateTime d1, d2;
+            GetRq(StrString, out d1, out d2);
+            dateTimePicker1.Value = d1;
+            dateTimePicker2.Value = d2;
+            Value = dateTimePicker1.Text + "～" + dateTimePicker2.Text;
+        }
+
+        /// <summary>First and last day of a named range (今天, 昨天, 本周, 本月, 上月, 最近五天, 本季, 上季, 近30天).</summary>
+        internal static void GetRq(string strRq, out DateTime d1, out DateTime d2)
+        {
+            DateTime t = DateTime.Today;
+            DateTime m = new DateTime(t.Year, t.Month, 1), q = new DateTime(t.Year, (t.Month - 1) / 3 * 3 + 1, 1);
+            d1 = d2 = t;
+            switch (strRq)
+            {
+                case "昨天": d1 = d2 = t.AddDays(-1); break;
+                case "本周": d1 = t.AddDays(-(((int)t.DayOfWeek + 6) % 7)); d2 = d1.AddDays(6); break;
+                case "本月": d1 = m; d2 = m.AddMonths(1).AddDays(-1); break;
+                case "上月": d1 = m.AddMonths(-1); d2 = m.AddDays(-1); break;
+                case "最近五天": d1 = t.AddDays(-4); break;
+                case "本季": d1 = q; d2 = q.AddMonths(3).AddDays(-1); break;
+                case "上季": d1 = q.AddMonths(-3); d2 = q.AddDays(-1); break;
+                case "近30天": d1 = t.AddDays(-29); break;
+            }
+        }
         #endregion
     }
 }

@@ -71,5 +71,19 @@ namespace TorbeTro.MyControl
         {
             SetDatetime();
         }
+
+        /// <summary>A chosen range (_strMode) sets the pickers once, from 00:00:00 to 23:59:59; Value becomes "start～end".</summary>
+        private void SetDatetime()
+        {
+            if (!string.IsNullOrEmpty(_strMode))
+            {
+                DateTime d1, d2;
+                MyDateTime10.GetRq(_strMode, out d1, out d2);
+                _strMode = "";
+                dateTimePicker1.Value = d1;
+                dateTimePicker2.Value = d2.AddDays(1).AddSeconds(-1);
+            }
+            Value = dateTimePicker1.Text + "～" + dateTimePicker2.Text;
+        }
     }
 }

@@ -70,6 +70,20 @@ namespace TorbeTro.MyControl
         {
             SetDatetime();
         }
+
+        /// <summary>A named day (_strR2) sets the picker once; Value and StrRq take the picker's date.</summary>
+        private void SetDatetime()
+        {
+            if (!string.IsNullOrEmpty(_strR2))
+            {
+                DateTime d1, d2;
+                MyDateTime10.GetRq(_strR2, out d1, out d2);
+                _strR2 = "";
+                dateTimePicker1.Value = d2;
+            }
+            label1.Text = MyCatpionText ?? _mystrRq;
+            Value = StrRq = dateTimePicker1.Text;
+        }
         #endregion
     }
 }

@@ -79,5 +79,18 @@ namespace TorbeTro.MyControl
         {
             ZnGeneral.JbMess("说明：↑、↓、Home、End键定位，回车键确认");
         }
+
+        /// <summary>The chosen row: its first shown column into the text box, every key of the value table from the row.</summary>
+        private void ConfirmSelect()
+        {
+            System.Data.DataRowView v = _bindingSource.Current as System.Data.DataRowView;
+            if (v == null) return;
+            if (_colNames != null && _colNames.Length > 0) _textBox.Text = v[_colNames[0]].ToString();
+            if (_hsValues != null)
+                foreach (object key in new ArrayList(_hsValues.Keys))
+                    if (v.Row.Table.Columns.Contains(key.ToString())) _hsValues[key] = v[key.ToString()];
+            Visible = false;
+            _textBox.Focus();
+        }
     }
 }

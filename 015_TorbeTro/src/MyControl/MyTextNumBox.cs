@@ -104,7 +104,8 @@ namespace TorbeTro.MyControl
         public new CharacterCasing CharacterCasing { get; }
 
         [DefaultValue("0")]
-        public override string Text { get; set; }
+        // mended: an auto-property here hid the typed text; it reads and writes the box itself
+        public override string Text { get => base.Text; set => base.Text = value; }
 
         [Browsable(false), EditorBrowsable(EditorBrowsableState.Never)]
         public override int MaxLength

@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class JmUserb : App.Idal.IJmUserb
+    public partial class JmUserb : Dal<App.Model.JmUserb>, App.Idal.IJmUserb
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqCrbbgk : App.Idal.ICrbbgkRepository
+    public partial class SqCrbbgk : Dal<App.Model.DeathRegistrationReport>, App.Idal.ICrbbgkRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqFnchfs : App.Idal.IFnchfsRepository
+    public partial class SqFnchfs : Dal<App.Model.HealthExamForm>, App.Idal.IFnchfsRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqFncqsf1 : App.Idal.IFncqsf1Repository
+    public partial class SqFncqsf1 : Dal<App.Model.PregnancyCheckupForm1>, App.Idal.IFncqsf1Repository
     {
     }
 }

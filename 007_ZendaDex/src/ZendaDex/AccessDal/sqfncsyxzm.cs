@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqFncsyxzm : App.Idal.IFncsyxzmRepository
+    public partial class SqFncsyxzm : Dal<App.Model.BirthRegistrationForm>, App.Idal.IFncsyxzmRepository
     {
     }
 }

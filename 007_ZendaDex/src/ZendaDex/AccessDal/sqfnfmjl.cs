@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqFnfmjl : App.Idal.IFnfmjlRepository
+    public partial class SqFnfmjl : Dal<App.Model.InventionRecord>, App.Idal.IFnfmjlRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqJkcf : App.Idal.IJkcfRepository
+    public partial class SqJkcf : Dal<App.Model.PrescriptionRecord>, App.Idal.IJkcfRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqJkjy : App.Idal.IJkjyRepository
+    public partial class SqJkjy : Dal<App.Model.HealthActivity>, App.Idal.IJkjyRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqJkzd : App.Idal.IJkzdRepository
+    public partial class SqJkzd : Dal<App.Model.DiagnosisRecord>, App.Idal.IJkzdRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqJsjbnjb : App.Idal.IJsjbnjbRepository
+    public partial class SqJsjbnjb : Dal<App.Model.DiseaseReport>, App.Idal.IJsjbnjbRepository
     {
     }
 }

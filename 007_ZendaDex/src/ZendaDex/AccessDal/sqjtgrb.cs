@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqJtgrb : App.Idal.IJtgrbRepository
+    public partial class SqJtgrb : Dal<App.Model.PersonalArchive>, App.Idal.IJtgrbRepository
     {
     }
 }

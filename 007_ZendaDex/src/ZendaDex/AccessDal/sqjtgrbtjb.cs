@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqJtgrbtjb : App.Idal.IJtgrbtjbRepository
+    public partial class SqJtgrbtjb : Dal<App.Model.PhysicalExamRecord>, App.Idal.IJtgrbtjbRepository
     {
     }
 }

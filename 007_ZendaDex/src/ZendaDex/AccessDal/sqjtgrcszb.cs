@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqJtgrcszb : App.Idal.IJtgrcszbRepository
+    public partial class SqJtgrcszb : Dal<App.Model.PersonalMedicalHistory>, App.Idal.IJtgrcszbRepository
     {
     }
 }

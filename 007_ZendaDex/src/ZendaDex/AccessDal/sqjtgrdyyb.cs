@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqJtgrdyyb : App.Idal.IJtgrdyybRepository
+    public partial class SqJtgrdyyb : Dal<App.Model.MedicationRecord>, App.Idal.IJtgrdyybRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqJtgrefzb : App.Idal.IJtgrefzbRepository
+    public partial class SqJtgrefzb : Dal<App.Model.ExamRecord>, App.Idal.IJtgrefzbRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqJtgrfzzb : App.Idal.IJtgrfzzbRepository
+    public partial class SqJtgrfzzb : Dal<App.Model.HospitalRecord>, App.Idal.IJtgrfzzbRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqJtgrghzb : App.Idal.IJtgrghzbRepository
+    public partial class SqJtgrghzb : Dal<App.Model.HealthCheckRecord>, App.Idal.IJtgrghzbRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqJtgrgjzb : App.Idal.IJtgrgjzbRepository
+    public partial class SqJtgrgjzb : Dal<App.Model.FamilyMemberFollowUp>, App.Idal.IJtgrgjzbRepository
     {
     }
 }

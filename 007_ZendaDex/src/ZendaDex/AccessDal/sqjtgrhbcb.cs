@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqJtgrhbcb : App.Idal.IJtgrhbcbRepository
+    public partial class SqJtgrhbcb : Dal<App.Model.FamilyMemberAdmissionRecord>, App.Idal.IJtgrhbcbRepository
     {
     }
 }

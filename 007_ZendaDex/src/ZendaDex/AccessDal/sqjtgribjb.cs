@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqJtgribjb : App.Idal.IJtgribjbRepository
+    public partial class SqJtgribjb : Dal<App.Model.FamilyMemberExamination>, App.Idal.IJtgribjbRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqJtgrkmymxb : App.Idal.IJtgrkmymxbRepository
+    public partial class SqJtgrkmymxb : Dal<App.Model.VaccinationDetail>, App.Idal.IJtgrkmymxbRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqJtgrlzywtb : App.Idal.IJtgrlzywtbRepository
+    public partial class SqJtgrlzywtb : Dal<App.Model.ComplaintReport>, App.Idal.IJtgrlzywtbRepository
     {
     }
 }

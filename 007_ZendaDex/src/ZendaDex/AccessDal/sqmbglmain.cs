@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqMbglmain : App.Idal.ISqMbglmain
+    public partial class SqMbglmain : Dal<App.Model.SqMbglmain>, App.Idal.ISqMbglmain
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqMbgxy : App.Idal.IMbgxyRepository
+    public partial class SqMbgxy : Dal<App.Model.DiseaseRiskRecord>, App.Idal.IMbgxyRepository
     {
     }
 }

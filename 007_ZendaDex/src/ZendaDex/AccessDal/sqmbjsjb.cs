@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqMbjsjb : App.Idal.IMbjsjbRepository
+    public partial class SqMbjsjb : Dal<App.Model.ResidentHealthRecord>, App.Idal.IMbjsjbRepository
     {
     }
 }

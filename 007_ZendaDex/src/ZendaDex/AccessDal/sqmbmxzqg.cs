@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqMbmxzqg : App.Idal.IMbmxzqgRepository
+    public partial class SqMbmxzqg : Dal<App.Model.DiseaseTreatmentPlan>, App.Idal.IMbmxzqgRepository
     {
     }
 }

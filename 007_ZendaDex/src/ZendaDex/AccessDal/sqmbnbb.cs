@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqmbNbb : App.Idal.IMbNbbRepository
+    public partial class SqmbNbb : Dal<App.Model.HypertensionFollowUpForm>, App.Idal.IMbNbbRepository
     {
     }
 }

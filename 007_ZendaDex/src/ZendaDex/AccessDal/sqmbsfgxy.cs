@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqmbsfGxy : App.Idal.IGxyStore
+    public partial class SqmbsfGxy : Dal<App.Model.FollowUpVisitRecord>, App.Idal.IGxyStore
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqmbsfTnb : App.Idal.ITnbStore
+    public partial class SqmbsfTnb : Dal<App.Model.DiabetesFollowUpForm>, App.Idal.ITnbStore
     {
     }
 }

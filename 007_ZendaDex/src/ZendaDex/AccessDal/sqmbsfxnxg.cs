@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqmbsfXnxg : App.Idal.IXnxgStore
+    public partial class SqmbsfXnxg : Dal<App.Model.StrokeFollowUpForm>, App.Idal.IXnxgStore
     {
     }
 }

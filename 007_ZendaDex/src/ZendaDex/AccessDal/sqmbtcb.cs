@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqMbtcb : App.Idal.IMbtcbRepository
+    public partial class SqMbtcb : Dal<App.Model.ConsultationRecord>, App.Idal.IMbtcbRepository
     {
     }
 }

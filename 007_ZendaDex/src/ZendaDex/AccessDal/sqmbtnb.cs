@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqMbtnb : App.Idal.IMbtnbRepository
+    public partial class SqMbtnb : Dal<App.Model.TreatmentNotice>, App.Idal.IMbtnbRepository
     {
     }
 }

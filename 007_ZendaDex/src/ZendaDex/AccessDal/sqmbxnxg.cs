@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqMbxnxg : App.Idal.IMbxnxgRepository
+    public partial class SqMbxnxg : Dal<App.Model.DiseaseFollowUpForm>, App.Idal.IMbxnxgRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqMbzacj : App.Idal.IMbzacjRepository
+    public partial class SqMbzacj : Dal<App.Model.ApplicationTemplate>, App.Idal.IMbzacjRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqMbzl : App.Idal.IMbzlRepository
+    public partial class SqMbzl : Dal<App.Model.ApplicationTemplateList>, App.Idal.IMbzlRepository
     {
     }
 }

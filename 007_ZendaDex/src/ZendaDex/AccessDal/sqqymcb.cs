@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqQymcb : App.Idal.IQymcbRepository
+    public partial class SqQymcb : Dal<App.Model.EnterpriseNameList>, App.Idal.IQymcbRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqRtjd : App.Idal.IRtjdRepository
+    public partial class SqRtjd : Dal<App.Model.ResidentRegistration>, App.Idal.IRtjdRepository
     {
     }
 }

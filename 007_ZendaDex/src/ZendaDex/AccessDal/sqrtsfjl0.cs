@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqRtsfjl0 : App.Idal.IRtsfjl0Repository
+    public partial class SqRtsfjl0 : Dal<App.Model.HomeVisitRecord>, App.Idal.IRtsfjl0Repository
     {
     }
 }

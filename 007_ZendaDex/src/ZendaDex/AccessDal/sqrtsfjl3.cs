@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqRtsfjl3 : App.Idal.IRtsfjl3Repository
+    public partial class SqRtsfjl3 : Dal<App.Model.HomeVisitSummary>, App.Idal.IRtsfjl3Repository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.AccessDal
 {
-    public partial class SqRttyda : App.Idal.ISqRttyda
+    public partial class SqRttyda : Dal<App.Model.SqRttyda>, App.Idal.ISqRttyda
     {
     }
 }

@@ -1,9 +1,8 @@
 using System.Data.OleDb;
-using TorbeTro.MyClass;
 using App.Model;
 namespace ZendaDex.AccessDal
 {
-    public partial class SqWsjdxxbg : App.Idal.IWsjdxxbgRepository
+    public partial class SqWsjdxxbg : Dal<App.Model.InfoChangeRecord>, App.Idal.IWsjdxxbgRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class JmDwip : App.Idal.IDwipRepository
+    public partial class JmDwip : Dal<App.Model.UserLocationRecord>, App.Idal.IDwipRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class JmUserb : App.Idal.IJmUserb
+    public partial class JmUserb : Dal<App.Model.JmUserb>, App.Idal.IJmUserb
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqCrbbgk : App.Idal.ICrbbgkRepository
+    public partial class SqCrbbgk : Dal<App.Model.DeathRegistrationReport>, App.Idal.ICrbbgkRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqFncqsf2 : App.Idal.IFncqsf2Repository
+    public partial class SqFncqsf2 : Dal<App.Model.PregnancyCheckupForm2>, App.Idal.IFncqsf2Repository
     {
     }
 }

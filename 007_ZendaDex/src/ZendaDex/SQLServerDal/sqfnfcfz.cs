@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqFnfcfz : App.Idal.IFnfcfzRepository
+    public partial class SqFnfcfz : Dal<App.Model.MaternalRiskAssessment>, App.Idal.IFnfcfzRepository
     {
     }
 }

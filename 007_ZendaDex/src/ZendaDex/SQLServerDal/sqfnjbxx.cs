@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqFnjbxx : App.Idal.IFnjbxxRepository
+    public partial class SqFnjbxx : Dal<App.Model.BasicInformation>, App.Idal.IFnjbxxRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqFnpcpz : App.Idal.IFnpcpzRepository
+    public partial class SqFnpcpz : Dal<App.Model.EvaluationRecord>, App.Idal.IFnpcpzRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqJkcf : App.Idal.IJkcfRepository
+    public partial class SqJkcf : Dal<App.Model.PrescriptionRecord>, App.Idal.IJkcfRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqJsjbnjb : App.Idal.IJsjbnjbRepository
+    public partial class SqJsjbnjb : Dal<App.Model.DiseaseReport>, App.Idal.IJsjbnjbRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqJtdab : App.Idal.IJtdabRepository
+    public partial class SqJtdab : Dal<App.Model.FamilyArchive>, App.Idal.IJtdabRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqJtgrb : App.Idal.IJtgrbRepository
+    public partial class SqJtgrb : Dal<App.Model.PersonalArchive>, App.Idal.IJtgrbRepository
     {
     }
 }

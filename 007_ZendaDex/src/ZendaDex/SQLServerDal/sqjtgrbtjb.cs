@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqJtgrbtjb : App.Idal.IJtgrbtjbRepository
+    public partial class SqJtgrbtjb : Dal<App.Model.PhysicalExamRecord>, App.Idal.IJtgrbtjbRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqJtgrcszb : App.Idal.IJtgrcszbRepository
+    public partial class SqJtgrcszb : Dal<App.Model.PersonalMedicalHistory>, App.Idal.IJtgrcszbRepository
     {
     }
 }

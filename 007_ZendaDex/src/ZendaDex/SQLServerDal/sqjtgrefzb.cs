@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqJtgrefzb : App.Idal.IJtgrefzbRepository
+    public partial class SqJtgrefzb : Dal<App.Model.ExamRecord>, App.Idal.IJtgrefzbRepository
     {
     }
 }

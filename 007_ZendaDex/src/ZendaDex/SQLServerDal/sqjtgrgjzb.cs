@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqJtgrgjzb : App.Idal.IJtgrgjzbRepository
+    public partial class SqJtgrgjzb : Dal<App.Model.FamilyMemberFollowUp>, App.Idal.IJtgrgjzbRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqJtgrhbcb : App.Idal.IJtgrhbcbRepository
+    public partial class SqJtgrhbcb : Dal<App.Model.FamilyMemberAdmissionRecord>, App.Idal.IJtgrhbcbRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqJtgrjzyb : App.Idal.IJtgrjzybRepository
+    public partial class SqJtgrjzyb : Dal<App.Model.FamilyMemberDischargeRecord>, App.Idal.IJtgrjzybRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqJtgrkmyjzb : App.Idal.IJtgrkmyjzbRepository
+    public partial class SqJtgrkmyjzb : Dal<App.Model.ResidentProfile>, App.Idal.IJtgrkmyjzbRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqJtgrkmymxb : App.Idal.IJtgrkmymxbRepository
+    public partial class SqJtgrkmymxb : Dal<App.Model.VaccinationDetail>, App.Idal.IJtgrkmymxbRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqJtgrkmyymb : App.Idal.IJtgrkmyymbRepository
+    public partial class SqJtgrkmyymb : Dal<App.Model.VaccineCatalogItem>, App.Idal.IJtgrkmyymbRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqJtgrlzywtb : App.Idal.IJtgrlzywtbRepository
+    public partial class SqJtgrlzywtb : Dal<App.Model.ComplaintReport>, App.Idal.IJtgrlzywtbRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqJtgrmzswtb : App.Idal.IJtgrmzswtbRepository
+    public partial class SqJtgrmzswtb : Dal<App.Model.ComplaintHandlingRecord>, App.Idal.IJtgrmzswtbRepository
     {
     }
 }

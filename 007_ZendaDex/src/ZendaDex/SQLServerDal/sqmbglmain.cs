@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqMbglmain : App.Idal.ISqMbglmain
+    public partial class SqMbglmain : Dal<App.Model.SqMbglmain>, App.Idal.ISqMbglmain
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqMbgxb : App.Idal.IMbgxbRepository
+    public partial class SqMbgxb : Dal<App.Model.DiseaseSurvey>, App.Idal.IMbgxbRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqMbjsjb : App.Idal.IMbjsjbRepository
+    public partial class SqMbjsjb : Dal<App.Model.ResidentHealthRecord>, App.Idal.IMbjsjbRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqmbsfGxb : App.Idal.IMbsfGxbRepository
+    public partial class SqmbsfGxb : Dal<App.Model.FollowUpRecord>, App.Idal.IMbsfGxbRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqmbsfJsjb : App.Idal.IJsjbStore
+    public partial class SqmbsfJsjb : Dal<App.Model.HealthAssessmentForm>, App.Idal.IJsjbStore
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqmbsfQt : App.Idal.IQtStore
+    public partial class SqmbsfQt : Dal<App.Model.OtherRecordForm>, App.Idal.IQtStore
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqMbtcb : App.Idal.IMbtcbRepository
+    public partial class SqMbtcb : Dal<App.Model.ConsultationRecord>, App.Idal.IMbtcbRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqMbxnxg : App.Idal.IMbxnxgRepository
+    public partial class SqMbxnxg : Dal<App.Model.DiseaseFollowUpForm>, App.Idal.IMbxnxgRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqQymcb : App.Idal.IQymcbRepository
+    public partial class SqQymcb : Dal<App.Model.EnterpriseNameList>, App.Idal.IQymcbRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqRtjd : App.Idal.IRtjdRepository
+    public partial class SqRtjd : Dal<App.Model.ResidentRegistration>, App.Idal.IRtjdRepository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqRtsfjl1 : App.Idal.IRtsfjl1Repository
+    public partial class SqRtsfjl1 : Dal<App.Model.HomeVisitDetail>, App.Idal.IRtsfjl1Repository
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqRttyda : App.Idal.ISqRttyda
+    public partial class SqRttyda : Dal<App.Model.SqRttyda>, App.Idal.ISqRttyda
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqSwdjb : App.Idal.ISwdjbRepository
+    public partial class SqSwdjb : Dal<App.Model.DeathRegistration>, App.Idal.ISwdjbRepository
     {
     }
 }

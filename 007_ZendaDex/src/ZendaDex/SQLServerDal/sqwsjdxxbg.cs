@@ -1,9 +1,8 @@
 using System.Data.SqlClient;
-using TorbeTro.MyClass;
 using App.Model;
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqWsjdxxbg : App.Idal.IWsjdxxbgRepository
+    public partial class SqWsjdxxbg : Dal<App.Model.InfoChangeRecord>, App.Idal.IWsjdxxbgRepository
     {
     }
 }

@@ -1,9 +1,8 @@
 using System.Data.SqlClient;
-using TorbeTro.MyClass;
 using App.Model;
 namespace ZendaDex.SQLServerDal
 {
-    public partial class SqWsjdxxdj : App.Idal.IWsjdxxdjRepository
+    public partial class SqWsjdxxdj : Dal<App.Model.InvestigationRecord>, App.Idal.IWsjdxxdjRepository
     {
     }
 }

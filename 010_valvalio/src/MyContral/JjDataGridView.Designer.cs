@@ -1,0 +1,10 @@
+namespace valvalio.MyContral
+{
+    partial class JjDataGridView
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace valvalio.MyContral
+{
+    partial class My_Text
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+        }
+    }
+}
