@@ -2,7 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Net.NetworkInformation;
+using System.Threading;
 using System.Timers;
+using TorbeTro.MyDataConnection;
+using ZnServer.Frm;
 using System.Windows.Forms;
 using BraraRen.MyContral;
 using Microsoft.Win32;
@@ -48,7 +51,7 @@ namespace ZnServer
         private ToolStripMenuItem ExitAppToolStripMenuItem;
         private ToolStripMenuItem tsmiUpSet;
         private MyDataGridView dgvLoginUser;
-        private MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private Label lblTitle;
         private ToolStripStatusLabel tsslTime;
         private ToolStripMenuItem tsmiAutoFile;
@@ -91,6 +94,77 @@ namespace ZnServer
         private void _timer_Tick(object sender, ElapsedEventArgs e)
         {
             FrmMainJs();
+        }
+
+        private void FrmMain_Load(object sender, EventArgs e)
+        {
+            dgvLoginUser.DataSource = _bindingSource;
+            _timer.Interval = _jlTimer.Interval = 60000;
+            _timer.SynchronizingObject = _jlTimer.SynchronizingObject = this;
+            _timer.Elapsed += _timer_Tick;
+            _jlTimer.Elapsed += _jlTimer_Elapsed;
+            _timer.Start();
+            FrmMainJs();
+        }
+        /// <summary>Refreshes the logged-in users and the clock.</summary>
+        private void FrmMainJs()
+        {
+            _dtLoginUser = RunSqlCommon.GetDataTableSql("select * from " + _strTable + " order by dlsj");
+            _bindingSource.DataSource = _dtLoginUser;
+            tsslTime.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm");
+            tsslUser.Text = "在线用户：" + _bindingSource.Count;
+        }
+        /// <summary>The service: at the upload time of FrmUpSet sends the fee items to the data centre.</summary>
+        private void _jlTimer_Elapsed(object sender, ElapsedEventArgs e)
+        {
+            if (DateTime.Now.ToString("HH:mm") != ZnGeneral.IniRead(MyServerJh.StrIni, "UpTime")) return;
+            _dtFymb = RunSqlCommon.GetDataTableSql("select * from Cf_DictFym");
+            try { tsslStatus.Text = "上传数据中心：" + DataCenterUp.UpData(_dtFymb); }
+            catch (Exception ex) { tsslStatus.Text = "上传数据中心失败：" + ex.Message; }
+        }
+        private void TsmiStartService(object sender, EventArgs e)
+        {
+            _jlTimer.Start();
+            menuThStart.Enabled = false;
+            menuThStop.Enabled = true;
+            tsslStatus.Text = "服务已启动";
+        }
+        private void DelServerJh()
+        {
+            _jlTimer.Stop();
+            menuThStart.Enabled = true;
+            menuThStop.Enabled = false;
+            tsslStatus.Text = "服务已停止";
+        }
+        private void Thread_GetNetOut()
+        {
+            new Thread(() =>
+            {
+                string s = NetworkInterface.GetIsNetworkAvailable() ? "网络连接正常" : "网络未连接";
+                BeginInvoke((Action)(() => tsslStatus.Text = s));
+            }) { IsBackground = true }.Start();
+        }
+        private void tsmiSetTime_Click(object sender, EventArgs e)
+        {
+            new FrmSetTime("SetTime", "设置时间").ShowDialog(this);
+        }
+        private void tsmiUpSet_Click(object sender, EventArgs e)
+        {
+            new FrmUpSet().ShowDialog(this);
+        }
+        private void tsmiAutoFile_Click(object sender, EventArgs e)
+        {
+            new FrmAutoFile().ShowDialog(this);
+        }
+        private void tsmiShow_Click(object sender, EventArgs e)
+        {
+            Show();
+            WindowState = FormWindowState.Normal;
+            Activate();
+        }
+        private void tsmiHelp_Click(object sender, EventArgs e)
+        {
+            ZnGeneral.ShowHelp();
         }
 
         private void tsmiChkProgram_Click(object sender, EventArgs e)

@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using ZnCfgl.Cls;
+using Configuration.Models;
 
 namespace ZnWzGl {
     /// <summary>

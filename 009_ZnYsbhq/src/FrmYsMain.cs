@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using TorbeTro.SelteVia;
-using ZnAdoQuery;
 using ZnYsbhq.Frm;
 using ZnYsbhq.Class;
 

@@ -842,7 +842,7 @@ namespace TorbeTro
             }
         }
 
-        public class PrintClass
+        public partial class PrintClass
         {
             static PrintClass()
             {
@@ -1129,7 +1129,7 @@ namespace TorbeTro.SelteVia
             MyPrint(c1, iFlag, null);
         }
 
-        private static readonly byte[] _pasKeys;
+        private static byte[] _pasKeys;
         private static DataTable _dtSyprt;
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using ZnCfgl;
@@ -7,6 +8,7 @@ using ZnCfgl.FrmQuery;
 using TorbeTro.SelteVia;
 using BraraRen.MyContral;
 using valvalio.MyClass;
+using ZnServer.Cls;
 
 namespace ZnServer.Frm
 {
@@ -26,6 +28,23 @@ namespace ZnServer.Frm
         public FrmAutoFile()
         {
             InitializeComponent();
+        }
+
+        /// <summary>Shows the saved layout (ZnServer.ini AutoFileLb, AutoFileMl with "|" between directories).</summary>
+        private void OnInGroupBox_Load(object sender, EventArgs e)
+        {
+            添加目录Button.Click += (s, a) => { if (TextBox1.Text.Trim().Length > 0 && TextBox1.Text != "请输入目录") 添加目录ListBox.Items.Add(TextBox1.Text.Trim()); };
+            删除目录Button.Click += (s, a) => { if (添加目录ListBox.SelectedIndex >= 0) 添加目录ListBox.Items.RemoveAt(添加目录ListBox.SelectedIndex); };
+            确认Button.Click += 确认Button_Click;
+            TextBox2.Text = ZnGeneral.IniRead(MyServerJh.StrIni, "AutoFileLb");
+            foreach (string ml in ZnGeneral.IniRead(MyServerJh.StrIni, "AutoFileMl").Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries))
+                添加目录ListBox.Items.Add(ml);
+        }
+        private void 确认Button_Click(object sender, EventArgs e)
+        {
+            ZnGeneral.IniWrite(MyServerJh.StrIni, "AutoFileLb", TextBox2.Text.Trim());
+            ZnGeneral.IniWrite(MyServerJh.StrIni, "AutoFileMl", string.Join("|", 添加目录ListBox.Items.Cast<object>()));
+            DialogResult = DialogResult.OK;
         }
 
         /// <summary>

@@ -1,4 +1,7 @@
+using System;
 using System.ComponentModel;
+using TorbeTro.SelteVia;
+using ZnServer.Cls;
 using System.Windows.Forms;
 using ZnCfgl;
 using BraraRen.MyContral;
@@ -32,6 +35,26 @@ namespace ZnServer.Frm
         public FrmUpSet()
         {
             InitializeComponent();
+        }
+        private void FrmUpSet_Load(object sender, EventArgs e)
+        {
+            txtUrl.Text = ZnGeneral.IniRead(MyServerJh.StrIni, "Url");
+            txtDwbm.Text = ZnGeneral.IniRead(MyServerJh.StrIni, "Dwbm");
+            txtDwjc.Text = ZnGeneral.IniRead(MyServerJh.StrIni, "Dwjc");
+            DateTime dt;
+            if (DateTime.TryParse(ZnGeneral.IniRead(MyServerJh.StrIni, "UpTime"), out dt)) dtpUpTime.Value = dt;
+        }
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            ZnGeneral.IniWrite(MyServerJh.StrIni, "Url", txtUrl.Text.Trim());
+            ZnGeneral.IniWrite(MyServerJh.StrIni, "Dwbm", txtDwbm.Text.Trim());
+            ZnGeneral.IniWrite(MyServerJh.StrIni, "Dwjc", txtDwjc.Text.Trim());
+            ZnGeneral.IniWrite(MyServerJh.StrIni, "UpTime", dtpUpTime.Value.ToString("HH:mm"));
+            DialogResult = DialogResult.OK;
+        }
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            Close();
         }
         /// <summary>
         /// Runs the shared startup before the first FrmUpSet is created, as every form here does.

@@ -18,5 +18,10 @@ namespace ZnServer.Properties
             obvozo.Startup();
             old_acctor_mc();
         }
+
+        static void old_acctor_mc()
+        {
+            defaultInstance = (Settings)Synchronized(new Settings());
+        }
     }
 }

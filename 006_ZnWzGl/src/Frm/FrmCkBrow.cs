@@ -13,14 +13,14 @@ namespace ZnWzGl.Frm
         /// </summary>
         private const string _strTableName = "WZ_CKZB";
         private DataTable dataTable1;
-        private BraraRen.MyContral.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel1;
         private TextBox textBox1;
         private Label label1;
-        private valvalio.MyContral.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
         private SplitContainer splitContainer1;
         private Label label2;
-        private BraraRen.MyContral.MyPanel panel2;
-        private BraraRen.MyContral.MyPanel panel3;
+        private TorbeTro.MyControl.MyPanel panel2;
+        private TorbeTro.MyControl.MyPanel panel3;
         private ToolStrip toolStrip1;
         private ToolStripButton toolStripButton1;
         private ToolStripButton toolStripButton2;
@@ -43,6 +43,8 @@ namespace ZnWzGl.Frm
         private readonly BindingSource bindingSource1 = new BindingSource();
         private readonly BindingSource bindingSource2 = new BindingSource();
         private IContainer components = null;
+        /// <summary>Headers of the date range, lines of the current one, add/edit/delete through the editor.</summary>
+        private ZnWzGl.WzBrowse wzBrowse;
 
         /// <summary>
         /// Browser for goods-issued records, shown as a docked document.

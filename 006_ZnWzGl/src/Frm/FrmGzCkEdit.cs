@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using valvalio.MyClass;
-using ZnCfgl.Cls;
+using Configuration.Models;
 using TorbeTro.MyControl;
 using BindingSource = System.Windows.Forms.BindingSource;
 

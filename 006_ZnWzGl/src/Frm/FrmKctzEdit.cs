@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using valvalio.MyClass;
-using ZnCfgl.Cls;
+using Configuration.Models;
 using TorbeTro.MyControl;
 using BindingSource = System.Windows.Forms.BindingSource;
 
@@ -28,16 +28,16 @@ namespace ZnWzGl.Frm {
         /// </summary>
         private readonly string _strMatCateId;//物资类型码
         private Label label1;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private BraraRen.MyContral.MyDataGridView myDataGridView1;
-        private BraraRen.MyContral.MyPanel myPanel4;
+        private TorbeTro.MyControl.MyPanel myPanel4;
         private Label label2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         private TextBox textBox1;
-        private BraraRen.MyContral.MyPanel myPanel5;
+        private TorbeTro.MyControl.MyPanel myPanel5;
         private ToolStrip toolStrip1;
         private ToolStripButton toolStripButton1;
         private ToolStripButton toolStripButton2;

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using ZnCfgl.Cls;
+using Configuration.Models;
 
 namespace ZnWzGl.Frm
 {

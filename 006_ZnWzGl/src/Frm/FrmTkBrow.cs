@@ -17,14 +17,14 @@ namespace ZnWzGl.Frm {
         /// </summary>
         private const string _strTableName = "WZ_TKZB";
         private DataTable _dt;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private TextBox textBox1;
         private Label label1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
         private SplitContainer splitContainer1;
         private Label label2;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private ToolStrip toolStrip1;
         private ToolStripButton toolStripButton1;
         private ToolStripButton toolStripButton2;
@@ -50,6 +50,8 @@ namespace ZnWzGl.Frm {
         /// </summary>
         private readonly BindingSource _bsMx = new BindingSource();
         private IContainer components = null;
+        /// <summary>Headers of the date range, lines of the current one, add/edit/delete through the editor.</summary>
+        private ZnWzGl.WzBrowse wzBrowse;
 
         /// <summary>
         /// The form is docked as DockContent, so it opens as a pane in the main window rather than

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using ZnCfgl.Cls;
+using Configuration.Models;
 using valvalio.MyClass;
 using System.Windows.Forms;
 using TorbeTro.MyControl;

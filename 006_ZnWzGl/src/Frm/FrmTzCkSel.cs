@@ -5,10 +5,10 @@ namespace ZnWzGl.Frm
 {
     public partial class FrmTzCkSel : Form 
     {
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private BraraRen.MyContral.MyPanel panel1;
-        private BraraRen.MyContral.MyPanel panel2;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
         private Label label1;
         private TorbeTro.MyControl.MyComboBox comboBox1;
         /// <summary>

@@ -13,7 +13,7 @@ namespace ZnWzGl.Frm {
         private DataTable dataTable1;
         private BraraRen.MyContral.TTextBoxEx textBoxEx1;
         private Label label1;
-        private valvalio.MyContral.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
         private ToolStrip toolStrip1;
         private ToolStripButton toolStripButton1;
         private ToolStripButton toolStripButton2;

@@ -25,7 +25,7 @@ namespace ZnWzGl.Frm
         private Label label7;
         private TorbeTro.MyControl.MyComboBox comboBox2;
         private ToolTip toolTip1;
-        private BraraRen.MyContral.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel1;
         private TorbeTro.MyControl.MyTextBox myTextBox3;
         private TorbeTro.MyControl.MyTextBox myTextBox4;
         private Label label8;

@@ -17,10 +17,10 @@ namespace ZnWzGl.Frm
         /// assigns it.
         /// </summary>
         private Dictionary<string, AggregateEnum> aggregates;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private valvalio.MyContral.MyButtonPelmenia button3;
-        private BraraRen.MyContral.MyPanel panel1;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyPanel panel1;
         private TorbeTro.MyControl.MyC1FlexGrid flexGrid1;
         private valvalio.MyContral.Mydatetime01 datetime1;
         private readonly valvalio.MyClass.MyCommon myCommon = new valvalio.MyClass.MyCommon();

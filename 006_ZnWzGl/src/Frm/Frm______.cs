@@ -16,12 +16,12 @@ namespace ZnWzGl.Frm
         /// </summary>
         public Frm入出库汇总表 Demendset;
         private DataTable dataTable1 = null;
-        private BraraRen.MyContral.MyPanel panel1;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private valvalio.MyContral.MyButtonPelmenia button3;
-        private valvalio.MyContral.MyButtonPelmenia button4;
-        private BraraRen.MyContral.MyPanel panel2;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyButtonPelmenia button4;
+        private TorbeTro.MyControl.MyPanel panel2;
         private Label label1;
         private TextBox textBox1;
         private TorbeTro.MyControl.MyC1FlexGrid flexGrid1;

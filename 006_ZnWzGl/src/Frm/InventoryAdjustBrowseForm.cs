@@ -5,7 +5,7 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
 using valvalio.MyClass;
-using ZnCfgl.Cls;
+using Configuration.Models;
 using BindingSource = System.Windows.Forms.BindingSource;
 
 namespace ZnWzGl.Frm {
@@ -19,14 +19,14 @@ namespace ZnWzGl.Frm {
         /// </summary>
         private const string _strTableName="QUERY_WZ_KCTZ";
         private DataTable _dt;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private TextBox textBox1;
         private Label label1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
         private SplitContainer splitContainer1;
         private Label label2;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private ToolStrip toolStrip1;
         private ToolStripButton toolStripButton1;
         private ToolStripButton toolStripButton2;
@@ -49,6 +49,8 @@ namespace ZnWzGl.Frm {
         /// </summary>
         private readonly string[] _strAdjTypes = new string[] { "报溢", "报损", "盘盈", "盘亏" };
         private IContainer components = null;
+        /// <summary>Adjustments of the date range and the lines of the current one.</summary>
+        private ZnWzGl.WzBrowse wzBrowse;
 
         public InventoryAdjustBrowseForm() {
             InitializeComponent();
@@ -56,6 +58,13 @@ namespace ZnWzGl.Frm {
 
         private void BtnClose_Click(object sender, EventArgs e) {
             Close();
+        }
+
+        /// <summary>A new adjustment of one of the four types; the list is read again once it is saved.</summary>
+        private void BtnAdd_Click(object sender, EventArgs e) {
+            _dt = wzBrowse.Table;
+            using (var frm = new FrmKctzEdit(_dt, _strAdjTypes, "", _bs))
+                if (frm.ShowDialog() == DialogResult.OK) wzBrowse.Query();
         }
     }
 }

@@ -3,6 +3,8 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Runtime.InteropServices;
 using TorbeTro.SelteVia;
+using TorbeTro.MyDataConnection;
+using ZnYsbhq.Class;
 
 namespace ZnYsbhq.Frm
 {
@@ -56,6 +58,39 @@ namespace ZnYsbhq.Frm
 
     private void FrmLogin_Load(object sender, EventArgs e)
     {
+    }
+
+    /// <summary>The user and password must match the row of YS_USER.</summary>
+    private void BtnOk_Click(object sender, EventArgs e)
+    {
+      var dt = RunSqlCommon.GetDataTableSql("select yhm from YS_USER where yhm=@yhm and mm=@mm",
+        new[] { new SqlParameter("@yhm", txtUserName.Text.Trim()), new SqlParameter("@mm", txtUserPass.Text) });
+      if (dt == null || dt.Rows.Count == 0)
+      {
+        ZnGeneral.JbMess("用户名或密码错误！");
+        txtUserPass.Focus();
+        return;
+      }
+      YsMainClass._strUserName = txtUserName.Text.Trim();
+      YsMainClass._strUserPass = txtUserPass.Text;
+      DialogResult = DialogResult.OK;
+    }
+
+    private void BtnExit_Click(object sender, EventArgs e)
+    {
+      DialogResult = DialogResult.Cancel;
+    }
+
+    private void checkBox1_CheckedChanged(object sender, EventArgs e)
+    {
+      txtUserPass.PasswordChar = checkBox1.Checked ? '\0' : '*';
+    }
+
+    /// <summary>Drags the borderless dialog by its body.</summary>
+    private void Panel_MouseDown(object sender, MouseEventArgs e)
+    {
+      ReleaseCapture();
+      SendMessage(Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);
     }
   }
 }

@@ -1,6 +1,9 @@
 using System;
 using System.Windows.Forms;
+using System.Data.SqlClient;
 using TorbeTro.SelteVia;
+using TorbeTro.MyDataConnection;
+using ZnYsbhq.Class;
 
 namespace ZnYsbhq.Frm
 {
@@ -33,6 +36,22 @@ namespace ZnYsbhq.Frm
 
     private void FrmUserEdit_Load(object sender, EventArgs e)
     {
+    }
+
+    /// <summary>Saves the new user name and password over the logged-in user's row of YS_USER.</summary>
+    private void BtnSave_Click(object sender, EventArgs e)
+    {
+      if (txtUserName.Text.Trim().Length == 0)
+      {
+        ZnGeneral.JbMess("用户名不能为空！");
+        return;
+      }
+      RunSqlCommon.RunMysql("update YS_USER set yhm=@yhm, mm=@mm where yhm=@old", new[] { new SqlParameter("@yhm", txtUserName.Text.Trim()),
+        new SqlParameter("@mm", txtUserPass.Text), new SqlParameter("@old", YsMainClass._strUserName ?? "") });
+      YsMainClass._strUserName = txtUserName.Text.Trim();
+      YsMainClass._strUserPass = txtUserPass.Text;
+      ZnGeneral.JbMess("用户名和密码已修改。");
+      Close();
     }
 
     private void BtnClose_Click(object sender, EventArgs e)

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using ZnAdoQuery;
-using TorbeTro.ZnAttri;
 using C1.Win.C1FlexGrid;
 using ZnYsbhq.Class;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using ZnAdoQuery;
 using C1.Win.C1FlexGrid;
 using TorbeTro.MyControl;
 

@@ -85,6 +85,20 @@ namespace valvalio.MyClass
             foreach (DataRow dr in dt.Rows) cb.Items.Add(dr["mc"].ToString());
         }
 
+        /// <summary>Dictionary setup; afterwards the combo box (if any) gets the items of type iType anew.</summary>
+        public void DictSet(int iType, MyComboBox cb)
+        {
+            using (var f = new valvalio.frm.FrmDictset()) f.ShowDialog();
+            if (cb != null) DictCommbox(iType, cb);
+        }
+
+        /// <summary>Edits the text box's text in the word pad (strTitle its caption).</summary>
+        public void BRedit(string strTitle, TextBox txt, Form parent)
+        {
+            using (var f = new valvalio.frm.FrmWordpad(strTitle, txt.Text, parent))
+                if (f.ShowDialog(parent) == DialogResult.OK) txt.Text = f.RunText;
+        }
+
         /// <summary>Each key a dictionary type, its value the combo box to fill.</summary>
         public void DictCommbox(Hashtable ht)
         {
@@ -143,7 +157,7 @@ namespace valvalio.MyClass
         }
 
         /// <summary>Settings file of a grid's column layout (key strName, number i): lines field,title,width,align.</summary>
-        private static string GridFile(string strName, int i)
+        internal static string GridFile(string strName, int i)
         {
             return ZnGeneral.IniPath("GridSet" + Path.DirectorySeparatorChar + strName + i + ".txt");
         }
@@ -174,6 +188,12 @@ namespace valvalio.MyClass
             File.WriteAllLines(strFile, cols.ConvertAll(c => string.Join(",", c.DataPropertyName.Length > 0 ? c.DataPropertyName : c.Name, c.HeaderText,
                 c.AutoSizeMode == DataGridViewAutoSizeColumnMode.Fill ? "0" : c.Width.ToString(),
                 c.DefaultCellStyle.Alignment == DataGridViewContentAlignment.MiddleCenter ? "居中" : c.DefaultCellStyle.Alignment == DataGridViewContentAlignment.MiddleRight ? "居右" : "居左")).ToArray());
+        }
+
+        /// <summary>Edits the saved column layout strName/i.</summary>
+        public void GridSet(string strName, int i)
+        {
+            using (var f = new valvalio.frm.GridEdit(strName, i)) f.ShowDialog();
         }
 
         /// <summary>The row of table strTable with the ID strId.</summary>

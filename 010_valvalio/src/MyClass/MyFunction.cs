@@ -63,6 +63,12 @@ namespace valvalio.MyClass
             }
         }
 
+        /// <summary>医保直报 right: the system administrator, or an operator holding it.</summary>
+        public static bool IsYbPermissions()
+        {
+            return ZnPublicClass.StrUsLx == "系统管理员" || System.Array.IndexOf(ZnPublicClass.StrMenuQx, "医保直报") >= 0;
+        }
+
         public static void RunFile(string strFile)
         {
             ZnGeneral.RunFile(strFile);

@@ -25,4 +25,10 @@ public partial class SysProc
 	{
 		SysHelp(false, intSxh);
 	}
+
+	/// <summary>The help window: all topics (bAll) or topic intSxh.</summary>
+	public static void SysHelp(bool bAll, int intSxh)
+	{
+		new FrmHelp(bAll, intSxh).Show();
+	}
 }

@@ -17,9 +17,9 @@ public partial class FrmCheckSelect : Form
 
 	private TorbeTro.MyControl.MyPanel myPanel1;
 
-	private MyButtonPelmenia myButtonPelmenia1;
+	private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
 
-	private MyButtonPelmenia myButtonPelmenia2;
+	private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
 
 	private TorbeTro.MyControl.MyPanel myPanel2;
 
@@ -54,5 +54,26 @@ public partial class FrmCheckSelect : Form
 	private void myPanel2_Scroll(object sender, ScrollEventArgs e)
 	{
 		this.Refresh();
+	}
+
+	/// <summary>The options of _strValue (comma-separated) as radio buttons; the box's text checked.</summary>
+	private void FrmCheckSelect_Load(object sender, EventArgs e)
+	{
+		string[] s = _strValue.Split(',');
+		RadioButton[] rb = { radioButton1, radioButton2, radioButton3 };
+		for (int i = 0; i < rb.Length; i++)
+		{
+			rb[i].Visible = i < s.Length;
+			rb[i].Text = i < s.Length ? s[i] : "";
+			rb[i].Checked = rb[i].Visible && rb[i].Text == _textBox.Text;
+		}
+	}
+
+	/// <summary>The chosen option into the box (_intLx 1: added to its text).</summary>
+	private void myButtonPelmenia1_Click(object sender, EventArgs e)
+	{
+		foreach (RadioButton r in new[] { radioButton1, radioButton2, radioButton3 })
+			if (r.Checked) _textBox.Text = _intLx == 1 ? _textBox.Text + r.Text : r.Text;
+		DialogResult = DialogResult.OK;
 	}
 }

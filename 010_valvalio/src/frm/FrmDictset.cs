@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using TorbeTro.MyControl;
-using SylaFen;
 using valvalio.MyClass;
 
 namespace valvalio.frm;
@@ -110,6 +109,81 @@ public partial class FrmDictset : Form
 	/// </summary>
 	private void myDataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
 	{
+		ShowDetail();
+	}
+
+	/// <summary>Dictionary types into the tree (lbid, lbmc) and all items into the grid.</summary>
+	private void RefreshData()
+	{
+		_dtTree = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select lbid, max(lbmc) as lbmc from CF_DICTMX group by lbid order by lbid");
+		_dtMx = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from CF_DICTMX order by lbid, xh");
+		_dtMx.TableName = _strTableMx;
+		treeView1.Nodes.Clear();
+		foreach (DataRow dr in _dtTree.Rows) treeView1.Nodes.Add(dr["lbid"].ToString(), dr["lbid"] + " " + dr["lbmc"]);
+		_bsMx.DataSource = _dtMx;
+		myDataGridView1.DataSource = _bsMx;
+		ShowDetail();
+	}
+
+	/// <summary>The current item in the edit boxes.</summary>
+	private void ShowDetail()
+	{
+		DataRowView drv = _bsMx.Current as DataRowView;
+		MyTextBox[] boxes = { myTextBox1, myTextBox2, myTextBox3, myTextBox4, myTextBox5 };
+		string[] cols = { "bm", "mc", "pym", "wbm", "bz" };
+		for (int i = 0; i < cols.Length; i++) boxes[i].Text = drv == null ? "" : drv[cols[i]].ToString();
+		tNumEditBox1.Text = drv == null ? "" : drv["xh"].ToString();
+	}
+
+	private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
+	{
+		_bsMx.Filter = "lbid=" + e.Node.Name;
+		ShowDetail();
+	}
+
+	/// <summary>A new item of the selected type.</summary>
+	private void toolStripButton2_Click(object sender, EventArgs e)
+	{
+		if (treeView1.SelectedNode == null) return;
+		DataRowView drv = (DataRowView)_bsMx.AddNew();
+		drv["lbid"] = treeView1.SelectedNode.Name;
+		drv["lbmc"] = _dtTree.Rows[treeView1.SelectedNode.Index]["lbmc"];
+		drv.EndEdit();
+		ShowDetail();
+		myTextBox2.Focus();
+	}
+
+	/// <summary>The edit boxes into the current item, saved to CF_DICTMX.</summary>
+	private void toolStripButton3_Click(object sender, EventArgs e)
+	{
+		if (!(_bsMx.Current is DataRowView drv)) return;
+		if (myTextBox2.Text.Trim().Length == 0)
+		{
+			TorbeTro.SelteVia.ZnGeneral.JbMess("名称不能为空！");
+			return;
+		}
+		drv["bm"] = myTextBox1.Text.Trim();
+		drv["mc"] = myTextBox2.Text.Trim();
+		drv["pym"] = myTextBox3.Text.Trim();
+		drv["wbm"] = myTextBox4.Text.Trim();
+		drv["bz"] = myTextBox5.Text.Trim();
+		drv["xh"] = tNumEditBox1.IntValue;
+		drv.EndEdit();
+		_mycommon.FunInsertUpdateAll(_strTableMx, "保存", _dtMx);
+	}
+
+	private void toolStripButton4_Click(object sender, EventArgs e)
+	{
+		if (_bsMx.Current == null || !TorbeTro.SelteVia.ZnGeneral.JbMess("确定要删除当前项目吗？", "yesno")) return;
+		_bsMx.RemoveCurrent();
+		_mycommon.FunInsertUpdateAll(_strTableMx, "删除", _dtMx);
+		ShowDetail();
+	}
+
+	/// <summary>Finds items by name or pinyin code.</summary>
+	private void myTextBox6_TextChanged(object sender, EventArgs e)
+	{
+		_mycommon.BsQuery(myTextBox6.Text, new[] { "mc", "pym", "bm" }, _bsMx);
 		ShowDetail();
 	}
 }

@@ -49,5 +49,13 @@ namespace valvalio.frm
         {
             ConfirmSelect();
         }
+
+        /// <summary>The first column of the chosen row.</summary>
+        private void ConfirmSelect()
+        {
+            if (!(bs.Current is DataRowView drv)) return;
+            StrSelect = drv[0].ToString();
+            DialogResult = DialogResult.OK;
+        }
     }
 }

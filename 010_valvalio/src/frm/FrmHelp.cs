@@ -1,7 +1,6 @@
 using System.Data;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ZnResources;
 using valvalio.MyClass;
 
 namespace valvalio.frm;
@@ -62,5 +61,42 @@ public partial class FrmHelp : Form
 		_intsxh = intSxh;
 		_strType = isType;
 		InitializeComponent();
+	}
+
+	/// <summary>Help topics (sy_help) in the tree by category he_lb; only topic _intsxh when _strType is false.</summary>
+	private void LoadHelp()
+	{
+		_dt.Clear();
+		_dt.Merge(TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql(_strType ? "select * from sy_help order by he_lb, he_sxh" : "select * from sy_help where he_sxh=@n", new[] { new System.Data.SqlClient.SqlParameter("@n", _intsxh) }));
+		_dt.TableName = "sy_help";
+		treeView1.Nodes.Clear();
+		foreach (DataRow dr in _dt.Rows)
+		{
+			string lb = dr[Fielname].ToString();
+			TreeNode tn = treeView1.Nodes[lb] ?? treeView1.Nodes.Add(lb, lb);
+			tn.Nodes.Add(dr["he_sxh"].ToString(), dr["he_bt"].ToString()).Tag = dr;
+		}
+		treeView1.ExpandAll();
+		if (!_strType && treeView1.Nodes.Count > 0) treeView1.SelectedNode = treeView1.Nodes[0].Nodes[0];
+	}
+
+	/// <summary>Shows the text of the selected topic.</summary>
+	private void ShowText(object sender, System.EventArgs e)
+	{
+		DataRow dr = treeView1.SelectedNode?.Tag as DataRow;
+		_strjb = dr == null ? "" : dr["he_bt"].ToString();
+		_strxsnr = dr == null ? "" : dr["he_nr"].ToString().Replace("\n", "\r\n");
+		toolStripLabel2.Text = _strjb;
+		索引内容.Text = _strxsnr;
+	}
+
+	/// <summary>Edits the selected topic, or a new one (bAdd), then reloads.</summary>
+	private void EditHelp(bool bAdd)
+	{
+		DataRow dr = bAdd ? _dt.NewRow() : treeView1.SelectedNode?.Tag as DataRow;
+		if (dr == null) return;
+		if (bAdd && treeView1.SelectedNode != null) dr[Fielname] = (treeView1.SelectedNode.Parent ?? treeView1.SelectedNode).Name;
+		using (var f = new FrmHelpEdit(dr, bAdd ? "ADD" : "CHG"))
+			if (f.ShowDialog(this) == DialogResult.OK) LoadHelp();
 	}
 }

@@ -39,5 +39,27 @@ namespace valvalio.frm
         {
             this.Close();
         }
+
+        private static readonly string[] Cols = { "he_lb", "he_sxh", "he_bt", "he_gjz", "he_nr" };
+
+        private TextBox[] Boxes => new[] { textBox1, textBox2, textBox3, textBox4, textBox5 };
+
+        private void FrmHelpEdit_Load(object sender, EventArgs e)
+        {
+            for (int i = 0; i < Cols.Length; i++) Boxes[i].Text = dr[Cols[i]].ToString();
+        }
+
+        /// <summary>Writes the boxes into the row and saves it to sy_help (runStr ADD: a new topic).</summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (textBox3.Text.Trim().Length == 0)
+            {
+                TorbeTro.SelteVia.ZnGeneral.JbMess("标题不能为空！");
+                return;
+            }
+            for (int i = 0; i < Cols.Length; i++) dr[Cols[i]] = i == 1 ? (object)TorbeTro.SelteVia.ZnGeneral.GetValueInt(textBox2.Text) : Boxes[i].Text;
+            if (runStr == "ADD") dr.Table.Rows.Add(dr);
+            if (new valvalio.MyClass.MyCommon().FunInsertUpdateAll("sy_help", "保存", dr.Table)) DialogResult = DialogResult.OK;
+        }
     }
 }

@@ -63,6 +63,48 @@ namespace valvalio.frm
         {
         }
 
+        /// <summary>Operators of sy_user; departments from their ks.</summary>
+        private void FrmLogin_Load(object sender, EventArgs e)
+        {
+            Text = sCaption;
+            dtable = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from sy_user order by yhdm");
+            foreach (DataRow dr in dtable.Rows)
+                if (!cboDepartment.Items.Contains(dr["ks"].ToString())) cboDepartment.Items.Add(dr["ks"].ToString());
+            if (cboDepartment.Items.Count > 0) cboDepartment.SelectedIndex = 0;
+        }
+
+        /// <summary>The department's operators into the user box.</summary>
+        private void cboDepartment_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cboUser.Items.Clear();
+            foreach (DataRow dr in dtable.Select("ks='" + cboDepartment.Text.Replace("'", "''") + "'")) cboUser.Items.Add(dr["yhxm"].ToString());
+            if (cboUser.Items.Count > 0) cboUser.SelectedIndex = 0;
+        }
+
+        /// <summary>Checks the password and fills the session globals.</summary>
+        private void btnLogin_Click(object sender, EventArgs e)
+        {
+            DataRow[] drs = dtable.Select("ks='" + cboDepartment.Text.Replace("'", "''") + "' and yhxm='" + cboUser.Text.Replace("'", "''") + "'");
+            if (drs.Length == 0 || drs[0]["mm"].ToString() != txtPassword.Text)
+            {
+                ZnGeneral.JbMess("用户名或密码错误，请重新输入！");
+                txtPassword.Focus();
+                return;
+            }
+            ZnPublicClass.StrCzy = drs[0]["yhxm"].ToString();
+            ZnPublicClass.StrUsLx = drs[0]["lx"].ToString();
+            ZnPublicClass.StrKs = drs[0]["ks"].ToString();
+            ZnPublicClass.StrMenuQx = drs[0]["qx"].ToString().Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            ZnPublicClass.StrSysEn = myCommon.IniRead("dbconfig.ini", "SysNameYw", true);
+            DialogResult = DialogResult.OK;
+        }
+
+        private void pnlTop_MouseDown(object sender, MouseEventArgs e)
+        {
+            ReleaseCapture();
+            SendMessage(Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);
+        }
+
         #endregion
         /// <summary>
         /// ReleaseCapture followed by SendMessage with WM_SYSCOMMAND and SC_MOVE + HTCAPTION lets a

@@ -39,5 +39,19 @@ namespace valvalio.frm
         {
             ConfirmStockIn();
         }
+
+        /// <summary>The number typed, or else the chosen row's; _qfieldz titles the number column.</summary>
+        private void ConfirmStockIn()
+        {
+            string s = txtDh.Text.Trim();
+            if (s.Length == 0 && bs.Current is DataRowView drv) s = drv["QFIEL"].ToString();
+            if (s.Length == 0)
+            {
+                TorbeTro.SelteVia.ZnGeneral.JbMess("请输入" + lblDh.Text + "！");
+                return;
+            }
+            StrRun = s;
+            DialogResult = DialogResult.OK;
+        }
     }
 }

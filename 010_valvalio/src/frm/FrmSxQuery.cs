@@ -25,13 +25,13 @@ public partial class FrmSxQuery : Form
 
 	private TorbeTro.MyControl.MyPanel myPanel1;
 
-	private MyButtonPelmenia myButtonPelmenia1;
+	private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
 
-	private MyButtonPelmenia myButtonPelmenia2;
+	private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
 
-	private MyButtonPelmenia myButtonPelmenia3;
+	private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
 
-	private MyButtonPelmenia myButtonPelmenia4;
+	private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
 
 	private MyComboBox myComboBox1;
 

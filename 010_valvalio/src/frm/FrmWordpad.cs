@@ -59,4 +59,19 @@ public partial class FrmWordpad : Form
 		_stext = strText;
 		InitializeComponent();
 	}
+
+	/// <summary>The edited text, once confirmed.</summary>
+	public string RunText => _strText;
+
+	private void toolStripButton1_Click(object sender, System.EventArgs e)
+	{
+		_strText = textBox1.Text;
+		DialogResult = DialogResult.OK;
+	}
+
+	private void SetFont(object sender, System.EventArgs e)
+	{
+		float f = TorbeTro.SelteVia.ZnGeneral.GetValueFloat(toolStripComboBox2.Text);
+		textBox1.Font = new System.Drawing.Font(toolStripComboBox1.Text.Length == 0 ? textBox1.Font.Name : toolStripComboBox1.Text, f > 0 ? f : textBox1.Font.Size);
+	}
 }

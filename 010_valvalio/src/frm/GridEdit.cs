@@ -4,7 +4,6 @@ using TorbeTro.MyControl;
 using valvalio.MyClass;
 using System.Windows.Forms;
 using TorbeTro.SelteVia;
-using ZnResources;
 namespace valvalio.frm;
 
 public partial class GridEdit : Form
@@ -48,5 +47,26 @@ public partial class GridEdit : Form
     private void myButtonPelmenia1_Click(object sender, EventArgs e)
     {
         Close();
+    }
+
+    /// <summary>The saved layout tablename/num (lines field,title,width,align) into the grid.</summary>
+    private void LoadGrid()
+    {
+        num = (int)myNumericUpDown1.Value;
+        string f = MyCommon.GridFile(tablename, num);
+        dataGridView1.Rows.Clear();
+        if (System.IO.File.Exists(f))
+            foreach (string line in System.IO.File.ReadAllLines(f)) dataGridView1.Rows.Add(line.Split(','));
+    }
+
+    private void toolStripButton1_Click(object sender, EventArgs e)
+    {
+        var lines = new System.Collections.Generic.List<string>();
+        foreach (DataGridViewRow r in dataGridView1.Rows)
+            if (!r.IsNewRow) lines.Add(string.Join(",", ZnGeneral.GetValueString(r.Cells[0].Value), ZnGeneral.GetValueString(r.Cells[1].Value), ZnGeneral.GetValueInt(r.Cells[2].Value), ZnGeneral.GetValueString(r.Cells[3].Value)));
+        string f = MyCommon.GridFile(tablename, num);
+        System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(f));
+        System.IO.File.WriteAllLines(f, lines.ToArray());
+        ZnGeneral.JbMess("保存成功！");
     }
 }

@@ -68,7 +68,7 @@ namespace TorbeTro.MyControl
             GetRq(StrString, out d1, out d2);
             dateTimePicker1.Value = d1;
             dateTimePicker2.Value = d2;
-            Value = dateTimePicker1.Text + "～" + dateTimePicker2.Text;
+            Value = dateTimePicker1.Value.ToString(dateTimePicker1.CustomFormat) + "～" + dateTimePicker2.Value.ToString(dateTimePicker2.CustomFormat);
         }
 
         /// <summary>First and last day of a named range (今天, 昨天, 本周, 本月, 上月, 最近五天, 本季, 上季, 近30天).</summary>

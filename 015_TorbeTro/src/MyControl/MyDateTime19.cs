@@ -83,7 +83,7 @@ namespace TorbeTro.MyControl
                 dateTimePicker1.Value = d1;
                 dateTimePicker2.Value = d2.AddDays(1).AddSeconds(-1);
             }
-            Value = dateTimePicker1.Text + "～" + dateTimePicker2.Text;
+            Value = dateTimePicker1.Value.ToString(dateTimePicker1.CustomFormat) + "～" + dateTimePicker2.Value.ToString(dateTimePicker2.CustomFormat);
         }
     }
 }

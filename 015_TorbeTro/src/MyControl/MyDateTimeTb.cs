@@ -82,7 +82,7 @@ namespace TorbeTro.MyControl
                 dateTimePicker1.Value = d2;
             }
             label1.Text = MyCatpionText ?? _mystrRq;
-            Value = StrRq = dateTimePicker1.Text;
+            Value = StrRq = dateTimePicker1.Value.ToString(dateTimePicker1.CustomFormat);
         }
         #endregion
     }

@@ -5,6 +5,9 @@ using System.ComponentModel;
 
 namespace TorbeTro.MyControl
 {
+    /// <summary>The tile was clicked.</summary>
+    public delegate void BtnClickHandle(object sender, EventArgs e);
+
     public partial class MyMetro : System.Windows.Forms.UserControl
     {
         private Panel panel1;

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using TorbeTro.MyControl.MyC1Grid;
 
 namespace TorbeTro.MyControl
 {
@@ -72,5 +71,23 @@ namespace TorbeTro.MyControl
         //定义事件
         public event C1GridSelHandle C1GridSelChange;
         #endregion
+
+        /// <summary>Reads the table's rows (where clause, order, extra fields) into the grid.</summary>
+        public void PageC1GridLoadData(string strWhere, string strOrder, string strFiels)
+        {
+            _PageC1GridstrFiels = strFiels ?? "";
+            _pageC1GridDt = MyDataConnection.MySql.GetDataTable(_PageC1GridstrFiels.Length == 0 ? "*" : "*," + _PageC1GridstrFiels, _pageC1GridstrTableName, strWhere, strOrder);
+            if (_pageC1Gridbs == null) _pageC1Gridbs = new BindingSource();
+            _pageC1Gridbs.DataSource = _pageC1GridDt;
+            GridRef();
+        }
+
+        /// <summary>Binds the grid again with the table's column settings and counts the pages.</summary>
+        public void GridRef()
+        {
+            SelteVia.MyC1GridClass.GetC1FlexGrid(myC1FlexGrid1, _pageC1Gridbs, _pageC1GridstrTableName);
+            pagerControl1.RecordCount = _pageC1Gridbs == null ? 0 : _pageC1Gridbs.Count;
+            pagerControl1.Bind();
+        }
     }
 }

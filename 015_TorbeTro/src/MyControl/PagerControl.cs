@@ -45,6 +45,7 @@ namespace TorbeTro.MyControl
         /// </summary>
         public virtual int PageIndex
         {
+            get { return m_PageIndex; } // mended: the change event reads the page number
             set { m_PageIndex = value; }
         }
         /// <summary>
@@ -69,5 +70,21 @@ namespace TorbeTro.MyControl
             get { return m_PageCount; }
         }
         #endregion
+
+        /// <summary>Works out the pages of RecordCount rows and shows them; raises OnPageChanged.</summary>
+        public void Bind()
+        {
+            int size = PageSize > 0 ? PageSize : m_PageSize;
+            m_PageCount = Math.Max(1, (m_RecordCount + size - 1) / size);
+            m_PageIndex = Math.Max(1, Math.Min(m_PageIndex, m_PageCount));
+            label1.Text = string.Format("共{0}条  第{1}/{2}页", m_RecordCount, m_PageIndex, m_PageCount);
+            OnPageChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        private void GoPage(int i)
+        {
+            m_PageIndex = i;
+            Bind();
+        }
     }
 }

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using TorbeTro.MyDataConnection;
 using TorbeTro.MyControl;
-using TorbeTro.EvbeRel;
 
 namespace TorbeTro.SelteVia
 {

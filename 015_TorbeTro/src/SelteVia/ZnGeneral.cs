@@ -15,6 +15,13 @@ namespace TorbeTro.SelteVia
         private static void old_acctor_mc()
         {
             _dtSyprt = null;
+            // the DES key of the encrypted settings values (ZnDecryptDesEncryptDes): a setting of this project
+            _pasKeys = new byte[] { 0x5A, 0x6E, 0x48, 0x69, 0x73, 0x32, 0x30, 0x31 };
+        }
+
+        internal static byte[] PasKeys
+        {
+            get { return _pasKeys; }
         }
 
         /// <summary>Full path of a settings file kept beside the program.</summary>

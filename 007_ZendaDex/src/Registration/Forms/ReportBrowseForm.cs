@@ -12,21 +12,21 @@ namespace Registration.Forms
 {
 public partial class ReportBrowseForm : DockContent
 {
-	private MyPanel panelTop;
+	private TorbeTro.MyControl.MyPanel panelTop;
 
-	private MyPanel panelBottom;
+	private TorbeTro.MyControl.MyPanel panelBottom;
 
 	private MyDataGridView dataGridView;
 
-	private valvalio.MyContral.MyButtonPelmenia btnRefresh;
+	private TorbeTro.MyControl.MyButtonPelmenia btnRefresh;
 
-	private valvalio.MyContral.MyButtonPelmenia btnAdd;
+	private TorbeTro.MyControl.MyButtonPelmenia btnAdd;
 
-	private valvalio.MyContral.MyButtonPelmenia btnEdit;
+	private TorbeTro.MyControl.MyButtonPelmenia btnEdit;
 
-	private valvalio.MyContral.MyButtonPelmenia btnDelete;
+	private TorbeTro.MyControl.MyButtonPelmenia btnDelete;
 
-	private valvalio.MyContral.MyButtonPelmenia btnClose;
+	private TorbeTro.MyControl.MyButtonPelmenia btnClose;
 
 	/// <summary>
 	/// Created once per form instance and never reassigned.

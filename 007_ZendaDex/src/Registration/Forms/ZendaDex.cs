@@ -14,17 +14,17 @@ namespace Registration.Forms {
         private readonly DataTable _dataTable;
         private readonly DataRow _dataRow;
         private readonly string _mode;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private MyButtonPelmenia myButtonPelmenia1;
-        private MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         private Label label1;
         private Label label2;
         private Label label3;
         private Label label4;
         private Label label5;
         private Label label6;
-        private MyButtonPelmenia myButtonPelmenia3;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
         private Label label7;
         private Label label8;
         private Label label9;
@@ -492,7 +492,7 @@ namespace ZendaDex.Frm {
 
     public partial class CzdhForm : DockContent {
         private readonly FrmZnMain _mainForm;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private Panel panel1;
         private PictureBox jbhelp;
         private PictureBox jbclose;

@@ -13,10 +13,10 @@ namespace ZendaDex.EditForms
         private readonly System.Data.DataTable _TbItem;
         private readonly string _strArg5;
         private readonly string _strArg6;
-        private BraraRen.MyContral.MyPanel panel1;
-        private BraraRen.MyContral.MyPanel panel2;
-        private valvalio.MyContral.MyButtonPelmenia btnSave;
-        private valvalio.MyContral.MyButtonPelmenia btnClose;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
+        private TorbeTro.MyControl.MyButtonPelmenia btnSave;
+        private TorbeTro.MyControl.MyButtonPelmenia btnClose;
         private Label label1;
         private Label label2;
         private valvalio.MyContral.MyNumericUpDown numericUpDown1;

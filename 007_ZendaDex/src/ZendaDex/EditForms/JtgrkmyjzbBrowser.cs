@@ -7,7 +7,7 @@ namespace ZendaDex.EditForms
 {
     public partial class JtgrkmyjzbBrowser : DockContent
     {
-        private BraraRen.MyContral.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel1;
         private BraraRen.MyContral.MyDataGridView Gv;
         private ToolStrip toolStrip1;
         private ToolStripButton toolStripButton1;

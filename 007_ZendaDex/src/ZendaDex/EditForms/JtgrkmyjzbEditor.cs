@@ -11,10 +11,10 @@ namespace ZendaDex.EditForms
         private readonly System.Data.DataRow _row;
         private readonly DataTable _dt;
         private readonly System.Data.DataRow _parentRow;
-        private BraraRen.MyContral.MyPanel panel1;
-        private BraraRen.MyContral.MyPanel panel2;
-        private valvalio.MyContral.MyButtonPelmenia btnSave;
-        private valvalio.MyContral.MyButtonPelmenia btnClose;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
+        private TorbeTro.MyControl.MyButtonPelmenia btnSave;
+        private TorbeTro.MyControl.MyButtonPelmenia btnClose;
         private TorbeTro.MyControl.MyDateTimePicker dtJzsj;
         private Label label1;
         private TorbeTro.MyControl.MyTextBox textBox1;

@@ -9,14 +9,14 @@ namespace ZendaDex.EditForms
     public partial class JtgrkmyymbBrowser : DockContent
     {
         private DataTable _dtList;
-        private BraraRen.MyContral.MyPanel panelTop;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private valvalio.MyContral.MyButtonPelmenia button3;
-        private valvalio.MyContral.MyButtonPelmenia button4;
-        private valvalio.MyContral.MyButtonPelmenia button5;
+        private TorbeTro.MyControl.MyPanel panelTop;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyButtonPelmenia button4;
+        private TorbeTro.MyControl.MyButtonPelmenia button5;
         private Label label1;
-        private BraraRen.MyContral.MyPanel panelQuery;
+        private TorbeTro.MyControl.MyPanel panelQuery;
         private TorbeTro.MyControl.MyComboBox coboCxlx;
         private SplitContainer splitContainer1;
         private TextBox txtCxnr;

@@ -16,10 +16,10 @@ namespace ZendaDex.EditForms
         private System.Data.DataRow _row;
         private readonly string _strState;
         private string _strId;
-        private BraraRen.MyContral.MyPanel panel1;
-        private BraraRen.MyContral.MyPanel panel2;
-        private valvalio.MyContral.MyButtonPelmenia btnSave;
-        private valvalio.MyContral.MyButtonPelmenia btnClose;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
+        private TorbeTro.MyControl.MyButtonPelmenia btnSave;
+        private TorbeTro.MyControl.MyButtonPelmenia btnClose;
         private Label label1;
         private TorbeTro.MyControl.MyTextBox textBox1;
         private TorbeTro.MyControl.MyTextBox textBox2;

@@ -21,7 +21,7 @@ namespace ZendaDex.FnbjForms
         private DataTable myDataTable = new DataTable();
         private BindingSource myBindingSource = new BindingSource();
         private System.ComponentModel.IContainer components = null;
-        private BraraRen.MyContral.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel1;
         private BraraRen.MyContral.MyDataGridView myDataGridView1;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton btnNewRecord;

@@ -26,7 +26,7 @@ namespace ZendaDex.FnbjForms
 
         private System.ComponentModel.IContainer components = null;
 
-        private BraraRen.MyContral.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel1;
         private BraraRen.MyContral.MyDataGridView dataGridView1;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton toolStripButton1;
@@ -41,9 +41,9 @@ namespace ZendaDex.FnbjForms
         private System.Windows.Forms.ToolStripStatusLabel statusLabel1;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.SplitContainer splitContainer2;
-        private BraraRen.MyContral.MyPanel panel2;
-        private BraraRen.MyContral.MyPanel panel3;
-        private BraraRen.MyContral.MyPanel panel4;
+        private TorbeTro.MyControl.MyPanel panel2;
+        private TorbeTro.MyControl.MyPanel panel3;
+        private TorbeTro.MyControl.MyPanel panel4;
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox textBox1;
@@ -53,7 +53,7 @@ namespace ZendaDex.FnbjForms
         private valvalio.MyContral.MyNumericUpDown numericUpDown1;
         private valvalio.MyContral.MyNumericUpDown numericUpDown2;
         private System.Windows.Forms.Label label3;
-        private BraraRen.MyContral.MyPanel panel5;
+        private TorbeTro.MyControl.MyPanel panel5;
         private System.Windows.Forms.Label label4;
         private TorbeTro.MyControl.MyComboBox comboBox1;
         private System.Windows.Forms.Label label5;

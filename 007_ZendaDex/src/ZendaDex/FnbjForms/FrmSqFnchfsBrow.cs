@@ -20,7 +20,7 @@ namespace ZendaDex.FnbjForms
         private DataTable myDataTable = new DataTable();
         private BindingSource myBindingSource = new BindingSource();
         private System.ComponentModel.IContainer components = null;
-        private BraraRen.MyContral.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel1;
         private BraraRen.MyContral.MyDataGridView myDataGridView1;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;

@@ -25,11 +25,11 @@ namespace ZendaDex.FnbjForms
         private readonly HealthExamForm myModel = new HealthExamForm();
         private readonly MyCommon myCommon = new MyCommon();
         private System.ComponentModel.IContainer components = null;
-        private MyPanel myPanel1;
-        private MyPanel myPanel2;
-        private MyButtonPelmenia btnClose;
-        private MyButtonPelmenia btnSet;
-        private MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia btnClose;
+        private TorbeTro.MyControl.MyButtonPelmenia btnSet;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private Label label1;
         private TorbeTro.MyControl.MyComboBox cb_ChfsXh;
         private Label label3;
@@ -45,7 +45,7 @@ namespace ZendaDex.FnbjForms
         private Label label6;
         private TorbeTro.MyControl.MyTextBox txtBz;
         private Label label7;
-        private MyButtonPelmenia btnHelp;
+        private TorbeTro.MyControl.MyButtonPelmenia btnHelp;
         private TorbeTro.MyControl.MyComboBox cb_Cyqk;
         private Label label11;
         private TorbeTro.MyControl.MyComboBox cb_Blsm;

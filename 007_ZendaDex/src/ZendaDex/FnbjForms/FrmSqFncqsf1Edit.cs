@@ -43,11 +43,11 @@ namespace ZendaDex.FnbjForms
 
         private System.ComponentModel.IContainer components = null;
 
-        private BraraRen.MyContral.MyPanel panel1;
-        private BraraRen.MyContral.MyPanel panel2;
-        private valvalio.MyContral.MyButtonPelmenia myButton1;
-        private valvalio.MyContral.MyButtonPelmenia myButton2;
-        private BraraRen.MyContral.MyPanel panel3;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton2;
+        private TorbeTro.MyControl.MyPanel panel3;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private TorbeTro.MyControl.MyTextBox textBox1;
@@ -159,7 +159,7 @@ namespace ZendaDex.FnbjForms
         private System.Windows.Forms.Label label61;
         private TorbeTro.MyControl.MyComboBox comboBox17;
         private System.Windows.Forms.Label label62;
-        private valvalio.MyContral.MyButtonPelmenia myButton3;
+        private TorbeTro.MyControl.MyButtonPelmenia myButton3;
         private valvalio.MyContral.MyNumericUpDown numericUpDown1;
         private valvalio.MyContral.MyNumericUpDown numericUpDown2;
         private valvalio.MyContral.MyNumericUpDown numericUpDown3;

@@ -23,12 +23,12 @@ namespace ZendaDex.FnbjForms
         private string myRzxh;
         private readonly ReceiptService myBll = new ReceiptService();
         private readonly PregnancyCheckupForm2 myModel = new PregnancyCheckupForm2();
-        private MyButtonPelmenia btnOk, btnAgain;
+        private TorbeTro.MyControl.MyButtonPelmenia btnOk, btnAgain;
         private readonly MyCommon myCommon = new MyCommon();
         private System.ComponentModel.IContainer components = null;
-        private MyPanel panel1;
-        private MyPanel panel2;
-        private MyPanel panel3;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
+        private TorbeTro.MyControl.MyPanel panel3;
         private Label label6;
         private Label label7;
         private TorbeTro.MyControl.MyTextBox txtGrid;
@@ -80,7 +80,7 @@ namespace ZendaDex.FnbjForms
         private Label label12;
         private Label label13;
         private Label label14;
-        private MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
         /// <summary>
         /// Parameter order differs from the other edit dialogs: table first, then flag, master row,
         /// current row and rzxh. Callers copying from the other forms must reorder the arguments.

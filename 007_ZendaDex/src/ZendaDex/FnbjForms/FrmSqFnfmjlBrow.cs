@@ -27,7 +27,7 @@ namespace ZendaDex.FnbjForms
 
         private System.ComponentModel.IContainer components = null;
 
-        private BraraRen.MyContral.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel1;
         private BraraRen.MyContral.MyDataGridView dataGridView1;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton toolStripButton1;

@@ -31,12 +31,12 @@ namespace ZendaDex.FnbjForms
         /// reuse it rather than start from a fresh object.
         /// </summary>
         private readonly InventionRecord myModel = new InventionRecord();
-        private MyButtonPelmenia btnOk, btnAgain;
+        private TorbeTro.MyControl.MyButtonPelmenia btnOk, btnAgain;
         private readonly MyCommon myCommon = new MyCommon();
         private System.ComponentModel.IContainer components = null;
-        private MyPanel myPanel1;
-        private MyPanel myPanel2;
-        private MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private Label lbNd;
         private Label lbGbmc;
         private TorbeTro.MyControl.MyTextBox txtSid;

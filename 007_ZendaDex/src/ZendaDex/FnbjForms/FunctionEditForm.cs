@@ -36,10 +36,10 @@ namespace ZendaDex.FnbjForms
         /// 必须的设计器变量
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private MyPanel panel1;
-        private MyPanel panel2;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
         private System.Windows.Forms.Label label1;
         private TorbeTro.MyControl.MyTextBox textBox1;
         private System.Windows.Forms.Label label2;
@@ -100,7 +100,7 @@ namespace ZendaDex.FnbjForms
         private System.Windows.Forms.Label label31;
         private System.Windows.Forms.Label label32;
         private System.Windows.Forms.Label label33;
-        private valvalio.MyContral.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
         private TorbeTro.MyControl.MyComboBox comboBox15;
         private TorbeTro.MyControl.MyComboBox comboBox16;
         /// <summary>

@@ -30,10 +30,10 @@ namespace ZendaDex.FnbjForms
         private readonly BasicInformation myModel = new BasicInformation();
         private readonly MyCommon myCommon = new MyCommon();
         private System.ComponentModel.IContainer components = null;
-        private MyPanel panel1;
-        private MyPanel myPanel1;
-        private MyButtonPelmenia btnSave;
-        private MyPanel panel2;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyButtonPelmenia btnSave;
+        private TorbeTro.MyControl.MyPanel panel2;
         private Label label1;
         private TorbeTro.MyControl.MyTextBox txtSid;
         private Label label2;
@@ -70,7 +70,7 @@ namespace ZendaDex.FnbjForms
         private TorbeTro.MyControl.MyComboBox cb_SsdjX;
         private Label label23;
         private System.Windows.Forms.Button btnSet;
-        private MyPanel groupBox1;
+        private TorbeTro.MyControl.MyPanel groupBox1;
         private Label label14;
         private Label label16;
         private Label label18;

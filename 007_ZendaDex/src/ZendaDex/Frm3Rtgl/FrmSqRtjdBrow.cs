@@ -35,7 +35,7 @@ namespace ZendaDex.Frm3Rtgl
         /// 必须的设计器变量
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel1;
         private MyDataGridView dataGridView1;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton toolStripButton1;
@@ -50,9 +50,9 @@ namespace ZendaDex.Frm3Rtgl
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.SplitContainer splitContainer2;
-        private MyPanel panel2;
-        private MyPanel panel3;
-        private MyPanel panel4;
+        private TorbeTro.MyControl.MyPanel panel2;
+        private TorbeTro.MyControl.MyPanel panel3;
+        private TorbeTro.MyControl.MyPanel panel4;
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox textBox1;
@@ -62,7 +62,7 @@ namespace ZendaDex.Frm3Rtgl
         private valvalio.MyContral.MyNumericUpDown numericUpDown1;
         private valvalio.MyContral.MyNumericUpDown numericUpDown2;
         private System.Windows.Forms.Label label3;
-        private MyPanel panel5;
+        private TorbeTro.MyControl.MyPanel panel5;
         private System.Windows.Forms.Label label4;
         private TorbeTro.MyControl.MyComboBox comboBox1;
         private System.Windows.Forms.Label label5;

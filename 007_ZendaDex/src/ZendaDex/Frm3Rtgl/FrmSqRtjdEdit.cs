@@ -37,20 +37,20 @@ namespace ZendaDex.Frm3Rtgl
         /// 必须的设计器变量
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private MyPanel panel1;
-        private MyPanel panel2;
-        private valvalio.MyContral.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
         private System.Windows.Forms.Label label1;
         private TorbeTro.MyControl.MyComboBox comboBox1;
         private System.Windows.Forms.Label label2;
         private TorbeTro.MyControl.MyTextBox textBox1;
         private System.Windows.Forms.Label label3;
         private TorbeTro.MyControl.MyTextBox textBox2;
-        private MyPanel panel3;
+        private TorbeTro.MyControl.MyPanel panel3;
         private TorbeTro.MyControl.MyDateTimePicker dateTimePicker1;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Button button2;
-        private MyPanel panel4;
+        private TorbeTro.MyControl.MyPanel panel4;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label7;

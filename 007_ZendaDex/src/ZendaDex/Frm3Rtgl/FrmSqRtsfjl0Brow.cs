@@ -38,7 +38,7 @@ namespace ZendaDex.Frm3Rtgl
         /// 必须的设计器变量
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel1;
         private MyDataGridView dataGridView1;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton toolStripButton1;

@@ -49,11 +49,11 @@ namespace ZendaDex.Frm3Rtgl
         /// 必须的设计器变量
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private MyPanel panel1;
-        private MyPanel panel2;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private MyPanel panel3;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyPanel panel3;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
@@ -154,7 +154,7 @@ namespace ZendaDex.Frm3Rtgl
         /// <summary>
         /// The controls listed above are null until InitializeComponent has run.
         /// </summary>
-        private valvalio.MyContral.MyButtonPelmenia button4;
+        private TorbeTro.MyControl.MyButtonPelmenia button4;
 
         /// <summary>
         /// 构造函数初始化设置参数：为workshopCode、editMode、sourceRow、dataRow、dataTable赋值。

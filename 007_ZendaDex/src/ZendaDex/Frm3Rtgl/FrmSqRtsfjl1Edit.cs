@@ -32,11 +32,11 @@ namespace ZendaDex.Frm3Rtgl
         private readonly MyCommon myCom = new MyCommon();
 
         private IContainer components = null;
-        private MyPanel panelHead;
-        private MyPanel panelFoot;
-        private MyButtonPelmenia butCancel;
-        private MyButtonPelmenia butEnter;
-        private MyPanel panelText;
+        private TorbeTro.MyControl.MyPanel panelHead;
+        private TorbeTro.MyControl.MyPanel panelFoot;
+        private TorbeTro.MyControl.MyButtonPelmenia butCancel;
+        private TorbeTro.MyControl.MyButtonPelmenia butEnter;
+        private TorbeTro.MyControl.MyPanel panelText;
         private MyComboBox cmbRyxb;
         private Label label_inHealthDate;
         private Label label_patientName;
@@ -92,7 +92,7 @@ namespace ZendaDex.Frm3Rtgl
         private Label label_xxhjwzyj;
         private MyComboBox cmbXxhjwzy;
         private Label label_fxhwjnfs;
-        private MyButtonPelmenia butHelp;
+        private TorbeTro.MyControl.MyButtonPelmenia butHelp;
         /// <summary>
         /// Stores the caller's table, row and names before building controls; the row arguments may
         /// refer to a record being edited.

@@ -29,7 +29,7 @@ namespace ZendaDex.Frm3Rtgl
         private readonly string _strRight;
         
         private IContainer components = null;
-        private MyPanel panelHead;
+        private TorbeTro.MyControl.MyPanel panelHead;
         private MyDataGridView splitContainer_mian;
         private ToolStrip toolStripMain;
         private ToolStripButton tsbNew;

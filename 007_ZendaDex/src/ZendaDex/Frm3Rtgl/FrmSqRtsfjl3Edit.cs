@@ -32,12 +32,12 @@ namespace ZendaDex.Frm3Rtgl
         private readonly MyCommon myCom = new MyCommon();
 
         private IContainer components = null;
-        private MyPanel panelHead;
-        private MyPanel panelFoot;
-        private MyButtonPelmenia butCancel;
-        private MyButtonPelmenia butEnter;
-        private MyButtonPelmenia butHelp;
-        private MyPanel panelBlock111;
+        private TorbeTro.MyControl.MyPanel panelHead;
+        private TorbeTro.MyControl.MyPanel panelFoot;
+        private TorbeTro.MyControl.MyButtonPelmenia butCancel;
+        private TorbeTro.MyControl.MyButtonPelmenia butEnter;
+        private TorbeTro.MyControl.MyButtonPelmenia butHelp;
+        private TorbeTro.MyControl.MyPanel panelBlock111;
         private Button button_chooseUserUseCardCode;
         private MyComboBox cmbSyshrylx;
         private Label label_EquipmentInspectionCompany;

@@ -16,10 +16,10 @@ namespace ZendaDex.FrmSQ
         private readonly DataRow drca0lb;
         private readonly DataTable dt;
         private readonly string FormTitle;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmeniaOk;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmeniaCancel;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmeniaOk;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmeniaCancel;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;

@@ -12,11 +12,11 @@ namespace ZendaDex.FrmSQ
         readonly string _strSqid;
         readonly DataRow _row;
         readonly string _strRunMode;
-        BraraRen.MyContral.MyPanel panel1;
-        BraraRen.MyContral.MyPanel panel2;
-        valvalio.MyContral.MyButtonPelmenia buttonPelmenia1;
-        valvalio.MyContral.MyButtonPelmenia buttonPelmenia2;
-        BraraRen.MyContral.MyPanel panel3;
+        TorbeTro.MyControl.MyPanel panel1;
+        TorbeTro.MyControl.MyPanel panel2;
+        TorbeTro.MyControl.MyButtonPelmenia buttonPelmenia1;
+        TorbeTro.MyControl.MyButtonPelmenia buttonPelmenia2;
+        TorbeTro.MyControl.MyPanel panel3;
         Label label1;
         TorbeTro.MyControl.MyComboBox comboBox1;
         Label label2;
@@ -97,5 +97,26 @@ namespace ZendaDex.FrmSQ
         {
             dateTimePicker2.Focus();
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            SqBind.Show(this, _rowMessage);
+        }
+
+        /// <summary>Saves the register card of the person (new when no row was given).</summary>
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            SqBind.Fill(this, _sqMbmxzqg, _rowMessage);
+            _sqMbmxzqg.sq_sfdm = _strSqid;
+            _sqMbmxzqg.jbmc = "慢性支气管炎";
+            if (_rowMessage == null) _sqMbmxzqgBll.Add(_sqMbmxzqg); else _sqMbmxzqgBll.Update(_sqMbmxzqg);
+            DialogResult = DialogResult.OK;
+        }
+
+        private void CloseForm(object sender, EventArgs e)
+        {
+            Close();
+        }
+
     }
 }

@@ -2,12 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using TorbeTro.AuthorityUse;
 using valvalio.MyClass;
-using TorbeTro.TsManagement.TsManagementClass;
 using TorbeTro.SelteVia;
 using ZendaDex.Logic;
-using ZendaDex.FrmTs;
 using App.Model;
 
 
@@ -29,15 +26,15 @@ namespace ZendaDex.FrmSQ
         #endregion
         #region 控件
      private BraraRen.MyContral.MyDataGridView dataGridViewTjqk;
-     private BraraRen.MyContral.MyPanel panel1;
-     private BraraRen.MyContral.MyPanel panel2;
-     private BraraRen.MyContral.MyPanel panel3;
-     private BraraRen.MyContral.MyPanel panel4;
-     private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-     private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-     private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
-     private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
-     private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
+     private TorbeTro.MyControl.MyPanel panel1;
+     private TorbeTro.MyControl.MyPanel panel2;
+     private TorbeTro.MyControl.MyPanel panel3;
+     private TorbeTro.MyControl.MyPanel panel4;
+     private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+     private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+     private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
+     private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
+     private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia5;
      private IContainer components = null;
         #endregion
         #region 初始

@@ -18,10 +18,10 @@ namespace ZendaDex.FrmSQ
         private readonly string InfoFrom;
         private readonly DataRow drA;
         private readonly string FormTitle;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmeniaOk;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmeniaCancel;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmeniaOk;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmeniaCancel;
         private System.Windows.Forms.Label label1;
         private TorbeTro.MyControl.MyTextBox myTextBox1;
         private System.Windows.Forms.Label label2;
@@ -109,7 +109,7 @@ namespace ZendaDex.FrmSQ
         private System.Windows.Forms.Label label48;
         private System.Windows.Forms.Label label49;
         private TorbeTro.MyControl.MyComboBox myComboBox29;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         /// <summary>
         /// The service is constructed with the form, and its constructor requests a repository from
         /// the factory, so every opening of this form makes that factory call once.

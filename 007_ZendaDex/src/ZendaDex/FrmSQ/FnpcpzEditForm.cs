@@ -18,10 +18,10 @@ namespace ZendaDex.FrmSQ
         private readonly string InfoFrom;
         private readonly DataRow drA;
         private readonly string FormTitle;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmeniaOk;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmeniaCancel;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmeniaOk;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmeniaCancel;
         private System.Windows.Forms.Label label1;
         private TorbeTro.MyControl.MyTextBox myTextBox1;
         private System.Windows.Forms.Label label2;
@@ -77,7 +77,7 @@ namespace ZendaDex.FrmSQ
         private System.Windows.Forms.Label label30;
         private TorbeTro.MyControl.MyComboBox myComboBox19;
         private System.Windows.Forms.Label label31;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         /// <summary>
         /// Constructing the service requests a repository from the factory, once per form instance.
         /// </summary>

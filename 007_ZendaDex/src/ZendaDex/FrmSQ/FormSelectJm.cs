@@ -3,12 +3,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using System.Diagnostics;
-using TorbeTro.AuthorityUse.AuthorityClass;
-using TorbeTro.AuthorityUse;
-using TorbeTro.MySql.MySqlClass;
 using valvalio.MyClass;
 using TorbeTro.SelteVia;
-using TorbeTro.Sql.Sel;
 using C1.Win.C1FlexGrid;
 
 namespace ZendaDex.FrmSQ
@@ -25,9 +21,9 @@ namespace ZendaDex.FrmSQ
      string connJm;//查询条件
         #endregion
         #region 控件
-     private BraraRen.MyContral.MyPanel panel1;
+     private TorbeTro.MyControl.MyPanel panel1;
      private BraraRen.MyContral.MyDataGridView dataGridViewSelectJm;
-     private BraraRen.MyContral.MyPanel panel2;
+     private TorbeTro.MyControl.MyPanel panel2;
      private Label label1;
      private TextBox textBoxXm;
      private TorbeTro.MyControl.MyComboBox comboBoxLb;

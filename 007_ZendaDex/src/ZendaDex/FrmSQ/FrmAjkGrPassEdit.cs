@@ -11,8 +11,8 @@ namespace ZendaDex.FrmSQ
     public partial class FrmAjkGrPassEdit : Form
     {
         private DataRow row;
-        private BraraRen.MyContral.MyPanel panel1;
-        private BraraRen.MyContral.MyPanel panel2;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
         private Label label1;
         private Label label2;
         private Label label3;
@@ -20,8 +20,8 @@ namespace ZendaDex.FrmSQ
         private MyTextBox textBox1;
         private MyTextBox textBox2;
         private Label label5;
-        private MyButtonPelmenia button1;
-        private MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
         private Label label6;
         private Label label7;
         private MyTextBox textBox3;

@@ -24,7 +24,7 @@ namespace ZendaDex.FrmSQ
 
         private TextBox textBox1;
         private SplitContainer splitContainer1;
-        private BraraRen.MyContral.MyPanel myPanel1, myPanel2, myPanel3, myPanel4, myPanel5;
+        private TorbeTro.MyControl.MyPanel myPanel1, myPanel2, myPanel3, myPanel4, myPanel5;
         private Label label1, label2, label3, label4, label5;
         private BraraRen.MyContral.MyTabControl tabControl1;
         private TabPage tabPage1, tabPage2, TabPage3;

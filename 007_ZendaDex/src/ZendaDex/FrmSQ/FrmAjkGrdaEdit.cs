@@ -42,9 +42,9 @@ namespace ZendaDex.FrmSQ
         private TorbeTro.MyControl.MyTextBox textBox1, textBox2, textBox3, textBox4, textBox5,
             textBox6, textBox7, textBox8, textBox9, textBox10;
         private TextBox textBox11, textBox12, textBox13, textBox14;
-        private BraraRen.MyContral.MyPanel myPanel1, panelDetail, myPanel2, myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel1, panelDetail, myPanel2, myPanel3;
         private Panel panel1;
-        private valvalio.MyContral.MyButtonPelmenia buttonPelmenia1, buttonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia buttonPelmenia1, buttonPelmenia2;
         private valvalio.MyContral.MyMaskedTextBox maskedTextBox1;
         private valvalio.MyContral.MyPictureBox pictureBox1;
         private valvalio.MyContral.MyNumericUpDown numericUpDown1, numericUpDown2, numericUpDown3,

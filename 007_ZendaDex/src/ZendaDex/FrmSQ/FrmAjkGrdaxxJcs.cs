@@ -15,7 +15,7 @@ namespace ZendaDex.FrmSQ
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private string _runStrXx;
 
-        private BraraRen.MyContral.MyPanel myPanel1, myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel1, myPanel2;
         private Label label1, label2, label3, label4, label5, label6;
         private TorbeTro.MyControl.MyTextBox textBox1;
         private Button button1, button2, button3, button4, button5, button6;

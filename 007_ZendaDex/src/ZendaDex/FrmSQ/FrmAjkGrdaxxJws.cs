@@ -19,7 +19,7 @@ namespace ZendaDex.FrmSQ
         /// </summary>
         public string RunStrXx { get => s_RunStrXx; set => s_RunStrXx = value; }
 
-        private BraraRen.MyContral.MyPanel myPanel1, myPanel2, myPanel3, myPanel4;
+        private TorbeTro.MyControl.MyPanel myPanel1, myPanel2, myPanel3, myPanel4;
         private CheckBox checkBox1, checkBox2, checkBox3, checkBox4, checkBox5, checkBox6, checkBox7, checkBox8,
             checkBox9, checkBox10, checkBox11, checkBox12, checkBox13, checkBox14, checkBox15, checkBox16,
             checkBox17, checkBox18, checkBox19, checkBox20, checkBox21, checkBox22, checkBox23, checkBox24,

@@ -15,7 +15,7 @@ namespace ZendaDex.FrmSQ
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private string _runStrXx;
 
-        private BraraRen.MyContral.MyPanel myPanel1, myPanel2, myPanel3, myPanel4, myPanel5, myPanel6, myPanel7;
+        private TorbeTro.MyControl.MyPanel myPanel1, myPanel2, myPanel3, myPanel4, myPanel5, myPanel6, myPanel7;
         private CheckBox checkBox1, checkBox2, checkBox3, checkBox4, checkBox5, checkBox6;
         private valvalio.MyContral.MyNumericUpDown numericUpDown1, numericUpDown2, numericUpDown3, numericUpDown4,
             numericUpDown5, numericUpDown6, numericUpDown7, numericUpDown8;

@@ -16,11 +16,11 @@ namespace ZendaDex.FrmSQ
         /// Starts null; no table is created at construction.
         /// </summary>
         private DataTable menu02t;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ImageList imageList1;
         private System.Windows.Forms.TextBox txtQueryJtbh;

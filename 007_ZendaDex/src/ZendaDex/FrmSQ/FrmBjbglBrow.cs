@@ -18,15 +18,15 @@ namespace ZendaDex.FrmSQ
           private System.Data.DataRow dRow;
           private string tableName;
           private BraraRen.MyContral.MyDataGridView dataGrid1;
-          private BraraRen.MyContral.MyPanel myPanel1;
-          private BraraRen.MyContral.MyPanel myPanel2;
-          private BraraRen.MyContral.MyPanel myPanel3;
-          private BraraRen.MyContral.MyPanel myPanel4;
-          private valvalio.MyContral.MyButtonPelmenia button1;
-          private valvalio.MyContral.MyButtonPelmenia button2;
-          private valvalio.MyContral.MyButtonPelmenia button3;
-          private valvalio.MyContral.MyButtonPelmenia button4;
-          private valvalio.MyContral.MyButtonPelmenia button5;
+          private TorbeTro.MyControl.MyPanel myPanel1;
+          private TorbeTro.MyControl.MyPanel myPanel2;
+          private TorbeTro.MyControl.MyPanel myPanel3;
+          private TorbeTro.MyControl.MyPanel myPanel4;
+          private TorbeTro.MyControl.MyButtonPelmenia button1;
+          private TorbeTro.MyControl.MyButtonPelmenia button2;
+          private TorbeTro.MyControl.MyButtonPelmenia button3;
+          private TorbeTro.MyControl.MyButtonPelmenia button4;
+          private TorbeTro.MyControl.MyButtonPelmenia button5;
           private System.ComponentModel.IContainer components = null;
 
           /// <summary>
@@ -65,5 +65,48 @@ namespace ZendaDex.FrmSQ
           {
                this.ShowDetail(sender, e);
           }
+
+        /// <summary>Lists the person's records (sq_sfdm of the row given).</summary>
+        private void LoadData()
+        {
+            DtOrder = oSQ5.GetTable(SqBind.Where("sq_sfdm", dRow["sq_sfdm"]));
+            bsMainMessage.DataSource = DtOrder;
+            dataGrid1.DataSource = bsMainMessage;
+        }
+
+        /// <summary>Opens the edit window on the row (a new record when null); lists again after a save.</summary>
+        private void OpenEdit(DataRow dr)
+        {
+            if (new FrmBjbglEditqt(DtOrder, dRow, tableName, dr, tableName).ShowDialog() == DialogResult.OK) LoadData();
+        }
+
+        private void AddRecord(object sender, EventArgs e)
+        {
+            OpenEdit(null);
+        }
+
+        private void EditRecord(object sender, EventArgs e)
+        {
+            if (bsMainMessage.Current != null) OpenEdit(((DataRowView)bsMainMessage.Current).Row);
+        }
+
+        private void DeleteRecord(object sender, EventArgs e)
+        {
+            if (bsMainMessage.Current != null && TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除当前记录吗？", "yesno"))
+            {
+                oSQ5.Delete((int)((DataRowView)bsMainMessage.Current)["id"]);
+                LoadData();
+            }
+        }
+        private void ShowDetail(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex >= 0) OpenEdit(((DataRowView)bsMainMessage[e.RowIndex]).Row);
+        }
+
+        private void RefreshClick(object sender, EventArgs e)
+        {
+            LoadData();
+        }
+
      }
 }

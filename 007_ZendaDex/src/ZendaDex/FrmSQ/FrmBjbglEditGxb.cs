@@ -46,12 +46,12 @@ namespace ZendaDex.FrmSQ
         private Label label15;
         private Label label16;
         private Label label17;
-        private valvalio.MyContral.MyButtonPelmenia mbtn_cal;
-        private valvalio.MyContral.MyButtonPelmenia mbtn_save;
+        private TorbeTro.MyControl.MyButtonPelmenia mbtn_cal;
+        private TorbeTro.MyControl.MyButtonPelmenia mbtn_save;
         private TorbeTro.MyControl.MyDateTimePicker myDateTimePicker1;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private readonly string str_sent;
         private readonly string strMaster;
         private string[] StrJd;
@@ -96,6 +96,27 @@ namespace ZendaDex.FrmSQ
         {
             this.comboBox2.Focus();
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            SqBind.Show(this, Row_xc);
+        }
+
+        /// <summary>Saves the register card of the person (new when no row was given).</summary>
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            SqBind.Fill(this, diseaseSurvey, Row_xc);
+            diseaseSurvey.sq_sfdm = strMaster;
+            diseaseSurvey.jbmc = "冠心病";
+            if (Row_xc == null) gxbService.Add(diseaseSurvey); else gxbService.Update(diseaseSurvey);
+            DialogResult = DialogResult.OK;
+        }
+
+        private void CloseForm(object sender, EventArgs e)
+        {
+            Close();
+        }
+
     }
 
 }

@@ -18,11 +18,11 @@ namespace ZendaDex.FrmSQ
         private readonly string code;
         private readonly DataRow parentRow;
         private readonly string mode;
-        private BraraRen.MyContral.MyPanel panel1;
-        private BraraRen.MyContral.MyPanel panel2;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private BraraRen.MyContral.MyPanel panel3;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyPanel panel3;
         private Button button3;
         private Label label1;
         private MyComboBox comboBox1;
@@ -50,7 +50,7 @@ namespace ZendaDex.FrmSQ
         private Label label13;
         private MyComboBox comboBox4;
         private Label label14;
-        private valvalio.MyContral.MyButtonPelmenia button4;
+        private TorbeTro.MyControl.MyButtonPelmenia button4;
         private Label label15;
         private MyComboBox comboBox5;
         private Label label16;
@@ -106,5 +106,26 @@ namespace ZendaDex.FrmSQ
         {
             ZnGeneral.GetHelp(56);
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            SqBind.Show(this, row);
+        }
+
+        /// <summary>Saves the register card of the person (new when no row was given).</summary>
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            SqBind.Fill(this, record, row);
+            record.sq_sfdm = code;
+            record.jbmc = "精神疾病";
+            if (row == null) logic.Add(record); else logic.Update(record);
+            DialogResult = DialogResult.OK;
+        }
+
+        private void CloseForm(object sender, EventArgs e)
+        {
+            Close();
+        }
+
     }
 }

@@ -31,11 +31,11 @@ namespace ZendaDex.FrmSQ
         /// the form is built.
         /// </summary>
         private string[] StrJd;
-        private BraraRen.MyContral.MyPanel panel1;
-        private BraraRen.MyContral.MyPanel panel2;
-        private BraraRen.MyContral.MyPanel panel3;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
+        private TorbeTro.MyControl.MyPanel panel3;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         private Button button1;
         private Button button2;
         private Button button3;
@@ -191,6 +191,27 @@ namespace ZendaDex.FrmSQ
         {
             this.dateTimePicker1.Focus();
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            SqBind.Show(this, Row_xc);
+        }
+
+        /// <summary>Saves the register card of the person (new when no row was given).</summary>
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            SqBind.Fill(this, treatmentNotice, Row_xc);
+            treatmentNotice.sq_sfdm = strMaster;
+            treatmentNotice.jbmc = "糖尿病";
+            if (Row_xc == null) tnbService.Add(treatmentNotice); else tnbService.Update(treatmentNotice);
+            DialogResult = DialogResult.OK;
+        }
+
+        private void CloseForm(object sender, EventArgs e)
+        {
+            Close();
+        }
+
     }
 
 }

@@ -50,11 +50,11 @@ namespace ZendaDex.FrmSQ
         private Label label15;
         private Label label16;
         private Label label17;
-        private valvalio.MyContral.MyButtonPelmenia mbtnCancel;
-        private valvalio.MyContral.MyButtonPelmenia mbtnFirst;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyButtonPelmenia mbtnCancel;
+        private TorbeTro.MyControl.MyButtonPelmenia mbtnFirst;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private Button xnxgpb;
         private string[] YwzdStr;
 
@@ -95,5 +95,26 @@ namespace ZendaDex.FrmSQ
         {
             this.comboBox2.Focus();
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            SqBind.Show(this, Lastrow);
+        }
+
+        /// <summary>Saves the register card of the person (new when no row was given).</summary>
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            SqBind.Fill(this, followUpForm, Lastrow);
+            followUpForm.sq_sfdm = MasterStr;
+            followUpForm.jbmc = "心脑血管病";
+            if (Lastrow == null) xnxgService.Add(followUpForm); else xnxgService.Update(followUpForm);
+            DialogResult = DialogResult.OK;
+        }
+
+        private void CloseForm(object sender, EventArgs e)
+        {
+            Close();
+        }
+
     }
 }

@@ -12,14 +12,14 @@ namespace ZendaDex.FrmSQ
         readonly string _strSqid;
         readonly DataRow _row;
         readonly string _strRunMode;
-        BraraRen.MyContral.MyPanel panel1;
-        BraraRen.MyContral.MyPanel panel2;
-        valvalio.MyContral.MyButtonPelmenia buttonPelmenia1;
-        valvalio.MyContral.MyButtonPelmenia buttonPelmenia2;
+        TorbeTro.MyControl.MyPanel panel1;
+        TorbeTro.MyControl.MyPanel panel2;
+        TorbeTro.MyControl.MyButtonPelmenia buttonPelmenia1;
+        TorbeTro.MyControl.MyButtonPelmenia buttonPelmenia2;
         TorbeTro.MyControl.MyComboBox comboBox1;
         Label label1;
         Label label2;
-        BraraRen.MyContral.MyPanel panel3;
+        TorbeTro.MyControl.MyPanel panel3;
         Label label3;
         TorbeTro.MyControl.MyComboBox comboBox2;
         Label label4;
@@ -125,5 +125,26 @@ namespace ZendaDex.FrmSQ
         {
             cmbCyfs.Focus();
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            SqBind.Show(this, _rowUpdate);
+        }
+
+        /// <summary>Saves the register card of the person (new when no row was given).</summary>
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            SqBind.Fill(this, _sqMbzacj, _rowUpdate);
+            _sqMbzacj.sq_sfdm = _strSqid;
+            _sqMbzacj.jbmc = "残疾";
+            if (_rowUpdate == null) _sqMbzacjBll.Add(_sqMbzacj); else _sqMbzacjBll.Update(_sqMbzacj);
+            DialogResult = DialogResult.OK;
+        }
+
+        private void CloseForm(object sender, EventArgs e)
+        {
+            Close();
+        }
+
     }
 }

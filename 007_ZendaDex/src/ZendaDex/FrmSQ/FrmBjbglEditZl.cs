@@ -95,11 +95,11 @@ namespace ZendaDex.FrmSQ
         private Label label39;
         private Label label40;
         private Label label41;
-        private valvalio.MyContral.MyButtonPelmenia mbtn_cancel;
-        private valvalio.MyContral.MyButtonPelmenia mbtn_save;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private BraraRen.MyContral.MyPanel myPanel4;
+        private TorbeTro.MyControl.MyButtonPelmenia mbtn_cancel;
+        private TorbeTro.MyControl.MyButtonPelmenia mbtn_save;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel4;
         private BraraRen.MyContral.MyTabControl myTabControl1;
         private TabPage tabPage1;
         private TabPage tabPage2;
@@ -152,5 +152,26 @@ namespace ZendaDex.FrmSQ
         {
             this.textBox1.Focus();
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            SqBind.Show(this, LastRow);
+        }
+
+        /// <summary>Saves the register card of the person (new when no row was given).</summary>
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            SqBind.Fill(this, templateList, LastRow);
+            templateList.sq_sfdm = MasterStr;
+            templateList.jbmc = "肿瘤";
+            if (LastRow == null) zlService.Add(templateList); else zlService.Update(templateList);
+            DialogResult = DialogResult.OK;
+        }
+
+        private void CloseForm(object sender, EventArgs e)
+        {
+            Close();
+        }
+
     }
 }

@@ -17,8 +17,8 @@ namespace ZendaDex.FrmSQ
           readonly MyCommon oMyCommon = new MyCommon();
           System.Data.DataRow oDataRow;
           string qtTableName;
-          private BraraRen.MyContral.MyPanel myPanel1;
-          private BraraRen.MyContral.MyPanel myPanel2;
+          private TorbeTro.MyControl.MyPanel myPanel1;
+          private TorbeTro.MyControl.MyPanel myPanel2;
           private TorbeTro.MyControl.MyTextBox textBox1;
           private valvalio.MyContral.MyMaskedTextBox maskedTextBox1;
           private valvalio.MyContral.MyMaskedTextBox maskedTextBox2;
@@ -31,14 +31,14 @@ namespace ZendaDex.FrmSQ
           private System.Windows.Forms.Label label5;
           private System.Windows.Forms.Label label6;
           private System.Windows.Forms.Label label7;
-          private valvalio.MyContral.MyButtonPelmenia button1;
-          private valvalio.MyContral.MyButtonPelmenia button2;
+          private TorbeTro.MyControl.MyButtonPelmenia button1;
+          private TorbeTro.MyControl.MyButtonPelmenia button2;
           private TorbeTro.MyControl.MyComboBox comboBox2;
           private System.Windows.Forms.Label label8;
           private System.Windows.Forms.Button button3;
           private System.Windows.Forms.TextBox textBox2;
           private System.Windows.Forms.TextBox textBox3;
-          private BraraRen.MyContral.MyPanel myPanel3;
+          private TorbeTro.MyControl.MyPanel myPanel3;
           private System.Windows.Forms.Label label9;
           private System.ComponentModel.IContainer components = null;
 
@@ -69,5 +69,20 @@ namespace ZendaDex.FrmSQ
           {
                comboBox2.Focus();
           }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            SqBind.Show(this, oDataRow);
+        }
+
+        /// <summary>Saves the form into the person's record (new when no row was given).</summary>
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            SqBind.Fill(this, oOrderM, oDataRow);
+            oOrderM.sq_sfdm = dRowOrder["sq_sfdm"].ToString();
+            if (oDataRow == null) oSqJtgrlzywtb.Add(oOrderM); else oSqJtgrlzywtb.Update(oOrderM);
+            DialogResult = DialogResult.OK;
+        }
+
      }
 }

@@ -25,12 +25,12 @@ namespace ZendaDex.FrmSQ
         /// </summary>
         private readonly int index;
         private readonly string mode;
-        private BraraRen.MyContral.MyPanel panel1;
-        private BraraRen.MyContral.MyPanel panel2;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
         private Label label1;
-        private BraraRen.MyContral.MyPanel panel3;
+        private TorbeTro.MyControl.MyPanel panel3;
         private Label label2;
         private Label label3;
         private Button button3;

@@ -12,10 +12,10 @@ namespace ZendaDex.FrmSQ
           private System.Data.DataRow oRow;
           readonly MyCommon oMyCommon = new MyCommon();
           readonly private string[] arrTemp;
-          private BraraRen.MyContral.MyPanel myPanel1;
-          private BraraRen.MyContral.MyPanel myPanel2;
-          private valvalio.MyContral.MyButtonPelmenia button1;
-          private valvalio.MyContral.MyButtonPelmenia button2;
+          private TorbeTro.MyControl.MyPanel myPanel1;
+          private TorbeTro.MyControl.MyPanel myPanel2;
+          private TorbeTro.MyControl.MyButtonPelmenia button1;
+          private TorbeTro.MyControl.MyButtonPelmenia button2;
           private System.Windows.Forms.Label label1;
           private System.Windows.Forms.Label label2;
           private System.Windows.Forms.Label label3;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using valvalio.MyClass;
 using TorbeTro.SelteVia;
 using ZendaDex.Logic;
-using ZendaDex.FrmTs;
 using App.Model;
 
 namespace ZendaDex.FrmSQ
@@ -40,11 +39,11 @@ namespace ZendaDex.FrmSQ
      readonly DataRow rBrow;
         #endregion
         #region 控件
-     private BraraRen.MyContral.MyPanel panel1;
-     private BraraRen.MyContral.MyPanel panel2;
-     private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-     private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-     private BraraRen.MyContral.MyPanel panel3;
+     private TorbeTro.MyControl.MyPanel panel1;
+     private TorbeTro.MyControl.MyPanel panel2;
+     private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+     private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+     private TorbeTro.MyControl.MyPanel panel3;
      private Button button1;
      private Label label1;
      private TorbeTro.MyControl.MyComboBox comboBoxXqmc;
@@ -131,8 +130,8 @@ namespace ZendaDex.FrmSQ
      private TorbeTro.MyControl.MyTextBox textBox16;
      private TorbeTro.MyControl.MyComboBox comboBox3;
      private Label label44;
-     private BraraRen.MyContral.MyPanel panel4;
-     private BraraRen.MyContral.MyPanel panel5;
+     private TorbeTro.MyControl.MyPanel panel4;
+     private TorbeTro.MyControl.MyPanel panel5;
      private TabPage tabPage3;
      private TorbeTro.MyControl.MyComboBox comboBox4;
      private Label label45;
@@ -264,7 +263,7 @@ namespace ZendaDex.FrmSQ
      private Label label113;
      private TorbeTro.MyControl.MyTextBox textBox43;
      private Label label114;
-     private BraraRen.MyContral.MyPanel panel6;
+     private TorbeTro.MyControl.MyPanel panel6;
      private Button button5;
      private TorbeTro.MyControl.MyComboBox comboBox35;
      private Label label115;
@@ -274,7 +273,7 @@ namespace ZendaDex.FrmSQ
      private TorbeTro.MyControl.MyComboBox comboBox36;
      private Label label118;
      private TabPage tabPage5;
-     private BraraRen.MyContral.MyPanel panel7;
+     private TorbeTro.MyControl.MyPanel panel7;
      private TorbeTro.MyControl.MyDateTimePicker dateTimePicker1;
      private Label label119;
      private TorbeTro.MyControl.MyComboBox comboBox37;
@@ -327,9 +326,9 @@ namespace ZendaDex.FrmSQ
      private Label label136;
      private TorbeTro.MyControl.MyComboBox comboBox46;
      private Label label137;
-     private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
+     private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
      private TabPage tabPage6;
-     private BraraRen.MyContral.MyPanel panel8;
+     private TorbeTro.MyControl.MyPanel panel8;
      private Label label138;
      private TorbeTro.MyControl.MyComboBox comboBox47;
      private Label label139;

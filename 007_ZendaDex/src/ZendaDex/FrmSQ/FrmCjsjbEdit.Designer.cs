@@ -34,11 +34,11 @@ namespace ZendaDex.FrmSQ
 #endregion
 
         #region 控件
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private TorbeTro.MyControl.MyComboBox myComboBox1;
@@ -112,7 +112,7 @@ namespace ZendaDex.FrmSQ
         private TorbeTro.MyControl.MyComboBox myComboBox19;
         private System.Windows.Forms.Label label36;
         private TorbeTro.MyControl.MyDateTimePicker myDateTimePicker4;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
         private System.ComponentModel.IContainer components = null;
         #endregion
 

@@ -10,10 +10,10 @@ namespace ZendaDex.FrmSQ
 
     public partial class FrmDataDownSet : Form
     {
-        private BraraRen.MyContral.MyPanel panel1;
-        private BraraRen.MyContral.MyPanel panel2;
-        private MyButtonPelmenia button1;
-        private MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
         private Label label1;
         private Label label2;
         private MyTextBox textBox1;

@@ -13,7 +13,7 @@ namespace ZendaDex.FrmSQ
         private DataTable table;
         private string[] items;
         private string currentValue;
-        private BraraRen.MyContral.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel1;
         private BraraRen.MyContral.MyDataGridView dataGridView;
         private ToolStrip toolStrip;
         private ToolStripButton toolStripButton1;

@@ -16,7 +16,7 @@ namespace ZendaDex.FrmSQ
           private System.Data.DataTable dtData;
           private string strText;
           private string[] arrValues;
-          private BraraRen.MyContral.MyPanel myPanel1;
+          private TorbeTro.MyControl.MyPanel myPanel1;
           private BraraRen.MyContral.MyDataGridView dataGrid1;
           private System.Windows.Forms.ToolStrip toolStrip1;
           private System.Windows.Forms.ToolStripButton toolStripButton1;

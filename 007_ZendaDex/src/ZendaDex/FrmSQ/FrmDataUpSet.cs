@@ -6,10 +6,10 @@ namespace ZendaDex.FrmSQ
 {
      public partial class FrmDataUpSet : Form
      {
-          private BraraRen.MyContral.MyPanel myPanel1;
-          private BraraRen.MyContral.MyPanel myPanel2;
-          private valvalio.MyContral.MyButtonPelmenia button1;
-          private valvalio.MyContral.MyButtonPelmenia button2;
+          private TorbeTro.MyControl.MyPanel myPanel1;
+          private TorbeTro.MyControl.MyPanel myPanel2;
+          private TorbeTro.MyControl.MyButtonPelmenia button1;
+          private TorbeTro.MyControl.MyButtonPelmenia button2;
           private System.Windows.Forms.Label label1;
           private System.Windows.Forms.Label label2;
           private TorbeTro.MyControl.MyTextBox textBox1;

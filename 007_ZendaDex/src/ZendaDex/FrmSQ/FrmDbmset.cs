@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using valvalio.MyClass;
 using BraraRen.MyContral;
-using TorbeTro.MyClass;
 using TorbeTro.MyControl;
 using C1.Win.C1FlexGrid;
 
@@ -14,15 +13,15 @@ namespace ZendaDex.FrmSQ
           readonly MyCommon oMyCommon = new MyCommon();
           System.Data.DataRow oDataRow;
           string strOpmanageid;
-          private BraraRen.MyContral.MyPanel myPanel1;
-          private BraraRen.MyContral.MyPanel myPanel2;
+          private TorbeTro.MyControl.MyPanel myPanel1;
+          private TorbeTro.MyControl.MyPanel myPanel2;
           private System.Windows.Forms.Label label1;
           private System.Windows.Forms.Label label2;
           private System.Windows.Forms.Label label3;
           private TorbeTro.MyControl.MyTextBox textBox1;
           private TorbeTro.MyControl.MyTextBox textBox2;
-          private valvalio.MyContral.MyButtonPelmenia button1;
-          private valvalio.MyContral.MyButtonPelmenia button2;
+          private TorbeTro.MyControl.MyButtonPelmenia button1;
+          private TorbeTro.MyControl.MyButtonPelmenia button2;
           private TorbeTro.MyControl.MyTextBox dmcode;
           private TorbeTro.MyControl.MyTextBox textBox3;
           private System.Windows.Forms.Label label4;

@@ -7,8 +7,8 @@ namespace ZendaDex.FrmSQ
 {
      public partial class FrmDpassgg : System.Windows.Forms.Form
      {
-          private BraraRen.MyContral.MyPanel myPanel1;
-          private BraraRen.MyContral.MyPanel myPanel2;
+          private TorbeTro.MyControl.MyPanel myPanel1;
+          private TorbeTro.MyControl.MyPanel myPanel2;
           private System.Windows.Forms.Label label1;
           private System.Windows.Forms.Label label2;
           private System.Windows.Forms.Label label3;
@@ -16,8 +16,8 @@ namespace ZendaDex.FrmSQ
           private TorbeTro.MyControl.MyTextBox textBox1;
           private TorbeTro.MyControl.MyTextBox textBox2;
           private System.Windows.Forms.Label label5;
-          private valvalio.MyContral.MyButtonPelmenia button1;
-          private valvalio.MyContral.MyButtonPelmenia button2;
+          private TorbeTro.MyControl.MyButtonPelmenia button1;
+          private TorbeTro.MyControl.MyButtonPelmenia button2;
           private System.Windows.Forms.Label label6;
           private System.Windows.Forms.Label label7;
           private TorbeTro.MyControl.MyTextBox textBox3;

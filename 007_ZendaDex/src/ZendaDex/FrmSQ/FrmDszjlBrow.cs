@@ -16,14 +16,14 @@ namespace ZendaDex.FrmSQ
           private string TableName;
           private System.Data.DataTable dt1 = new System.Data.DataTable();
           readonly BindingSource bsData1 = new BindingSource();
-          private BraraRen.MyContral.MyPanel myPanel1;
-          private BraraRen.MyContral.MyPanel myPanel2;
+          private TorbeTro.MyControl.MyPanel myPanel1;
+          private TorbeTro.MyControl.MyPanel myPanel2;
           private BraraRen.MyContral.MyDataGridView dataGrid1;
-          private valvalio.MyContral.MyButtonPelmenia button1;
-          private valvalio.MyContral.MyButtonPelmenia button2;
-          private valvalio.MyContral.MyButtonPelmenia button3;
-          private valvalio.MyContral.MyButtonPelmenia button4;
-          private valvalio.MyContral.MyButtonPelmenia button5;
+          private TorbeTro.MyControl.MyButtonPelmenia button1;
+          private TorbeTro.MyControl.MyButtonPelmenia button2;
+          private TorbeTro.MyControl.MyButtonPelmenia button3;
+          private TorbeTro.MyControl.MyButtonPelmenia button4;
+          private TorbeTro.MyControl.MyButtonPelmenia button5;
           private System.ComponentModel.IContainer components = null;
 
           /// <summary>
@@ -58,5 +58,48 @@ namespace ZendaDex.FrmSQ
           {
                ShowDetail(sender, e);
           }
+
+        /// <summary>Lists the person's records (sq_sfdm of the row given).</summary>
+        private void LoadData()
+        {
+            dt1 = oRecordService.GetTable(SqBind.Where("sq_sfdm", dRow["sq_sfdm"]));
+            bsData1.DataSource = dt1;
+            dataGrid1.DataSource = bsData1;
+        }
+
+        /// <summary>Opens the edit window on the row (a new record when null); lists again after a save.</summary>
+        private void OpenEdit(DataRow dr)
+        {
+            if (new FrmDszjlEdit(dt1, dRow, TableName, dr, dr == null ? "add" : "edit").ShowDialog() == DialogResult.OK) LoadData();
+        }
+
+        private void AddRecord(object sender, EventArgs e)
+        {
+            OpenEdit(null);
+        }
+
+        private void EditRecord(object sender, EventArgs e)
+        {
+            if (bsData1.Current != null) OpenEdit(((DataRowView)bsData1.Current).Row);
+        }
+
+        private void DeleteRecord(object sender, EventArgs e)
+        {
+            if (bsData1.Current != null && TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除当前记录吗？", "yesno"))
+            {
+                oRecordService.Delete((int)((DataRowView)bsData1.Current)["id"]);
+                LoadData();
+            }
+        }
+        private void ShowDetail(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex >= 0) OpenEdit(((DataRowView)bsData1[e.RowIndex]).Row);
+        }
+
+        private void RefreshClick(object sender, EventArgs e)
+        {
+            LoadData();
+        }
+
      }
 }

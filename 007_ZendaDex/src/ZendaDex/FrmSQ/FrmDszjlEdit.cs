@@ -37,8 +37,8 @@ namespace ZendaDex.FrmSQ
         private Label label12;
         private Label label13;
         private Button button1;
-        private valvalio.MyContral.MyButtonPelmenia lbtn_cal;
-        private valvalio.MyContral.MyButtonPelmenia lbtn_save;
+        private TorbeTro.MyControl.MyButtonPelmenia lbtn_cal;
+        private TorbeTro.MyControl.MyButtonPelmenia lbtn_save;
         private TorbeTro.MyControl.MyTextBox myTextBox1;
         private TorbeTro.MyControl.MyTextBox myTextBox2;
         private TorbeTro.MyControl.MyTextBox myTextBox3;
@@ -49,11 +49,11 @@ namespace ZendaDex.FrmSQ
         private TorbeTro.MyControl.MyComboBox pn_dwqk;
         private TorbeTro.MyControl.MyComboBox pn_dwsx;
         private TorbeTro.MyControl.MyComboBox pn_jl;
-        private BraraRen.MyContral.MyPanel pn_north;
-        private BraraRen.MyContral.MyPanel pn_south;
+        private TorbeTro.MyControl.MyPanel pn_north;
+        private TorbeTro.MyControl.MyPanel pn_south;
         private TorbeTro.MyControl.MyComboBox pn_xb;
         private TorbeTro.MyControl.MyComboBox pn_zzmm;
-        private BraraRen.MyContral.MyPanel pn_zzsj;
+        private TorbeTro.MyControl.MyPanel pn_zzsj;
 
         /// <summary>
         /// Holds the passed table and rows by reference, so edits made through them change the
@@ -80,6 +80,21 @@ namespace ZendaDex.FrmSQ
         {
             this.Close();
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            SqBind.Show(this, OldRow);
+        }
+
+        /// <summary>Saves the form into the person's record (new when no row was given).</summary>
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            SqBind.Fill(this, record, OldRow);
+            record.sq_sfdm = DR["sq_sfdm"].ToString();
+            if (OldRow == null) recordService.Add(record); else recordService.Update(record);
+            DialogResult = DialogResult.OK;
+        }
+
     }
 
 }

@@ -19,14 +19,14 @@ namespace ZendaDex.FrmSQ
         private readonly DataRow row;
         private readonly string mode;
         private DataTable table;
-        private MyPanel panel1;
-        private MyPanel panel2;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
         private MyDataGridView dataGridView;
-        private MyButtonPelmenia button1;
-        private MyButtonPelmenia button2;
-        private MyButtonPelmenia button3;
-        private MyButtonPelmenia button4;
-        private MyButtonPelmenia button5;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyButtonPelmenia button4;
+        private TorbeTro.MyControl.MyButtonPelmenia button5;
         private readonly BindingSource bindingSource;
         private IContainer components;
 
@@ -67,5 +67,37 @@ namespace ZendaDex.FrmSQ
         {
             this.HandleGridCell(sender, e);
         }
+
+        /// <summary>Lists the person's records (sq_sfdm of the row given).</summary>
+        private void LoadData(object sender, EventArgs e)
+        {
+            table = service.GetTable(SqBind.Where("sq_sfdm", row["sq_sfdm"]));
+            bindingSource.DataSource = table;
+            dataGridView.DataSource = bindingSource;
+        }
+
+        /// <summary>The pressed (focused) button: 新增, 修改, 删除 or 刷新.</summary>
+        private void RunAction()
+        {
+            DataRow dr = bindingSource.Current == null ? null : ((DataRowView)bindingSource.Current).Row;
+            if (ActiveControl == button1 || ActiveControl == button2 && dr != null)
+            {
+                if (new FrmGjzEdit(table, ActiveControl == button1 ? null : dr, row["sq_sfdm"].ToString(), row, mode).ShowDialog() != DialogResult.OK) return;
+            }
+            else if (ActiveControl == button3 && dr != null && ZnGeneral.JbMess("确定删除当前记录吗？", "yesno"))
+            {
+                service.Delete((int)dr["id"]);
+            }
+            LoadData(null, null);
+        }
+
+        private void HandleGridCell(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && new FrmGjzEdit(table, ((DataRowView)bindingSource[e.RowIndex]).Row, row["sq_sfdm"].ToString(), row, mode).ShowDialog() == DialogResult.OK)
+            {
+                LoadData(null, null);
+            }
+        }
+
     }
 }

@@ -23,11 +23,11 @@ namespace ZendaDex.FrmSQ
         private readonly DataRow M_DrwIn1;
         private readonly string SD_1;
 
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private Label label1;
         private Label label2;
         private Label label3;
@@ -40,7 +40,7 @@ namespace ZendaDex.FrmSQ
         private TextBox textBox3;
         private Label label6;
         private TextBox textBox4;
-        private valvalio.MyContral.MyButtonPelmenia bt_Find5;
+        private TorbeTro.MyControl.MyButtonPelmenia bt_Find5;
 
         private readonly ZendaDex.Logic.CorrectionService Bll_SqJtgrgjzb = new ZendaDex.Logic.CorrectionService();
         private readonly App.Model.FamilyMemberFollowUp Model_SqJtgrgjzb = new App.Model.FamilyMemberFollowUp();
@@ -56,5 +56,25 @@ namespace ZendaDex.FrmSQ
         {
             TorbeTro.SelteVia.ZnGeneral.GetHelp(44);
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            SqBind.Show(this, DrwIn);
+        }
+
+        /// <summary>Saves the form into the person's record (new when no row was given).</summary>
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            SqBind.Fill(this, Model_SqJtgrgjzb, DrwIn);
+            Model_SqJtgrgjzb.sq_sfdm = St_ID;
+            if (DrwIn == null) Bll_SqJtgrgjzb.Add(Model_SqJtgrgjzb); else Bll_SqJtgrgjzb.Update(Model_SqJtgrgjzb);
+            DialogResult = DialogResult.OK;
+        }
+
+        private void CloseForm(object sender, EventArgs e)
+        {
+            Close();
+        }
+
     }
 }

@@ -23,11 +23,11 @@ namespace ZendaDex.FrmSQ
         private readonly DataRow M_DrwIn1;
         private readonly string SD_1;
 
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private Label label1;
         private TorbeTro.MyControl.MyDateTimePicker myDateTimePicker1;
         private TextBox txt_Name;
@@ -38,7 +38,7 @@ namespace ZendaDex.FrmSQ
         private Label label5;
         private TextBox textBox2;
         private TorbeTro.MyControl.MyComboBox myComboBox1;
-        private valvalio.MyContral.MyButtonPelmenia bt_Find5;
+        private TorbeTro.MyControl.MyButtonPelmenia bt_Find5;
 
         private readonly ZendaDex.Logic.ReportService2 Bll_SqJtgrghzb = new ZendaDex.Logic.ReportService2();
         private readonly App.Model.HealthCheckRecord Model_SqJtgrghzb = new App.Model.HealthCheckRecord();
@@ -54,5 +54,25 @@ namespace ZendaDex.FrmSQ
         {
             TorbeTro.SelteVia.ZnGeneral.GetHelp(45);
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            SqBind.Show(this, DrwIn);
+        }
+
+        /// <summary>Saves the form into the person's record (new when no row was given).</summary>
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            SqBind.Fill(this, Model_SqJtgrghzb, DrwIn);
+            Model_SqJtgrghzb.sq_sfdm = St_ID;
+            if (DrwIn == null) Bll_SqJtgrghzb.Add(Model_SqJtgrghzb); else Bll_SqJtgrghzb.Update(Model_SqJtgrghzb);
+            DialogResult = DialogResult.OK;
+        }
+
+        private void CloseForm(object sender, EventArgs e)
+        {
+            Close();
+        }
+
     }
 }

@@ -23,11 +23,11 @@ namespace ZendaDex.FrmSQ
         private readonly DataRow M_DrwIn1;
         private readonly string SD_1;
 
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private Label label1;
         private TorbeTro.MyControl.MyDateTimePicker myDateTimePicker1;
         private TextBox textBox1;
@@ -44,7 +44,7 @@ namespace ZendaDex.FrmSQ
         private Label label7;
         private TorbeTro.MyControl.MyTextBox myTextBox3;
         private Label label8;
-        private BraraRen.MyContral.MyPanel myPanel4;
+        private TorbeTro.MyControl.MyPanel myPanel4;
         private TorbeTro.MyControl.MyTextBox myTextBox4;
         private Label label9;
         private Label label10;
@@ -69,7 +69,7 @@ namespace ZendaDex.FrmSQ
         private Label label21;
         private TorbeTro.MyControl.MyComboBox myComboBox1;
         private TorbeTro.MyControl.MyComboBox myComboBox2;
-        private valvalio.MyContral.MyButtonPelmenia bt_Find5;
+        private TorbeTro.MyControl.MyButtonPelmenia bt_Find5;
 
         private readonly ZendaDex.Logic.InspectionService Bll_SqJtgrfzzb = new ZendaDex.Logic.InspectionService();
         private readonly App.Model.HospitalRecord Model_SqJtgrfzzb = new App.Model.HospitalRecord();
@@ -85,5 +85,25 @@ namespace ZendaDex.FrmSQ
         {
             TorbeTro.SelteVia.ZnGeneral.GetHelp(46);
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            SqBind.Show(this, DrwIn);
+        }
+
+        /// <summary>Saves the form into the person's record (new when no row was given).</summary>
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            SqBind.Fill(this, Model_SqJtgrfzzb, DrwIn);
+            Model_SqJtgrfzzb.sq_sfdm = St_ID;
+            if (DrwIn == null) Bll_SqJtgrfzzb.Add(Model_SqJtgrfzzb); else Bll_SqJtgrfzzb.Update(Model_SqJtgrfzzb);
+            DialogResult = DialogResult.OK;
+        }
+
+        private void CloseForm(object sender, EventArgs e)
+        {
+            Close();
+        }
+
     }
 }

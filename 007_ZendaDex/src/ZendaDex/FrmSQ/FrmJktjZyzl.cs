@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using TorbeTro.MyClass;
 using TorbeTro.MyControl;
 using valvalio.MyClass;
 
@@ -14,10 +13,10 @@ namespace ZendaDex.FrmSQ
           readonly MyCommon o = new MyCommon();
           readonly private string[] arrTemp;
           private System.Data.DataRow oDataR;
-          private BraraRen.MyContral.MyPanel myPanel1;
-          private BraraRen.MyContral.MyPanel myPanel2;
-          private valvalio.MyContral.MyButtonPelmenia button1;
-          private valvalio.MyContral.MyButtonPelmenia button2;
+          private TorbeTro.MyControl.MyPanel myPanel1;
+          private TorbeTro.MyControl.MyPanel myPanel2;
+          private TorbeTro.MyControl.MyButtonPelmenia button1;
+          private TorbeTro.MyControl.MyButtonPelmenia button2;
           private System.Windows.Forms.Label label1;
           private System.Windows.Forms.Label label2;
           private System.Windows.Forms.Label label3;

@@ -7,10 +7,10 @@ namespace ZendaDex.FrmSQ
 
     public partial class FrmJmDwipBrow : Form
     {
-        private MyPanel panel1;
-        private MyPanel panel2;
-        private MyButtonPelmenia button1;
-        private MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
         private TextBox textBox1;
         private IContainer components;
 

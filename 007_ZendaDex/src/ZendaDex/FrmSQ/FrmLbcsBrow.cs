@@ -16,14 +16,14 @@ namespace ZendaDex.FrmSQ
         /// </summary>
         private readonly DataRow parDataSource;
         private readonly string FormTitle;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private BraraRen.MyContral.MyDataGridView myGrid;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia5;
         private readonly MyCommon mc = new MyCommon();
         /// <summary>
         /// Built with the window, so its repository is taken from the factory per window, not
@@ -67,6 +67,44 @@ namespace ZendaDex.FrmSQ
         {
             Close();
         }
+
+        /// <summary>Lists the person's records (sq_sfdm of the row given).</summary>
+        private void RefreshData()
+        {
+            rinyb = sqJtgrhbcb.GetTable(SqBind.Where("sq_sfdm", parDataSource["sq_sfdm"]));
+            bs.DataSource = rinyb;
+            myGrid.DataSource = bs;
+        }
+
+        /// <summary>Opens the edit window on the row (a new record when null); lists again after a save.</summary>
+        private void OpenEdit(DataRow dr)
+        {
+            if (new FrmLbcsEdit(rinyb, dr, dr == null ? "add" : "edit", parDataSource, FormTitle).ShowDialog() == DialogResult.OK) RefreshData();
+        }
+
+        private void AddRecord(object sender, EventArgs e)
+        {
+            OpenEdit(null);
+        }
+
+        private void EditRecord(object sender, EventArgs e)
+        {
+            if (bs.Current != null) OpenEdit(((DataRowView)bs.Current).Row);
+        }
+
+        private void DeleteRecord(object sender, EventArgs e)
+        {
+            if (bs.Current != null && TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除当前记录吗？", "yesno"))
+            {
+                sqJtgrhbcb.Delete((int)((DataRowView)bs.Current)["id"]);
+                RefreshData();
+            }
+        }
+        private void TableRowEdit(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex >= 0) OpenEdit(((DataRowView)bs[e.RowIndex]).Row);
+        }
+
 
     }
 }

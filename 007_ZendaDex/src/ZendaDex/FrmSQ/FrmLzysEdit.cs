@@ -18,10 +18,10 @@ namespace ZendaDex.FrmSQ
         private readonly string InfoFrom;
         private readonly DataRow drA;
         private readonly string FormTitle;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmeniaOk;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmeniaCancel;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmeniaOk;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmeniaCancel;
         private System.Windows.Forms.Label label1;
         private TorbeTro.MyControl.MyTextBox myTextBox1;
         private System.Windows.Forms.Label label2;
@@ -34,7 +34,7 @@ namespace ZendaDex.FrmSQ
         private valvalio.MyContral.MyMaskedTextBox myMaskedTextBox1;
         private System.Windows.Forms.Label label6;
         private valvalio.MyContral.MyMaskedTextBox myMaskedTextBox2;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         /// <summary>
         /// The service is built with the form, so its repository is requested from the factory each
         /// time this form is created.
@@ -70,5 +70,20 @@ namespace ZendaDex.FrmSQ
         {
             Close();
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            SqBind.Show(this, drY);
+        }
+
+        /// <summary>Saves the form into the person's record (new when no row was given).</summary>
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            SqBind.Fill(this, model, drY);
+            model.sq_sfdm = drA["sq_sfdm"].ToString();
+            if (drY == null) bll.Add(model); else bll.Update(model);
+            DialogResult = DialogResult.OK;
+        }
+
     }
 }

@@ -2,11 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using TorbeTro.AnewMac;
-using TorbeTro.AuthorityUse.AuthorityClass;
-using TorbeTro.MySql.MySqlClass;
-using TorbeTro.Sql.Sel;
-using TorbeTro.TsManagement.TsManagementClass;
 using TorbeTro.SelteVia;
 using ZendaDex.Class;
 

@@ -12,14 +12,14 @@ namespace ZendaDex.FrmSQ
 
     public partial class FrmSqSwdjbBrow : DockContent
     {
-        private MyPanel panel1;
-        private MyPanel panel2;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
         private MyDataGridView dataGridView;
-        private MyButtonPelmenia button1;
-        private MyButtonPelmenia button2;
-        private MyButtonPelmenia button3;
-        private MyButtonPelmenia button4;
-        private MyButtonPelmenia button5;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyButtonPelmenia button4;
+        private TorbeTro.MyControl.MyButtonPelmenia button5;
         private readonly MyCommon common;
         private readonly SqSwdjb logic;
         private DataTable table;

@@ -11,11 +11,11 @@ namespace ZendaDex.FrmSQ
     public partial class FrmSqSwdjbE1 : Form
     {
         private MyTextBox textBox1;
-        private MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel1;
         private Label label1;
-        private MyPanel panel2;
-        private MyButtonPelmenia button1;
-        private MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyPanel panel2;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
         private MyCommon common;
         private MyTextBox textBox2;
         private IContainer components;

@@ -6,7 +6,6 @@ using WeifenLuo.WinFormsUI.Docking;
 using C1.Win.C1FlexGrid;
 using valvalio.MyClass;
 using valvalio.MyContral;
-using TorbeTro.MyClass;
 
 namespace ZendaDex.FrmSQ
 {
@@ -17,7 +16,7 @@ namespace ZendaDex.FrmSQ
           /// changing it here.
           /// </summary>
           const string _strTableName = "JM_USERB"; //用户信息表名
-          private BraraRen.MyContral.MyPanel myPanel1;
+          private TorbeTro.MyControl.MyPanel myPanel1;
           private System.Windows.Forms.ImageList imageList1;
           private TorbeTro.MyControl.MyC1FlexGrid dataGrid1;
           private System.Windows.Forms.ToolStrip toolStrip1;

@@ -32,8 +32,8 @@ namespace ZendaDex.FrmSQ
           private readonly DataRow dRow;
           private readonly string tableName;
           private BraraRen.MyContral.MyDataGridView dataGrid1;
-          private BraraRen.MyContral.MyPanel myPanel1;
-          private BraraRen.MyContral.MyPanel myPanel2;
+          private TorbeTro.MyControl.MyPanel myPanel1;
+          private TorbeTro.MyControl.MyPanel myPanel2;
           private System.Windows.Forms.SplitContainer splitContainer1;
           private System.Windows.Forms.SplitContainer splitContainer2;
           private BraraRen.MyContral.MyDataGridView dataGrid2;
@@ -134,6 +134,121 @@ namespace ZendaDex.FrmSQ
           }
 
           #endregion;
+
+        /// <summary>The person's chronic-disease registrations (sq_mbglmain).</summary>
+        private void LoadMainTable()
+        {
+            DtOrder = oSqMbglmain.GetTable(SqBind.Where("sq_sfdm", dRow["sq_sfdm"]));
+            bsMainMessage.DataSource = DtOrder;
+            dataGrid1.DataSource = bsMainMessage;
+            dataGrid2.DataSource = null;
+            dataGrid3.DataSource = null;
+        }
+
+        private string Jbmc
+        {
+            get { return bsMainMessage.Current == null ? "" : ((DataRowView)bsMainMessage.Current)["jbmc"].ToString(); }
+        }
+
+        /// <summary>The register cards of the clicked disease.</summary>
+        private void ShowFsMessage(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex < 0) return;
+            bsMainMessage.Position = e.RowIndex;
+            string w = SqBind.Where("sq_sfdm", dRow["sq_sfdm"]);
+            switch (Jbmc)
+            {
+                case "糖尿病": dtFs = new Logic.TnbService().GetTable(w); break;
+                case "冠心病": dtFs = new Logic.GxbService().GetTable(w); break;
+                case "心脑血管病": dtFs = new Logic.XnxgService().GetTable(w); break;
+                case "肿瘤": dtFs = new Logic.ZlService().GetTable(w); break;
+                case "残疾": dtFs = new Logic.RecordBusinessLogic().GetTable(w); break;
+                case "慢性支气管炎": dtFs = new Logic.DetailBusinessLogic().GetTable(w); break;
+                case "精神疾病": dtFs = new Logic.SqMbjsjb().GetTable(w); break;
+                default: dtFs = new DataTable(); break;
+            }
+            bsDataFs.DataSource = dtFs;
+            dataGrid2.DataSource = bsDataFs;
+            ShowXsMessage(sender, e);
+        }
+
+        /// <summary>The follow-up visits of the person for the disease.</summary>
+        private void ShowXsMessage(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            string w = SqBind.Where("sq_sfdm", dRow["sq_sfdm"]);
+            switch (Jbmc)
+            {
+                case "高血压": bsDataXs.DataSource = new Logic.ListBusinessLogic().GetTable(w); break;
+                case "糖尿病": bsDataXs.DataSource = new Logic.ReportBusinessLogic().GetTable(w); break;
+                case "冠心病": bsDataXs.DataSource = new Logic.RecordService3().GetTable(w); break;
+                case "心脑血管病": bsDataXs.DataSource = new Logic.RecordDetailService().GetTable(w); break;
+                case "精神疾病": bsDataXs.DataSource = new Logic.SqmbsfJsjb().GetTable(w); break;
+                default: bsDataXs.DataSource = new Logic.OtherRecordService().GetTable(w); break;
+            }
+            dataGrid3.DataSource = bsDataXs;
+        }
+
+        /// <summary>Opens the register card of the disease on the row (a new card when null); lists again after a save.</summary>
+        private void OpenCard(string jbmc, DataRow dr)
+        {
+            string sfdm = dRow["sq_sfdm"].ToString(), mode = dr == null ? "add" : "edit";
+            Form frm = jbmc == "糖尿病" ? new FrmBjbglEditTnb(sfdm, dRow, dr, mode) : jbmc == "冠心病" ? new FrmBjbglEditGxb(sfdm, dRow, dr, mode)
+                : jbmc == "心脑血管病" ? new FrmBjbglEditXnxg(sfdm, dRow, dr, mode) : jbmc == "肿瘤" ? new FrmBjbglEditZl(sfdm, dRow, dr, mode)
+                : jbmc == "残疾" ? new FrmBjbglEditZacj(sfdm, dRow, dr, mode) : jbmc == "慢性支气管炎" ? new DetailEditForm(sfdm, dRow, dr, mode)
+                : jbmc == "精神疾病" ? (Form)new FrmBjbglEditJsjb(sfdm, dRow, dr, mode) : null;
+            if (frm != null && frm.ShowDialog() == DialogResult.OK && bsMainMessage.Current != null)
+            {
+                ShowFsMessage(dataGrid1, new DataGridViewCellMouseEventArgs(0, bsMainMessage.Position, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+            }
+        }
+
+        private void ShowDetail(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex >= 0) OpenCard(Jbmc, ((DataRowView)bsDataFs[e.RowIndex]).Row);
+        }
+
+        /// <summary>Registers the person for the disease of the menu item, then opens its new card.</summary>
+        private void RegisterClick(object sender, EventArgs e)
+        {
+            string jbmc = ((ToolStripItem)sender).Text;
+            if (DtOrder.Select("jbmc='" + jbmc + "'").Length == 0)
+            {
+                oOpSctjM.sq_sfdm = dRow["sq_sfdm"].ToString();
+                oOpSctjM.jbmc = jbmc;
+                oOpSctjM.dcr = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
+                oOpSctjM.dcrq = DateTime.Now.ToString("yyyy-MM-dd");
+                oSqMbglmain.Add(oOpSctjM);
+                LoadMainTable();
+            }
+            bsMainMessage.Position = bsMainMessage.Find("jbmc", jbmc);
+            OpenCard(jbmc, null);
+        }
+
+        private void EditCard(object sender, EventArgs e)
+        {
+            if (bsDataFs.Current != null) OpenCard(Jbmc, ((DataRowView)bsDataFs.Current).Row);
+        }
+
+        /// <summary>Removes the selected registration.</summary>
+        private void DeleteMain(object sender, EventArgs e)
+        {
+            if (bsMainMessage.Current != null && TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除当前记录吗？", "yesno"))
+            {
+                oSqMbglmain.Delete((int)((DataRowView)bsMainMessage.Current)["id"]);
+                LoadMainTable();
+            }
+        }
+
+        private void RefreshClick(object sender, EventArgs e)
+        {
+            LoadMainTable();
+        }
+
+        private void RefreshFs(object sender, EventArgs e)
+        {
+            if (bsMainMessage.Current != null) ShowXsMessage(sender, null);
+        }
+
 
 
      }

@@ -17,14 +17,14 @@ namespace ZendaDex.FrmSQ
         private readonly DataRow M_DrwIn;
         private readonly string St_ID;
 
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private BraraRen.MyContral.MyDataGridView dGV;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia5;
 
         private readonly ZendaDex.Logic.BrowseService ZBll_SqRypsb = new ZendaDex.Logic.BrowseService();
 
@@ -47,5 +47,48 @@ namespace ZendaDex.FrmSQ
         {
             Close();
         }
+
+        /// <summary>Lists the person's records (sq_sfdm of the row given).</summary>
+        private void LoadData()
+        {
+            m_Drwi = ZBll_SqRypsb.GetTable(SqBind.Where("sq_sfdm", M_DrwIn["sq_sfdm"]));
+            bdsList.DataSource = m_Drwi;
+            dGV.DataSource = bdsList;
+        }
+
+        /// <summary>Opens the edit window on the row (a new record when null); lists again after a save.</summary>
+        private void OpenEdit(DataRow dr)
+        {
+            if (new FrmJcsyyEdit(m_Drwi, dr, dr == null ? "add" : "edit", M_DrwIn, "用药情况").ShowDialog() == DialogResult.OK) LoadData();
+        }
+
+        private void AddRecord(object sender, EventArgs e)
+        {
+            OpenEdit(null);
+        }
+
+        private void EditRecord(object sender, EventArgs e)
+        {
+            if (bdsList.Current != null) OpenEdit(((DataRowView)bdsList.Current).Row);
+        }
+
+        private void DeleteRecord(object sender, EventArgs e)
+        {
+            if (bdsList.Current != null && TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除当前记录吗？", "yesno"))
+            {
+                ZBll_SqRypsb.Delete((int)((DataRowView)bdsList.Current)["id"]);
+                LoadData();
+            }
+        }
+        private void ControlSwich(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex >= 0) OpenEdit(((DataRowView)bdsList[e.RowIndex]).Row);
+        }
+
+        private void RefreshClick(object sender, EventArgs e)
+        {
+            LoadData();
+        }
+
     }
 }

@@ -12,10 +12,10 @@ namespace ZendaDex.FrmSQ
         readonly DataTable _dataTable;
         readonly string _runMode;
         readonly string[] _strBypqkQyxg;
-        BraraRen.MyContral.MyPanel panel1;
-        BraraRen.MyContral.MyPanel panel2;
-        valvalio.MyContral.MyButtonPelmenia buttonPelmenia1;
-        valvalio.MyContral.MyButtonPelmenia buttonPelmenia2;
+        TorbeTro.MyControl.MyPanel panel1;
+        TorbeTro.MyControl.MyPanel panel2;
+        TorbeTro.MyControl.MyButtonPelmenia buttonPelmenia1;
+        TorbeTro.MyControl.MyButtonPelmenia buttonPelmenia2;
         Label label1;
         Label label2;
         TorbeTro.MyControl.MyComboBox comboBox1;

@@ -15,11 +15,11 @@ namespace ZendaDex.FrmSQ
         readonly DataRow _rowMessage;
         readonly int _intMgb;
         readonly string _strModleName;
-        BraraRen.MyContral.MyPanel panel1;
-        BraraRen.MyContral.MyPanel panel2;
-        valvalio.MyContral.MyButtonPelmenia buttonPelmenia1;
-        valvalio.MyContral.MyButtonPelmenia buttonPelmenia2;
-        BraraRen.MyContral.MyPanel panel3;
+        TorbeTro.MyControl.MyPanel panel1;
+        TorbeTro.MyControl.MyPanel panel2;
+        TorbeTro.MyControl.MyButtonPelmenia buttonPelmenia1;
+        TorbeTro.MyControl.MyButtonPelmenia buttonPelmenia2;
+        TorbeTro.MyControl.MyPanel panel3;
         Label label1;
         Label label2;
         Button button1;
@@ -59,7 +59,7 @@ namespace ZendaDex.FrmSQ
         Label label20;
         Label label21;
         Label label22;
-        valvalio.MyContral.MyButtonPelmenia buttonPelmenia3;
+        TorbeTro.MyControl.MyButtonPelmenia buttonPelmenia3;
         TorbeTro.MyControl.MyTextBox textBox4;
         Label label23;
         Label label24;

@@ -15,11 +15,11 @@ namespace ZendaDex.FrmSQ
         DataTable _dtbItems;
         readonly int _intMgb;
         readonly string _strModleName;
-        BraraRen.MyContral.MyPanel panel1;
-        BraraRen.MyContral.MyPanel panel2;
-        valvalio.MyContral.MyButtonPelmenia buttonPelmenia1;
-        valvalio.MyContral.MyButtonPelmenia buttonPelmenia2;
-        BraraRen.MyContral.MyPanel panel3;
+        TorbeTro.MyControl.MyPanel panel1;
+        TorbeTro.MyControl.MyPanel panel2;
+        TorbeTro.MyControl.MyButtonPelmenia buttonPelmenia1;
+        TorbeTro.MyControl.MyButtonPelmenia buttonPelmenia2;
+        TorbeTro.MyControl.MyPanel panel3;
         Label label1;
         Button button1;
         Button button2;
@@ -85,7 +85,7 @@ namespace ZendaDex.FrmSQ
         Label label37;
         TorbeTro.MyControl.MyComboBox comboBox9;
         Button button4;
-        valvalio.MyContral.MyButtonPelmenia buttonPelmenia3;
+        TorbeTro.MyControl.MyButtonPelmenia buttonPelmenia3;
         TorbeTro.MyControl.MyComboBox comboBox10;
         Label label38;
         TorbeTro.MyControl.MyTextBox textBox14;

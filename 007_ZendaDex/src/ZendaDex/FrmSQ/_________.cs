@@ -18,22 +18,22 @@ namespace ZendaDex.FrmSQ
         /// Starts null; unlike the BindingSource below, no table is created at construction.
         /// </summary>
         private DataTable dtrinyb;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmeniaOk;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmeniaCancel;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmeniaOk;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmeniaCancel;
         private BraraRen.MyContral.MyDataGridView myDataGridView1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox textBox1;
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private System.Windows.Forms.TabPage tabPage2;
         private System.Windows.Forms.SplitContainer splitContainer1;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private System.Windows.Forms.TextBox textBox2;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.TextBox textBox3;
-        private BraraRen.MyContral.MyPanel myPanel4;
+        private TorbeTro.MyControl.MyPanel myPanel4;
         private System.Windows.Forms.Label label3;
         private readonly MyCommon mc = new MyCommon();
         private BindingSource bs = new BindingSource();

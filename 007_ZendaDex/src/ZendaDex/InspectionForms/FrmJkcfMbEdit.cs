@@ -21,10 +21,10 @@ namespace ZendaDex.InspectionForms
         private readonly MyCommon myCom = new MyCommon();
 
         private System.ComponentModel.IContainer components = null;
-        private MyPanel panelTop;
-        private MyPanel panelFoot;
-        private MyButtonPelmenia butCancel;
-        private MyButtonPelmenia butEnter;
+        private TorbeTro.MyControl.MyPanel panelTop;
+        private TorbeTro.MyControl.MyPanel panelFoot;
+        private TorbeTro.MyControl.MyButtonPelmenia butCancel;
+        private TorbeTro.MyControl.MyButtonPelmenia butEnter;
         private MyTextBox txt_name;
         private MyTextBox txt_xh;
         private Label label_No;

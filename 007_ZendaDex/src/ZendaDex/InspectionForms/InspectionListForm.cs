@@ -27,7 +27,7 @@ namespace ZendaDex.InspectionForms
         private readonly BindingSource _BindingSource = new BindingSource();
 
         private IContainer components = null;
-        private MyPanel panel_head;
+        private TorbeTro.MyControl.MyPanel panel_head;
         private MyDataGridView gridview_mian;
         private ToolStrip toolStripMain;
         private ToolStripButton tsbNew;

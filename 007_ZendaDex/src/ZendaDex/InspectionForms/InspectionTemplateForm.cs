@@ -23,17 +23,17 @@ namespace ZendaDex.InspectionForms
         private readonly MyCommon myCom = new MyCommon();
 
         private IContainer components = null;
-        private MyPanel panel_head;
-        private MyPanel panel_main;
+        private TorbeTro.MyControl.MyPanel panel_head;
+        private TorbeTro.MyControl.MyPanel panel_main;
         private SplitContainer splitContainer1;
         private MyTextBox txt_summaryName;
-        private MyPanel panel_mainDown;
-        private MyButtonPelmenia buthelp;
-        private MyButtonPelmenia butExit;
-        private MyButtonPelmenia butModify;
-        private MyButtonPelmenia butAdd;
+        private TorbeTro.MyControl.MyPanel panel_mainDown;
+        private TorbeTro.MyControl.MyButtonPelmenia buthelp;
+        private TorbeTro.MyControl.MyButtonPelmenia butExit;
+        private TorbeTro.MyControl.MyButtonPelmenia butModify;
+        private TorbeTro.MyControl.MyButtonPelmenia butAdd;
         private MyDataGridView gridview_Down;
-        private MyButtonPelmenia butRefresh;
+        private TorbeTro.MyControl.MyButtonPelmenia butRefresh;
         /// <summary>
         /// Lets the caller read back the template row that was chosen after the form closes.
         /// </summary>

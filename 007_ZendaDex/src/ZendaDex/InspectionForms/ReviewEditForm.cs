@@ -26,10 +26,10 @@ namespace ZendaDex.InspectionForms
         private readonly HealthActivity mySqJkjyModel = new HealthActivity();
         private readonly MyCommon myCom = new MyCommon();
         private System.ComponentModel.IContainer components = null;
-        private MyPanel panel_main;
-        private MyPanel panel_bottom;
-        private MyButtonPelmenia butEnter;
-        private MyButtonPelmenia butCancel;
+        private TorbeTro.MyControl.MyPanel panel_main;
+        private TorbeTro.MyControl.MyPanel panel_bottom;
+        private TorbeTro.MyControl.MyButtonPelmenia butEnter;
+        private TorbeTro.MyControl.MyButtonPelmenia butCancel;
         private Label label_inHealthDate;
         private MyTextBox txt_patientName;
         private MyTextBox txt_SummaryCode;

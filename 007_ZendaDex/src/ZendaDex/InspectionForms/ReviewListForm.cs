@@ -23,7 +23,7 @@ namespace ZendaDex.InspectionForms
         private readonly BindingSource _BindingSourceXjbl = new BindingSource();
 
         private IContainer components = null;
-        private MyPanel panel_head;
+        private TorbeTro.MyControl.MyPanel panel_head;
         private MyDataGridView gridview_mian;
         private ToolStripMenuItem 检查单位ToolStripMenuItem;
         private ToolStripSeparator toolStripSeparator3;

@@ -1,3 +1,4 @@
+using System.Data;
 using App.Idal;
 using System.Windows.Forms;
 
@@ -12,5 +13,10 @@ namespace ZendaDex.Logic
         /// Asked of the factory once, when this service is constructed.
         /// </summary>
         private readonly App.Idal.IJtgrjzybRepository dal = DALFactory.DatabaseType.CreateSqJtgrjzyb();
+
+        public int Add(App.Model.FamilyMemberDischargeRecord model) { return dal.Add(model); }
+        public int Update(App.Model.FamilyMemberDischargeRecord model) { return dal.Update(model); }
+        public int Delete(int id) { return dal.Delete(id); }
+        public DataTable GetTable(string strWhere) { return dal.GetTable(strWhere); }
     }
 }

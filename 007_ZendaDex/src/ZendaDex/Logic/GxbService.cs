@@ -1,3 +1,4 @@
+using System.Data;
 namespace ZendaDex.Logic
 {
     using App.Idal;
@@ -10,5 +11,10 @@ namespace ZendaDex.Logic
     public class GxbService
     {
         private readonly IMbgxbRepository dal = DatabaseType.CreateSqMbgxb();
+
+        public int Add(App.Model.DiseaseSurvey model) { return dal.Add(model); }
+        public int Update(App.Model.DiseaseSurvey model) { return dal.Update(model); }
+        public int Delete(int id) { return dal.Delete(id); }
+        public DataTable GetTable(string strWhere) { return dal.GetTable(strWhere); }
     }
 }

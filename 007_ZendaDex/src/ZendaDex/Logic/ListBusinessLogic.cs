@@ -1,3 +1,4 @@
+using System.Data;
 using App.Idal;
 
 namespace ZendaDex.Logic
@@ -8,5 +9,7 @@ namespace ZendaDex.Logic
         /// Data access for this list comes from the factory once, at construction.
         /// </summary>
         readonly IGxyStore _dal = ZendaDex.DALFactory.DatabaseType.CreateSqmbsfGxy();
+
+        public DataTable GetTable(string strWhere) { return _dal.GetTable(strWhere); }
     }
 }

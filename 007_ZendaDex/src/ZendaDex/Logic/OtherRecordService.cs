@@ -1,3 +1,4 @@
+using System.Data;
 namespace ZendaDex.Logic
 {
     public class OtherRecordService
@@ -7,5 +8,7 @@ namespace ZendaDex.Logic
         /// afterwards.
         /// </summary>
         private readonly App.Idal.IQtStore Idal_SqmbsfQt = ZendaDex.DALFactory.DatabaseType.CreateSqmbsfQt();
+
+        public DataTable GetTable(string strWhere) { return Idal_SqmbsfQt.GetTable(strWhere); }
     }
 }

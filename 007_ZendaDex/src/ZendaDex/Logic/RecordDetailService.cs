@@ -1,3 +1,4 @@
+using System.Data;
 namespace ZendaDex.Logic
 {
     public class RecordDetailService
@@ -7,5 +8,7 @@ namespace ZendaDex.Logic
         /// afterwards.
         /// </summary>
         private readonly App.Idal.IXnxgStore Idal_SqmbsfXnxg = ZendaDex.DALFactory.DatabaseType.CreateSqmbsfXnxg();
+
+        public DataTable GetTable(string strWhere) { return Idal_SqmbsfXnxg.GetTable(strWhere); }
     }
 }

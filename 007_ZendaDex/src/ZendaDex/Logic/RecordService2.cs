@@ -1,3 +1,4 @@
+using System.Data;
 using App.Idal;
 using ZendaDex.DALFactory;
 namespace ZendaDex.Logic
@@ -11,5 +12,11 @@ namespace ZendaDex.Logic
 		private readonly IJtgrcszbRepository dal = DatabaseType.CreateSqJtgrcszb();
 		public RecordService2()
 		{}
-	}
+	
+
+        public int Add(App.Model.PersonalMedicalHistory model) { return dal.Add(model); }
+        public int Update(App.Model.PersonalMedicalHistory model) { return dal.Update(model); }
+        public int Delete(int id) { return dal.Delete(id); }
+        public DataTable GetTable(string strWhere) { return dal.GetTable(strWhere); }
+    }
 }

@@ -1,3 +1,4 @@
+using System.Data;
 namespace ZendaDex.Logic
 {
     public class RecordService3
@@ -7,5 +8,7 @@ namespace ZendaDex.Logic
         /// afterwards.
         /// </summary>
         private readonly App.Idal.IMbsfGxbRepository Idal_SqmbsfGxb = ZendaDex.DALFactory.DatabaseType.CreateSqmbsfGxb();
+
+        public DataTable GetTable(string strWhere) { return Idal_SqmbsfGxb.GetTable(strWhere); }
     }
 }

@@ -1,3 +1,4 @@
+using System.Data;
 using App.Idal;
 
 namespace ZendaDex.Logic
@@ -9,5 +10,7 @@ namespace ZendaDex.Logic
         /// reassigned.
         /// </summary>
         readonly ITnbStore _dal = ZendaDex.DALFactory.DatabaseType.CreateSqmbsfTnb();
+
+        public DataTable GetTable(string strWhere) { return _dal.GetTable(strWhere); }
     }
 }

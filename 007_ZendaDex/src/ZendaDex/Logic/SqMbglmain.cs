@@ -1,3 +1,4 @@
+using System.Data;
 using App.Idal;
 using ZendaDex.DALFactory;
 namespace ZendaDex.Logic
@@ -11,5 +12,11 @@ namespace ZendaDex.Logic
 		private readonly ISqMbglmain dal = DatabaseType.CreateSqMbglmain();
 		public SqMbglmain()
 		{}
-	}
+	
+
+        public DataTable GetTable(string strWhere) { return dal.GetTable(strWhere); }
+
+        public int Add(App.Model.SqMbglmain model) { return dal.Add(model); }
+        public int Delete(int id) { return dal.Delete(id); }
+    }
 }

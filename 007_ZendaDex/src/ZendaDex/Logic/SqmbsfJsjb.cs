@@ -1,3 +1,4 @@
+using System.Data;
 namespace ZendaDex.Logic
 {
     using App.Idal;
@@ -14,5 +15,7 @@ namespace ZendaDex.Logic
         {
             this.dal = DatabaseType.CreateSqmbsfJsjb();
         }
+
+        public DataTable GetTable(string strWhere) { return dal.GetTable(strWhere); }
     }
 }

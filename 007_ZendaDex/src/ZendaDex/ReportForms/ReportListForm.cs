@@ -23,13 +23,13 @@ namespace ZendaDex.ReportForms
         private readonly BindingSource _BindingSourceXjbl = new BindingSource();
 
         private IContainer components = null;
-        private MyPanel panelHead;
-        private MyPanel splitContainer_mian;
-        private MyButtonPelmenia butAdd;
-        private MyButtonPelmenia butModify;
-        private MyButtonPelmenia butDelete;
-        private MyButtonPelmenia butRefresh;
-        private MyButtonPelmenia butClose;
+        private TorbeTro.MyControl.MyPanel panelHead;
+        private TorbeTro.MyControl.MyPanel splitContainer_mian;
+        private TorbeTro.MyControl.MyButtonPelmenia butAdd;
+        private TorbeTro.MyControl.MyButtonPelmenia butModify;
+        private TorbeTro.MyControl.MyButtonPelmenia butDelete;
+        private TorbeTro.MyControl.MyButtonPelmenia butRefresh;
+        private TorbeTro.MyControl.MyButtonPelmenia butClose;
         private SplitContainer splitContainer1;
         private MyTextBox txt_UpperWorkCode;
         private MyDataGridView gridview_mian;

@@ -2,10 +2,10 @@ namespace ZendaDex.ReportForms
 {
     partial class FrmSqWsjdxxbgEdit
     {
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private valvalio.MyContral.MyButtonPelmenia mybtnSave;
-        private valvalio.MyContral.MyButtonPelmenia mybtnExit;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia mybtnSave;
+        private TorbeTro.MyControl.MyButtonPelmenia mybtnExit;
         private System.Windows.Forms.Label label1;
         private TorbeTro.MyControl.MyDateTimePicker myDateTimePicker1;
         private System.Windows.Forms.Label label2;

@@ -14,8 +14,8 @@ namespace ZendaDex.Tnb
         private DataTable _dtDetail2;
         private readonly string _strTable;
         private BraraRen.MyContral.MyDataGridView dgvMain;
-        private BraraRen.MyContral.MyPanel panel1;
-        private BraraRen.MyContral.MyPanel panel2;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
         private SplitContainer splitContainer1;
         private SplitContainer splitContainer2;
         private BraraRen.MyContral.MyDataGridView dgvDetail1;

@@ -59,5 +59,12 @@ namespace TorbeTro.NorbeNor.Frm
         private void FrmValue1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
         }
+
+        /// <summary>The entry becomes RunStr and the dialog answers OK.</summary>
+        private void BtnOk_Click(object sender, System.EventArgs e)
+        {
+            RunStr = txtStr.Visible ? txtStr.Text : txtNum.Text;
+            DialogResult = System.Windows.Forms.DialogResult.OK;
+        }
     }
 }

@@ -1,0 +1,45 @@
+namespace ZendaDex.FnbjForms
+{
+    using System;
+    using System.Data;
+    using System.Windows.Forms;
+    using BraraRen.MyContral;
+    using WeifenLuo.WinFormsUI.Docking;
+    using ZendaDex.Logic;
+    using App.Model;
+    using valvalio.MyClass;
+    using TorbeTro.SelteVia;
+    using System.Drawing;
+
+    partial class FunctionBrowseForm
+    {
+        private void InitializeComponent()
+        {
+            this.panel1 = new TorbeTro.MyControl.MyPanel(); this.dataGridView1 = new MyDataGridView(); this.toolStrip1 = new System.Windows.Forms.ToolStrip(); this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton2 = new System.Windows.Forms.ToolStripButton(); this.toolStripButton3 = new System.Windows.Forms.ToolStripButton(); this.toolStripDropDownButton1 = new System.Windows.Forms.ToolStripDropDownButton(); this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator(); this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem(); this.toolStripDropDownButton2 = new System.Windows.Forms.ToolStripDropDownButton(); this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator(); this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem(); this.toolStripButton4 = new System.Windows.Forms.ToolStripButton();
+            this.SuspendLayout();
+            this.toolStripDropDownButton1.DropDownItems.AddRange(new ToolStripItem[] { this.toolStripMenuItem1, this.toolStripSeparator1, this.toolStripMenuItem2 });
+            this.toolStripDropDownButton2.DropDownItems.AddRange(new ToolStripItem[] { this.toolStripMenuItem3, this.toolStripSeparator2, this.toolStripMenuItem4 });
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripDropDownButton1, this.toolStripDropDownButton2, this.toolStripButton4 });
+            this.toolStripButton1.Text = "新增"; this.toolStripButton2.Text = "修改"; this.toolStripButton3.Text = "删除"; this.toolStripDropDownButton1.Text = "打印";
+            this.toolStripMenuItem1.Text = "打印预览"; this.toolStripMenuItem2.Text = "打印"; this.toolStripDropDownButton2.Text = "导出"; this.toolStripMenuItem3.Text = "导出Excel";
+            this.toolStripMenuItem4.Text = "导出文本"; this.toolStripButton4.Text = "退出";
+            this.dataGridView1.AllowUserToAddRows = false; this.dataGridView1.ReadOnly = true; this.dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            this.panel1.Controls.Add(this.dataGridView1);
+            this.dataGridView1.Dock = DockStyle.Fill;
+            this.panel1.Dock = DockStyle.Fill;
+            this.toolStrip1.Dock = DockStyle.Top;
+            this.toolStripButton1.Click += new System.EventHandler(this.ActionButton_Click);
+            this.toolStripButton2.Click += new System.EventHandler(this.ActionButton_Click);
+            this.toolStripButton3.Click += new System.EventHandler(this.ActionButton_Click);
+            this.toolStripButton4.Click += new System.EventHandler(this.CloseButton_Click);
+            this.dataGridView1.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(this.DataGridView_ColumnHeaderMouseClick);
+            this.Controls.AddRange(new Control[] { this.panel1, this.toolStrip1 });
+            this.ClientSize = new Size(900, 560);
+            this.Text = "第2-5次产前随访";
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,117 @@
+namespace ZendaDex.FnbjForms
+{
+    using System;
+    using System.Data;
+    using System.Windows.Forms;
+    using BraraRen.MyContral;
+    using ZendaDex.Logic;
+    using App.Model;
+    using valvalio.MyClass;
+    using TorbeTro.SelteVia;
+    using System.Drawing;
+
+    partial class FunctionEditForm
+    {
+        private void InitializeComponent()
+        {
+            this.panel1 = new TorbeTro.MyControl.MyPanel(); this.panel2 = new TorbeTro.MyControl.MyPanel(); this.button1 = new TorbeTro.MyControl.MyButtonPelmenia(); this.button2 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.label1 = new System.Windows.Forms.Label(); this.textBox1 = new TorbeTro.MyControl.MyTextBox(); this.label2 = new System.Windows.Forms.Label(); this.label3 = new System.Windows.Forms.Label();
+            this.textBox2 = new TorbeTro.MyControl.MyTextBox(); this.label4 = new System.Windows.Forms.Label(); this.label5 = new System.Windows.Forms.Label(); this.label6 = new System.Windows.Forms.Label();
+            this.comboBox1 = new TorbeTro.MyControl.MyComboBox(); this.label7 = new System.Windows.Forms.Label(); this.label8 = new System.Windows.Forms.Label(); this.dateTimePicker1 = new TorbeTro.MyControl.MyDateTimePicker();
+            this.comboBox2 = new TorbeTro.MyControl.MyComboBox(); this.label9 = new System.Windows.Forms.Label(); this.numericUpDown1 = new valvalio.MyContral.MyNumericUpDown(); this.label10 = new System.Windows.Forms.Label();
+            this.numericUpDown2 = new valvalio.MyContral.MyNumericUpDown(); this.label11 = new System.Windows.Forms.Label(); this.label12 = new System.Windows.Forms.Label(); this.numericUpDown3 = new valvalio.MyContral.MyNumericUpDown();
+            this.label13 = new System.Windows.Forms.Label(); this.comboBox3 = new TorbeTro.MyControl.MyComboBox(); this.label14 = new System.Windows.Forms.Label(); this.comboBox4 = new TorbeTro.MyControl.MyComboBox();
+            this.label15 = new System.Windows.Forms.Label(); this.comboBox5 = new TorbeTro.MyControl.MyComboBox(); this.label16 = new System.Windows.Forms.Label(); this.textBox3 = new TorbeTro.MyControl.MyTextBox();
+            this.comboBox6 = new TorbeTro.MyControl.MyComboBox(); this.label17 = new System.Windows.Forms.Label(); this.comboBox7 = new TorbeTro.MyControl.MyComboBox(); this.label18 = new System.Windows.Forms.Label();
+            this.label19 = new System.Windows.Forms.Label(); this.numericUpDown4 = new valvalio.MyContral.MyNumericUpDown(); this.textBox4 = new TorbeTro.MyControl.MyTextBox(); this.label20 = new System.Windows.Forms.Label();
+            this.label21 = new System.Windows.Forms.Label(); this.textBox5 = new TorbeTro.MyControl.MyTextBox(); this.comboBox8 = new TorbeTro.MyControl.MyComboBox(); this.label22 = new System.Windows.Forms.Label();
+            this.comboBox9 = new TorbeTro.MyControl.MyComboBox(); this.label23 = new System.Windows.Forms.Label(); this.label24 = new System.Windows.Forms.Label(); this.numericUpDown5 = new valvalio.MyContral.MyNumericUpDown();
+            this.textBox6 = new TorbeTro.MyControl.MyTextBox(); this.label25 = new System.Windows.Forms.Label(); this.label26 = new System.Windows.Forms.Label(); this.dateTimePicker2 = new TorbeTro.MyControl.MyDateTimePicker();
+            this.comboBox10 = new TorbeTro.MyControl.MyComboBox(); this.label27 = new System.Windows.Forms.Label(); this.comboBox11 = new TorbeTro.MyControl.MyComboBox(); this.label28 = new System.Windows.Forms.Label();
+            this.comboBox12 = new TorbeTro.MyControl.MyComboBox(); this.comboBox13 = new TorbeTro.MyControl.MyComboBox(); this.label29 = new System.Windows.Forms.Label(); this.comboBox14 = new TorbeTro.MyControl.MyComboBox();
+            this.label30 = new System.Windows.Forms.Label(); this.label31 = new System.Windows.Forms.Label(); this.label32 = new System.Windows.Forms.Label(); this.label33 = new System.Windows.Forms.Label();
+            this.button3 = new TorbeTro.MyControl.MyButtonPelmenia(); this.comboBox15 = new TorbeTro.MyControl.MyComboBox(); this.comboBox16 = new TorbeTro.MyControl.MyComboBox(); this.label34 = new System.Windows.Forms.Label();
+            this.SuspendLayout();
+            this.button1.Text = "保存"; this.button2.Text = "关闭"; this.button3.Text = "帮助";
+            this.label1.Location = new Point(10, 14); this.label1.Text = "cszbh";
+            this.textBox1.Location = new Point(115, 10); this.textBox1.Tag = "cszbh";
+            this.label2.Location = new Point(250, 14);
+            this.label3.Location = new Point(490, 14); this.label3.Text = "xsrxm";
+            this.textBox2.Location = new Point(595, 10); this.textBox2.Tag = "xsrxm";
+            this.label4.Location = new Point(10, 44);
+            this.label5.Location = new Point(250, 44);
+            this.label6.Location = new Point(490, 44); this.label6.Text = "性别";
+            this.comboBox1.Location = new Point(595, 40); this.comboBox1.Tag = "xb";
+            this.label7.Location = new Point(10, 74);
+            this.label8.Location = new Point(250, 74); this.label8.Text = "出生日期";
+            this.dateTimePicker1.Location = new Point(355, 70); this.dateTimePicker1.Tag = "csrq";
+            this.comboBox2.Location = new Point(490, 70); this.comboBox2.Tag = "csd";
+            this.label9.Location = new Point(10, 104); this.label9.Text = "日期";
+            this.numericUpDown1.Location = new Point(115, 100); this.numericUpDown1.Tag = "rq";
+            this.label10.Location = new Point(250, 104); this.label10.Text = "健康状况";
+            this.numericUpDown2.Location = new Point(355, 100); this.numericUpDown2.Tag = "jkzk";
+            this.label11.Location = new Point(490, 104);
+            this.label12.Location = new Point(10, 134); this.label12.Text = "体重";
+            this.numericUpDown3.Location = new Point(115, 130); this.numericUpDown3.Tag = "tz";
+            this.label13.Location = new Point(250, 134); this.label13.Text = "sc";
+            this.comboBox3.Location = new Point(355, 130); this.comboBox3.Tag = "sc";
+            this.label14.Location = new Point(490, 134); this.label14.Text = "mqxt";
+            this.comboBox4.Location = new Point(595, 130); this.comboBox4.Tag = "mqxt";
+            this.label15.Location = new Point(10, 164); this.label15.Text = "mqsfz";
+            this.comboBox5.Location = new Point(115, 160); this.comboBox5.Tag = "mqsfz";
+            this.label16.Location = new Point(250, 164); this.label16.Text = "mqnl";
+            this.textBox3.Location = new Point(355, 160); this.textBox3.Tag = "mqnl";
+            this.comboBox6.Location = new Point(490, 160); this.comboBox6.Tag = "mqgj";
+            this.label17.Location = new Point(10, 194); this.label17.Text = "mqmc";
+            this.comboBox7.Location = new Point(115, 190); this.comboBox7.Tag = "mqmc";
+            this.label18.Location = new Point(250, 194);
+            this.label19.Location = new Point(490, 194); this.label19.Text = "fqxt";
+            this.numericUpDown4.Location = new Point(595, 190); this.numericUpDown4.Tag = "fqxt";
+            this.textBox4.Location = new Point(10, 220); this.textBox4.Tag = "fqsfz";
+            this.label20.Location = new Point(250, 224);
+            this.label21.Location = new Point(490, 224); this.label21.Text = "fqnl";
+            this.textBox5.Location = new Point(595, 220); this.textBox5.Tag = "fqnl";
+            this.comboBox8.Location = new Point(10, 250); this.comboBox8.Tag = "fqgj";
+            this.label22.Location = new Point(250, 254); this.label22.Text = "fqmc";
+            this.comboBox9.Location = new Point(355, 250); this.comboBox9.Tag = "fqmc";
+            this.label23.Location = new Point(490, 254);
+            this.label24.Location = new Point(10, 284); this.label24.Text = "出生地点";
+            this.numericUpDown5.Location = new Point(115, 280); this.numericUpDown5.Tag = "csdd";
+            this.textBox6.Location = new Point(250, 280); this.textBox6.Tag = "jsjg";
+            this.label25.Location = new Point(490, 284);
+            this.label26.Location = new Point(10, 314); this.label26.Text = "登记日期";
+            this.dateTimePicker2.Location = new Point(115, 310); this.dateTimePicker2.Tag = "djrq";
+            this.comboBox10.Location = new Point(250, 310); this.comboBox10.Tag = "qzjg";
+            this.label27.Location = new Point(490, 314); this.label27.Text = "家庭住址";
+            this.comboBox11.Location = new Point(595, 310); this.comboBox11.Tag = "jtzz";
+            this.label28.Location = new Point(10, 344); this.label28.Text = "jsy";
+            this.comboBox12.Location = new Point(115, 340); this.comboBox12.Tag = "jsy";
+            this.comboBox13.Location = new Point(250, 340); this.comboBox13.Tag = "ts";
+            this.label29.Location = new Point(490, 344);
+            this.comboBox14.Location = new Point(595, 340);
+            this.label30.Location = new Point(10, 374);
+            this.label31.Location = new Point(250, 374);
+            this.label32.Location = new Point(490, 374);
+            this.label33.Location = new Point(10, 404);
+            this.comboBox15.Location = new Point(115, 400);
+            this.comboBox16.Location = new Point(250, 400);
+            this.label34.Location = new Point(490, 404);
+            this.button1.Location = new Point(10, 6); this.button1.Size = new Size(85, 28);
+            this.button2.Location = new Point(100, 6); this.button2.Size = new Size(85, 28);
+            this.button3.Location = new Point(190, 6); this.button3.Size = new Size(85, 28);
+            this.panel2.AutoScroll = true;
+            this.panel2.Controls.AddRange(new Control[] { this.label1, this.textBox1, this.label2, this.label3, this.textBox2, this.label4, this.label5, this.label6, this.comboBox1, this.label7, this.label8, this.dateTimePicker1, this.comboBox2, this.label9, this.numericUpDown1, this.label10, this.numericUpDown2, this.label11, this.label12, this.numericUpDown3, this.label13, this.comboBox3, this.label14, this.comboBox4, this.label15, this.comboBox5, this.label16, this.textBox3, this.comboBox6, this.label17, this.comboBox7, this.label18, this.label19, this.numericUpDown4, this.textBox4, this.label20, this.label21, this.textBox5, this.comboBox8, this.label22, this.comboBox9, this.label23, this.label24, this.numericUpDown5, this.textBox6, this.label25, this.label26, this.dateTimePicker2, this.comboBox10, this.label27, this.comboBox11, this.label28, this.comboBox12, this.comboBox13, this.label29, this.comboBox14, this.label30, this.label31, this.label32, this.label33, this.comboBox15, this.comboBox16, this.label34 });
+            this.panel1.Controls.AddRange(new Control[] { this.button1, this.button2, this.button3 });
+            this.panel1.Dock = DockStyle.Bottom; this.panel1.Height = 40;
+            this.panel2.Dock = DockStyle.Fill;
+            this.button1.Click += new System.EventHandler(this.SaveButton_Click);
+            this.button2.Click += new System.EventHandler(this.CloseButton_Click);
+            this.button3.Click += new System.EventHandler(this.HelpButton_Click);
+            this.Controls.AddRange(new Control[] { this.panel2, this.panel1 });
+            this.ClientSize = new Size(820, 560);
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "出生医学证明";
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using BraraRen.MyContral;
+using WeifenLuo.WinFormsUI.Docking;
+using valvalio.MyClass;
+using C1.Win.C1FlexGrid;
+using valvalio.MyContral;
+
+namespace ZendaDex.FrmSQ
+{
+    partial class FrmBjbglBrow
+    {
+        private void InitializeComponent()
+        {
+            this.dataGrid1 = new BraraRen.MyContral.MyDataGridView();
+            this.myPanel1 = new TorbeTro.MyControl.MyPanel();
+            this.myPanel2 = new TorbeTro.MyControl.MyPanel();
+            this.myPanel3 = new TorbeTro.MyControl.MyPanel();
+            this.myPanel4 = new TorbeTro.MyControl.MyPanel();
+            this.button1 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.button2 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.button3 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.button4 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.button5 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.dataGrid1.AllowUserToAddRows = false;
+            this.dataGrid1.ReadOnly = true;
+            this.dataGrid1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.myPanel1.Height = 40;
+            this.myPanel2.AutoScroll = true;
+            this.button1.Text = "新增";
+            this.button1.Location = new System.Drawing.Point(10, 6);
+            this.button1.Size = new System.Drawing.Size(85, 28);
+            this.button2.Text = "修改";
+            this.button2.Location = new System.Drawing.Point(105, 6);
+            this.button2.Size = new System.Drawing.Size(85, 28);
+            this.button3.Text = "删除";
+            this.button3.Location = new System.Drawing.Point(200, 6);
+            this.button3.Size = new System.Drawing.Size(85, 28);
+            this.button4.Text = "刷新";
+            this.button4.Location = new System.Drawing.Point(295, 6);
+            this.button4.Size = new System.Drawing.Size(85, 28);
+            this.button5.Text = "关闭";
+            this.button5.Location = new System.Drawing.Point(390, 6);
+            this.button5.Size = new System.Drawing.Size(85, 28);
+            this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.dataGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.myPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.myPanel2.Controls.Add(this.dataGrid1);
+            this.Controls.Add(this.myPanel2);
+            this.Controls.Add(this.myPanel1);
+            this.myPanel1.Controls.Add(this.button1);
+            this.myPanel1.Controls.Add(this.button2);
+            this.myPanel1.Controls.Add(this.button3);
+            this.myPanel1.Controls.Add(this.button4);
+            this.myPanel1.Controls.Add(this.button5);
+            this.button1.Click += new System.EventHandler(this.AddRecord);
+            this.button2.Click += new System.EventHandler(this.EditRecord);
+            this.button3.Click += new System.EventHandler(this.DeleteRecord);
+            this.button4.Click += new System.EventHandler(this.RefreshClick);
+            this.button5.Click += new System.EventHandler(this.btnExit_Click);
+            this.Load += new System.EventHandler(this.FrmBjbglBrow_Load);
+            this.dataGrid1.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGrid1_CellMouseClick);
+            this.ClientSize = new System.Drawing.Size(700, 460);
+            this.Text = "主要问题";
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace ZendaDex.FrmSQ
+{
+    /// <summary>
+    /// Edit screens: a control whose Tag names a column shows that column of the row and is written to the model property of
+    /// the same name on save.
+    /// </summary>
+    internal static class SqBind
+    {
+        public static void Show(Control parent, DataRow dr)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (dr != null && c.Tag is string col && dr.Table.Columns.Contains(col) && dr[col] != DBNull.Value)
+                {
+                    if (c is DateTimePicker d) { if (DateTime.TryParse(dr[col].ToString(), out DateTime t)) d.Value = t; }
+                    else if (c is NumericUpDown n) { if (decimal.TryParse(dr[col].ToString(), out decimal x)) n.Value = Math.Max(n.Minimum, Math.Min(n.Maximum, x)); }
+                    else if (c is CheckBox k) k.Checked = dr[col].ToString() == "1";
+                    else c.Text = dr[col].ToString();
+                }
+                Show(c, dr);
+            }
+        }
+
+        /// <summary>The row's columns (id too) and then the bound controls into the model.</summary>
+        public static void Fill(Control parent, object model, DataRow dr)
+        {
+            foreach (DataColumn dc in dr == null ? new DataColumn[0] : (System.Collections.IEnumerable)dr.Table.Columns)
+            {
+                PropertyInfo p = model.GetType().GetProperty(dc.ColumnName);
+                if (p != null && dr[dc] != DBNull.Value) p.SetValue(model, Convert.ChangeType(dr[dc], Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType), null);
+            }
+            Fill(parent, model);
+        }
+
+        public static void Fill(Control parent, object model)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                PropertyInfo p = c.Tag is string col ? model.GetType().GetProperty(col) : null;
+                if (p != null)
+                {
+                    string s = c is DateTimePicker d ? d.Value.ToString("yyyy-MM-dd") : c is CheckBox k ? (k.Checked ? "1" : "0") : c.Text.Trim();
+                    Type u = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                    decimal.TryParse(s, out decimal x);
+                    p.SetValue(model, u == typeof(string) ? s : Convert.ChangeType(x, u), null);
+                }
+                Fill(c, model);
+            }
+        }
+
+        /// <summary>The where text of the rows whose column holds the value (quotes doubled).</summary>
+        public static string Where(string col, object v)
+        {
+            return col + "='" + Convert.ToString(v).Replace("'", "''") + "'";
+        }
+    }
+}

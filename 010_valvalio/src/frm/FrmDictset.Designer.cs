@@ -1,0 +1,80 @@
+namespace valvalio.frm;
+
+partial class FrmDictset
+{
+	private void InitializeComponent()
+	{
+		this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+		this.toolStripButton1 = new System.Windows.Forms.ToolStripButton("刷新");
+		this.toolStripButton2 = new System.Windows.Forms.ToolStripButton("新增");
+		this.toolStripButton3 = new System.Windows.Forms.ToolStripButton("保存");
+		this.toolStripButton4 = new System.Windows.Forms.ToolStripButton("删除");
+		this.toolStripButton5 = new System.Windows.Forms.ToolStripButton("帮助");
+		this.toolStripButton6 = new System.Windows.Forms.ToolStripButton("退出");
+		this.splitContainer1 = new System.Windows.Forms.SplitContainer();
+		this.myPanel1 = new TorbeTro.MyControl.MyPanel();
+		this.treeView1 = new System.Windows.Forms.TreeView();
+		this.imageList1 = new System.Windows.Forms.ImageList();
+		this.panel1 = new System.Windows.Forms.Panel();
+		this.myDataGridView1 = new BraraRen.MyContral.MyDataGridView();
+		this.myPanel2 = new TorbeTro.MyControl.MyPanel();
+		this.label1 = new System.Windows.Forms.Label();
+		this.label2 = new System.Windows.Forms.Label();
+		this.label3 = new System.Windows.Forms.Label();
+		this.label4 = new System.Windows.Forms.Label();
+		this.myTextBox1 = new TorbeTro.MyControl.MyTextBox();
+		this.myTextBox2 = new TorbeTro.MyControl.MyTextBox();
+		this.myTextBox3 = new TorbeTro.MyControl.MyTextBox();
+		this.myTextBox4 = new TorbeTro.MyControl.MyTextBox();
+		this.myTextBox5 = new TorbeTro.MyControl.MyTextBox();
+		this.myTextBox6 = new TorbeTro.MyControl.MyTextBox();
+		this.tNumEditBox1 = new TorbeTro.MyControl.MyTextNumBox();
+		this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4, this.toolStripButton5, this.toolStripButton6 });
+		this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
+		this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click);
+		this.toolStripButton3.Click += new System.EventHandler(this.toolStripButton3_Click);
+		this.toolStripButton4.Click += new System.EventHandler(this.toolStripButton4_Click);
+		this.toolStripButton5.Click += (s, e) => TorbeTro.SelteVia.ZnGeneral.ShowHelp();
+		this.toolStripButton6.Click += new System.EventHandler(this.toolStripButton6_Click);
+		this.treeView1.Dock = System.Windows.Forms.DockStyle.Fill;
+		this.treeView1.HideSelection = false;
+		this.treeView1.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView1_AfterSelect);
+		this.myPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+		this.myPanel1.Controls.Add(this.treeView1);
+		this.myDataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
+		this.myDataGridView1.ReadOnly = true;
+		this.myDataGridView1.AllowUserToAddRows = false;
+		this.myDataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+		this.myDataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.myDataGridView1_CellClick);
+		this.label1.Text = "编码/名称";
+		this.label2.Text = "拼音码/五笔码";
+		this.label3.Text = "备注";
+		this.label4.Text = "序号/查找";
+		System.Windows.Forms.Label[] labels = { this.label1, this.label2, this.label3, this.label4 };
+		for (int i = 0; i < 4; i++) labels[i].SetBounds(5, 10 + i * 28, 90, 18);
+		this.myTextBox1.SetBounds(100, 7, 80, 21);
+		this.myTextBox2.SetBounds(185, 7, 200, 21);
+		this.myTextBox3.SetBounds(100, 35, 140, 21);
+		this.myTextBox4.SetBounds(245, 35, 140, 21);
+		this.myTextBox5.SetBounds(100, 63, 285, 21);
+		this.tNumEditBox1.SetBounds(100, 91, 80, 21);
+		this.myTextBox6.SetBounds(185, 91, 200, 21);
+		this.myTextBox6.TextChanged += new System.EventHandler(this.myTextBox6_TextChanged);
+		this.myPanel2.Dock = System.Windows.Forms.DockStyle.Bottom;
+		this.myPanel2.Height = 120;
+		this.myPanel2.Controls.AddRange(new System.Windows.Forms.Control[] { this.label1, this.label2, this.label3, this.label4, this.myTextBox1, this.myTextBox2, this.myTextBox3, this.myTextBox4, this.myTextBox5, this.tNumEditBox1, this.myTextBox6 });
+		this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+		this.panel1.Controls.Add(this.myDataGridView1);
+		this.panel1.Controls.Add(this.myPanel2);
+		this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+		this.splitContainer1.SplitterDistance = 180;
+		this.splitContainer1.Panel1.Controls.Add(this.myPanel1);
+		this.splitContainer1.Panel2.Controls.Add(this.panel1);
+		this.Controls.Add(this.splitContainer1);
+		this.Controls.Add(this.toolStrip1);
+		this.Text = "字典设置";
+		this.ClientSize = new System.Drawing.Size(640, 460);
+		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+		this.Load += (s, e) => RefreshData();
+	}
+}
