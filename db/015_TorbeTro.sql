@@ -44,3 +44,37 @@ CREATE TABLE SY_PYWB (
   PY varchar(10) NULL,
   WB varchar(10) NULL
 );
+
+-- operation log (FrmSylog)
+CREATE TABLE SY_LOG (
+  id int IDENTITY(1,1) PRIMARY KEY,
+  RQ datetime NULL,                 -- time
+  CZY nvarchar(50) NULL,            -- operator
+  CZNR nvarchar(500) NULL           -- what was done
+);
+
+-- fixed assets and their categories (FrmGdzcBrow/FrmGdzcEdit; categories are a code tree: a child's BM begins with its parent's)
+CREATE TABLE QT_GDZCLB (
+  id int IDENTITY(1,1) PRIMARY KEY,
+  BM nvarchar(20) NOT NULL,
+  MC nvarchar(50) NULL,
+  PY varchar(20) NULL,
+  XH int NULL
+);
+CREATE TABLE QT_GDZC (
+  id int IDENTITY(1,1) PRIMARY KEY,
+  BM nvarchar(20) NULL, MC nvarchar(100) NULL, PY varchar(50) NULL, WB varchar(50) NULL,
+  LBBM nvarchar(20) NULL,           -- category (QT_GDZCLB.BM)
+  GG nvarchar(50) NULL, DW nvarchar(10) NULL,
+  SL decimal(18,2) NULL, DJ decimal(18,2) NULL, JE decimal(18,2) NULL,
+  GZRQ datetime NULL, ZJNX int NULL, ZT nvarchar(10) NULL,
+  SCCJ nvarchar(100) NULL, SYKS nvarchar(50) NULL, BGR nvarchar(20) NULL, BZ nvarchar(200) NULL
+);
+
+-- help topics (FrmSysHelp): BM help code, MC title or menu name, NR the XHTML page
+CREATE TABLE SY_SYSHELP (
+  id int IDENTITY(1,1) PRIMARY KEY,
+  BM nvarchar(20) NULL,
+  MC nvarchar(100) NULL,
+  NR ntext NULL
+);

@@ -14,7 +14,8 @@ namespace ZnServer
         {
 			// Counts processes with this process's name; the count includes the current process,
 			// so more than one means another instance is already running.
-			var lo = System.Diagnostics.Process.GetProcesses();
+			// by name: asking the name of a process that has just ended throws (Mono lists such processes)
+			var lo = System.Diagnostics.Process.GetProcessesByName( System.Diagnostics.Process.GetCurrentProcess().ProcessName );
 			int num = 0;
 			foreach ( System.Diagnostics.Process p in lo )
 			{

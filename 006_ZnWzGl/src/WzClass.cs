@@ -21,7 +21,7 @@ namespace ZnWzGl
         static WzClass()
         {
             foreach (string s in ("bm=编码,mc=名称,gg=规格,dw=单位,pym=拼音码,cd=产地,lb=类别,ck=仓库,cj=生产厂家,gys=供应商,gz=工装,zt=状态,dj=单价," +
-                "kcsx=库存上限,kcxx=库存下限,kcsl=库存数量,bz=备注,djh=单据号,rq=日期,lx=类型,ks=单位/科室,jsr=经手人,je=金额,czy=操作员,sl=数量,fx=方向,pds=实盘数").Split(','))
+                "kcsx=库存上限,kcxx=库存下限,kcsl=库存数量,rksl=入库数量,cksl=出库数量,tksl=退库数量,tzsl=调整数量,bz=备注,djh=单据号,rq=日期,lx=类型,ks=单位/科室,jsr=经手人,je=金额,czy=操作员,sl=数量,fx=方向,pds=实盘数").Split(','))
                 Captions[s.Split('=')[0]] = s.Split('=')[1];
         }
 
@@ -98,6 +98,42 @@ namespace ZnWzGl
             sc.Panel2.Controls.Add(p3);
             form.Controls.AddRange(new[] { sc, top });
             form.Size = new System.Drawing.Size(900, 600);
+        }
+
+        /// <summary>Settings file of the materials screens: 仓库, the store chosen in FrmTzCkSel.</summary>
+        public const string StrIni = "ZnWzGl.ini";
+
+        /// <summary>The combo box's items: the first column of the query's rows.</summary>
+        public static void Items(ComboBox cb, string strSql)
+        {
+            DataTable dt = RunSqlCommon.GetDataTableSql(strSql);
+            cb.Items.Clear();
+            if (dt != null) foreach (DataRow dr in dt.Rows) if (dr[0].ToString().Length > 0) cb.Items.Add(dr[0].ToString());
+        }
+
+        /// <summary>The in/out records: every line with its direction fx (入库, 出库, 退库, or the adjustment type) and header.</summary>
+        public const string Rck = "(select '入库' fx, z.djh, z.rq, z.ck, z.ks, m.wzid, m.bm, m.mc, m.gg, m.dw, m.sl, m.dj, m.je from WZ_RKZB z join WZ_RKMX m on m.zbid=z.id" +
+            " union all select '入库', z.djh, z.rq, z.ck, z.ks, m.wzid, m.bm, m.mc, m.gg, m.dw, m.sl, m.dj, m.je from WZ_RKZB z join WZ_GZRKMX m on m.zbid=z.id" +
+            " union all select '出库', z.djh, z.rq, z.ck, z.ks, m.wzid, m.bm, m.mc, m.gg, m.dw, m.sl, m.dj, m.je from WZ_CKZB z join WZ_CKMX m on m.zbid=z.id" +
+            " union all select '退库', z.djh, z.rq, z.ck, z.ks, m.wzid, m.bm, m.mc, m.gg, m.dw, m.sl, m.dj, m.je from WZ_TKZB z join WZ_TKMX m on m.zbid=z.id" +
+            " union all select z.lx, z.djh, z.rq, z.ck, z.ks, m.wzid, m.bm, m.mc, m.gg, m.dw, m.sl, m.dj, m.je from WZ_KCTZ z join WZ_KCTZMX m on m.zbid=z.id) t";
+
+        /// <summary>Rows of the query over the in/out records (Rck) between the pickers' dates; more: further conditions.</summary>
+        public static DataTable RckQuery(string strSql, DateTimePicker d1, DateTimePicker d2, params SqlParameter[] more)
+        {
+            var p = new List<SqlParameter> { new SqlParameter("@d1", d1.Value.Date), new SqlParameter("@d2", d2.Value.Date.AddDays(1)) };
+            p.AddRange(more);
+            return RunSqlCommon.GetDataTableSql(strSql, p.ToArray());
+        }
+
+        /// <summary>A 合计 row in column strCol: each listed column's aggregate over the rows.</summary>
+        public static void Total(DataTable dt, Dictionary<string, AggregateEnum> agg, string strCol)
+        {
+            if (dt == null || dt.Rows.Count == 0) return;
+            DataRow dr = dt.NewRow();
+            dr[strCol] = "合计";
+            foreach (var a in agg) dr[a.Key] = dt.Compute(a.Value.ToString().Replace("Average", "Avg") + "(" + a.Key + ")", "");
+            dt.Rows.Add(dr);
         }
 
         /// <summary>-1 where the lines take stock away: issues, 报损, 盘亏.</summary>
@@ -250,54 +286,68 @@ namespace ZnWzGl
         private readonly string strMx;
         private readonly Control head;
         private readonly DateTimePicker rq;
-        private readonly DataGridView list;
-        private readonly BindingSource bsMx = new BindingSource();
+        private readonly BindingSource bsMx, bsWz = new BindingSource();
 
-        public WzDoc(DataRow zb, string mx, Control head, DateTimePicker rq, TextBox find, DataGridView list, Control grid)
+        /// <summary>A new header gets its number, today's date, the operator and the store chosen in FrmTzCkSel.
+        /// list: a grid or combo box of the materials found by the text of find.</summary>
+        public WzDoc(DataRow zb, string mx, Control head, DateTimePicker rq, TextBox find, Control list, Control grid, BindingSource bsMx)
         {
             Zb = zb;
             strMx = mx;
             this.head = head;
             this.rq = rq;
-            this.list = list;
+            this.bsMx = bsMx;
             if (zb.RowState == DataRowState.Detached)
             {
                 zb["djh"] = DateTime.Now.ToString("yyyyMMddHHmmss");
                 zb["rq"] = DateTime.Now;
                 zb["czy"] = ZnPublicClass.StrCzy;
+                zb["ck"] = ZnGeneral.IniRead(WzClass.StrIni, "仓库");
             }
             Mx = WzClass.Mx(mx, zb["id"]);
             WzClass.Grid(grid, bsMx);
             bsMx.DataSource = Mx;
             new MyCommon().FunDataRowToControl(head, zb);
-            rq.Value = ZnGeneral.GetValueDateTime(zb["rq"]);
-            WzClass.Grid(list, new BindingSource { DataSource = WzClass.Wz("") });
-            find.TextChanged += (s, e) => ((BindingSource)list.DataSource).DataSource = WzClass.Wz(find.Text);
+            if (rq != null) rq.Value = ZnGeneral.GetValueDateTime(zb["rq"]);
+            bsWz.DataSource = WzClass.Wz("");
+            if (list is ComboBox cb)
+            {
+                cb.DisplayMember = "mc";
+                cb.DataSource = bsWz;
+            }
+            else WzClass.Grid(list, bsWz);
+            find.TextChanged += (s, e) => bsWz.DataSource = WzClass.Wz(find.Text);
         }
 
         /// <summary>The material picked in the list.</summary>
         public DataRow Wz
         {
-            get { return list.CurrentRow != null && list.CurrentRow.DataBoundItem is DataRowView v ? v.Row : null; }
+            get { return bsWz.Current is DataRowView v ? v.Row : null; }
         }
 
-        public bool Add(string sl, string dj)
+        /// <summary>The picked material's price into dj, its name, size, unit and stock into the info controls.</summary>
+        public void ShowWz(Control dj, params Control[] info)
         {
-            return WzClass.AddLine(Mx, Wz, ZnGeneral.GetValueDecimal(sl), ZnGeneral.GetValueDecimal(dj));
+            if (Wz == null) return;
+            dj.Text = Wz["dj"].ToString();
+            string[] c = { "mc", "gg", "dw", "kcsl" };
+            for (int i = 0; i < info.Length; i++) info[i].Text = Wz[c[i]].ToString();
         }
 
-        public void Del()
+        /// <summary>1 adds the entered line (the quantity is then cleared), 2 deletes the current line, 3 saves; true once saved.</summary>
+        public bool Action(int i, Control sl, Control dj, Control total)
         {
-            if (bsMx.Count > 0) bsMx.RemoveCurrent();
-        }
-
-        public decimal Je
-        {
-            get { return ZnGeneral.GetValueDecimal(Mx.Compute("sum(je)", "")); }
+            bool saved = false;
+            if (i == 1 && WzClass.AddLine(Mx, Wz, ZnGeneral.GetValueDecimal(sl.Text), ZnGeneral.GetValueDecimal(dj.Text))) sl.Text = "";
+            else if (i == 2 && bsMx.Count > 0) bsMx.RemoveCurrent();
+            else if (i == 3) saved = Save();
+            bsMx.ResetBindings(false);
+            total.Text = ZnGeneral.GetValueDecimal(Mx.Compute("sum(je)", "")).ToString("0.00");
+            return saved;
         }
 
         /// <summary>Saves the header controls and lines; refused without lines.</summary>
-        public bool Save()
+        private bool Save()
         {
             if (Mx.Select().Length == 0)
             {
@@ -305,7 +355,7 @@ namespace ZnWzGl
                 return false;
             }
             new MyCommon().FunControlToDataRow(Zb, head);
-            Zb["rq"] = rq.Value;
+            if (rq != null) Zb["rq"] = rq.Value;
             return WzClass.SaveDoc(Zb, Mx, strMx);
         }
     }

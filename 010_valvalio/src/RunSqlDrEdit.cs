@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using TorbeTro.MyControl;
-using TorbeTro.MyData;
-using TorbeTro.MyFace;
-using TorbeTro.MyData.MyStrClass;
 
 namespace valvalio
 {

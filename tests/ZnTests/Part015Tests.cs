@@ -95,7 +95,7 @@ namespace ZnTests
             string enc = ZnDecryptDesEncryptDes.EncryptDes("1|ZnybIAbc");
             Assert.NotEqual("1|ZnybIAbc", enc);
             Assert.Equal("1|ZnybIAbc", enc.DecryptDes());
-            Assert.Equal("plain", ZnDecryptDesEncryptDes.DecryptDes("plain"));
+            Assert.Equal("", ZnDecryptDesEncryptDes.DecryptDes("plain"));
         }
 
         [Fact]

@@ -12,14 +12,12 @@ namespace ZnServer.Cls
         public const string StrIni = "ZnServer.ini";
 
         /// <summary>
-        /// Server activation: the Jhm of ZnServer.ini must be the value issued for this machine's code;
-        /// gives the machine code and the value, or tells the machine code and gives null.
+        /// Server activation: the activation code is issued by the supplier for this machine's code; this project holds
+        /// no way to issue or check one, so the server stays unactivated: tells the machine code and gives null.
         /// </summary>
         public static Hashtable IsServerJh()
         {
-            string mjbh = Md5(Environment.MachineName).Substring(0, 16), jhm = ZnGeneral.IniRead(StrIni, "Jhm");
-            if (jhm.Length > 0 && jhm == Md5("ZnServer" + mjbh))
-                return new Hashtable { { "mjbh", mjbh }, { "jhm", jhm } };
+            string mjbh = Md5(Environment.MachineName).Substring(0, 16);
             ZnGeneral.JbMess("服务器未激活，请将机器码发给软件供应商取得激活码。\n机器码：" + mjbh);
             return null;
         }

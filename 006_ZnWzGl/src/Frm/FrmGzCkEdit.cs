@@ -95,6 +95,8 @@ namespace ZnWzGl.Frm {
         /// </summary>
         private readonly BindingSource _bsMx = new BindingSource();
         private IContainer components = null;
+        /// <summary>The issue being edited: header, picked material and lines.</summary>
+        private ZnWzGl.WzDoc wzDoc;
 
         /// <param name="row">工装发放记录</param>
         public FrmGzCkEdit(DataRow row) {
@@ -120,6 +122,28 @@ namespace ZnWzGl.Frm {
             // Focus is set in Shown rather than Load, because Focus has no effect until the form
             // is visible.
             textBox1.Focus();
+        }
+
+        /// <summary>The header and lines of the issue; departments (dictionary 152) and operators to choose from.</summary>
+        private void ShowDoc() {
+            _mycommon.DictCommbox(152, myComboBox2);
+            ZnWzGl.WzClass.Items(myComboBox1, "select distinct ck from WZ_XX");
+            ZnWzGl.WzClass.Items(myComboBox3, "select yhxm from sy_user");
+            myComboBox4.Items.AddRange(new object[] { "物资", "工装" });
+            wzDoc = new ZnWzGl.WzDoc(_drNow, _strTableMx, myPanel1, myDateTimePicker1, textBox1, myDataGridView1, myC1FlexGrid1, _bsMx);
+            _dtMx = wzDoc.Mx;
+            AddDetail(0);
+        }
+
+        /// <summary>1 adds the entered line, 2 deletes the current line (0 shows the total again).</summary>
+        private void AddDetail(int i) {
+            wzDoc.Action(i, myTextNumBox1, myTextNumBox2, myTextNumBox4);
+            if (i == 1) textBox1.Focus();
+        }
+
+        /// <summary>Saves the issue: its stock goes out.</summary>
+        private void SaveData() {
+            if (wzDoc.Action(3, myTextNumBox1, myTextNumBox2, myTextNumBox4)) DialogResult = DialogResult.OK;
         }
     }
 }

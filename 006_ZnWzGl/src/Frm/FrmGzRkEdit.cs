@@ -82,6 +82,8 @@ namespace ZnWzGl.Frm
         private readonly valvalio.MyClass.MyCommon myCommon = new valvalio.MyClass.MyCommon();
         private readonly BindingSource bindingSource1 = new BindingSource();
         private IContainer components = null;
+        /// <summary>The tooling receipt being edited: header, picked tooling and lines.</summary>
+        private ZnWzGl.WzDoc wzDoc;
 
         /// <summary>
         /// Editor for one record, with detail lines in the grid. The row is stored before the
@@ -124,6 +126,31 @@ namespace ZnWzGl.Frm
 
         private void ToolStrip_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
+        }
+
+        /// <summary>The header and lines of the receipt; the catalogue to pick the tooling from.</summary>
+        private void ShowDoc()
+        {
+            ZnWzGl.WzClass.Items(this.comboBox1, "select distinct ck from WZ_XX");
+            ZnWzGl.WzClass.Items(this.comboBox2, "select distinct gys from WZ_XX");
+            ZnWzGl.WzClass.Items(this.comboBox3, "select yhxm from sy_user");
+            this.comboBox4.Items.AddRange(new object[] { "物资", "工装" });
+            this.wzDoc = new ZnWzGl.WzDoc(this.editRow, _strTableMx, this.panel1, this.dateTimePicker1, this.myTextBox3, this.comboBox5, this.flexGrid1, this.bindingSource1);
+            this.dataTable1 = this.wzDoc.Mx;
+            this.ExecuteAction(0);
+        }
+
+        /// <summary>1 adds the entered line, 2 deletes the current line, 3 saves the receipt (its stock comes in).</summary>
+        private void ExecuteAction(int i)
+        {
+            if (this.wzDoc.Action(i, this.numBox1, this.numBox2, this.numBox5)) this.DialogResult = DialogResult.OK;
+            else if (i == 1) this.myTextBox3.Focus();
+        }
+
+        /// <summary>The picked tooling's size, unit, stock and price.</summary>
+        private void HandleSelection(object sender, EventArgs e)
+        {
+            if (this.wzDoc != null) this.wzDoc.ShowWz(this.numBox2, this.label26, this.label15, this.label17, this.numBox4);
         }
     }
 }

@@ -86,6 +86,8 @@ namespace ZnWzGl.Frm {
         /// </summary>
         private BindingSource _bindsource = new BindingSource();
         private IContainer components = null;
+        /// <summary>The adjustment being entered: header, picked material and lines.</summary>
+        private ZnWzGl.WzDoc wzDoc;
 
         /// <param name="dt">调整表字典</param>
         /// <param name="code">调整编码</param>
@@ -118,6 +120,20 @@ namespace ZnWzGl.Frm {
 
         private void BtnClose_Click(object sender, EventArgs e) {
             Close();
+        }
+
+        /// <summary>A new adjustment of the caller's table; its type one of the caller's codes.</summary>
+        private void ShowDoc() {
+            myComboBox1.Items.AddRange(_strCode);
+            DataRow dr = _dtWz.NewRow();
+            dr["lx"] = _strCode[0];
+            wzDoc = new ZnWzGl.WzDoc(dr, "WZ_KCTZMX", myPanel1, null, textBox1, myDataGridView1, myC1Flex, _bsMx);
+            _dtMx = wzDoc.Mx;
+        }
+
+        /// <summary>Saves the adjustment: 报溢/盘盈 add to the stock, 报损/盘亏 take from it.</summary>
+        private void SaveData() {
+            if (wzDoc.Action(3, myTextNumBox1, label16, label18)) DialogResult = DialogResult.OK;
         }
     }
 }

@@ -98,6 +98,8 @@ namespace ZnWzGl.Frm
         private readonly BindingSource bindingSource1 = new BindingSource();
         private readonly BindingSource bindingSource2 = new BindingSource();
         private IContainer components = null;
+        /// <summary>The receipt being edited: header, picked material and lines.</summary>
+        private ZnWzGl.WzDoc wzDoc;
 
         /// <summary>
         /// Editor for one goods-received record. The row is stored before InitializeComponent, so
@@ -141,6 +143,37 @@ namespace ZnWzGl.Frm
         private void Selection_Changed(object sender, EventArgs e)
         {
             this.HandleSelection(sender, e);
+        }
+
+        /// <summary>The header and lines of the receipt; stores and suppliers as used in the catalogue, operators as handlers.</summary>
+        private void ShowDoc()
+        {
+            ZnWzGl.WzClass.Items(this.comboBox1, "select distinct ck from WZ_XX");
+            ZnWzGl.WzClass.Items(this.comboBox2, "select distinct gys from WZ_XX");
+            ZnWzGl.WzClass.Items(this.comboBox3, "select yhxm from sy_user");
+            this.comboBox4.Items.AddRange(new object[] { "物资", "工装" });
+            this.wzDoc = new ZnWzGl.WzDoc(this.editRow, _strTableMx, this.panel1, this.dateTimePicker1, this.textBox1, this.dataGridView1, this.flexGrid1, this.bindingSource2);
+            this.dataTable1 = this.wzDoc.Mx;
+            this.RefreshDetail();
+        }
+
+        /// <summary>1 adds the entered line, 2 deletes the current line, 3 saves the receipt (its stock comes in).</summary>
+        private void ExecuteAction(int i)
+        {
+            if (this.wzDoc.Action(i, this.numBox1, this.numBox2, this.numBox5)) this.DialogResult = DialogResult.OK;
+            else if (i == 1) this.textBox1.Focus();
+        }
+
+        /// <summary>The picked material's name, size, unit, stock and price.</summary>
+        private void HandleSelection(object sender, EventArgs e)
+        {
+            if (this.wzDoc != null) this.wzDoc.ShowWz(this.numBox2, this.label26, this.label28, this.label30, this.numBox4);
+        }
+
+        /// <summary>The lines shown again with their total.</summary>
+        private void RefreshDetail()
+        {
+            this.wzDoc.Action(0, this.numBox1, this.numBox2, this.numBox5);
         }
     }
 }

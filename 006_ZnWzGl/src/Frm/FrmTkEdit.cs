@@ -87,6 +87,9 @@ namespace ZnWzGl.Frm {
         private Label label32;
         private Label label33;
         private System.ComponentModel.IContainer components = null;
+        /// <summary>The return being edited (header, picked material, lines) and the binding of its lines.</summary>
+        private ZnWzGl.WzDoc wzDoc;
+        private readonly BindingSource bsMx = new BindingSource();
 
         /// <summary>
         /// 构造函数(启用)
@@ -109,6 +112,22 @@ namespace ZnWzGl.Frm {
             // The Add button adds one detail row through AddDetail(1), the same call used by the
             // tooling issue editor.
             AddDetail(1);
+        }
+
+        /// <summary>The header and lines of the return; departments (dictionary 152) and operators to choose from.</summary>
+        private void ShowDoc() {
+            _mycommon.DictCommbox(152, myComboBox2);
+            ZnWzGl.WzClass.Items(myComboBox1, "select distinct ck from WZ_XX");
+            ZnWzGl.WzClass.Items(myComboBox3, "select yhxm from sy_user");
+            wzDoc = new ZnWzGl.WzDoc(_drTui, _strTableMx, myPanel1, myDateTimePicker1, textBox1, myComboBox4, myC1FlexGrid1, bsMx);
+            _dt = wzDoc.Mx;
+            AddDetail(0);
+        }
+
+        /// <summary>1 adds the entered line at the material's price, 2 deletes the current line, 3 saves (its stock comes back).</summary>
+        private void AddDetail(int i) {
+            if (wzDoc.Action(i, myTextNumBox1, label23, label15)) DialogResult = DialogResult.OK;
+            else if (i == 1) textBox1.Focus();
         }
     }
 }

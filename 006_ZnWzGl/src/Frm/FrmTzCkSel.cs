@@ -36,5 +36,19 @@ namespace ZnWzGl.Frm
                 this.runCk = value;
             }
         }
-	}
+
+        /// <summary>The stores of the catalogue; the one set in RunCk, else the one chosen last.</summary>
+        private void ShowCk()
+        {
+            ZnWzGl.WzClass.Items(this.comboBox1, "select distinct ck from WZ_XX");
+            this.comboBox1.Text = this.runCk ?? TorbeTro.SelteVia.ZnGeneral.IniRead(ZnWzGl.WzClass.StrIni, "仓库");
+        }
+
+        /// <summary>The chosen store becomes the store of new documents.</summary>
+        private void SaveCk()
+        {
+            this.myCommon.IniWrite(ZnWzGl.WzClass.StrIni, "仓库", this.comboBox1.Text.Trim(), true);
+            this.DialogResult = DialogResult.OK;
+        }
+    }
 }

@@ -76,5 +76,21 @@ namespace ZnWzGl.Frm
         {
             this.QueryData();
         }
-	}
+
+        /// <summary>The in/out lines of the date range: mode RK, CK, TK or TZ only receipts, issues, returns or adjustments;
+        /// the chosen field starts with the text (模糊: contains it).</summary>
+        private void QueryData()
+        {
+            this.queryText1 = this.hashtable1[this.comboBox1.Text] as string ?? "mc";
+            this.queryText2 = (this.checkBox1.Checked ? "%" : "") + this.textBoxEx1.Text.Trim() + "%";
+            this.queryText3 = this.mode == "RK" ? " and fx='入库'" : this.mode == "CK" ? " and fx='出库'" : this.mode == "TK" ? " and fx='退库'"
+                : this.mode == "TZ" ? " and fx in ('报溢','报损','盘盈','盘亏')" : "";
+            this.dataTable1 = ZnWzGl.WzClass.RckQuery("select fx, djh, rq, ck, ks, bm, mc, gg, dw, sl, dj, je from " + ZnWzGl.WzClass.Rck +
+                " where rq>=@d1 and rq<@d2 and " + this.queryText1 + " like @v" + this.queryText3 + " order by rq, djh",
+                this.datetime1.dateTimePicker1, this.datetime1.dateTimePicker2, new System.Data.SqlClient.SqlParameter("@v", this.queryText2));
+            this.bindingSource1.DataSource = this.dataTable1;
+            if (this.dataTable1 != null)
+                this.textBox1.Text = string.Format("{0} 条，金额 {1:0.00}", this.dataTable1.Rows.Count, TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(this.dataTable1.Compute("sum(je)", "")));
+        }
+    }
 }

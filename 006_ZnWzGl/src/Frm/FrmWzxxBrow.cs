@@ -59,5 +59,40 @@ namespace ZnWzGl.Frm {
         {
             base.Close();
         }
+
+        /// <summary>The catalogue, and its categories in the tree under 全部.</summary>
+        private void QueryWz()
+        {
+            this.dataTable2 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTable + " order by bm") ?? this.dataTable2;
+            this.bindingSource1.DataSource = this.dataTable2;
+            this.treeView1.Nodes.Clear();
+            System.Windows.Forms.TreeNode root = this.treeView1.Nodes.Add("全部");
+            foreach (DataRow dr in this.dataTable2.DefaultView.ToTable(true, "lb").Rows) if (dr["lb"].ToString().Length > 0) root.Nodes.Add(dr["lb"].ToString());
+            root.Expand();
+        }
+
+        /// <summary>新增: a new material; 修改: the current one.</summary>
+        private void EditWz(string strMode)
+        {
+            DataRow dr = strMode == "新增" ? null : (this.bindingSource1.Current as DataRowView)?.Row;
+            if (strMode != "新增" && dr == null)
+            {
+                this.myCommon.FunShowinfo1();
+                return;
+            }
+            using (var frm = new FrmWzxxEdit(strMode, this.dataTable2, dr, null, this.bindingSource1))
+                if (frm.ShowDialog() == DialogResult.OK) this.QueryWz();
+        }
+
+        /// <summary>Deletes the current material once asked.</summary>
+        private void DelWz(object sender, EventArgs e)
+        {
+            if (!(this.bindingSource1.Current is DataRowView v)) this.myCommon.FunShowinfo1();
+            else if (TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除物资" + v["mc"] + "吗？", "yesno"))
+            {
+                TorbeTro.MyDataConnection.RunSqlCommon.RunDataDel(v.Row);
+                this.QueryWz();
+            }
+        }
     }
 }

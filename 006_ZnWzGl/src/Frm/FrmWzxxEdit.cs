@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
@@ -77,6 +78,48 @@ namespace ZnWzGl.Frm
             this.InitializeComponent();
         }
 
-    }
+        /// <summary>The row's values (a new material starts in use, not tooling); lists of the values already in the catalogue.</summary>
+        private void ShowWz()
+        {
+            ZnWzGl.WzClass.Items(this.comboBox1, "select distinct lb from WZ_XX");
+            ZnWzGl.WzClass.Items(this.comboBox2, "select distinct dw from WZ_XX");
+            ZnWzGl.WzClass.Items(this.comboBox3, "select distinct ck from WZ_XX");
+            ZnWzGl.WzClass.Items(this.comboBox4, "select distinct cj from WZ_XX");
+            ZnWzGl.WzClass.Items(this.comboBox5, "select distinct gys from WZ_XX");
+            DataRow dr = this.editRow ?? this.sourceTable.NewRow();
+            if (this.editRow == null)
+            {
+                dr["gz"] = "否";
+                dr["zt"] = "在用";
+                dr["kcsl"] = 0;
+            }
+            this.myCommon.FunDataRowToControl(this.panel1, dr);
+        }
 
+        /// <summary>Saves the material: code and name are required; the stock is not edited here.</summary>
+        private void SaveWz()
+        {
+            if (this.myTextBox1.Text.Trim().Length == 0 || this.myTextBox2.Text.Trim().Length == 0)
+            {
+                TorbeTro.SelteVia.ZnGeneral.JbMess("编码和名称不能为空！");
+                return;
+            }
+            DataRow dr = this.editRow ?? this.sourceTable.NewRow();
+            this.myCommon.FunControlToDataRow(dr, this.panel1);
+            if (this.editRow == null)
+            {
+                dr["kcsl"] = 0;
+                this.sourceTable.Rows.Add(dr);
+                TorbeTro.MyDataConnection.RunSqlCommon.RunDataAdd(dr);
+            }
+            else
+            {
+                // the stock as it stands now, not as the browser read it
+                dr["kcsl"] = TorbeTro.MyDataConnection.DbHelperMsSql.GetSingle("", "select kcsl from WZ_XX where id=@id", new System.Data.SqlClient.SqlParameter("@id", dr["id"]));
+                TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(dr);
+            }
+            dr.AcceptChanges();
+            this.DialogResult = DialogResult.OK;
+        }
+    }
 }

@@ -46,5 +46,15 @@ namespace ZnWzGl.Frm
         {
             base.Close();
         }
+
+        /// <summary>Issued quantity and amount of each material in the date range, with their sum.</summary>
+        private void Stat()
+        {
+            this.aggregates = new Dictionary<string, AggregateEnum> { { "sl", AggregateEnum.Sum }, { "je", AggregateEnum.Sum } };
+            this.dataTable1 = ZnWzGl.WzClass.RckQuery("select bm, mc, gg, dw, sum(sl) sl, sum(je) je from " + ZnWzGl.WzClass.Rck +
+                " where fx='出库' and rq>=@d1 and rq<@d2 group by bm, mc, gg, dw order by bm", this.datetime1.dateTimePicker1, this.datetime1.dateTimePicker2);
+            ZnWzGl.WzClass.Total(this.dataTable1, this.aggregates, "mc");
+            this.bindingSource1.DataSource = this.dataTable1;
+        }
     }
 }

@@ -53,5 +53,17 @@ namespace ZnWzGl.Frm
         {
             this.Close();
         }
+
+        /// <summary>Per material of the category (all when empty): received, issued, returned and adjusted in the date range, and its stock now.</summary>
+        private void Stat()
+        {
+            foreach (string c in new[] { "rksl", "cksl", "tksl", "tzsl", "kcsl" }) this.aggregates[c] = AggregateEnum.Sum;
+            this.dataTable1 = ZnWzGl.WzClass.RckQuery("select x.bm, x.mc, x.gg, x.dw, sum(case when fx='入库' then sl else 0 end) rksl, sum(case when fx='出库' then sl else 0 end) cksl," +
+                " sum(case when fx='退库' then sl else 0 end) tksl, sum(case when fx in ('报溢','盘盈') then sl when fx in ('报损','盘亏') then -sl else 0 end) tzsl, x.kcsl" +
+                " from WZ_XX x left join (select * from " + ZnWzGl.WzClass.Rck + " where rq>=@d1 and rq<@d2) r on r.wzid=x.id where coalesce(x.lb, '') like @lb group by x.id, x.bm, x.mc, x.gg, x.dw, x.kcsl order by x.bm",
+                this.datetime1.dateTimePicker1, this.datetime1.dateTimePicker2, new System.Data.SqlClient.SqlParameter("@lb", this.comboBox1.Text.Trim() + "%"));
+            ZnWzGl.WzClass.Total(this.dataTable1, this.aggregates, "mc");
+            this.bindingSource1.DataSource = this.dataTable1;
+        }
     }
 }

@@ -10,7 +10,6 @@ using TorbeTro.SelteVia;
 using ZendaDex.SqClass;
 using valvalio.MyClass;
 using ZendaDex.FrmSQ;
-using ZendaDex.SqCommon;
 using ZendaDex.FrmQuery;
 
 namespace ZendaDex

@@ -46,7 +46,7 @@ namespace ZnYsbhq.Frm
         ZnGeneral.JbMess("用户名不能为空！");
         return;
       }
-      RunSqlCommon.RunMysql("update YS_USER set yhm=@yhm, mm=@mm where yhm=@old", new[] { new SqlParameter("@yhm", txtUserName.Text.Trim()),
+      DbHelperMsSql.ExecuteSql("update YS_USER set yhm=@yhm, mm=@mm where yhm=@old", new[] { new SqlParameter("@yhm", txtUserName.Text.Trim()),
         new SqlParameter("@mm", txtUserPass.Text), new SqlParameter("@old", YsMainClass._strUserName ?? "") });
       YsMainClass._strUserName = txtUserName.Text.Trim();
       YsMainClass._strUserPass = txtUserPass.Text;

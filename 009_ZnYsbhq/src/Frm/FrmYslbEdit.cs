@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using TorbeTro.MyControl;
 using TorbeTro;
 using TorbeTro.SelteVia;
+using TorbeTro.MyDataConnection;
 
 namespace ZnYsbhq.Frm
 {
@@ -54,6 +55,36 @@ namespace ZnYsbhq.Frm
       SuperTable = Table2;
       _Bs1 = Bs1;
       InitializeComponent();
+    }
+
+    private void FrmYslbEdit_Load(object sender, EventArgs e)
+    {
+      myTextBox1.Text = ZnGeneral.GetValueString(CurrentRow["lbbm"]);
+      myTextBox2.Text = ZnGeneral.GetValueString(CurrentRow["lbmc"]);
+      myTextBox3.Text = ZnGeneral.GetValueString(CurrentRow["bz"]);
+      myNumericUpDown1.Value = _OperatorSelect == "add" ? SuperTable.Rows.Count + 1 : ZnGeneral.GetValueInt(CurrentRow["px"]);
+    }
+
+    /// <summary>Saves the category (YS_LBZB); a new one joins the caller's table and becomes current.</summary>
+    private void btnSave_Click(object sender, EventArgs e)
+    {
+      if (myTextBox1.Text.Trim().Length == 0 || myTextBox2.Text.Trim().Length == 0)
+      {
+        ZnGeneral.JbMess("类别编码和类别名称不能为空！");
+        return;
+      }
+      CurrentRow["lbbm"] = myTextBox1.Text.Trim();
+      CurrentRow["lbmc"] = myTextBox2.Text.Trim();
+      CurrentRow["bz"] = myTextBox3.Text.Trim();
+      CurrentRow["px"] = (int)myNumericUpDown1.Value;
+      if (_OperatorSelect == "add")
+      {
+        SuperTable.Rows.Add(CurrentRow);
+        RunSqlCommon.RunDataAdd(CurrentRow);
+        _Bs1.Position = _Bs1.Find("id", CurrentRow["id"]);
+      }
+      else RunSqlCommon.RunDataEdit(CurrentRow);
+      DialogResult = DialogResult.OK;
     }
 
     private void btnExit_Click(object sender, EventArgs e)

@@ -5,6 +5,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using TorbeTro.MyControl;
+using TorbeTro.MyDataConnection;
+using TorbeTro.SelteVia;
 
 #endregion
 
@@ -57,6 +59,38 @@ namespace ZnYsbhq.Frm
             // Fields are assigned before InitializeComponent, so any handler it wires can already
             // see the row and binding source.
             InitializeComponent();
+        }
+
+        private void FrmYslrEdit_Load(object sender, EventArgs e)
+        {
+            myTextBox1.Text = ZnGeneral.GetValueString(_drMain["lbbm"]);
+            myTextBox5.Text = ZnGeneral.GetValueString(_drMain["lbmc"]);
+            myTextBox2.Text = ZnGeneral.GetValueString(_drEnter["mxbm"]);
+            myTextBox3.Text = ZnGeneral.GetValueString(_drEnter["mxmc"]);
+            myTextBox4.Text = ZnGeneral.GetValueString(_drEnter["bz"]);
+            myNumericUpDown1.Value = _enterIndex == "add" ? _myBindingSource.Count + 1 : ZnGeneral.GetValueInt(_drEnter["px"]);
+        }
+
+        /// <summary>Saves the category's item (YS_LBMX); a new one joins the caller's table.</summary>
+        private void BtnSave_Click(object sender, EventArgs e)
+        {
+            if (myTextBox3.Text.Trim().Length == 0)
+            {
+                ZnGeneral.JbMess("项目名称不能为空！");
+                return;
+            }
+            _drEnter["lbbm"] = _drMain["lbbm"];
+            _drEnter["mxbm"] = myTextBox2.Text.Trim();
+            _drEnter["mxmc"] = myTextBox3.Text.Trim();
+            _drEnter["bz"] = myTextBox4.Text.Trim();
+            _drEnter["px"] = (int)myNumericUpDown1.Value;
+            if (_enterIndex == "add")
+            {
+                _dtMain.Rows.Add(_drEnter);
+                RunSqlCommon.RunDataAdd(_drEnter);
+            }
+            else RunSqlCommon.RunDataEdit(_drEnter);
+            DialogResult = DialogResult.OK;
         }
 
         private void BtnClose_Click(object sender, EventArgs e) => Close();

@@ -75,5 +75,27 @@ namespace valvalio.FrmCf
 		}
 		#endregion
 
+		/// <summary>The rows of CF_DICT2 into the grid.</summary>
+		private void RefreshData()
+		{
+			m_tabDict = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTableName + " order by id");
+			m_tabDict.TableName = _strTableName;
+			bsDict.DataSource = m_tabDict;
+			m_dgdbDict2.DataSource = bsDict;
+		}
+
+		/// <summary>Adds (ADD) or edits (CHG) a row in the edit dialog.</summary>
+		private void EditRow(string strStat)
+		{
+			DataRow dr = m_dgdbDict2.MySelRowEvent();
+			if (strStat == "CHG" && dr == null) return;
+			using (var f = new FrmDict2Edit(strStat, dr, m_tabDict))
+				if (f.ShowDialog(this) == DialogResult.OK) bsDict.ResetBindings(false);
+		}
+
+		private void btnDelete_Click(object sender, EventArgs e)
+		{
+			if (m_dgdbDict2.MyDeleteBeforeTrue(1)) m_dgdbDict2.MyDeleteDtRow();
+		}
 	}
 }

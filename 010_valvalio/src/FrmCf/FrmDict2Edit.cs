@@ -93,5 +93,37 @@ namespace valvalio.FrmCf
 		}
 		#endregion
 
+		private static readonly string[] Cols = { "NAME", "ASNAME", "NEM", "ISSTOP", "ITTR1", "ITTR2", "ITTR3", "ITTR4", "ITTR5", "ITTR6", "ITTR7", "ITTR8", "ITTR9", "ITRFA", "ITRFB", "ITRFC" };
+
+		private Control[] Boxes => new Control[] { m_txtName, m_txtASName, m_cboNem, checkBox1, m_chkittr1, m_chkittr2, m_chkittr3, m_chkittr4, m_chkittr5, m_chkittr6, m_chkittr7, m_chkittr8, m_chkittr9, m_ckbitrfa, m_ckbitrfb, m_ckbitrfc };
+
+		/// <summary>The row's values into the controls (a new row when adding).</summary>
+		private void LoadRow(object sender, EventArgs e)
+		{
+			if (m_strStat == "ADD") m_drEdit = m_tabF.NewRow();
+			for (int i = 0; i < Cols.Length; i++)
+				if (Boxes[i] is CheckBox c) c.Checked = ZnGeneral.GetValueBool(m_drEdit[Cols[i]]);
+				else Boxes[i].Text = m_drEdit[Cols[i]].ToString();
+		}
+
+		/// <summary>Writes the controls into the row and saves it.</summary>
+		private void btnSave_Click(object sender, EventArgs e)
+		{
+			if (Boxes[0].Text.Trim().Length == 0)
+			{
+				ZnGeneral.JbMess("药剂名称不能为空！");
+				return;
+			}
+			for (int i = 0; i < Cols.Length; i++)
+				m_drEdit[Cols[i]] = Boxes[i] is CheckBox c ? (object)c.Checked : Boxes[i].Text.Trim();
+			if (m_strStat == "ADD")
+			{
+				m_tabF.Rows.Add(m_drEdit);
+				TorbeTro.MyDataConnection.RunSqlCommon.RunDataAdd(m_drEdit);
+			}
+			else TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(m_drEdit);
+			m_drEdit.AcceptChanges();
+			DialogResult = DialogResult.OK;
+		}
 	}
 }

@@ -67,5 +67,28 @@ namespace valvalio.FrmCf
 			this.Close();
 		}
 		#endregion
+
+		/// <summary>The rows of CF_YYCSSET into the grid.</summary>
+		private void RefreshData()
+		{
+			m_tabYyCs = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTableName + " order by " + m_strKeyColName + "");
+			m_tabYyCs.TableName = _strTableName;
+			bsYyCs.DataSource = m_tabYyCs;
+			m_dgdbYyCs.DataSource = bsYyCs;
+		}
+
+		/// <summary>Adds (ADD) or edits (CHG) a row in the edit dialog.</summary>
+		private void EditRow(string strStat)
+		{
+			DataRow dr = m_dgdbYyCs.MySelRowEvent();
+			if (strStat == "CHG" && dr == null) return;
+			using (var f = new Frm西医用法次数设置Edit(strStat, dr, m_tabYyCs))
+				if (f.ShowDialog(this) == DialogResult.OK) bsYyCs.ResetBindings(false);
+		}
+
+		private void btnDelete_Click(object sender, EventArgs e)
+		{
+			if (m_dgdbYyCs.MyDeleteBeforeTrue(1)) m_dgdbYyCs.MyDeleteDtRow();
+		}
 	}
 }

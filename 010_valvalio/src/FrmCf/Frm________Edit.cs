@@ -68,5 +68,37 @@ namespace valvalio.FrmCf
 		}
 		#endregion
 
+		private static readonly string[] Cols = { "CFCS", "CYDEFAULT" };
+
+		private Control[] Boxes => new Control[] { m_mtxtCode, m_numCyDefault };
+
+		/// <summary>The row's values into the controls (a new row when adding).</summary>
+		private void LoadRow(object sender, EventArgs e)
+		{
+			if (m_strStat == "ADD") m_drEdit = m_tabF.NewRow();
+			for (int i = 0; i < Cols.Length; i++)
+				if (Boxes[i] is NumericUpDown n) n.Value = ZnGeneral.GetValueDecimal(m_drEdit[Cols[i]]);
+				else Boxes[i].Text = m_drEdit[Cols[i]].ToString();
+		}
+
+		/// <summary>Writes the controls into the row and saves it.</summary>
+		private void btnSave_Click(object sender, EventArgs e)
+		{
+			if (Boxes[0].Text.Trim().Length == 0)
+			{
+				ZnGeneral.JbMess("用法次数不能为空！");
+				return;
+			}
+			for (int i = 0; i < Cols.Length; i++)
+				m_drEdit[Cols[i]] = i == 1 ? (object)m_numCyDefault.Value : Boxes[i].Text.Trim();
+			if (m_strStat == "ADD")
+			{
+				m_tabF.Rows.Add(m_drEdit);
+				TorbeTro.MyDataConnection.RunSqlCommon.RunDataAdd(m_drEdit);
+			}
+			else TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(m_drEdit);
+			m_drEdit.AcceptChanges();
+			DialogResult = DialogResult.OK;
+		}
 	}
 }

@@ -190,6 +190,19 @@ namespace valvalio.MyClass
                 c.DefaultCellStyle.Alignment == DataGridViewContentAlignment.MiddleCenter ? "居中" : c.DefaultCellStyle.Alignment == DataGridViewContentAlignment.MiddleRight ? "居右" : "居左")).ToArray());
         }
 
+        /// <summary>The rows the grid shows (after its filter) as a table.</summary>
+        public DataTable FilterToDt(MyC1FlexGrid grid)
+        {
+            DataTable dt = null;
+            for (int r = grid.Rows.Fixed; r < grid.Rows.Count; r++)
+                if (grid.Rows[r].Visible && grid.Rows[r].DataSource is DataRowView drv)
+                {
+                    if (dt == null) dt = drv.Row.Table.Clone();
+                    dt.ImportRow(drv.Row);
+                }
+            return dt ?? new DataTable();
+        }
+
         /// <summary>Edits the saved column layout strName/i.</summary>
         public void GridSet(string strName, int i)
         {

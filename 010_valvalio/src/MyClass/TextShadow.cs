@@ -43,5 +43,20 @@ namespace valvalio.MyClass
         {
             Draw(g, text, font, point, null);
         }
+
+        /// <summary>The text's shadow: moved by Distance along Angle, Alpha-transparent, spread over Radius.</summary>
+        public void Draw(Graphics g, string text, Font font, RectangleF rect, StringFormat sf)
+        {
+            double a = _dAngle * System.Math.PI / 180;
+            rect.Offset((float)(_nDistance * System.Math.Cos(a)), (float)(_nDistance * System.Math.Sin(a)));
+            using (var b = new SolidBrush(Color.FromArgb(_nAlpha / (Radius + 1), Color.Black)))
+                for (int i = -Radius; i <= Radius; i++)
+                    g.DrawString(text, font, b, new RectangleF(rect.X + i, rect.Y + i, rect.Width, rect.Height), sf ?? StringFormat.GenericDefault);
+        }
+
+        public void Draw(Graphics g, string text, Font font, PointF point, StringFormat sf)
+        {
+            Draw(g, text, font, new RectangleF(point, g.MeasureString(text, font)), sf);
+        }
   }
 }

@@ -17,6 +17,9 @@ namespace valvalio.MyContral
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.menuSelect, this.menuCapture, this.toolStripSeparator1, this.menuCut, this.menuOpen, this.toolStripSeparator2, this.menuClear, this.toolStripSeparator3 });
             this.menuSelect.Click += new System.EventHandler(this.menuSelect_Click);
             this.menuOpen.Click += new System.EventHandler(this.menuOpen_Click);
+            this.menuCapture.Click += (s, e) => { using (var f = new valvalio.frm.FrmPicCj()) if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK) ImageLocation = f.RunFileName; };
+            this.menuCut.Click += (s, e) => { using (var f = new valvalio.frm.FrmPicCut(Image)) if (Image != null && f.ShowDialog() == System.Windows.Forms.DialogResult.OK) ImageLocation = System.Windows.Forms.Application.StartupPath + @"\tmppicsave.bmp"; };
+            this.DoubleClick += (s, e) => { if (!string.IsNullOrEmpty(ImageLocation)) using (var f = new valvalio.frm.FrmPicView(ImageLocation)) if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK) Load(ImageLocation); };
             this.menuClear.Click += new System.EventHandler(this.menuClear_Click);
             this.ContextMenuStrip = this.contextMenuStrip1;
             this.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;

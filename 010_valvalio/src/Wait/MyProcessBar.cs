@@ -2,6 +2,9 @@ using System.Windows.Forms;
 
 namespace valvalio.Wait
 {
+    /// <summary>Callback the bar is found and moved through.</summary>
+    public delegate void FindProcBar();
+
     public partial class MyProcessBar
     {
         private FrmWait frmwait1;

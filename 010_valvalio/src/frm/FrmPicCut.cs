@@ -32,5 +32,17 @@ namespace valvalio.frm
             {
             }
         }
+
+        /// <summary>The selection is saved through FrmPicSave.</summary>
+        private void myButton1_Click(object sender, EventArgs e)
+        {
+            if (pCut.RunImage == null)
+            {
+                TorbeTro.SelteVia.ZnGeneral.JbMess("请先用鼠标选择裁剪区域！");
+                return;
+            }
+            using (var f = new FrmPicSave(pCut.RunImage))
+                if (f.ShowDialog(this) == DialogResult.OK) DialogResult = DialogResult.OK;
+        }
     }
 }

@@ -32,5 +32,12 @@ namespace valvalio.frm
             {
             }
         }
+
+        /// <summary>Saves the picture as tmppicsave.bmp for the caller to load.</summary>
+        private void myButton1_Click(object sender, EventArgs e)
+        {
+            PicEditZoom1.Image.Save(_strPicSave, System.Drawing.Imaging.ImageFormat.Bmp);
+            DialogResult = DialogResult.OK;
+        }
     }
 }

@@ -59,6 +59,32 @@ namespace valvalio.frm
             SavePicture(sender, e);
         }
         
+        private void FrmPicView_Load(object sender, EventArgs e)
+        {
+            using (var img = Image.FromFile(Sfname)) NewBitmap = new Bitmap(img);
+            picView.Image = image = NewBitmap;
+        }
+
+        /// <summary>Turns the picture a quarter to the right.</summary>
+        private void btnRotate_Click(object sender, EventArgs e)
+        {
+            NewBitmap.RotateFlip(RotateFlipType.Rotate90FlipNone);
+            picView.Image = NewBitmap;
+            picView.Refresh();
+        }
+
+        /// <summary>Writes the picture back to its file.</summary>
+        private void SavePicture(object sender, EventArgs e)
+        {
+            NewBitmap.Save(Sfname);
+        }
+
+        /// <summary>Closes with OK, so the caller shows the file anew.</summary>
+        private void ExitAndRefresh()
+        {
+            DialogResult = DialogResult.OK;
+            Close();
+        }
         #endregion
     }
 }

@@ -77,5 +77,69 @@ namespace valvalio.frm
             // Closes without saving; unsaved edits are left to whatever the close handling does.
             this.Close();
         }
+
+        /// <summary>Contacts of HZ_TXL; their groups (fz) in the tree.</summary>
+        private void RefreshData()
+        {
+            dtContacts = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTable + " order by fz, xm");
+            dtContacts.TableName = _strTable;
+            bs.DataSource = dtContacts;
+            gridContacts.DataSource = bs;
+            dtTree = new DataView(dtContacts).ToTable(true, "fz");
+            treeGroup.Nodes.Clear();
+            TreeNode root = treeGroup.Nodes.Add("", "全部");
+            comboBox2.Items.Clear();
+            foreach (DataRow dr in dtTree.Rows)
+            {
+                root.Nodes.Add(dr["fz"].ToString(), dr["fz"].ToString());
+                comboBox2.Items.Add(dr["fz"].ToString());
+            }
+            root.Expand();
+            ShowDetail();
+        }
+
+        private void ShowDetail()
+        {
+            if (bs.Current is DataRowView drv) myCommon.FunDataRowToControl(pnlDetail, drv.Row);
+            else myCommon.FunFormValueclear(pnlDetail);
+        }
+
+        private void treeGroup_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            bs.Filter = e.Node.Parent == null ? "" : "fz='" + e.Node.Name.Replace("'", "''") + "'";
+            ShowDetail();
+        }
+
+        /// <summary>A new contact in the chosen group.</summary>
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            myCommon.FunFormValueclear(pnlDetail);
+            bs.Position = -1;
+            gridContacts.ClearSelection();
+            comboBox2.Text = treeGroup.SelectedNode?.Name ?? "";
+            textBox1.Focus();
+        }
+
+        /// <summary>Saves the boxes: as the current contact, or a new one after 新增.</summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (textBox1.Text.Trim().Length == 0)
+            {
+                TorbeTro.SelteVia.ZnGeneral.JbMess("姓名不能为空！");
+                return;
+            }
+            DataRow dr = gridContacts.SelectedRows.Count > 0 && bs.Current is DataRowView drv ? drv.Row : dtContacts.NewRow();
+            myCommon.FunControlToDataRow(dr, pnlDetail);
+            if (dr.RowState == DataRowState.Detached) dtContacts.Rows.Add(dr);
+            if (myCommon.FunInsertUpdateAll(_strTable, "保存", dtContacts)) RefreshData();
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            if (bs.Current == null || !TorbeTro.SelteVia.ZnGeneral.JbMess("确定要删除当前联系人吗？", "yesno")) return;
+            bs.RemoveCurrent();
+            myCommon.FunInsertUpdateAll(_strTable, "删除", dtContacts);
+            ShowDetail();
+        }
     }
 }

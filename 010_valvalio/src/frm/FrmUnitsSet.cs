@@ -37,5 +37,23 @@ namespace valvalio.frm
             // Closes without applying the unit text.
             this.Close ();
         }
+
+        /// <summary>The unit's name: sy_set 单位名称.</summary>
+        private void FrmUnitsSet_Load(object sender, EventArgs e)
+        {
+            DataTable dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from sy_set where itemname='单位名称'");
+            dt.TableName = "sy_set";
+            currentRow = dt.Rows.Count > 0 ? dt.Rows[0] : dt.NewRow();
+            txtUnit.Text = currentRow["itemvalue"].ToString();
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            currentRow["itemname"] = "单位名称";
+            currentRow["itemvalue"] = txtUnit.Text.Trim();
+            if (currentRow.RowState == DataRowState.Detached) TorbeTro.MyDataConnection.RunSqlCommon.RunDataAdd(currentRow);
+            else TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(currentRow);
+            DialogResult = DialogResult.OK;
+        }
     }
 }

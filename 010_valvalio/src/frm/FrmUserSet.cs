@@ -86,5 +86,74 @@ namespace valvalio.frm
             // Help topic key for this screen; it must match an entry in the help content.
             ZnGeneral.ShowHelp("0501");
         }
+
+        /// <summary>Operators (sy_user) into the grid; the menus (SystemMenu) into the rights tree.</summary>
+        private void RefreshData()
+        {
+            dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTableName + " order by yhdm");
+            dt.TableName = _strTableName;
+            bindingSource.DataSource = dt;
+            Grid1.DataSource = bindingSource;
+            if (dtqx.Rows.Count > 0) return;
+            dtqx = MyFunction.GetDllXmlToDataTable(Application.StartupPath + "\\ZnResources.dll", "SystemMenu");
+            foreach (DataRow dr in dtqx.Rows)
+            {
+                TreeNode[] p = treeView1.Nodes.Find(dr["ParentCode"].ToString(), true);
+                (p.Length > 0 && dr["ParentCode"].ToString().Length > 0 ? p[0].Nodes : treeView1.Nodes).Add(dr["Code"].ToString(), dr["Text"].ToString());
+            }
+            treeView1.ExpandAll();
+        }
+
+        /// <summary>Ticks the menus the chosen operator holds.</summary>
+        private void ShowQx()
+        {
+            DataRowView drv = bindingSource.Current as DataRowView;
+            _strUser = drv == null ? "" : drv["yhdm"].ToString();
+            _strGroup = drv == null ? "" : drv["lx"].ToString();
+            _strPower = drv == null ? "" : drv["qx"].ToString();
+            label1.Text = drv == null ? "" : "操作员：" + drv["yhxm"] + "（" + _strGroup + "）";
+            string[] qx = _strPower.Split(',');
+            foreach (TreeNode tn in AllNodes(treeView1.Nodes)) tn.Checked = Array.IndexOf(qx, tn.Name) >= 0;
+        }
+
+        private static System.Collections.Generic.IEnumerable<TreeNode> AllNodes(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode tn in nodes)
+            {
+                yield return tn;
+                foreach (TreeNode c in AllNodes(tn.Nodes)) yield return c;
+            }
+        }
+
+        /// <summary>Adds (drv null) or edits an operator in FrmUserEdit.</summary>
+        private void EditUser(DataRowView drv)
+        {
+            using (var f = new FrmUserEdit(drv?.Row, dt, ZnPublicClass.StrUsLx))
+                if (f.ShowDialog(this) == DialogResult.OK) bindingSource.ResetBindings(false);
+        }
+
+        private void toolStripButton4_Click(object sender, EventArgs e)
+        {
+            if (Grid1.MyDeleteBeforeTrue(1)) Grid1.MyDeleteDtRow();
+        }
+
+        /// <summary>Saves the ticked menus as the operator's rights (qx, comma-separated codes).</summary>
+        private void myButton3_Click(object sender, EventArgs e)
+        {
+            if (!(bindingSource.Current is DataRowView drv)) return;
+            var l = new System.Collections.Generic.List<string>();
+            foreach (TreeNode tn in AllNodes(treeView1.Nodes)) if (tn.Checked) l.Add(tn.Name);
+            Sqx = string.Join(",", l.ToArray());
+            drv["qx"] = Sqx;
+            drv.EndEdit();
+            TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(drv.Row);
+            drv.Row.AcceptChanges();
+            ZnGeneral.JbMess("权限保存成功！");
+        }
+
+        private void CheckAll(bool b)
+        {
+            foreach (TreeNode tn in AllNodes(treeView1.Nodes)) tn.Checked = b;
+        }
     }
 }

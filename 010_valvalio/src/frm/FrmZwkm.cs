@@ -41,5 +41,22 @@ namespace valvalio.frm
             // The dialog title is the passed name with "设置" appended.
             Text = _strTitle + "设置";
         }
+
+        /// <summary>Saves the subject (HZ_ZWMAIN): a new one when no key was given.</summary>
+        private void button1_Click(object sender, System.EventArgs e)
+        {
+            if (OptB1.Text.Trim().Length == 0)
+            {
+                TorbeTro.SelteVia.ZnGeneral.JbMess("科目名称不能为空！");
+                return;
+            }
+            DataRow[] drs = dtkem.Select("id=" + TorbeTro.SelteVia.ZnGeneral.GetValueInt(_strKeyId));
+            DataRow dr = _strKeyId.Length > 0 && drs.Length > 0 ? drs[0] : dtkem.NewRow();
+            dr["kmlb"] = OptB0.Text;
+            dr["kmmc"] = OptB1.Text.Trim();
+            dr["kmbz"] = OptB2.Text.Trim();
+            if (dr.RowState == DataRowState.Detached) dtkem.Rows.Add(dr);
+            if (new valvalio.MyClass.MyCommon().FunInsertUpdateAll(_strTable, "保存", dtkem)) DialogResult = DialogResult.OK;
+        }
     }
 }

@@ -60,5 +60,39 @@ namespace valvalio.frm
 			// form is gone.
 			CloseVideoSource();
 		}
+
+		/// <summary>The cameras into the device box; the first one starts.</summary>
+		private void FrmPicCj_Load(object sender, System.EventArgs e)
+		{
+			videoDevices = new FilterInfoCollection(FilterCategory.VideoInputDevice);
+			foreach (FilterInfo fi in videoDevices) comboBoxDevices.Items.Add(fi.Name);
+			if (videoDevices.Count == 0) TorbeTro.SelteVia.ZnGeneral.JbMess("没有找到摄像头！");
+			else comboBoxDevices.SelectedIndex = 0;
+		}
+
+		private void comboBoxDevices_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			CloseVideoSource();
+			videoSourcePlayer1.VideoSource = new VideoCaptureDevice(videoDevices[comboBoxDevices.SelectedIndex].MonikerString);
+			videoSourcePlayer1.Start();
+		}
+
+		/// <summary>Saves the current frame as tmppiccj.bmp beside the program.</summary>
+		private void buttonCapture_Click(object sender, System.EventArgs e)
+		{
+			System.Drawing.Bitmap bmp = videoSourcePlayer1.GetCurrentVideoFrame();
+			if (bmp == null) return;
+			RunFileName = System.Windows.Forms.Application.StartupPath + @"\tmppiccj.bmp";
+			bmp.Save(RunFileName, System.Drawing.Imaging.ImageFormat.Bmp);
+			panel1.BackgroundImage = bmp;
+		}
+
+		private void CloseVideoSource()
+		{
+			if (videoSourcePlayer1.VideoSource == null) return;
+			videoSourcePlayer1.SignalToStop();
+			videoSourcePlayer1.WaitForStop();
+			videoSourcePlayer1.VideoSource = null;
+		}
 	}
 }

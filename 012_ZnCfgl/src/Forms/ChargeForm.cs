@@ -27,7 +27,7 @@ namespace ZnCfgl.Forms
 
         private readonly valvalio.MyClass.MyCommon _common = new valvalio.MyClass.MyCommon();
 
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
 
         private TorbeTro.MyControl.MyComboBox comboBox1;
 
@@ -41,7 +41,7 @@ namespace ZnCfgl.Forms
 
         private System.Windows.Forms.Label label4;
 
-        private BraraRen.MyContral.TNumEditBox numEditBox1;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox1;
 
         private System.Windows.Forms.Label label5;
 
@@ -70,5 +70,12 @@ namespace ZnCfgl.Forms
             Charge();
         }
 
-    }
+    
+        /// <summary>The card payment: the amount entered is the card balance taken.</summary>
+        private void Charge()
+        {
+            decKlye = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(numEditBox1.Text);
+            DialogResult = DialogResult.OK;
+        }
+}
 }

@@ -22,35 +22,35 @@ namespace ZnCfgl.Forms
         /// </summary>
         private const string _strTableName = "SY_DEMO";
 
-        private MyControl.MyComboBox comboBox1;
+        private TorbeTro.MyControl.MyComboBox comboBox1;
 
         private Label label1;
 
-        private MyControl.MyComboBox comboBox2;
+        private TorbeTro.MyControl.MyComboBox comboBox2;
 
         private Label label2;
 
-        private MyControl.MyComboBox comboBox3;
+        private TorbeTro.MyControl.MyComboBox comboBox3;
 
-        private MyControl.MyComboBox comboBox4;
+        private TorbeTro.MyControl.MyComboBox comboBox4;
 
         private Label label3;
 
-        private MyControl.MyComboBox comboBox5;
+        private TorbeTro.MyControl.MyComboBox comboBox5;
 
         private Label label4;
 
-        private MyControl.MyComboBox comboBox6;
+        private TorbeTro.MyControl.MyComboBox comboBox6;
 
         private Label label5;
 
-        private MyControl.MyComboBox comboBox7;
+        private TorbeTro.MyControl.MyComboBox comboBox7;
 
         private Label label6;
 
         private Label label7;
 
-        private MyControl.MyComboBox comboBox8;
+        private TorbeTro.MyControl.MyComboBox comboBox8;
 
         private ToolStrip toolStrip1;
 
@@ -60,85 +60,85 @@ namespace ZnCfgl.Forms
 
         private ToolStripButton toolStripButton3;
 
-        private MyControl.MyComboBox comboBox9;
+        private TorbeTro.MyControl.MyComboBox comboBox9;
 
         private Label label8;
 
         private Label label9;
 
-        private MyControl.ButtonFrame buttonFrame1;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame1;
 
-        private MyControl.ButtonFrame buttonFrame2;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame2;
 
-        private MyControl.MyTextBox myTextBox1;
+        private TorbeTro.MyControl.MyTextBox myTextBox1;
 
-        private MyControl.ButtonFrame buttonFrame3;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame3;
 
-        private MyControl.MyTextBox myTextBox2;
+        private TorbeTro.MyControl.MyTextBox myTextBox2;
 
-        private MyControl.MyComboBox comboBox10;
+        private TorbeTro.MyControl.MyComboBox comboBox10;
 
-        private MyControl.MyComboBox comboBox11;
+        private TorbeTro.MyControl.MyComboBox comboBox11;
 
         private Label label10;
 
-        private MyControl.MyComboBox comboBox12;
+        private TorbeTro.MyControl.MyComboBox comboBox12;
 
         private Label label11;
 
-        private MyControl.MyComboBox comboBox13;
+        private TorbeTro.MyControl.MyComboBox comboBox13;
 
         private Label label12;
 
-        private MyControl.MyComboBox comboBox14;
+        private TorbeTro.MyControl.MyComboBox comboBox14;
 
         private Label label13;
 
         private Label label14;
 
-        private MyControl.MyComboBox comboBox15;
+        private TorbeTro.MyControl.MyComboBox comboBox15;
 
         private Label label15;
 
-        private MyControl.MyComboBox comboBox16;
+        private TorbeTro.MyControl.MyComboBox comboBox16;
 
-        private MyControl.MyComboBox comboBox17;
+        private TorbeTro.MyControl.MyComboBox comboBox17;
 
-        private MyControl.MyComboBox comboBox18;
+        private TorbeTro.MyControl.MyComboBox comboBox18;
 
         private Label label16;
 
         private Label label17;
 
-        private MyControl.MyTextBox myTextBox3;
+        private TorbeTro.MyControl.MyTextBox myTextBox3;
 
-        private MyControl.MyTextBox myTextBox4;
+        private TorbeTro.MyControl.MyTextBox myTextBox4;
 
-        private MyControl.ButtonFrame buttonFrame4;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame4;
 
-        private MyControl.ButtonFrame buttonFrame5;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame5;
 
-        private MyControl.MyComboBox comboBox19;
+        private TorbeTro.MyControl.MyComboBox comboBox19;
 
-        private MyControl.MyComboBox comboBox20;
+        private TorbeTro.MyControl.MyComboBox comboBox20;
 
         private Label label18;
 
         private Label label19;
 
-        private MyControl.MyComboBox comboBox21;
+        private TorbeTro.MyControl.MyComboBox comboBox21;
 
         private Label label20;
 
-        private MyControl.MyComboBox comboBox22;
+        private TorbeTro.MyControl.MyComboBox comboBox22;
 
         private Label label21;
 
-        private MyControl.ButtonFrame buttonFrame6;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame6;
 
-        private MyControl.MyTextBox myTextBox5;
+        private TorbeTro.MyControl.MyTextBox myTextBox5;
 
-        private MyControl.MyComboBox comboBox23;
+        private TorbeTro.MyControl.MyComboBox comboBox23;
 
         private Label label22;
 
@@ -154,7 +154,7 @@ namespace ZnCfgl.Forms
 
         private Panel panel3;
 
-        private MyControl.MyComboBox comboBox24;
+        private TorbeTro.MyControl.MyComboBox comboBox24;
 
         private Label label23;
 
@@ -166,11 +166,11 @@ namespace ZnCfgl.Forms
 
         private Panel panel5;
 
-        private MyControl.MyComboBox comboBox25;
+        private TorbeTro.MyControl.MyComboBox comboBox25;
 
         private Label label24;
 
-        private MyControl.MyNumericUpDown numericUpDown1;
+        private TorbeTro.MyControl.MyNumericUpDown numericUpDown1;
 
         private Label label25;
 
@@ -182,7 +182,7 @@ namespace ZnCfgl.Forms
 
         private Panel panel7;
 
-        private MyControl.MyComboBox comboBox26;
+        private TorbeTro.MyControl.MyComboBox comboBox26;
 
         private Label label26;
 
@@ -192,17 +192,17 @@ namespace ZnCfgl.Forms
 
         private GroupBox groupBox4;
 
-        private MyControl.MyC1FlexGrid flexGrid1;
+        private TorbeTro.MyControl.MyC1FlexGrid flexGrid1;
 
         private Panel panel9;
 
-        private MyControl.ButtonFrame buttonFrame7;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame7;
 
-        private MyControl.MyComboBox comboBox27;
+        private TorbeTro.MyControl.MyComboBox comboBox27;
 
         private Label label27;
 
-        private MyControl.MyNumericUpDown numericUpDown2;
+        private TorbeTro.MyControl.MyNumericUpDown numericUpDown2;
 
         private Label label28;
 
@@ -214,57 +214,57 @@ namespace ZnCfgl.Forms
 
         private GroupBox groupBox5;
 
-        private MyControl.MyComboBox comboBox28;
+        private TorbeTro.MyControl.MyComboBox comboBox28;
 
         private Label label29;
 
-        private MyControl.MyComboBox comboBox29;
+        private TorbeTro.MyControl.MyComboBox comboBox29;
 
         private Label label30;
 
-        private MyControl.MyComboBox comboBox30;
+        private TorbeTro.MyControl.MyComboBox comboBox30;
 
-        private MyControl.MyTextBox myTextBox6;
+        private TorbeTro.MyControl.MyTextBox myTextBox6;
 
-        private MyControl.MyNumericUpDown numericUpDown3;
+        private TorbeTro.MyControl.MyNumericUpDown numericUpDown3;
 
-        private MyControl.MyComboBox comboBox31;
+        private TorbeTro.MyControl.MyComboBox comboBox31;
 
-        private MyControl.MyNumericUpDown numericUpDown4;
+        private TorbeTro.MyControl.MyNumericUpDown numericUpDown4;
 
-        private MyControl.MyTextBox myTextBox7;
+        private TorbeTro.MyControl.MyTextBox myTextBox7;
 
-        private MyControl.MyComboBox comboBox32;
+        private TorbeTro.MyControl.MyComboBox comboBox32;
 
-        private MyControl.MyTextBox myTextBox8;
+        private TorbeTro.MyControl.MyTextBox myTextBox8;
 
-        private MyControl.MyComboBox comboBox33;
+        private TorbeTro.MyControl.MyComboBox comboBox33;
 
-        private MyControl.MyComboBox comboBox34;
+        private TorbeTro.MyControl.MyComboBox comboBox34;
 
-        private MyControl.MyComboBox comboBox35;
+        private TorbeTro.MyControl.MyComboBox comboBox35;
 
-        private MyControl.MyNumericUpDown numericUpDown5;
+        private TorbeTro.MyControl.MyNumericUpDown numericUpDown5;
 
-        private MyControl.MyComboBox comboBox36;
+        private TorbeTro.MyControl.MyComboBox comboBox36;
 
-        private MyControl.MyComboBox comboBox37;
+        private TorbeTro.MyControl.MyComboBox comboBox37;
 
-        private MyControl.MyNumericUpDown numericUpDown6;
+        private TorbeTro.MyControl.MyNumericUpDown numericUpDown6;
 
-        private MyControl.MyComboBox comboBox38;
+        private TorbeTro.MyControl.MyComboBox comboBox38;
 
-        private MyControl.MyNumericUpDown numericUpDown7;
+        private TorbeTro.MyControl.MyNumericUpDown numericUpDown7;
 
-        private MyControl.MyComboBox comboBox39;
+        private TorbeTro.MyControl.MyComboBox comboBox39;
 
         private Label label31;
 
-        private MyControl.ButtonFrame buttonFrame8;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame8;
 
-        private MyControl.ButtonFrame buttonFrame9;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame9;
 
-        private MyControl.ButtonFrame buttonFrame10;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame10;
 
         private Label label32;
 
@@ -288,7 +288,7 @@ namespace ZnCfgl.Forms
 
         private Label label42;
 
-        private MyControl.ButtonFrame buttonFrame11;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame11;
 
         private Label label43;
 
@@ -302,21 +302,21 @@ namespace ZnCfgl.Forms
 
         private GroupBox groupBox6;
 
-        private MyControl.ButtonFrame buttonFrame12;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame12;
 
         private Label label45;
 
-        private MyControl.MyNumericUpDown numericUpDown8;
+        private TorbeTro.MyControl.MyNumericUpDown numericUpDown8;
 
-        private MyControl.MyTextBox myTextBox9;
+        private TorbeTro.MyControl.MyTextBox myTextBox9;
 
         private Label label46;
 
-        private MyControl.MyComboBox comboBox40;
+        private TorbeTro.MyControl.MyComboBox comboBox40;
 
-        private MyControl.MyComboBox comboBox41;
+        private TorbeTro.MyControl.MyComboBox comboBox41;
 
-        private MyControl.MyComboBox comboBox42;
+        private TorbeTro.MyControl.MyComboBox comboBox42;
 
         private Label label47;
 
@@ -330,77 +330,77 @@ namespace ZnCfgl.Forms
 
         private GroupBox groupBox9;
 
-        private MyControl.ButtonFrame buttonFrame13;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame13;
 
-        private MyControl.MyTextBox myTextBox10;
+        private TorbeTro.MyControl.MyTextBox myTextBox10;
 
-        private MyControl.ButtonFrame buttonFrame14;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame14;
 
-        private MyControl.MyTextBox myTextBox11;
+        private TorbeTro.MyControl.MyTextBox myTextBox11;
 
         private GroupBox groupBox10;
 
-        private MyControl.ButtonFrame buttonFrame15;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame15;
 
-        private MyControl.MyTextBox myTextBox12;
+        private TorbeTro.MyControl.MyTextBox myTextBox12;
 
-        private MyControl.ButtonFrame buttonFrame16;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame16;
 
-        private MyControl.MyTextBox myTextBox13;
+        private TorbeTro.MyControl.MyTextBox myTextBox13;
 
-        private MyControl.MyTextBox myTextBox14;
+        private TorbeTro.MyControl.MyTextBox myTextBox14;
 
-        private MyControl.ButtonFrame buttonFrame17;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame17;
 
-        private MyControl.ButtonFrame buttonFrame18;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame18;
 
-        private MyControl.MyTextBox myTextBox15;
+        private TorbeTro.MyControl.MyTextBox myTextBox15;
 
-        private MyControl.ButtonFrame buttonFrame19;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame19;
 
-        private MyControl.MyTextBox myTextBox16;
+        private TorbeTro.MyControl.MyTextBox myTextBox16;
 
         private Label label49;
 
-        private MyControl.MyComboBox comboBox43;
+        private TorbeTro.MyControl.MyComboBox comboBox43;
 
-        private MyControl.MyNumericUpDown numericUpDown9;
+        private TorbeTro.MyControl.MyNumericUpDown numericUpDown9;
 
         private Label label50;
 
-        private MyControl.MyComboBox comboBox44;
+        private TorbeTro.MyControl.MyComboBox comboBox44;
 
         private Label label51;
 
-        private MyControl.MyComboBox comboBox45;
+        private TorbeTro.MyControl.MyComboBox comboBox45;
 
         private Label label52;
 
-        private MyControl.MyNumericUpDown numericUpDown10;
+        private TorbeTro.MyControl.MyNumericUpDown numericUpDown10;
 
         private Label label53;
 
-        private MyControl.ButtonFrame buttonFrame20;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame20;
 
-        private MyControl.MyTextBox myTextBox17;
+        private TorbeTro.MyControl.MyTextBox myTextBox17;
 
-        private MyControl.ButtonFrame buttonFrame21;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame21;
 
-        private MyControl.MyTextBox myTextBox18;
+        private TorbeTro.MyControl.MyTextBox myTextBox18;
 
         private Label label54;
 
-        private MyControl.MyComboBox comboBox46;
+        private TorbeTro.MyControl.MyComboBox comboBox46;
 
         private Label label55;
 
-        private MyControl.MyComboBox comboBox47;
+        private TorbeTro.MyControl.MyComboBox comboBox47;
 
-        private MyControl.ButtonFrame buttonFrame22;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame22;
 
-        private MyControl.MyTextBox myTextBox19;
+        private TorbeTro.MyControl.MyTextBox myTextBox19;
 
-        private MyControl.MyComboBox comboBox48;
+        private TorbeTro.MyControl.MyComboBox comboBox48;
 
         private Label label56;
 
@@ -416,7 +416,7 @@ namespace ZnCfgl.Forms
 
         private GroupBox groupBox12;
 
-        private MyControl.MyComboBox comboBox49;
+        private TorbeTro.MyControl.MyComboBox comboBox49;
 
         private Label label59;
 
@@ -424,23 +424,23 @@ namespace ZnCfgl.Forms
 
         private Label label61;
 
-        private MyControl.MyNumericUpDown numericUpDown11;
+        private TorbeTro.MyControl.MyNumericUpDown numericUpDown11;
 
         private Label label62;
 
-        private MyControl.MyComboBox comboBox50;
+        private TorbeTro.MyControl.MyComboBox comboBox50;
 
         private Label label63;
 
         private Label label64;
 
-        private MyControl.MyTextBox myTextBox20;
+        private TorbeTro.MyControl.MyTextBox myTextBox20;
 
         private GroupBox groupBox13;
 
-        private MyControl.MyComboBox comboBox51;
+        private TorbeTro.MyControl.MyComboBox comboBox51;
 
-        private MyControl.MyNumericUpDown numericUpDown12;
+        private TorbeTro.MyControl.MyNumericUpDown numericUpDown12;
 
         private Label label65;
 
@@ -448,17 +448,17 @@ namespace ZnCfgl.Forms
 
         private GroupBox groupBox14;
 
-        private MyControl.MyComboBox comboBox52;
+        private TorbeTro.MyControl.MyComboBox comboBox52;
 
         private Label label67;
 
         private Label label68;
 
-        private MyControl.MyNumericUpDown numericUpDown13;
+        private TorbeTro.MyControl.MyNumericUpDown numericUpDown13;
 
         private Label label69;
 
-        private MyControl.MyComboBox comboBox53;
+        private TorbeTro.MyControl.MyComboBox comboBox53;
 
         private Label label70;
 
@@ -466,7 +466,7 @@ namespace ZnCfgl.Forms
 
         private GroupBox groupBox15;
 
-        private MyControl.MyNumericUpDown numericUpDown14;
+        private TorbeTro.MyControl.MyNumericUpDown numericUpDown14;
 
         private Label label72;
 
@@ -474,25 +474,25 @@ namespace ZnCfgl.Forms
 
         private Label label74;
 
-        private MyControl.MyNumericUpDown numericUpDown15;
+        private TorbeTro.MyControl.MyNumericUpDown numericUpDown15;
 
         private Label label75;
 
-        private MyControl.MyComboBox comboBox54;
+        private TorbeTro.MyControl.MyComboBox comboBox54;
 
         private Label label76;
 
         private Label label77;
 
-        private MyControl.MyTextBox myTextBox21;
+        private TorbeTro.MyControl.MyTextBox myTextBox21;
 
-        private valvalio.MyContral.MyButtonPelmenia buttonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia buttonPelmenia1;
 
-        private MyControl.MyNumericUpDown numericUpDown16;
+        private TorbeTro.MyControl.MyNumericUpDown numericUpDown16;
 
         private Label label78;
 
-        private MyControl.MyNumericUpDown numericUpDown17;
+        private TorbeTro.MyControl.MyNumericUpDown numericUpDown17;
 
         private Label label79;
 
@@ -502,19 +502,19 @@ namespace ZnCfgl.Forms
 
         private Label label80;
 
-        private MyControl.MyTextBox myTextBox22;
+        private TorbeTro.MyControl.MyTextBox myTextBox22;
 
-        private MyControl.MyComboBox comboBox55;
+        private TorbeTro.MyControl.MyComboBox comboBox55;
 
         private Label label81;
 
-        private MyControl.ButtonFrame buttonFrame23;
+        private TorbeTro.MyControl.ButtonFrame buttonFrame23;
 
-        private MyControl.MyTextBox myTextBox23;
+        private TorbeTro.MyControl.MyTextBox myTextBox23;
 
         private Label label82;
 
-        private MyControl.MyComboBox comboBox56;
+        private TorbeTro.MyControl.MyComboBox comboBox56;
 
         /// <summary>
         /// Starts as an empty table rather than null, so code that reads it before the first load

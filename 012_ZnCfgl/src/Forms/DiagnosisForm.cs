@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using WeifenLuo.WinFormsUI.Docking;
 using TorbeTro.MyControl;
-using BraraRen.ComControls;
 using TorbeTro.SelteVia;
 
 namespace ZnCfgl.Forms
@@ -16,10 +15,10 @@ namespace ZnCfgl.Forms
     public partial class DiagnosisForm : DockContent
     {
 
-        private BraraRen.MyContral.MyPanel myPanel5;
-        private BraraRen.MyContral.MyPanel myPanel6;
+        private TorbeTro.MyControl.MyPanel myPanel5;
+        private TorbeTro.MyControl.MyPanel myPanel6;
         private System.Windows.Forms.Label label12;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmeniaTextSite;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmeniaTextSite;
         private System.Windows.Forms.TextBox txtName;
         private TorbeTro.MyControl.MyC1FlexGrid gridMain;
         private System.Windows.Forms.ToolStrip toolStrip1;
@@ -29,8 +28,8 @@ namespace ZnCfgl.Forms
         private System.Windows.Forms.ToolStripButton tsbPrint;
         private System.Windows.Forms.ToolStripButton tsbExit;
         private System.Windows.Forms.Panel panel14;
-        private valvalio.MyContral.MyButtonPelmenia btnSearch;
-        private valvalio.MyContral.MyButtonPelmenia Btn查本页;
+        private TorbeTro.MyControl.MyButtonPelmenia btnSearch;
+        private TorbeTro.MyControl.MyButtonPelmenia Btn查本页;
         private valvalio.MyContral.Mydatetime02 MyDtr_rq1;
         /// <summary>
         /// my and bindingSource1 are readonly, but dt is not. The table can therefore be swapped

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
 using valvalio.MyClass;
-using Drpro.MyClass;
 
 namespace ZnCfgl.Forms
 {
@@ -16,10 +15,10 @@ namespace ZnCfgl.Forms
     {
         private readonly string _fsStrCfz;
         private readonly DataRow _fsRow;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private BraraRen.MyContral.MyPanel myPanel3;
-        private valvalio.MyContral.MyButtonPelmenia btnCancel;
-        private valvalio.MyContral.MyButtonPelmenia btnSave;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyButtonPelmenia btnCancel;
+        private TorbeTro.MyControl.MyButtonPelmenia btnSave;
         private System.Windows.Forms.TextBox tbxName;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.TextBox tbxInit;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using TorbeTro.MyControl;
-using BraraRen.ComControls;
 
 namespace ZnCfgl.Forms
 {

@@ -17,10 +17,10 @@ namespace ZnCfgl.Forms
         private readonly string strEditDelete;
         private readonly string strFyId;
 
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private System.Windows.Forms.Label label1;
         private TorbeTro.MyControl.MyComboBox myComboBox1;
         private TorbeTro.MyControl.MyTextBox myTextBox1;

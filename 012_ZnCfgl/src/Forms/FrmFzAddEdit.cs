@@ -15,10 +15,10 @@ namespace ZnCfgl.Forms
         /// Table name kept as a constant so the save code and lookups agree on one table.
         /// </summary>
         private const string _strTable = "CF_CFMAIN";
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         private TorbeTro.MyControl.MyTextBox myTextBox1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
@@ -55,8 +55,8 @@ namespace ZnCfgl.Forms
         private System.Windows.Forms.Label label19;
         private System.Windows.Forms.Label label20;
         private TorbeTro.MyControl.MyTextBox myTextBox9;
-        private BraraRen.MyContral.TNumEditBox tNumEditBox1;
-        private BraraRen.MyContral.TNumEditBox tNumEditBox2;
+        private TorbeTro.MyControl.MyTextNumBox tNumEditBox1;
+        private TorbeTro.MyControl.MyTextNumBox tNumEditBox2;
         private TorbeTro.MyControl.MyDateTimePicker myDateTimePicker1;
         private System.Windows.Forms.Label label21;
         private TorbeTro.MyControl.MyTextBox myTextBox10;

@@ -6,9 +6,6 @@ using TorbeTro.SelteVia;
 using BraraRen.MyContral;
 using valvalio.MyClass;
 
-using ZenriRix.IF.Ply;
-using ZnJzCf.IF;
-using ZnJzCf.IF.Fy;
 
 
 namespace ZnCfgl.Forms
@@ -41,13 +38,13 @@ namespace ZnCfgl.Forms
         private readonly System.Data.DataTable dtGsNoWrite;
         private readonly string[] StrNoWriteCol;
         private System.ComponentModel.IContainer components;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         private System.Windows.Forms.Label label1;
         private TorbeTro.MyControl.MyTextBox dyEdit;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private TorbeTro.MyControl.MyC1FlexGrid myC1FlexGrid1;
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tbTemple;
@@ -57,9 +54,9 @@ namespace ZnCfgl.Forms
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Label label2;
         private TorbeTro.MyControl.MyTextBox myTextBox1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia6;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia5;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia6;
         /// <summary>
         /// Mode string is settable after construction. Set it before the form uses it.
         /// </summary>

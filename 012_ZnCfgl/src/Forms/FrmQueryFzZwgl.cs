@@ -25,19 +25,19 @@ namespace ZnCfgl.Forms
 
         private Label label1;
         private TorbeTro.MyControl.MyTextBox textBox1;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private RadioButton radioButton1;
         private RadioButton radioButton2;
         private SplitContainer splitContainer1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private Label label2;
         private ToolTip toolTip1;
         private BraraRen.MyContral.MyTabControl tabControl1;
         private TabPage tabPage1;
         private TabPage tabPage2;
         private TabPage tabPage3;
-        private valvalio.MyContral.MyButtonPelmenia buttonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia buttonPelmenia1;
         private Panel panel1;
         private ToolStrip toolStrip1;
         private ToolStripButton toolStripButton1;
@@ -156,5 +156,25 @@ namespace ZnCfgl.Forms
             // Fixed help topic key for this screen.
             ZnGeneral.ShowHelp("300802");
         }
-    }
+    
+        /// <summary>Count of the slips shown.</summary>
+        void RefreshGridTotal(TorbeTro.MyControl.MyC1FlexGrid grid)
+        {
+            label2.Text = "合计：" + (grid.Rows.Count - grid.Rows.Fixed);
+        }
+
+        /// <summary>Ticks (or clears) the 选择 column of every slip.</summary>
+        void SetSelection(bool bSel)
+        {
+            if (!_dtData.Columns.Contains("选择")) return;
+            foreach (DataRow dr in _dtData.Rows) dr["选择"] = bSel;
+        }
+
+        /// <summary>The grid to Excel.</summary>
+        void OutputGrid(TorbeTro.MyControl.MyC1FlexGrid grid)
+        {
+            var dlg = new SaveFileDialog { Filter = "Excel|*.xls" };
+            if (dlg.ShowDialog() == DialogResult.OK) grid.SaveExcel(dlg.FileName);
+        }
+}
 }

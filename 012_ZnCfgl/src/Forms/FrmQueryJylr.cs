@@ -18,8 +18,8 @@ namespace ZnCfgl.Forms
         DataTable _dt2;
         DataTable _dt3;
 
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private valvalio.MyContral.Mydatetime02 mydatetime1;
         private Label label1;
         private TorbeTro.MyControl.MyComboBox comboBox1;

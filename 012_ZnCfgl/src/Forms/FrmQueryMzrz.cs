@@ -34,9 +34,9 @@ namespace ZnCfgl.Forms
         /// </summary>
         string[] _strFields;
 
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private valvalio.MyContral.Mydatetime05 mydatetime1;
         private ToolStrip toolStrip1;
         private ToolStripButton toolStripButton1;
@@ -57,7 +57,7 @@ namespace ZnCfgl.Forms
         private CheckBox checkBox1;
         private CheckBox checkBox2;
         private CheckBox checkBox3;
-        private valvalio.MyContral.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
         private TorbeTro.MyControl.MyComboBox comboBox1;
         private Label label2;
         private TextBox textBox1;

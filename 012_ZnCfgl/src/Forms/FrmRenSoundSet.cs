@@ -7,7 +7,6 @@ using valvalio.MyContral;
 using TorbeTro.MyControl;
 using BraraRen.MyContral;
 using TorbeTro;
-using MyBase.ZnData;
 namespace ZnCfgl.Forms
 {
     public partial class FrmRenSoundSet : Form
@@ -27,13 +26,13 @@ namespace ZnCfgl.Forms
         private MyTextBox textBox1;
         private MyTextBox textBox2;
         private MyTextBox textBox3;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private valvalio.MyContral.MyButtonPelmenia button3;
-        private valvalio.MyContral.MyButtonPelmenia button4;
-        private BraraRen.MyContral.MyPanel panel1;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyButtonPelmenia button4;
+        private TorbeTro.MyControl.MyPanel panel1;
         private ListBox listBox1;
-        private BraraRen.MyContral.MyPanel panel2;
+        private TorbeTro.MyControl.MyPanel panel2;
         private IContainer components = null;
 
         /// <summary>

@@ -21,15 +21,15 @@ namespace ZnCfgl.Forms
         /// </summary>
         public string[] sSound;
 
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private Label label1;
         private TorbeTro.MyControl.MyTextBox textBox1;
         private Label label2;
         private TorbeTro.MyControl.MyTextBox textBox2;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private valvalio.MyContral.MyButtonPelmenia button3;
-        private valvalio.MyContral.MyButtonPelmenia button4;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyButtonPelmenia button4;
         private TorbeTro.MyControl.MyTextBox textBox3;
         private Label label3;
         private Label label4;
@@ -40,7 +40,7 @@ namespace ZnCfgl.Forms
         private Label label9;
         private TrackBar trackBar1;
         private TrackBar trackBar2;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel2;
 
         /// <summary>
         /// The voice object is created with the form, so the speech component must be registered

@@ -14,21 +14,21 @@ namespace ZnCfgl.Forms
         /// </summary>
         private const string _strTable = "HZ_WSB";
 
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private valvalio.MyContral.MyButtonPelmenia button3;
-        private valvalio.MyContral.MyButtonPelmenia button4;
-        private valvalio.MyContral.MyButtonPelmenia button5;
-        private valvalio.MyContral.MyButtonPelmenia button6;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyButtonPelmenia button4;
+        private TorbeTro.MyControl.MyButtonPelmenia button5;
+        private TorbeTro.MyControl.MyButtonPelmenia button6;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private Label label1;
         private BraraRen.MyContral.TTextBoxEx textBox1;
         private Label label2;
         private RichTextBox richTextBox1;
         private BraraRen.MyContral.MyDataGridView dataGridView1;
         private SplitContainer splitContainer1;
-        private valvalio.MyContral.MyButtonPelmenia button7;
+        private TorbeTro.MyControl.MyButtonPelmenia button7;
 
         readonly MyCommon _cl = new MyCommon();
         readonly BindingSource _binding = new BindingSource();

@@ -1,13 +1,10 @@
 using TorbeTro;
 using TorbeTro.SelteVia;
-using BraraRen.Common.JbClass;
-using BraraRen.Printer;
 using valvalio.MyClass;
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using TorbeTro.SelteVia.Sjcx;
 
 namespace ZnCfgl.Forms
 {
@@ -46,8 +43,8 @@ namespace ZnCfgl.Forms
         private Label label10;
         private TorbeTro.MyControl.MyComboBox comboBox3;
         private FolderBrowserDialog folderBrowserDialog1;
-        private BraraRen.MyContral.TNumEditBox numEditBox1;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private TextBox textBox7;
         private TextBox textBox8;
         private TextBox textBox9;

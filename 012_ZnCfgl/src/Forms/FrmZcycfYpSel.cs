@@ -1,17 +1,10 @@
 using Configuration.Models;
-using ZnConfig.SelteVia;
-using ZnConfig.SelteVia.Zyzt;
 using TorbeTro;
 using TorbeTro.SelteVia;
-using TorbeTro.SelteVia.Yydr;
-using TorbeTro.SelteVia.Zyzt;
-using IxleRen.Cls;
-using BraraRen.Common.JbClass;
 using valvalio.MyClass;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using TorbeTro.SelteVia.Sjcx;
 
 namespace ZnCfgl.Forms
 {

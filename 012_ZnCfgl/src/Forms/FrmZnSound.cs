@@ -12,7 +12,7 @@ namespace ZnCfgl.Forms
         int _rate;
         int _volume;
 
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private Label label1;
         private Label label2;
         private Label label3;
@@ -24,17 +24,17 @@ namespace ZnCfgl.Forms
         private Button button1;
         private Button button2;
         private ListBox listBox1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private ListBox listBox2;
         private Button button3;
         private Button button4;
         private Button button5;
         private ListBox listBox3;
-        private valvalio.MyContral.MyButtonPelmenia buttonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia buttonPelmenia1;
         private BraraRen.MyContral.MyTabControl tabControl1;
         private TabPage tabPage1;
         private TabPage tabPage2;
-        private valvalio.MyContral.MyButtonPelmenia buttonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia buttonPelmenia2;
         private Button button6;
 
         /// <summary>

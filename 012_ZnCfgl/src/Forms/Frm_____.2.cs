@@ -77,7 +77,7 @@ namespace ZnCfgl.Forms
 
         private System.ComponentModel.IContainer components = null;
 
-        private MyControl.MyTextBox myTextBox1;
+        private TorbeTro.MyControl.MyTextBox myTextBox1;
 
         private System.Windows.Forms.Label label1;
 
@@ -93,9 +93,9 @@ namespace ZnCfgl.Forms
 
         private System.Windows.Forms.Label label6;
 
-        private MyControl.MyComboBox comboBox1;
+        private TorbeTro.MyControl.MyComboBox comboBox1;
 
-        private MyControl.MyComboBox comboBox2;
+        private TorbeTro.MyControl.MyComboBox comboBox2;
 
         private System.Windows.Forms.ToolStrip toolStrip1;
 
@@ -103,19 +103,19 @@ namespace ZnCfgl.Forms
 
         private System.Windows.Forms.ToolStripButton toolStripButton2;
 
-        private MyControl.MyC1FlexGrid flexGrid1;
+        private TorbeTro.MyControl.MyC1FlexGrid flexGrid1;
 
         private System.Windows.Forms.Label label7;
 
         private System.Windows.Forms.Panel panel1;
 
-        private MyControl.MyButtonPelmenia buttonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia buttonPelmenia1;
 
-        private MyControl.MyTextBox myTextBox2;
+        private TorbeTro.MyControl.MyTextBox myTextBox2;
 
-        private MyControl.MyTextBox myTextBox3;
+        private TorbeTro.MyControl.MyTextBox myTextBox3;
 
-        private MyControl.MyC1FlexGrid flexGrid2;
+        private TorbeTro.MyControl.MyC1FlexGrid flexGrid2;
 
         private System.Windows.Forms.GroupBox groupBox1;
 
@@ -129,15 +129,15 @@ namespace ZnCfgl.Forms
 
         private System.Windows.Forms.ToolStripButton toolStripButton3;
 
-        private MyControl.MyTextBox myTextBox4;
+        private TorbeTro.MyControl.MyTextBox myTextBox4;
 
         private System.Windows.Forms.Label label9;
 
         private System.Windows.Forms.Label label10;
 
-        private MyControl.MyTextBox myTextBox5;
+        private TorbeTro.MyControl.MyTextBox myTextBox5;
 
-        private MyControl.MyDateTimePicker dateTimePicker1;
+        private TorbeTro.MyControl.MyDateTimePicker dateTimePicker1;
 
         private System.Windows.Forms.TextBox textBox2;
 

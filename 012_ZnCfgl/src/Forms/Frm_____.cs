@@ -23,9 +23,9 @@ namespace ZnCfgl.Forms
         private System.Windows.Forms.RadioButton rdb初诊;
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.Label label1;
-        private BraraRen.MyContral.MyPanel panel4;
-        private valvalio.MyContral.MyButtonPelmenia btnCancel;
-        private valvalio.MyContral.MyButtonPelmenia btnSave;
+        private TorbeTro.MyControl.MyPanel panel4;
+        private TorbeTro.MyControl.MyButtonPelmenia btnCancel;
+        private TorbeTro.MyControl.MyButtonPelmenia btnSave;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Panel panel1;
         readonly System.Data.DataRow row = null;

@@ -32,7 +32,7 @@ namespace ZnCfgl.Forms
 
         private System.Windows.Forms.ToolStripButton toolStripButton7;
 
-        private MyControl.MyC1FlexGrid flexGrid1;
+        private TorbeTro.MyControl.MyC1FlexGrid flexGrid1;
 
         /// <summary>
         /// Starts as an empty table so the grid can bind to it before the first load without
@@ -72,5 +72,14 @@ namespace ZnCfgl.Forms
             // Opens the help topic with this fixed id. If the id changes, the help link breaks.
             ZnGeneral.ShowHelp("300604");
         }
-    }
+    
+        /// <summary>Reads the formulas of CF_RTJLGS into the grid.</summary>
+        private void LoadData()
+        {
+            _dataTable = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTableName);
+            _dataTable.TableName = _strTableName;
+            _bindingSource1.DataSource = _dataTable;
+            flexGrid1.DataSource = _bindingSource1;
+        }
+}
 }

@@ -11,11 +11,11 @@ namespace ZnCfgl.Forms
     public partial class FySgsfForm : System.Windows.Forms.Form
     {
         private readonly System.Data.DataRow drSgsf;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Button button2;
-        private BraraRen.MyContral.TNumEditBox tNumEditBox1;
+        private TorbeTro.MyControl.MyTextNumBox tNumEditBox1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
       

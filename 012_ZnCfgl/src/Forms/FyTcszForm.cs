@@ -10,14 +10,14 @@ namespace ZnCfgl.Forms
     public partial class FyTcszForm : System.Windows.Forms.Form
     {
         private readonly string _strFyid;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
         private BraraRen.MyContral.MyDataGridView dataGridView1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia5;
         /// <summary>
         /// Package setup for one fee id.
         /// </summary>
@@ -48,5 +48,12 @@ namespace ZnCfgl.Forms
         }
 
 
-    }
+    
+        /// <summary>Edits the package item of the row clicked.</summary>
+        private void FyCodeEditNameClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || bindSrcFyinfo.Current == null) return;
+            new FrmFyEdit("edit", ((System.Data.DataRowView)bindSrcFyinfo.Current).Row, dtFyinfo, _strFyid).ShowDialog(this);
+        }
+}
 }

@@ -26,26 +26,26 @@ namespace ZnCfgl.Forms
         private readonly decimal _decFyje;
         private readonly System.Data.DataTable _dtFy21hj;
 
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private BraraRen.MyContral.MyDataGridView dataGridView1;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private System.Windows.Forms.Label label41;
         private System.Windows.Forms.TextBox textBox1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.SplitContainer splitContainer2;
-        private BraraRen.MyContral.MyPanel myPanel4;
+        private TorbeTro.MyControl.MyPanel myPanel4;
         private BraraRen.MyContral.MyDataGridView dataGridView2;
-        private BraraRen.MyContral.TNumEditBox tNumEditBox1;
+        private TorbeTro.MyControl.MyTextNumBox tNumEditBox1;
         private System.Windows.Forms.CheckBox checkBox1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
         private TorbeTro.MyControl.MyTextBox myTextBox1;
         private System.Windows.Forms.Label label4;
         private valvalio.MyContral.MyNumericUpDown myNumericUpDown1;
-        private BraraRen.MyContral.TNumEditBox tNumEditBox2;
+        private TorbeTro.MyControl.MyTextNumBox tNumEditBox2;
         private System.Windows.Forms.Label label5;
         private TorbeTro.MyControl.MyComboBox myComboBox1;
         private System.Windows.Forms.Label label6;
@@ -53,15 +53,15 @@ namespace ZnCfgl.Forms
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.Label label10;
-        private BraraRen.MyContral.MyPanel myPanel5;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
+        private TorbeTro.MyControl.MyPanel myPanel5;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia5;
         private System.Windows.Forms.SplitContainer splitContainer3;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.GroupBox groupBox2;
-        private BraraRen.MyContral.MyPanel myPanel6;
+        private TorbeTro.MyControl.MyPanel myPanel6;
         private System.Windows.Forms.GroupBox groupBox3;
         private BraraRen.MyContral.WhDataGridView whDataGridView1;
         private System.Windows.Forms.GroupBox groupBox4;
@@ -142,5 +142,14 @@ namespace ZnCfgl.Forms
         {
             textBox1.Focus();
         }
-    }
+    
+        /// <summary>Settles: the amount paid (textBox1) goes back through the public amounts.</summary>
+        private void Settle()
+        {
+            TotalAmount = _decFyje;
+            ArrearsAmount = TotalAmount - DiscountAmount - TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(textBox1.Text);
+            if (ArrearsAmount < 0) ArrearsAmount = 0;
+            DialogResult = System.Windows.Forms.DialogResult.OK;
+        }
+}
 }

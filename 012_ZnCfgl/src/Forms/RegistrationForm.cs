@@ -2,15 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using BraraRen.Function;
 using C1.Win.C1FlexGrid;
 using TorbeTro.MyControl;
-using BraraRen.ComControls;
 using valvalio.MyClass;
-using Drpro.MyClass;
-using YKpro.MyClass;
-using ZenriRix.Cls;
-using ZenriRix.MyClass;
 using MyZn = TorbeTro.SelteVia.ZnGeneral;
 
 
@@ -32,7 +26,7 @@ namespace ZnCfgl.Forms
         /// </summary>
         private readonly BindingSource bindingSource1 = new BindingSource();
 
-        BraraRen.MyContral.MyPanel myPanel2;
+        TorbeTro.MyControl.MyPanel myPanel2;
         System.Windows.Forms.ToolStrip toolStrip1;
         System.Windows.Forms.ToolStripButton btnWaiting;
         System.Windows.Forms.ToolStripButton btnCancel;
@@ -111,5 +105,31 @@ namespace ZnCfgl.Forms
         {
             gh("挂单");
         }
-    }
+    
+        /// <summary>Lists the registrations of yy_ghb, those whose name holds strName.</summary>
+        void LoadData(string strName)
+        {
+            dt_yyghb = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTableName + " where xm like @xm order by id", new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("@xm", "%" + strName + "%") });
+            dt_yyghb.TableName = _strTableName;
+            bindingSource1.DataSource = dt_yyghb;
+            gridMain.DataSource = bindingSource1;
+        }
+
+        /// <summary>待挂号: searches by the name typed.</summary>
+        void Dgh()
+        {
+            LoadData(txtBrName.Text.Trim());
+        }
+
+        /// <summary>Marks the chosen registration (待诊/挂单) and hands its row back.</summary>
+        void gh(string strZt)
+        {
+            if (bindingSource1.Current == null) return;
+            DataRow dr = ((DataRowView)bindingSource1.Current).Row;
+            dr["zt"] = strZt;
+            TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(dr);
+            RegistrationRowProperty = dr;
+            DialogResult = DialogResult.OK;
+        }
+}
 }

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using BraraRen.ComControls;
 using TorbeTro.MyControl;
 using valvalio.MyClass;
 
@@ -13,12 +12,12 @@ namespace ZnCfgl.Forms
     /// </summary>
     public partial class RelationSettingsForm : Form
     {
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private BraraRen.MyContral.MyPanel myPanel3;
-        private valvalio.MyContral.MyButtonPelmenia btnCancel;
-        private valvalio.MyContral.MyButtonPelmenia btnConfirm;
-        private BraraRen.MyContral.MyPanel MyPanel1;
-        private BraraRen.MyContral.MyPanel MyPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyButtonPelmenia btnCancel;
+        private TorbeTro.MyControl.MyButtonPelmenia btnConfirm;
+        private TorbeTro.MyControl.MyPanel MyPanel1;
+        private TorbeTro.MyControl.MyPanel MyPanel2;
         /// <summary>
         /// These four are independent CheckBox controls, not radio buttons. The control type
         /// therefore does not stop several of them being checked at once.

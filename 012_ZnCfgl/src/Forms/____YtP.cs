@@ -41,7 +41,7 @@ namespace ZnCfgl.Forms
         /// </summary>
         private const string _strTableName = "cf_cfmxbx";
 
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
 
         private System.Windows.Forms.ToolStrip toolStrip1;
 
@@ -53,13 +53,13 @@ namespace ZnCfgl.Forms
 
         private System.Windows.Forms.Panel panel1;
 
-        private MyControl.MyButtonPelmenia buttonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia buttonPelmenia1;
 
         private System.Windows.Forms.TextBox textBox1;
 
         private System.Windows.Forms.Label label1;
 
-        private MyControl.MyC1FlexGrid flexGrid1;
+        private TorbeTro.MyControl.MyC1FlexGrid flexGrid1;
 
         private readonly valvalio.MyClass.MyCommon _common = new valvalio.MyClass.MyCommon();
         private readonly BindingSource _bindingSource = new BindingSource();
@@ -90,5 +90,13 @@ namespace ZnCfgl.Forms
         {
             textBox1.Focus();
         }
-    }
+    
+        /// <summary>The slip chosen becomes DrRun.</summary>
+        private void ConfirmSelection()
+        {
+            if (_bindingSource.Current == null) return;
+            DrRun = ((System.Data.DataRowView)_bindingSource.Current).Row;
+            DialogResult = DialogResult.OK;
+        }
+}
 }

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using TorbeTro.Frm;
 
 namespace ZnCfgl.Forms
 {

@@ -21,7 +21,7 @@ namespace ZnCfgl.FrmHy
         private const string _strda_hyxf = "da_hyxf";
         private BraraRen.MyContral.TTextBoxEx txtQuery;
         private System.Windows.Forms.Label label1;
-        private valvalio.MyContral.MyButtonPelmenia btnQuery;
+        private TorbeTro.MyControl.MyButtonPelmenia btnQuery;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.SplitContainer splitContainer2;
         TorbeTro.MyControl.MyC1FlexGrid c1FlexGrid1;
@@ -89,5 +89,14 @@ namespace ZnCfgl.FrmHy
             btnQuery_Click(sender, e);
         }
         #endregion
-    }
+    
+        #region 查询
+        /// <summary>Members whose card number or name holds the text typed.</summary>
+        private void btnQuery_Click(object sender, EventArgs e)
+        {
+            _dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strDa_hyinfo + " where hykh like @q or xm like @q", new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("@q", "%" + txtQuery.Text.Trim() + "%") });
+            c1FlexGrid1.DataSource = _dt;
+        }
+        #endregion
+}
 }

@@ -22,10 +22,10 @@ namespace ZnCfgl.FrmHy
         /// keeps every query pointed at the same table.
         /// </summary>
         private const string _strTable = "da_hyinfo";
-        private valvalio.MyContral.MyButtonPelmenia btnQuery;
+        private TorbeTro.MyControl.MyButtonPelmenia btnQuery;
         private System.Windows.Forms.Label label1;
         private BraraRen.MyContral.TTextBoxEx txtQuery;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;

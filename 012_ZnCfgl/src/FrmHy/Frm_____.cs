@@ -18,7 +18,7 @@ namespace ZnCfgl.FrmHy
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
         private TorbeTro.MyControl.MyTextNumBox myTextNumBox1;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private System.Windows.Forms.Label label4;
         private TorbeTro.MyControl.MyTextBox myTextBox1;
         private System.Windows.Forms.Label label5;
@@ -32,7 +32,7 @@ namespace ZnCfgl.FrmHy
         private TorbeTro.MyControl.MyTextBox myTextBox4;
         private System.Windows.Forms.TextBox txt消费金额;
         private System.Windows.Forms.TextBox textBox1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
         private TorbeTro.MyControl.MyComboBox myComboBox1;
         private System.Windows.Forms.Label label8;
         valvalio.MyClass.MyCommon znG = new valvalio.MyClass.MyCommon();

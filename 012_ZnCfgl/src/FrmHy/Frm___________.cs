@@ -14,7 +14,7 @@ namespace ZnCfgl.FrmHy
         private DataTable _dt = null;
         private BraraRen.MyContral.TTextBoxEx txtQuery;
         private System.Windows.Forms.Label label1;
-        private valvalio.MyContral.MyButtonPelmenia btnQuery;
+        private TorbeTro.MyControl.MyButtonPelmenia btnQuery;
         private TorbeTro.MyControl.MyC1FlexGrid c1FlexGrid1;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.ToolStrip toolStrip1;

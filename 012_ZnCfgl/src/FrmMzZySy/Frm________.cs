@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using TorbeTro.MyControl;
 using valvalio.MyClass;
-using zntyj.Frm;
 using WeifenLuo.WinFormsUI.Docking;
 using Configuration.Models;
 
@@ -18,7 +17,7 @@ namespace ZnCfgl.FrmMzZySy
 		private readonly Cfgl cfgl = new Cfgl();
 		#region 自动设置
 		private Label label1;
-		private BraraRen.MyContral.MyPanel panel1;
+		private TorbeTro.MyControl.MyPanel panel1;
 		private TorbeTro.MyControl.MyButtonPelmenia button1;
 		private TorbeTro.MyControl.MyPreview preview1;
 		private System.Windows.Forms.Panel panel2;

@@ -30,14 +30,14 @@ namespace ZnCfgl.FrmQuery
         private readonly BindingSource bindingSource2 = new BindingSource();
         #region
         private MyPanel panel1;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
         private MyPanel panel2;
         private MyPanel panel3;
         private MyPanel panel4;
         private Label label1;
         private MyTextBox textBox1;
-        private valvalio.MyContral.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
         private SplitContainer splitContainer1;
         private Button button4;
         private MyDateTimeTb dateTime1;
@@ -57,7 +57,7 @@ namespace ZnCfgl.FrmQuery
         private ToolStripSeparator toolStripSeparator1;
         private ToolStripMenuItem menuItem2;
         private IContainer components = null;
-        private valvalio.MyContral.MyButtonPelmenia button5;
+        private TorbeTro.MyControl.MyButtonPelmenia button5;
         /// <summary>
         /// This form takes no type argument, unlike the other query forms.
         /// </summary>

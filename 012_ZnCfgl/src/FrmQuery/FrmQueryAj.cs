@@ -30,23 +30,23 @@ namespace ZnCfgl.FrmQuery
         /// </summary>
         private BindingSource bindingSource4 = new BindingSource();
         #region 自动设置
-        private BraraRen.MyContral.MyPanel panel1;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private valvalio.MyContral.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
         private ContextMenuStrip contextMenuStrip1;
         private ToolStripMenuItem menuItem1;
         private ToolStripSeparator toolStripSeparator1;
         private ToolStripMenuItem menuItem2;
-        private BraraRen.MyContral.MyPanel panel2;
+        private TorbeTro.MyControl.MyPanel panel2;
         private RowMergeView mergeView1;
         private Mydatetime05 dateRange1;
-        private BraraRen.MyContral.MyPanel panel3;
+        private TorbeTro.MyControl.MyPanel panel3;
         private MyTabControl tabControl1;
         private TabPage tabPage1;
         private TabPage tabPage2;
         private RowMergeView mergeView2;
-        private BraraRen.MyContral.MyPanel panel4;
+        private TorbeTro.MyControl.MyPanel panel4;
         private Label label1;
         private TabPage tabPage3;
         private RowMergeView mergeView3;

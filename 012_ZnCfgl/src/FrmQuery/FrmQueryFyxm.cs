@@ -30,27 +30,27 @@ namespace ZnCfgl.FrmQuery
         private readonly BindingSource bindingSource2 = new BindingSource();
 
         #region 自动设置
-        private BraraRen.MyContral.MyPanel panel1;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private valvalio.MyContral.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
         private ContextMenuStrip contextMenuStrip1;
         private ToolStripMenuItem menuItem1;
         private ToolStripSeparator toolStripSeparator1;
         private ToolStripMenuItem menuItem2;
-        private BraraRen.MyContral.MyPanel panel2;
-        private BraraRen.MyContral.MyPanel panel3;
+        private TorbeTro.MyControl.MyPanel panel2;
+        private TorbeTro.MyControl.MyPanel panel3;
         private RadioButton radioButton1;
         private RadioButton radioButton2;
         private RadioButton radioButton3;
         private RowMergeView mergeView1;
         private Mydatetime05 dateRange1;
-        private BraraRen.MyContral.MyPanel panel4;
+        private TorbeTro.MyControl.MyPanel panel4;
         private Label label1;
         private SplitContainer splitContainer1;
         private BraraRen.MyContral.MyDataGridView grid1;
-        private BraraRen.MyContral.MyPanel panel5;
-        private valvalio.MyContral.MyButtonPelmenia button4;
+        private TorbeTro.MyControl.MyPanel panel5;
+        private TorbeTro.MyControl.MyButtonPelmenia button4;
         private Label label2;
         private MyTextBox textBox1;
         private MyComboBox comboBox1;

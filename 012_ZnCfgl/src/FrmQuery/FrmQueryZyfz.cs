@@ -26,18 +26,18 @@ namespace ZnCfgl.FrmQuery
         #region
         private IContainer components;
         private string[] fieldNames;
-        private BraraRen.MyContral.MyPanel panel1;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private valvalio.MyContral.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
         private ContextMenuStrip contextMenuStrip1;
         private ToolStripMenuItem menuItem1;
         private ToolStripSeparator toolStripSeparator1;
         private ToolStripMenuItem menuItem2;
-        private BraraRen.MyContral.MyPanel panel2;
+        private TorbeTro.MyControl.MyPanel panel2;
         private Mydatetime05 dateRange1;
-        private BraraRen.MyContral.MyPanel panel3;
-        private valvalio.MyContral.MyButtonPelmenia button4;
+        private TorbeTro.MyControl.MyPanel panel3;
+        private TorbeTro.MyControl.MyButtonPelmenia button4;
         private TorbeTro.MyControl.MyPanel panel4;
         private CheckBox checkBox1;
         private CheckBox checkBox2;

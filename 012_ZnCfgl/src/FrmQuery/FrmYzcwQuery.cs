@@ -23,13 +23,13 @@ namespace ZnCfgl.FrmQuery
         private readonly valvalio.MyClass.MyCommon myCommon = new valvalio.MyClass.MyCommon();
         #region 自动设置
         private SplitContainer splitContainer1;
-        private BraraRen.MyContral.MyPanel panel1;
-        private BraraRen.MyContral.MyPanel panel2;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
         private Label label1;
-        private BraraRen.MyContral.MyPanel panel3;
-        private BraraRen.MyContral.MyPanel panel4;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyPanel panel3;
+        private TorbeTro.MyControl.MyPanel panel4;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
         private BraraRen.MyContral.MyDataGridView grid1;
         private Panel panel5;
         private IContainer components = null;
@@ -65,5 +65,11 @@ namespace ZnCfgl.FrmQuery
             // confirm logic must cope with that.
             Confirm_Click(sender, e);
         }
-    }
+    
+        /// <summary>The row double-clicked is the answer.</summary>
+        private void Confirm_Click(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0) DialogResult = DialogResult.OK;
+        }
+}
 }

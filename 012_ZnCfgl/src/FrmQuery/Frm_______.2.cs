@@ -25,18 +25,18 @@ namespace ZnCfgl.FrmQuery
         /// </summary>
         private const string StrWhere = "";
         #region 
-        private BraraRen.MyContral.MyPanel panel1;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private valvalio.MyContral.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
         private ContextMenuStrip contextMenuStrip1;
         private ToolStripMenuItem menuItem1;
         private ToolStripSeparator toolStripSeparator1;
         private ToolStripMenuItem menuItem2;
-        private BraraRen.MyContral.MyPanel panel2;
+        private TorbeTro.MyControl.MyPanel panel2;
         private RowMergeView mergeView1;
         private Mydatetime05 dateRange1;
-        private BraraRen.MyContral.MyPanel panel3;
+        private TorbeTro.MyControl.MyPanel panel3;
         private IContainer components = null;
         public Frm门诊收入统计表()
 		{

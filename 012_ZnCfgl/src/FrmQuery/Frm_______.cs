@@ -30,17 +30,17 @@ namespace ZnCfgl.FrmQuery
         private string queryType;
         private readonly CfglQueryCls queryCls = new CfglQueryCls();
         #region 自动设置
-        private BraraRen.MyContral.MyPanel panel1;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private valvalio.MyContral.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
         private ContextMenuStrip contextMenuStrip1;
         private ToolStripMenuItem menuItem1;
         private ToolStripSeparator toolStripSeparator1;
         private ToolStripMenuItem menuItem2;
-        private BraraRen.MyContral.MyPanel panel2;
+        private TorbeTro.MyControl.MyPanel panel2;
         private Mydatetime05 dateRange1;
-        private BraraRen.MyContral.MyPanel panel3;
+        private TorbeTro.MyControl.MyPanel panel3;
         private TorbeTro.MyControl.MyPanel panel4;
         private CheckBox checkBox1;
         private MyC1FlexGrid grid1;

@@ -31,20 +31,20 @@ namespace ZnCfgl.FrmQuery
         private string[] fieldNames;
         private string reportTitle;
 
-        private BraraRen.MyContral.MyPanel panel1;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private valvalio.MyContral.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
         private ContextMenuStrip contextMenuStrip1;
         private ToolStripMenuItem menuItem1;
         private ToolStripSeparator toolStripSeparator1;
         private ToolStripMenuItem menuItem2;
-        private BraraRen.MyContral.MyPanel panel2;
+        private TorbeTro.MyControl.MyPanel panel2;
         private Mydatetime05 dateRange1;
-        private BraraRen.MyContral.MyPanel panel3;
+        private TorbeTro.MyControl.MyPanel panel3;
         private RadioButton radioButton1;
         private RadioButton radioButton2;
-        private BraraRen.MyContral.MyPanel panel4;
+        private TorbeTro.MyControl.MyPanel panel4;
         private Label label1;
         private MyC1FlexGrid grid1;
         private IContainer components = null;

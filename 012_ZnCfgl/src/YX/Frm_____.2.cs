@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using BraraRen.ComControls;
 using C1.Win.C1FlexGrid;
 using TorbeTro.MyControl;
 using WeifenLuo.WinFormsUI.Docking;
@@ -29,10 +28,10 @@ namespace ZnCfgl.YX
         /// 医院基本设置表
         /// </summary>
         System.Data.DataTable dt_czyb_yyjbsz;
-        private valvalio.MyContral.MyButtonPelmenia btnSearch;
+        private TorbeTro.MyControl.MyButtonPelmenia btnSearch;
         private System.Windows.Forms.Label lblLogInputId;
         private BraraRen.MyContral.TTextBoxEx txtName;
-        private BraraRen.MyContral.MyPanel panel3;
+        private TorbeTro.MyControl.MyPanel panel3;
         private System.Windows.Forms.Panel panel5;
         private System.Windows.Forms.ToolStrip toolStrip2;
         private System.Windows.Forms.ToolStripButton toolStripButton1;

@@ -30,10 +30,10 @@ namespace ZnCfgl.YX
         /// 医院基本设置表
         /// </summary>
         System.Data.DataTable dt_czyb_yyjbsz;
-        valvalio.MyContral.MyButtonPelmenia btnSearch;
+        TorbeTro.MyControl.MyButtonPelmenia btnSearch;
         System.Windows.Forms.Label lblLogInputId;
         BraraRen.MyContral.TTextBoxEx txtName;
-        BraraRen.MyContral.MyPanel panel3;
+        TorbeTro.MyControl.MyPanel panel3;
         private System.Windows.Forms.Panel panel5;
         private System.Windows.Forms.ToolStrip toolStrip2;
         private System.Windows.Forms.ToolStripButton tsbDelete;
@@ -55,12 +55,12 @@ namespace ZnCfgl.YX
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripMenuItem 帮助Ctrl_Shift_fToolStripMenuItem;
         private System.Windows.Forms.Panel panel1;
-        private valvalio.MyContral.MyButtonPelmenia MyBtn营销表一;
+        private TorbeTro.MyControl.MyButtonPelmenia MyBtn营销表一;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label1;
         private TorbeTro.MyControl.MyDateTime19 MyDtr_rq1;
         private TorbeTro.MyControl.MyComboBox MyCmb_zt;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         private System.Windows.Forms.CheckBox ckDayOperate;
         private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton2;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;

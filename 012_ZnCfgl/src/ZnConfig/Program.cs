@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using BraraRen.ZnTcpClient;
 using WeifenLuo.WinFormsUI.Docking;
 using TorbeTro.SelteVia;
 

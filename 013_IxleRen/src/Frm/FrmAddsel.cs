@@ -28,15 +28,15 @@ public partial class FrmAddsel : Form
     private Label label4;
     private Label label5;
     private Label label6;
-    private BraraRen.MyContral.MyPanel panel1;
-    private valvalio.MyContral.MyButtonPelmenia button1;
-    private valvalio.MyContral.MyButtonPelmenia button2;
-    private BraraRen.MyContral.MyPanel panel2;
-    private BraraRen.MyContral.MyPanel panel3;
+    private TorbeTro.MyControl.MyPanel panel1;
+    private TorbeTro.MyControl.MyButtonPelmenia button1;
+    private TorbeTro.MyControl.MyButtonPelmenia button2;
+    private TorbeTro.MyControl.MyPanel panel2;
+    private TorbeTro.MyControl.MyPanel panel3;
     private RadioButton radioButton6;
     private Label label7;
     private Label label8;
-    private BraraRen.MyContral.MyPanel panel4;
+    private TorbeTro.MyControl.MyPanel panel4;
 
     /// <summary>
     /// 初始控件

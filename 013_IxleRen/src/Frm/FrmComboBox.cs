@@ -25,11 +25,11 @@ public partial class FrmComboBox : Form
     /// </summary>
     private readonly MyCommon myCommon = new();
     private System.ComponentModel.IContainer components;
-    private BraraRen.MyContral.MyPanel panel1;
+    private TorbeTro.MyControl.MyPanel panel1;
     private Label label1;
-    private valvalio.MyContral.MyButtonPelmenia button1;
-    private valvalio.MyContral.MyButtonPelmenia button2;
-    private BraraRen.MyContral.MyPanel panel2;
+    private TorbeTro.MyControl.MyButtonPelmenia button1;
+    private TorbeTro.MyControl.MyButtonPelmenia button2;
+    private TorbeTro.MyControl.MyPanel panel2;
     private TorbeTro.MyControl.MyComboBox comboBox;
 
     /// <summary>

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
-using TorbeTro.ZnData;
 
 namespace IxleRen.Frm;
 
@@ -23,7 +22,7 @@ public partial class FrmFymSetBrow : Form
     /// </summary>
     private const string _strTable = "Cf_DictFym";
     private System.ComponentModel.IContainer components = null;
-    private BraraRen.MyContral.MyPanel panel;
+    private TorbeTro.MyControl.MyPanel panel;
     private ToolStrip toolStrip;
     private ToolStripButton toolStripButton1;
     private ToolStripButton toolStripButton2;

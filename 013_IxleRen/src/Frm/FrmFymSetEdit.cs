@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
-using TorbeTro.ZnData;
 
 namespace IxleRen.Frm;
 
@@ -46,7 +45,7 @@ public partial class FrmFymSetEdit : Form
 
     private TorbeTro.MyControl.MyComboBox comboBox4;
 
-    private BraraRen.MyContral.MyPanel panel;
+    private TorbeTro.MyControl.MyPanel panel;
 
     private Label label1;
 

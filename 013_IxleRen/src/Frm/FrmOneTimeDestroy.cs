@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
-using TorbeTro.ZnData;
 
 namespace IxleRen.Frm;
 
@@ -35,17 +34,17 @@ public partial class FrmOneTimeDestroy : DockContent
     /// </summary>
     private readonly BindingSource bindingSource = new();
 
-    private BraraRen.MyContral.MyPanel panel1;
+    private TorbeTro.MyControl.MyPanel panel1;
 
-    private BraraRen.MyContral.MyPanel panel2;
+    private TorbeTro.MyControl.MyPanel panel2;
 
-    private valvalio.MyContral.MyButtonPelmenia button1;
+    private TorbeTro.MyControl.MyButtonPelmenia button1;
 
-    private valvalio.MyContral.MyButtonPelmenia button2;
+    private TorbeTro.MyControl.MyButtonPelmenia button2;
 
-    private valvalio.MyContral.MyButtonPelmenia button3;
+    private TorbeTro.MyControl.MyButtonPelmenia button3;
 
-    private valvalio.MyContral.MyButtonPelmenia button4;
+    private TorbeTro.MyControl.MyButtonPelmenia button4;
 
     private Label label1;
 
@@ -53,11 +52,11 @@ public partial class FrmOneTimeDestroy : DockContent
 
     private Label label3;
 
-    private valvalio.MyContral.MyButtonPelmenia button5;
+    private TorbeTro.MyControl.MyButtonPelmenia button5;
 
-    private valvalio.MyContral.MyButtonPelmenia button6;
+    private TorbeTro.MyControl.MyButtonPelmenia button6;
 
-    private BraraRen.MyContral.MyPanel panel3;
+    private TorbeTro.MyControl.MyPanel panel3;
 
     private BraraRen.MyContral.MyDataGridView dataGridView;
 
@@ -67,7 +66,7 @@ public partial class FrmOneTimeDestroy : DockContent
     /// </summary>
     private System.Windows.Forms.SplitContainer splitContainer;
 
-    private BraraRen.MyContral.MyPanel panel4;
+    private TorbeTro.MyControl.MyPanel panel4;
 
     private Label label4;
 
@@ -107,7 +106,7 @@ public partial class FrmOneTimeDestroy : DockContent
 
     private TorbeTro.MyControl.MyDateTimePicker dateTimePicker2;
 
-    private valvalio.MyContral.MyButtonPelmenia button7;
+    private TorbeTro.MyControl.MyButtonPelmenia button7;
 
     private Label label11;
 
@@ -141,15 +140,15 @@ public partial class FrmOneTimeDestroy : DockContent
 
     private TorbeTro.MyControl.MyComboBox comboBox;
 
-    private valvalio.MyContral.MyButtonPelmenia button8;
+    private TorbeTro.MyControl.MyButtonPelmenia button8;
 
     private Label label19;
 
-    private valvalio.MyContral.MyButtonPelmenia button9;
+    private TorbeTro.MyControl.MyButtonPelmenia button9;
 
-    private valvalio.MyContral.MyButtonPelmenia button10;
+    private TorbeTro.MyControl.MyButtonPelmenia button10;
 
-    private valvalio.MyContral.MyButtonPelmenia button11;
+    private TorbeTro.MyControl.MyButtonPelmenia button11;
 
     /// <summary>
     /// 初始类
@@ -175,4 +174,10 @@ public partial class FrmOneTimeDestroy : DockContent
     /// <param name="e">事件</param>
     private void DataGridView_CellEvent(object sender, DataGridViewCellEventArgs e) =>
         ShowImage();
+
+
+    /// <summary>显示图像: images are not stored, so nothing shows.</summary>
+    private void ShowImage()
+    {
+    }
 }

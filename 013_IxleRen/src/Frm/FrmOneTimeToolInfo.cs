@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using TorbeTro.SelteVia;
-using TorbeTro.ZnData;
 using TorbeTro.MyControl;
 using valvalio.MyClass;
 
@@ -30,9 +29,9 @@ public partial class FrmOneTimeToolInfo : Form
     private const string _strTable = "gsp_ycxxjb";
 
     private System.ComponentModel.IContainer components = null;
-    private BraraRen.MyContral.MyPanel panel1;
-    private BraraRen.MyContral.MyPanel panel2;
-    private BraraRen.MyContral.MyPanel panel3;
+    private TorbeTro.MyControl.MyPanel panel1;
+    private TorbeTro.MyControl.MyPanel panel2;
+    private TorbeTro.MyControl.MyPanel panel3;
     private Label label1;
     private TorbeTro.MyControl.MyTextBox textBox1;
     private Label label2;
@@ -56,15 +55,15 @@ public partial class FrmOneTimeToolInfo : Form
     private Label label12;
     private TorbeTro.MyControl.MyTextBox textBox10;
     private TorbeTro.MyControl.MyTextBox textBox11;
-    private valvalio.MyContral.MyButtonPelmenia button1;
-    private valvalio.MyContral.MyButtonPelmenia button2;
-    private valvalio.MyContral.MyButtonPelmenia button3;
-    private valvalio.MyContral.MyButtonPelmenia button4;
+    private TorbeTro.MyControl.MyButtonPelmenia button1;
+    private TorbeTro.MyControl.MyButtonPelmenia button2;
+    private TorbeTro.MyControl.MyButtonPelmenia button3;
+    private TorbeTro.MyControl.MyButtonPelmenia button4;
     private BraraRen.MyContral.MyDataGridView dataGridView;
     private BraraRen.MyContral.TNumEditBox numEditBox;
-    private valvalio.MyContral.MyButtonPelmenia button5;
+    private TorbeTro.MyControl.MyButtonPelmenia button5;
     private valvalio.MyContral.MyMaskedTextBox maskedTextBox;
-    private valvalio.MyContral.MyButtonPelmenia button6;
+    private TorbeTro.MyControl.MyButtonPelmenia button6;
 
     /// <summary>
     /// 初始类
@@ -96,4 +95,12 @@ public partial class FrmOneTimeToolInfo : Form
     /// <param name="e">事件</param>
     private void DataGridView_CellClick(object sender, DataGridViewCellEventArgs e) =>
         ModifyRecord();
+
+
+    /// <summary>A clicked record is written back after editing.</summary>
+    private void ModifyRecord()
+    {
+        dataGridView.EndEdit();
+        if (bindingSource.Current is DataRowView drv && drv.Row.RowState == DataRowState.Modified) TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(drv.Row);
+    }
 }

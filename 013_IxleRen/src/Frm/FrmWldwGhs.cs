@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
-using TorbeTro.ZnData;
 using MyCommon = valvalio.MyClass.MyCommon;
 
 namespace IxleRen.Frm;
@@ -62,7 +61,7 @@ public partial class FrmWldwGhs : DockContent
     /// <summary>
     /// 退出
     /// </summary>
-    private valvalio.MyContral.MyButtonPelmenia btnExit;
+    private TorbeTro.MyControl.MyButtonPelmenia btnExit;
 
     /// <summary>
     /// The SplitContainer holds both the FlexGrid and the DataGridView side by side.
@@ -73,7 +72,7 @@ public partial class FrmWldwGhs : DockContent
 
     private BraraRen.MyContral.MyDataGridView dataGridView;
 
-    private MyPanel panel;
+    private TorbeTro.MyControl.MyPanel panel;
 
     private Label label;
 
@@ -110,4 +109,13 @@ public partial class FrmWldwGhs : DockContent
     /// <param name="e">事件</param>
     private void BtnHelp_Click(object sender, EventArgs e) =>
         ZnGeneral.ShowHelp("100106");
+
+
+    /// <summary>恢复为默认: all records of the table again.</summary>
+    private void RestoreDefault()
+    {
+        dataTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTableName, "", "id") ?? new DataTable(_strTableName);
+        bindingSource1.DataSource = dataTable;
+        dataGridView.DataSource = bindingSource1;
+    }
 }

@@ -43,11 +43,11 @@ namespace IxleRen.Frm
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.ImageList imageList1;
         private BraraRen.MyContral.TTextBoxEx textBoxEx1;
-        private valvalio.MyContral.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
         private System.Windows.Forms.Label label6;
         private BraraRen.MyContral.TTextBoxEx textBoxEx2;
         private System.Windows.Forms.SplitContainer splitContainer1;
-        private BraraRen.MyContral.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel1;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton toolStripButton1;
         private System.Windows.Forms.ToolStripButton toolStripButton2;
@@ -91,6 +91,17 @@ namespace IxleRen.Frm
             LoadData();
         }
         #endregion  
+
+
+        /// <summary>药品信息类别: the categories into the tree and the grid.</summary>
+        void LoadData()
+        {
+            categoryTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTableName, "", "id") ?? new System.Data.DataTable(_strTableName);
+            bindingSource.DataSource = categoryTable;
+            flexGrid1.DataSource = bindingSource;
+            treeView1.Nodes.Clear();
+            foreach (System.Data.DataRow dr in categoryTable.Rows) treeView1.Nodes.Add(dr[categoryTable.Columns.Count > 1 ? 1 : 0].ToString());
+        }
     }
     public partial class FrmYpinfoCfyq : System.Windows.Forms.Form
     {
@@ -136,7 +147,7 @@ namespace IxleRen.Frm
         private System.Windows.Forms.Button button3;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.DataGridView dataGridView2;
-        private BraraRen.MyContral.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel1;
         private System.ComponentModel.IContainer components = null;
         /// <summary>
         /// This handler and OnFilterRequested2 both run the same FilterData, so any event wired to
@@ -159,6 +170,18 @@ namespace IxleRen.Frm
         private void Form_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             dataGridView2.EndEdit();
+        }
+
+
+        /// <summary>Rows whose text columns contain the filter text.</summary>
+        void FilterData()
+        {
+            string s = textBoxEx1.Text.Trim().Replace("'", "''");
+            var dt = bindingSource.DataSource as System.Data.DataTable;
+            if (dt == null) return;
+            var cols = new System.Collections.Generic.List<string>();
+            foreach (System.Data.DataColumn dc in dt.Columns) if (dc.DataType == typeof(string)) cols.Add("[" + dc.ColumnName + "] like '%" + s + "%'");
+            bindingSource.Filter = s == "" || cols.Count == 0 ? "" : string.Join(" or ", cols);
         }
     }
 }

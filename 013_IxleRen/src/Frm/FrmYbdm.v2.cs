@@ -15,7 +15,7 @@ namespace IxleRen.Frm
 {
     public partial class FrmYbdm : DockContent
     {
-        private MyPanel panelTop;
+        private TorbeTro.MyControl.MyPanel panelTop;
         private RadioButton radio1;
         private RadioButton radio2;
         private RadioButton radio3;
@@ -24,18 +24,18 @@ namespace IxleRen.Frm
         private TTextBoxEx txtFind;
         private Label label1;
         private RadioButton radio5;
-        private MyPanel panelBottom;
-        private MyButtonPelmenia btn1;
-        private MyButtonPelmenia btn2;
-        private MyButtonPelmenia btn3;
-        private MyButtonPelmenia btn4;
+        private TorbeTro.MyControl.MyPanel panelBottom;
+        private TorbeTro.MyControl.MyButtonPelmenia btn1;
+        private TorbeTro.MyControl.MyButtonPelmenia btn2;
+        private TorbeTro.MyControl.MyButtonPelmenia btn3;
+        private TorbeTro.MyControl.MyButtonPelmenia btn4;
         private RadioButton radio6;
         private SplitContainer splitContainer1;
-        private MyPanel panel3;
+        private TorbeTro.MyControl.MyPanel panel3;
         private MyDataGridView dgvRight;
-        private MyPanel panel4;
+        private TorbeTro.MyControl.MyPanel panel4;
         private Label label2;
-        private MyButtonPelmenia btn5;
+        private TorbeTro.MyControl.MyButtonPelmenia btn5;
         private TTextBoxEx txtFind2;
         private Label label3;
         private Label label4;
@@ -79,6 +79,25 @@ namespace IxleRen.Frm
         private void dgv_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             ShowDetail(sender, e);
+        }
+
+
+        /// <summary>医保对码: hospital drugs and insurance items.</summary>
+        private void QueryData()
+        {
+            _table1 = TorbeTro.MyDataConnection.MySql.GetDataTable("*", "yp_ypxxb", "", "id") ?? new DataTable();
+            _table2 = TorbeTro.MyDataConnection.MySql.GetDataTable("*", "yb_ypml", "", "id") ?? new DataTable();
+            _source1.DataSource = _table1;
+            _source2.DataSource = _table2;
+            dgvLeft.DataSource = _source1;
+            dgvRight.DataSource = _source2;
+        }
+
+        /// <summary>双击: the mapping of the current drug to the current insurance item.</summary>
+        private void ShowDetail(object sender, MouseEventArgs e)
+        {
+            if (!(_source1.Current is DataRowView r1) || !(_source2.Current is DataRowView r2)) return;
+            new FrmYbEdit(r1.Row, r2.Row).ShowDialog(this);
         }
     }
 }

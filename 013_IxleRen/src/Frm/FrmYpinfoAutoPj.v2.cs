@@ -27,10 +27,10 @@ namespace IxleRen.Frm
         private CheckBox chk4;
         private CheckBox chk5;
         private Label label7;
-        private MyPanel panel1;
-        private MyPanel panel2;
-        private MyButtonPelmenia btnOk;
-        private MyButtonPelmenia btnClose;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
+        private TorbeTro.MyControl.MyButtonPelmenia btnOk;
+        private TorbeTro.MyControl.MyButtonPelmenia btnClose;
         private CheckBox chk6;
         /// <summary>
         /// The empty-string and new-table initializers are always overwritten by the constructor.

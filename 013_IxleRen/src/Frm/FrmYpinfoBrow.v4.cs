@@ -20,10 +20,10 @@ namespace IxleRen.Frm
         private readonly string _code;
         private TTextBoxEx txtFind;
         private Label label1;
-        private MyPanel panelTop;
+        private TorbeTro.MyControl.MyPanel panelTop;
         private Label label2;
         private PictureBox pictureBox1;
-        private MyButtonPelmenia btnQuery;
+        private TorbeTro.MyControl.MyButtonPelmenia btnQuery;
         private ToolStrip toolStrip1;
         private ToolStripButton tsb1;
         private ToolStripButton tsb2;
@@ -104,6 +104,35 @@ namespace IxleRen.Frm
         private void tsbExport_Click(object sender, EventArgs e)
         {
             ExportData();
+        }
+
+
+        /// <summary>药品目录 (filter null: all).</summary>
+        private void LoadData(string filter)
+        {
+            _filter = filter ?? "";
+            _gridTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _tableName, _filter, "id") ?? new DataTable(_tableName);
+            _source.DataSource = _gridTable;
+            grid.DataSource = _source;
+        }
+
+        /// <summary>Rows sharing the key (药名+规格+小单位+批号|产地) with another row.</summary>
+        private void FindDuplicates(string key)
+        {
+            var map = new System.Collections.Generic.Dictionary<string, string> { { "药名", "ypmc" }, { "规格", "gg" }, { "小单位", "xdw" }, { "批号", "ph" }, { "产地", "cd" } };
+            string[] cols = System.Array.ConvertAll(key.Split('+'), k => map[k]);
+            string Key(DataRow r) => string.Join("\u0001", System.Array.ConvertAll(cols, c => r[c].ToString()));
+            var groups = System.Linq.Enumerable.ToLookup(System.Linq.Enumerable.Cast<DataRow>(_gridTable.Rows), Key);
+            DataTable dt = _gridTable.Clone();
+            foreach (DataRow r in _gridTable.Rows) if (System.Linq.Enumerable.Count(groups[Key(r)]) > 1) dt.ImportRow(r);
+            _source.DataSource = dt;
+        }
+
+        /// <summary>导出 the grid.</summary>
+        private void ExportData()
+        {
+            using (var sfd = new SaveFileDialog { Filter = "Excel|*.xls" })
+                if (sfd.ShowDialog() == DialogResult.OK) grid.SaveExcel(sfd.FileName);
         }
     }
 }

@@ -71,7 +71,7 @@ namespace IxleRen.Frm
         private System.Windows.Forms.Label label12;
         private BraraRen.MyContral.TNumEditBox numEditBox6;
         private System.Windows.Forms.Label label13;
-        private BraraRen.MyContral.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel1;
         private TorbeTro.MyControl.MyTextBox textBox3;
         private TorbeTro.MyControl.MyTextBox textBox4;
         private System.Windows.Forms.Label label14;
@@ -92,7 +92,7 @@ namespace IxleRen.Frm
         private System.Windows.Forms.ToolStripButton toolStripButton2;
         private System.Windows.Forms.ToolStripButton toolStripButton3;
         private System.ComponentModel.IContainer components = null;
-        private valvalio.MyContral.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
         private TorbeTro.MyControl.MyTextBox textBox8;
         private System.Windows.Forms.Label label20;
         private TorbeTro.MyControl.MyTextBox textBox11;
@@ -102,7 +102,7 @@ namespace IxleRen.Frm
         private TorbeTro.MyControl.MyComboBox comboBox6;
         private System.Windows.Forms.Label label21;
         private System.Windows.Forms.CheckBox checkBox5;
-        private valvalio.MyContral.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
         private TorbeTro.MyControl.MyTextBox textBox9;
         #endregion
 

@@ -81,7 +81,7 @@ namespace IxleRen.Frm
         private System.Windows.Forms.Label label19;
         private BraraRen.MyContral.TNumEditBox numEditBox3;
         private BraraRen.MyContral.TNumEditBox numEditBox4;
-        private valvalio.MyContral.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
         private System.Windows.Forms.Label label20;
         private TorbeTro.MyControl.MyTextBox textBox9;
         private TorbeTro.MyControl.MyComboBox comboBox4;
@@ -100,8 +100,8 @@ namespace IxleRen.Frm
         private System.Windows.Forms.Label label27;
         private TorbeTro.MyControl.MyComboBox comboBox6;
         private TorbeTro.MyControl.MyComboBox comboBox7;
-        private BraraRen.MyContral.MyPanel panel1;
-        private BraraRen.MyContral.MyPanel panel2;
+        private TorbeTro.MyControl.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel2;
         private System.Windows.Forms.ToolTip toolTip1;
         private BraraRen.MyContral.TNumEditBox numEditBox9;
         private System.Windows.Forms.Label label28;
@@ -114,7 +114,7 @@ namespace IxleRen.Frm
         private System.Windows.Forms.Panel panel3;
         private System.Windows.Forms.Label label31;
         private TorbeTro.MyControl.MyComboBox comboBox8;
-        private BraraRen.MyContral.MyPanel panel4;
+        private TorbeTro.MyControl.MyPanel panel4;
         private TorbeTro.MyControl.MyTextBox textBox10;
         private TorbeTro.MyControl.MyTextBox textBox11;
         private System.Windows.Forms.Label label32;
@@ -138,10 +138,10 @@ namespace IxleRen.Frm
         private System.Windows.Forms.ToolStripButton toolStripButton3;
         private System.Windows.Forms.ToolStripButton toolStripButton4;
         private System.ComponentModel.IContainer components = null;
-        private valvalio.MyContral.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
         private TorbeTro.MyControl.MyDateTimePicker dateTimePicker1;
         private TorbeTro.MyControl.MyDateTimePicker dateTimePicker2;
-        private BraraRen.MyContral.MyPanel panel5;
+        private TorbeTro.MyControl.MyPanel panel5;
         private System.Windows.Forms.Label label41;
         private System.Windows.Forms.Label label42;
         private BraraRen.MyContral.TNumEditBox numEditBox13;

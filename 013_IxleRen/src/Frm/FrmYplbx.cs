@@ -7,10 +7,8 @@ using valvalio.MyClass;
 
 using TorbeTro.SelteVia;
 using TorbeTro.MyControl;
-using ZnCfgl.Data;
 using TorbeTro;
 using BraraRen.MyContral;
-using ZnCfgl.Cls;
 using valvalio.MyContral;
 using ObleNor.MyClass;
 using ZnCfgl;
@@ -57,11 +55,11 @@ namespace IxleRen.Frm
         private BraraRen.MyContral.TTextBoxEx tTextBoxEx4;
         private BraraRen.MyContral.TTextBoxEx tTextBoxEx5;
         private BraraRen.MyContral.TTextBoxEx tTextBoxEx6;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
         private System.Windows.Forms.Label label6;
         private BraraRen.MyContral.TTextBoxEx tTextBoxEx7;
         private System.Windows.Forms.SplitContainer splitContainer1;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton toolStripButton1;
         private System.Windows.Forms.ToolStripButton toolStripButton2;

@@ -7,13 +7,10 @@ using valvalio.MyClass;
 
 using BraraRen.MyContral;
 using ZnCfgl;
-using ZnCfgl.Cls;
-using ZnCfgl.Data;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
 using TorbeTro;
 using ObleNor.MyClass;
-using ZnCfgl.MyControl;
 using valvalio.MyContral;
 
 namespace IxleRen.Frm
@@ -31,34 +28,34 @@ namespace IxleRen.Frm
 
         private System.Windows.Forms.TreeView treeView1;
         private BraraRen.MyContral.MyDataGridView mdatagridview;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia6;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia5;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia6;
         private System.Windows.Forms.Label label1;
         private TorbeTro.MyControl.MyTextBox myTextBox1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label5;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private System.Windows.Forms.ImageList imageList1;
         private TorbeTro.MyControl.MyTextBox myTextBox2;
         private TorbeTro.MyControl.MyTextBox myTextBox3;
         private TorbeTro.MyControl.MyTextBox myTextBox4;
         private TorbeTro.MyControl.MyTextBox myTextBox5;
         private TorbeTro.MyControl.MyTextBox myTextBox6;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia7;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia7;
         private System.Windows.Forms.Label label6;
         private TorbeTro.MyControl.MyTextBox myTextBox7;
         private System.Windows.Forms.TextBox textBox1;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.SplitContainer splitContainer2;
         private System.Windows.Forms.Panel panel1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia8;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia8;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.GroupBox groupBox2;
 

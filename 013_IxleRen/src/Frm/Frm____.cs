@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using TorbeTro.MyControl;
-using TorbeTro.ZnData;
 
 namespace IxleRen.Frm;
 

@@ -12,7 +12,7 @@ namespace IxleRen.Frm
 		/// </summary>
 		private const string _strTableName = "di_YKYF";
 		private readonly string _strPara;
-		private BraraRen.MyContral.MyPanel panel1;
+		private TorbeTro.MyControl.MyPanel panel1;
 		private ToolStrip toolStrip1;
 		private ToolStripButton toolStripButton1;
 		private ToolStripButton toolStripButton2;

@@ -3,16 +3,13 @@ using System.Data;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using 药剂管理;
 
 using valvalio.MyClass;
 
 using TorbeTro.SelteVia;
 using TorbeTro.MyControl;
-using ZnCfgl.Data;
 using TorbeTro;
 using BraraRen.MyContral;
-using TorbeTro.DataTables;
 namespace IxleRen.Frm
 {
     public partial class Frm药房设置Edit : Form
@@ -27,7 +24,7 @@ namespace IxleRen.Frm
         // 药房名称
         private readonly string _strYFMC;
 
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private System.Windows.Forms.Label label1;
         private TorbeTro.MyControl.MyTextBox myTextBox1;
         private System.Windows.Forms.Label label2;

@@ -4,11 +4,9 @@ using System.Data;
 using System.Windows.Forms;
 
 using TorbeTro.SelteVia;
-using ZnCfgl.Data;
 using TorbeTro;
 using BraraRen.MyContral;
 using valvalio.MyClass;
-using ZnCfgl.Cls;
 
 namespace IxleRen.Frm
 {
@@ -28,16 +26,16 @@ namespace IxleRen.Frm
 
         private BraraRen.MyContral.TTextBoxEx tTextBoxEx1;
         private System.Windows.Forms.Label label1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
         private System.Windows.Forms.SplitContainer splitContainer1;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private System.Windows.Forms.Label label2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         private BraraRen.MyContral.TTextBoxEx tTextBoxEx2;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.GroupBox groupBox2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
         private System.Windows.Forms.Label label3;
         private TorbeTro.MyControl.MyComboBox myComboBox1;
         private BraraRen.MyContral.MyDataGridView myDataGridView1;
@@ -75,6 +73,15 @@ namespace IxleRen.Frm
             // Lists inpatient records; the return adds nothing and only ends the handler early.
             Query医院住院信息浏览();
             return;
+        }
+
+
+        /// <summary>医院住院信息浏览: inpatients by name.</summary>
+        private void Query医院住院信息浏览()
+        {
+            _dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from zy_brxxb where xm like @xm", new[] { new System.Data.SqlClient.SqlParameter("@xm", "%" + tTextBoxEx1.Text.Trim() + "%") }) ?? new DataTable();
+            _bindingSource.DataSource = _dt;
+            myDataGridView1.DataSource = _bindingSource;
         }
     }
 }

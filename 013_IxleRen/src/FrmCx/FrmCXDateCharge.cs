@@ -8,7 +8,6 @@ using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
 using valvalio.MyClass;
 using valvalio.MyContral;
-using ZnCfgl.MyClass;
 
 namespace IxleRen.FrmCx
 {
@@ -24,12 +23,12 @@ namespace IxleRen.FrmCx
         private readonly string _queryType;
         private string _condition;
         private valvalio.MyContral.Mydatetime02 mydatetime;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private valvalio.MyContral.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
         private BraraRen.MyContral.MyDataGridView dgvDetail;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         readonly MyCommon _myCommon = new MyCommon();
         readonly BindingSource _bindingSource = new BindingSource();
         private DataTable _dataTable = new DataTable();

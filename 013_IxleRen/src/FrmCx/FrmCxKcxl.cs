@@ -7,7 +7,6 @@ using WeifenLuo.WinFormsUI.Docking;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
 using valvalio.MyClass;
-using ZnCfgl.MyClass;
 
 namespace IxleRen.FrmCx
 {
@@ -29,8 +28,8 @@ namespace IxleRen.FrmCx
         private string _strWhere;
         private string _strSql;
         private int _rowCount;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private valvalio.MyContral.MyButtonPelmenia btnQuery;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyButtonPelmenia btnQuery;
         private BraraRen.MyContral.TTextBoxEx txtSearch;
         private Label label1;
         private valvalio.MyContral.Mydatetime02 mydatetime;

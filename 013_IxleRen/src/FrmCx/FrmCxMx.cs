@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using BraraRen.MyContral;
 using valvalio.MyClass;
-using ZnCfgl.MyClass;
 
 namespace IxleRen.FrmCx
 {
@@ -22,7 +21,7 @@ namespace IxleRen.FrmCx
         readonly MyCommon _myCommon = new MyCommon();
         
         private readonly string[] _titles;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private BraraRen.MyContral.MyDataGridView dataGridView1;
         private BraraRen.MyContral.MyDataGridView dataGridView2;
         private BraraRen.MyContral.MyDataGridView dataGridView3;

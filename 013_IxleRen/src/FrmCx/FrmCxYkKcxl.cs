@@ -7,7 +7,6 @@ using WeifenLuo.WinFormsUI.Docking;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
 using valvalio.MyClass;
-using ZnCfgl.MyClass;
 
 namespace IxleRen.FrmCx
 {
@@ -22,8 +21,8 @@ namespace IxleRen.FrmCx
         readonly DataTable _stockTable = new DataTable();
         readonly BindingSource _bindingSource = new BindingSource();
         readonly string _param = "";
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private valvalio.MyContral.MyButtonPelmenia btnQuery;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyButtonPelmenia btnQuery;
         private BraraRen.MyContral.TTextBoxEx txtSearch;
         private Label label1;
         private BraraRen.MyContral.MyDataGridView dgvStock;
@@ -72,6 +71,14 @@ namespace IxleRen.FrmCx
         static FrmCxYkKcxl()
         {
             obvozo.Startup();
+        }
+
+
+        /// <summary>双击: the stock row's detail.</summary>
+        private void ShowDetail(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || !(dgvStock.Rows[e.RowIndex].DataBoundItem is DataRowView drv)) return;
+            new FrmYfCxMx(drv.Row, drv.Row.Table).ShowDialog(this);
         }
     }
 }

@@ -7,7 +7,6 @@ using WeifenLuo.WinFormsUI.Docking;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
 using valvalio.MyClass;
-using ZnCfgl.MyClass;
 
 namespace IxleRen.FrmCx
 {
@@ -24,11 +23,11 @@ namespace IxleRen.FrmCx
         readonly BindingSource _bindingSource = new BindingSource();
         DataTable _resultTable = new DataTable();
         string _condition = "";
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private valvalio.MyContral.MyButtonPelmenia button3;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private Button button4;
         private Label label1;
         private Label label2;
@@ -46,7 +45,7 @@ namespace IxleRen.FrmCx
         private Label label4;
         private TorbeTro.MyControl.MyC1FlexGrid flexGrid;
         private TextBox textBox1;
-        private valvalio.MyContral.MyButtonPelmenia button5;
+        private TorbeTro.MyControl.MyButtonPelmenia button5;
         private IContainer components = null;
 
         /// <summary>

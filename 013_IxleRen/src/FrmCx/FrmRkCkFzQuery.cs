@@ -7,7 +7,6 @@ using WeifenLuo.WinFormsUI.Docking;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
 using valvalio.MyClass;
-using ZnCfgl.MyClass;
 
 namespace IxleRen.FrmCx
 {
@@ -27,16 +26,16 @@ namespace IxleRen.FrmCx
         private string _value5;
         private string _helpId;
         private System.Data.DataTable _dataTable;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private valvalio.MyContral.MyButtonPelmenia button3;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private TorbeTro.MyControl.MyComboBox comboBox1;
         private Label label1;
         private valvalio.MyContral.Mydatetime01 mydatetime;
         private RowMergeView rowMergeView;
-        private valvalio.MyContral.MyButtonPelmenia button4;
+        private TorbeTro.MyControl.MyButtonPelmenia button4;
         private IContainer components = null;
 
         public FrmRkCkFzQuery(string queryType)
@@ -98,6 +97,13 @@ namespace IxleRen.FrmCx
         static FrmRkCkFzQuery()
         {
             obvozo.Startup();
+        }
+
+
+        /// <summary>The title label of the summary.</summary>
+        private Label BK01007()
+        {
+            return label1;
         }
     }
 }

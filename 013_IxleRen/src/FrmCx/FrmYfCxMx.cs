@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using BraraRen.MyContral;
 using valvalio.MyClass;
-using ZnCfgl.MyClass;
 
 namespace IxleRen.FrmCx
 {
@@ -17,7 +16,7 @@ namespace IxleRen.FrmCx
         readonly DataRow _row;
         readonly DataTable _table;
         private string _title;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private Label label1;
         private Label label2;
         private Label label3;

@@ -15,10 +15,10 @@ namespace IxleRen.FrmGsp
         /// </summary>
         private const string _strTable = "gs_ywpxjlb";
 
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private BraraRen.MyContral.MyPanel myPanel3;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
         private System.Windows.Forms.Label label1;
         private BraraRen.MyContral.TTextBoxEx tTextBoxEx1;
         private System.Windows.Forms.Label label2;
@@ -38,17 +38,17 @@ namespace IxleRen.FrmGsp
         private TorbeTro.MyControl.MyTextBox myTextBox4;
         private System.Windows.Forms.Label label12;
         private BraraRen.MyContral.MyDataGridView myDataGridView1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia6;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia5;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia6;
         private BraraRen.MyContral.TNumEditBox tNumEditBox2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia7;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia7;
         private System.Windows.Forms.TextBox textBox1;
         private System.Windows.Forms.TextBox textBox2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia8;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia9;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia8;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia9;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Panel panel2;
         private TorbeTro.MyControl.MyDateTimePicker myDateTimePicker1;
@@ -110,6 +110,13 @@ namespace IxleRen.FrmGsp
 
         private void MyButtonEx6_Click(object sender, EventArgs e)
         {
+        }
+
+
+        /// <summary>双击查明细: the current row into the edit boxes.</summary>
+        private void GetInfo()
+        {
+            IxleRen.YkClass.ZnYkClass.RowToControls(myDataGridView1, myTextBox1, myTextBox2, myTextBox3, myTextBox4, tTextBoxEx1, tNumEditBox1, tNumEditBox2, textBox1, textBox2);
         }
     }
 }

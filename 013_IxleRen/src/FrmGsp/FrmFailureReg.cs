@@ -7,7 +7,6 @@ using WeifenLuo.WinFormsUI.Docking;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
 using valvalio.MyClass;
-using ZnCfgl.MyClass;
 
 namespace IxleRen.FrmGsp
 {
@@ -33,22 +32,22 @@ namespace IxleRen.FrmGsp
         private Label label6;
         private TorbeTro.MyControl.MyTextBox txtStandardCode;
         private Label lblInspection;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private BraraRen.MyContral.MyDataGridView dgvFailure;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private valvalio.MyContral.MyButtonPelmenia button3;
-        private valvalio.MyContral.MyButtonPelmenia button4;
-        private valvalio.MyContral.MyButtonPelmenia button5;
-        private valvalio.MyContral.MyButtonPelmenia button6;
-        private valvalio.MyContral.MyButtonPelmenia button7;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyButtonPelmenia button4;
+        private TorbeTro.MyControl.MyButtonPelmenia button5;
+        private TorbeTro.MyControl.MyButtonPelmenia button6;
+        private TorbeTro.MyControl.MyButtonPelmenia button7;
         private BraraRen.MyContral.TNumEditBox numUnit;
         private TextBox txtDutyMan;
         private TextBox txtApprovalNo;
-        private valvalio.MyContral.MyButtonPelmenia button8;
-        private valvalio.MyContral.MyButtonPelmenia button9;
+        private TorbeTro.MyControl.MyButtonPelmenia button8;
+        private TorbeTro.MyControl.MyButtonPelmenia button9;
         private TorbeTro.MyControl.MyDateTimePicker dateTimePicker1;
         private TorbeTro.MyControl.MyDateTimePicker dtpDutyDate;
         private Panel panel1;
@@ -263,5 +262,80 @@ namespace IxleRen.FrmGsp
         {
             obvozo.Startup();
         }
+
+
+        #region 数据
+        void ClearControls()
+        {
+            foreach (Control c in new Control[] { txtStandardCode, txtDrugCode, txtDrugName, txtSpec, txtManufacturer, numUnit, lblBatchNo, lblValidity, lblInspection, txtApprovalNo, lblRemark, txtDutyMan }) c.Text = "";
+        }
+
+        void InitControls()
+        {
+            txtDutyMan.Text = ZnPublicClass.StrCzy;
+            dtpDutyDate.Value = DateTime.Now;
+        }
+
+        void InitGridColumns()
+        {
+            dgvFailure.AutoGenerateColumns = true;
+        }
+
+        /// <summary>Records of the current mode (nlx 30 in, 40 out).</summary>
+        void LoadData()
+        {
+            _dataTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTabble, "nlx=" + Mode, "id") ?? new DataTable(_strTabble);
+        }
+
+        int Mode => Text.Contains("不合格出库登记") ? 40 : 30;
+
+        void BindData()
+        {
+            _bindingSource.DataSource = _dataTable;
+            dgvFailure.DataSource = _bindingSource;
+        }
+
+        void SetButtonState()
+        {
+            dgvFailure.ReadOnly = true;
+        }
+
+        int GetSelectedRowIndex()
+        {
+            return dgvFailure.CurrentRow == null ? -1 : dgvFailure.CurrentRow.Index;
+        }
+
+        bool HasInputError()
+        {
+            if (txtDrugName.Text.Trim() != "") return false;
+            ZnGeneral.JbMess("药品名称不能为空！");
+            return true;
+        }
+
+        string CheckData()
+        {
+            return txtDrugCode.Text.Trim() == "" ? "药品代码不能为空" : "";
+        }
+
+        string SaveData(int lx, int departid, string errStr)
+        {
+            return IxleRen.YkClass.ZnYkClass.AddRow(_dataTable, errStr, "nlx", lx, "ksid", departid, "sStandardCode", txtStandardCode.Text, "gsp_spdm", txtDrugCode.Text, "gsp_ypmc", txtDrugName.Text, "gsp_gg", txtSpec.Text,
+                "gsp_sczt", txtManufacturer.Text, "gsp_dw", numUnit.Text, "gsp_scph", lblBatchNo.Text, "gsp_yxq", lblValidity.Text, "gsp_jymz", lblInspection.Text, "gsp_pzwh", txtApprovalNo.Text, "gsp_bz", lblRemark.Text,
+                "sDutyMan", txtDutyMan.Text, "sDutyDate", dtpDutyDate.Value);
+        }
+
+        void RefreshData()
+        {
+            ClearControls();
+            InitControls();
+            LoadData();
+            BindData();
+        }
+
+        void HandleGridCell()
+        {
+            ShowSelectedRecord();
+        }
+        #endregion
     }
 }

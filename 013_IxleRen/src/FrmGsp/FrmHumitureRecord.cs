@@ -7,7 +7,6 @@ using WeifenLuo.WinFormsUI.Docking;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
 using valvalio.MyClass;
-using ZnCfgl.MyClass;
 
 namespace IxleRen.FrmGsp
 {
@@ -17,11 +16,11 @@ namespace IxleRen.FrmGsp
     public partial class FrmHumitureRecord : DockContent
     {
         private const string _strTable = "gs_kfwsdjlb";
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private BraraRen.MyContral.MyPanel myPanel3;
-        private valvalio.MyContral.MyButtonPelmenia btnInput;
-        private valvalio.MyContral.MyButtonPelmenia btnClose;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyButtonPelmenia btnInput;
+        private TorbeTro.MyControl.MyButtonPelmenia btnClose;
         private Label label1;
         private BraraRen.MyContral.TTextBoxEx textBoxEx1;
         private Label label2;
@@ -48,15 +47,15 @@ namespace IxleRen.FrmGsp
         private BraraRen.MyContral.TNumEditBox numEditBox1;
         private BraraRen.MyContral.TNumEditBox numWTemperature;
         private BraraRen.MyContral.TNumEditBox numWHumidity;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private valvalio.MyContral.MyButtonPelmenia button3;
-        private valvalio.MyContral.MyButtonPelmenia button4;
-        private valvalio.MyContral.MyButtonPelmenia button5;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyButtonPelmenia button4;
+        private TorbeTro.MyControl.MyButtonPelmenia button5;
         private TextBox txtPerson;
         private TextBox textBox1;
-        private valvalio.MyContral.MyButtonPelmenia button6;
-        private valvalio.MyContral.MyButtonPelmenia button7;
+        private TorbeTro.MyControl.MyButtonPelmenia button6;
+        private TorbeTro.MyControl.MyButtonPelmenia button7;
         private TorbeTro.MyControl.MyDateTimePicker dtpTime;
         private Panel panel1;
         private Panel panel2;
@@ -209,5 +208,51 @@ namespace IxleRen.FrmGsp
         {
             obvozo.Startup();
         }
+
+
+        #region 数据
+        void ClearControls()
+        {
+            foreach (Control c in new Control[] { txtPerson, numTemperature, numHumidity, numWTemperature, numWHumidity, txtPerson1 }) c.Text = "";
+            dtpTime.Value = DateTime.Now;
+        }
+
+        void LoadData()
+        {
+            _dataTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTable, "", "id") ?? new DataTable(_strTable);
+            _bindingSource.DataSource = _dataTable;
+            dgvHumiture.DataSource = _bindingSource;
+        }
+
+        int GetSelectedRowIndex()
+        {
+            return dgvHumiture.CurrentRow == null ? -1 : dgvHumiture.CurrentRow.Index;
+        }
+
+        bool HasInputError()
+        {
+            if (txtPerson.Text.Trim() != "") return false;
+            ZnGeneral.JbMess("记录人不能为空！");
+            return true;
+        }
+
+        string CheckData()
+        {
+            foreach (Control c in new Control[] { numTemperature, numHumidity, numWTemperature, numWHumidity })
+                if (c.Text != "" && !decimal.TryParse(c.Text, out _)) return "温湿度须为数字";
+            return "";
+        }
+
+        string SaveData(int departid, string errStr)
+        {
+            return IxleRen.YkClass.ZnYkClass.AddRow(_dataTable, errStr, "ksid", departid, "time", dtpTime.Value, "person", txtPerson.Text, "temperature", numTemperature.Text, "humidity", numHumidity.Text,
+                "wtemperature", numWTemperature.Text, "whumidity", numWHumidity.Text, "person1", txtPerson1.Text);
+        }
+
+        void RefreshData()
+        {
+            ShowInput();
+        }
+        #endregion
     }
 }

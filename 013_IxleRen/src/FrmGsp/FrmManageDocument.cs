@@ -16,9 +16,9 @@ namespace IxleRen.FrmGsp
         /// Name of the table that holds the document tree data.
         /// </summary>
         private const string _strTable = "GS_GLWD";
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private TreeView treeDocument;
         private Label label1;
         private Button button1;

@@ -22,8 +22,8 @@ namespace IxleRen.FrmGsp
         private const string _strTable = "GS_YPGLF";
         private SplitContainer splitContainer1;
         private TreeView treeLaw;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private RichTextBox rtbContent;
         private ImageList imageList1;
         private DataTable _lawTable = new DataTable();

@@ -7,7 +7,6 @@ using WeifenLuo.WinFormsUI.Docking;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
 using valvalio.MyClass;
-using ZnCfgl.MyClass;
 
 namespace IxleRen.FrmGsp
 {
@@ -18,7 +17,7 @@ namespace IxleRen.FrmGsp
     {
 
         private const string _strTable = "gs_tsschedule";
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private Label label1;
         private TorbeTro.MyControl.MyTextBox txtDrugName;
         private Label label2;
@@ -31,25 +30,25 @@ namespace IxleRen.FrmGsp
         private Label label6;
         private Label label7;
         private Label label8;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private valvalio.MyContral.MyButtonPelmenia button3;
-        private valvalio.MyContral.MyButtonPelmenia button4;
-        private valvalio.MyContral.MyButtonPelmenia button5;
-        private valvalio.MyContral.MyButtonPelmenia button6;
-        private valvalio.MyContral.MyButtonPelmenia button7;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyButtonPelmenia button4;
+        private TorbeTro.MyControl.MyButtonPelmenia button5;
+        private TorbeTro.MyControl.MyButtonPelmenia button6;
+        private TorbeTro.MyControl.MyButtonPelmenia button7;
         private Label label9;
         private TorbeTro.MyControl.MyTextBox txtApprovalNo;
         private Label label10;
         private BraraRen.MyContral.MyDataGridView dgvSpecialty;
-        private BraraRen.MyContral.MyPanel panelStandardCode;
+        private TorbeTro.MyControl.MyPanel panelStandardCode;
         private BraraRen.MyContral.TNumEditBox numInspection;
         private BraraRen.MyContral.TNumEditBox numUnit;
         private TextBox txtBatchNo;
         private TextBox txtValidity;
-        private valvalio.MyContral.MyButtonPelmenia button8;
-        private valvalio.MyContral.MyButtonPelmenia button9;
+        private TorbeTro.MyControl.MyButtonPelmenia button8;
+        private TorbeTro.MyControl.MyButtonPelmenia button9;
         private TorbeTro.MyControl.MyDateTimePicker dtpReportDate;
         private Panel panel1;
         private Panel panel2;
@@ -192,5 +191,58 @@ namespace IxleRen.FrmGsp
         {
             obvozo.Startup();
         }
+
+
+        #region 数据
+        void ClearControls()
+        {
+            foreach (Control c in new Control[] { panelStandardCode, txtDrugCode, txtDrugName, txtSpec, txtManufacturer, numUnit, txtBatchNo, txtValidity, numInspection, txtApprovalNo }) c.Text = "";
+        }
+
+        void InitControls()
+        {
+            dtpReportDate.Value = DateTime.Now;
+        }
+
+        void InitGridColumns()
+        {
+            dgvSpecialty.AutoGenerateColumns = true;
+        }
+
+        void LoadData()
+        {
+            _dataTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTable, "", "id") ?? new DataTable(_strTable);
+        }
+
+        void BindData()
+        {
+            _bindingSource.DataSource = _dataTable;
+            dgvSpecialty.DataSource = _bindingSource;
+        }
+
+        void SetButtonState()
+        {
+            dgvSpecialty.ReadOnly = true;
+        }
+
+        int GetSelectedRowIndex()
+        {
+            return dgvSpecialty.CurrentRow == null ? -1 : dgvSpecialty.CurrentRow.Index;
+        }
+
+        /// <summary>函数功能：特殊药品信息录入</summary>
+        void SaveSpecialtyInfo()
+        {
+            if (txtDrugName.Text.Trim() == "")
+            {
+                ZnGeneral.JbMess("药品名称不能为空！");
+                return;
+            }
+            string errStr = IxleRen.YkClass.ZnYkClass.AddRow(_dataTable, "", "sStandardCode", panelStandardCode.Text, "gsp_spdm", txtDrugCode.Text, "gsp_ypmc", txtDrugName.Text, "gsp_gg", txtSpec.Text, "gsp_sczt", txtManufacturer.Text,
+                "gsp_dw", numUnit.Text, "gsp_scph", txtBatchNo.Text, "gsp_yxq", txtValidity.Text, "gsp_jymz", numInspection.Text, "gsp_pzwh", txtApprovalNo.Text, "gsp_bgrrq", dtpReportDate.Value);
+            if (errStr == "") ShowRegister();
+            else MessageBox.Show(@" 保存数据时出现下列错误 " + "\n" + errStr);
+        }
+        #endregion
     }
 }

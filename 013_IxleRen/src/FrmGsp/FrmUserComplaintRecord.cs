@@ -17,18 +17,18 @@ namespace IxleRen.FrmGsp
     {
         
         private const string _strTable = "gs_yhtsjlb";
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private valvalio.MyContral.MyButtonPelmenia button3;
-        private valvalio.MyContral.MyButtonPelmenia button4;
-        private valvalio.MyContral.MyButtonPelmenia button5;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyButtonPelmenia button4;
+        private TorbeTro.MyControl.MyButtonPelmenia button5;
         private BraraRen.MyContral.TNumEditBox numPrice;
-        private valvalio.MyContral.MyButtonPelmenia button6;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia button6;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private BraraRen.MyContral.MyDataGridView dgvComplaint;
         private TorbeTro.MyControl.MyTextBox txtCompanyName;
-        private valvalio.MyContral.MyButtonPelmenia button7;
+        private TorbeTro.MyControl.MyButtonPelmenia button7;
         private TorbeTro.MyControl.MyTextBox txtOperator;
         private Label label1;
         private BraraRen.MyContral.TTextBoxEx txtBatchNo;
@@ -37,15 +37,15 @@ namespace IxleRen.FrmGsp
         private Label lblDrugName;
         private Label lblApplyTarget;
         private Label lblCustomerCount;
-        private BraraRen.MyContral.MyPanel panelComplaintPhone;
+        private TorbeTro.MyControl.MyPanel panelComplaintPhone;
         private Label label3;
         private Label lblReceiver;
         private Label lblRemark;
         private TextBox txtAcceptor;
         private TextBox txtHandling;
         private TextBox txtResponsibility;
-        private valvalio.MyContral.MyButtonPelmenia button8;
-        private valvalio.MyContral.MyButtonPelmenia button9;
+        private TorbeTro.MyControl.MyButtonPelmenia button8;
+        private TorbeTro.MyControl.MyButtonPelmenia button9;
         private Panel panel1;
         private Panel panel2;
         private TorbeTro.MyControl.MyDateTimePicker dtpReceiveTime;
@@ -221,5 +221,72 @@ namespace IxleRen.FrmGsp
         {
             obvozo.Startup();
         }
+
+
+        #region 数据
+        void ClearControls()
+        {
+            foreach (Control c in new Control[] { txtCompanyName, lblDrugName, txtBatchNo, lblApplyTarget, txtOperator, panelComplaintPhone, numPrice, lblComplaintProduct, lblCustomerCount, txtAcceptor, lblReceiver, lblRemark, txtHandling, txtResponsibility }) c.Text = "";
+        }
+
+        void InitControls()
+        {
+            txtAcceptor.Text = ZnPublicClass.StrCzy;
+            dtpComplaintTime.Value = dtpReceiveTime.Value = DateTime.Now;
+        }
+
+        void InitGridColumns()
+        {
+            dgvComplaint.AutoGenerateColumns = true;
+        }
+
+        void LoadData()
+        {
+            _dataTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTable, "", "id") ?? new DataTable(_strTable);
+        }
+
+        void BindData()
+        {
+            _bindingSource.DataSource = _dataTable;
+            dgvComplaint.DataSource = _bindingSource;
+        }
+
+        void SetButtonState()
+        {
+            dgvComplaint.ReadOnly = true;
+        }
+
+        int GetSelectedRowIndex()
+        {
+            return dgvComplaint.CurrentRow == null ? -1 : dgvComplaint.CurrentRow.Index;
+        }
+
+        bool HasInputError()
+        {
+            if (txtCompanyName.Text.Trim() != "") return false;
+            ZnGeneral.JbMess("单位名称不能为空！");
+            return true;
+        }
+
+        string CheckData()
+        {
+            return decimal.TryParse(numPrice.Text == "" ? "0" : numPrice.Text, out _) ? "" : "单价不是数字";
+        }
+
+        string SaveData(int lx, int departid, string errStr)
+        {
+            return IxleRen.YkClass.ZnYkClass.AddRow(_dataTable, errStr, "nlx", lx, "ksid", departid, "dwmc", txtCompanyName.Text, "ypmc", lblDrugName.Text, "cpph", txtBatchNo.Text, "sqdx", lblApplyTarget.Text, "czytr", txtOperator.Text,
+                "tsgsdh", panelComplaintPhone.Text, "dj", numPrice.Text, "tssj", dtpComplaintTime.Value, "tscp", lblComplaintProduct.Text, "khsl", lblCustomerCount.Text, "slr", txtAcceptor.Text, "jssj", dtpReceiveTime.Value,
+                "jsr", lblReceiver.Text, "bz", lblRemark.Text, "blzg", txtHandling.Text, "zrch", txtResponsibility.Text);
+        }
+
+        void RefreshData()
+        {
+            ClearControls();
+            InitControls();
+            LoadData();
+            BindData();
+        }
+        #endregion
     }
 }

@@ -29,11 +29,11 @@ namespace IxleRen.FrmKjyw
         /// </summary>
         private DataTable _dHz;
 
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
@@ -46,9 +46,9 @@ namespace IxleRen.FrmKjyw
         private System.Windows.Forms.CheckBox checkBox2;
         private TorbeTro.MyControl.MyC1FlexGrid myC1FlexGrid1;
         private System.Windows.Forms.TextBox textBox1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
         private System.Windows.Forms.CheckBox checkBox3;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia5;
         
         /// <summary>
         /// 操作类

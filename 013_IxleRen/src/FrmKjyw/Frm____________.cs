@@ -22,10 +22,10 @@ namespace IxleRen.FrmKjyw
         /// <summary>
         /// Toolbar buttons wired in the designer. Their click handlers are the methods below.
         /// </summary>
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private valvalio.MyContral.Mydatetime04 mydatetime041;
         private TorbeTro.MyControl.MyPanel myPanel2;
         private TorbeTro.MyControl.MyPanel myPanel3;
@@ -60,7 +60,7 @@ namespace IxleRen.FrmKjyw
         private System.Windows.Forms.Label label15;
         private System.Windows.Forms.Label label16;
         private System.Windows.Forms.GroupBox groupBox1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
 
         /// <summary>
         /// 操作类

@@ -16,7 +16,7 @@ namespace IxleRen.FrmXs
 		private DataTable _table;
 		private TorbeTro.MyControl.MyComboBox comboBox1;
 		private Label label1;
-		private BraraRen.MyContral.MyPanel panel1;
+		private TorbeTro.MyControl.MyPanel panel1;
 		private Button button1;
 		private Button button2;
 		private TorbeTro.MyControl.MyComboBox comboBox2;

@@ -14,7 +14,7 @@ namespace IxleRen.FrmXs
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Button button1;
         private BraraRen.MyContral.TNumEditBox tNumEditBox1;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private System.Windows.Forms.Button button2;
         private IContainer components = null;
         /// <summary>

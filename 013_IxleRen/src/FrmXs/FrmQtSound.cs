@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using TorbeTro.ZnControl;
 using IxleRen.YkClass;
 using TorbeTro.MyControl;
 using BraraRen.MyContral;
@@ -16,7 +15,7 @@ namespace IxleRen.FrmXs
         private readonly RcYf _objYf = new RcYf();
 
         private readonly valvalio.MyClass.MyCommon _myCommon = new valvalio.MyClass.MyCommon();
-        private readonly ZnCfgl.Cls.Cfgl _myCfgl = new ZnCfgl.Cls.Cfgl();
+        private readonly Configuration.Models.Cfgl _myCfgl = new Configuration.Models.Cfgl();
         private readonly DataTable _dtFl;
         private readonly DataTable _dtBz;
         private readonly DataTable _dtFyfs;
@@ -36,29 +35,29 @@ namespace IxleRen.FrmXs
         private DataTable _dtBsxx;
         private System.ComponentModel.IContainer components = null;
 
-        private valvalio.MyContral.MyButtonPelmenia btnOk;
+        private TorbeTro.MyControl.MyButtonPelmenia btnOk;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private BraraRen.MyContral.TNumEditBox txtYsje;
         private BraraRen.MyContral.TNumEditBox txtQf;
         private BraraRen.MyContral.TNumEditBox txtXjsr;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private System.Windows.Forms.TextBox txtBz;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label7;
-        private BraraRen.MyContral.MyPanel myPanel3;
-        private BraraRen.MyContral.MyPanel myPanel4;
+        private TorbeTro.MyControl.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel4;
         private System.Windows.Forms.CheckBox chkPrint;
-        private BraraRen.MyContral.MyPanel myPanel5;
-        private valvalio.MyContral.MyButtonPelmenia btnSave;
+        private TorbeTro.MyControl.MyPanel myPanel5;
+        private TorbeTro.MyControl.MyButtonPelmenia btnSave;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label label9;
-        private valvalio.MyContral.MyButtonPelmenia btnPrintSet;
+        private TorbeTro.MyControl.MyButtonPelmenia btnPrintSet;
         private System.Windows.Forms.Label label10;
         private TorbeTro.MyControl.MyComboBox cmbFkfs;
         private TorbeTro.MyControl.MyTextBox txtKh;
@@ -67,8 +66,8 @@ namespace IxleRen.FrmXs
         private System.Windows.Forms.RadioButton rbtnFkfs1;
         private System.Windows.Forms.RadioButton rbtnFkfs2;
         private System.Windows.Forms.RadioButton rbtnFkfs3;
-        private valvalio.MyContral.MyButtonPelmenia btnCancel;
-        private valvalio.MyContral.MyButtonPelmenia btnBs;
+        private TorbeTro.MyControl.MyButtonPelmenia btnCancel;
+        private TorbeTro.MyControl.MyButtonPelmenia btnBs;
         private TorbeTro.MyControl.ButtonLabel btnLabel;
         private TorbeTro.MyControl.MyTextBox txtBsnc;
         private System.Windows.Forms.Label label12;

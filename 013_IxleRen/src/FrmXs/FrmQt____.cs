@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using System.Resources;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
-using ZnCfgl.Cls;
+using Configuration.Models;
 using TorbeTro.SelteVia;
 using IxleRen.YkClass;
 
@@ -39,19 +39,19 @@ namespace IxleRen.FrmXs
         private TextBox _searchTextBox;
         private Button _searchButton;
         private Label _searchLabel;
-        private BraraRen.MyContral.MyPanel _infoPanel;
+        private TorbeTro.MyControl.MyPanel _infoPanel;
         private Label _infoLabel1;
         private Label _infoLabel2;
         private Label _infoLabel3;
         private Label _infoLabel4;
-        private BraraRen.MyContral.MyPanel _topPanel;
+        private TorbeTro.MyControl.MyPanel _topPanel;
         private SplitContainer _splitContainer;
         private Label _infoLabel5;
         private Label _infoLabel6;
         private Label _infoLabel7;
         private Label _infoLabel8;
         private ToolStripButton _toolButton4;
-        private BraraRen.MyContral.MyPanel _detailPanel;
+        private TorbeTro.MyControl.MyPanel _detailPanel;
         private Label _detailLabel1;
         private Label _detailLabel2;
         private Label _detailLabel3;
@@ -106,6 +106,15 @@ namespace IxleRen.FrmXs
         private void Query_MouseClick(object sender, MouseEventArgs e)
         {
             QueryRecords();
+        }
+
+
+        /// <summary>退药: the dispensed prescriptions.</summary>
+        private void QueryRecords()
+        {
+            _mainTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTableCfq, "", "") ?? new DataTable();
+            _bindingSource.DataSource = _mainTable;
+            _mainGrid.DataSource = _bindingSource;
         }
     }
 }

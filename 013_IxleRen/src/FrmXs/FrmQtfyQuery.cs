@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using BraraRen.MyContral;
-using ZnCfgl.Cls;
 using IxleRen.YkClass;
 
 namespace IxleRen.FrmXs
@@ -13,23 +12,23 @@ namespace IxleRen.FrmXs
     public partial class FrmQtfyQuery : WeifenLuo.WinFormsUI.Docking.DockContent
     {
         private readonly valvalio.MyClass.MyCommon _myCommon = new valvalio.MyClass.MyCommon();
-        private readonly ZnCfgl.Cls.Cfgl _myCfgl = new ZnCfgl.Cls.Cfgl();
+        private readonly Configuration.Models.Cfgl _myCfgl = new Configuration.Models.Cfgl();
         private DataTable _dtMain;
         private DataTable _dtchk;
         private DataTable _dtTurn;
         private System.Windows.Forms.Label label1;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private TorbeTro.MyControl.MyDataGridView dgvChargeXz;
-        private valvalio.MyContral.MyButtonPelmenia btnQuery;
-        private valvalio.MyContral.MyButtonPelmenia btnSearch;
-        private valvalio.MyContral.MyButtonPelmenia btnPrint;
-        private valvalio.MyContral.MyButtonPelmenia btnSort;
-        private valvalio.MyContral.MyButtonPelmenia btnHelp;
-        private BraraRen.MyContral.MyPanel myPanel3;
-        private valvalio.MyContral.MyButtonPelmenia btnTurnback;
+        private TorbeTro.MyControl.MyButtonPelmenia btnQuery;
+        private TorbeTro.MyControl.MyButtonPelmenia btnSearch;
+        private TorbeTro.MyControl.MyButtonPelmenia btnPrint;
+        private TorbeTro.MyControl.MyButtonPelmenia btnSort;
+        private TorbeTro.MyControl.MyButtonPelmenia btnHelp;
+        private TorbeTro.MyControl.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyButtonPelmenia btnTurnback;
         private System.Windows.Forms.ToolTip toolTip1;
-        private BraraRen.MyContral.MyPanel myPanel6;
+        private TorbeTro.MyControl.MyPanel myPanel6;
         private System.Windows.Forms.Label label16;
         private System.Windows.Forms.TextBox TxtUseDate;
         private ContextMenuStrip myMeun2;
@@ -40,7 +39,7 @@ namespace IxleRen.FrmXs
         private ToolStripMenuItem toolStripMenuItem5;
         private ToolStripSeparator toolStripSeparator2;
         private ToolStripMenuItem toolStripMenuItem6;
-        private BraraRen.MyContral.MyPanel myPanel8;
+        private TorbeTro.MyControl.MyPanel myPanel8;
         private TorbeTro.MyControl.MyComboBox xxksqssq;
         private System.Windows.Forms.Label label11;
         private TorbeTro.MyControl.MyComboBox myCmbBlqsf;
@@ -49,9 +48,9 @@ namespace IxleRen.FrmXs
         private System.Windows.Forms.RadioButton rbtnStatus0;
         private System.Windows.Forms.RadioButton rbtnStatus1;
         private System.Windows.Forms.RadioButton rbtnStatus2;
-        private valvalio.MyContral.MyButtonPelmenia btnAuto;
-        private valvalio.MyContral.MyButtonPelmenia mzsbsc;
-        private valvalio.MyContral.MyButtonPelmenia znClose1;
+        private TorbeTro.MyControl.MyButtonPelmenia btnAuto;
+        private TorbeTro.MyControl.MyButtonPelmenia mzsbsc;
+        private TorbeTro.MyControl.MyButtonPelmenia znClose1;
         private readonly BindingSource _bs = new BindingSource();
         private readonly RcYf _objYf = new RcYf();
         private readonly string _strTable;

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using ZnCfgl.Cls;
+using Configuration.Models;
 using TorbeTro.SelteVia;
 using valvalio.MyClass;
 using IxleRen.YkClass;
@@ -40,7 +40,7 @@ namespace IxleRen.FrmXs
         private const int VkCapital = 0x14;
 
         private readonly valvalio.MyClass.MyYyClass _myClass = new valvalio.MyClass.MyYyClass();
-        private readonly ZnCfgl.Cls.Cfgl _myCfgl;
+        private readonly Configuration.Models.Cfgl _myCfgl;
         private readonly valvalio.MyClass.MyCommon _myCommon;
         private readonly BindingSource _bs = new BindingSource();
         private DataTable _dtChargeMx;
@@ -91,13 +91,13 @@ namespace IxleRen.FrmXs
         private readonly bool _blEditYpjg = ZnYkClass.GetEditYpjg();
         private IContainer components = null;
 
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private TorbeTro.MyControl.MyTextBox txtBrxm;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private System.Windows.Forms.TextBox textBox1;
         private System.Windows.Forms.Label label5;
         private TorbeTro.MyControl.MyComboBox myComboBox1;
@@ -105,38 +105,38 @@ namespace IxleRen.FrmXs
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.CheckBox checkBox1;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label label11;
-        private BraraRen.MyContral.MyPanel myPanel4;
+        private TorbeTro.MyControl.MyPanel myPanel4;
         private System.Windows.Forms.RadioButton radioButton1;
         private System.Windows.Forms.RadioButton radioButton2;
         private System.Windows.Forms.RadioButton radioButton3;
         private System.Windows.Forms.Label label12;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.Label label15;
         private BraraRen.MyContral.TNumEditBox numEditBox1;
         private System.Windows.Forms.Label label16;
-        private BraraRen.MyContral.MyPanel myPanel5;
+        private TorbeTro.MyControl.MyPanel myPanel5;
         private BraraRen.MyContral.MyDataGridView dgvCharge;
         private TorbeTro.MyControl.MyComboBox myComboBox3;
         private System.Windows.Forms.CheckBox checkBox2;
-        private BraraRen.MyContral.MyPanel myPanel6;
-        private BraraRen.MyContral.MyPanel myPanel7;
-        private BraraRen.MyContral.MyPanel myPanel8;
+        private TorbeTro.MyControl.MyPanel myPanel6;
+        private TorbeTro.MyControl.MyPanel myPanel7;
+        private TorbeTro.MyControl.MyPanel myPanel8;
         private System.Windows.Forms.CheckBox checkBox3;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.Label label18;
-        private BraraRen.MyContral.MyPanel myPanel9;
+        private TorbeTro.MyControl.MyPanel myPanel9;
         private System.Windows.Forms.Label label19;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia5;
         private TorbeTro.MyControl.MyComboBox myComboBox4;
         private TorbeTro.MyControl.MyComboBox myComboBox5;
         private BraraRen.MyContral.MyDataGridView dgvFymx;
@@ -147,9 +147,9 @@ namespace IxleRen.FrmXs
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
         private System.Windows.Forms.SplitContainer splitContainer1;
-        private BraraRen.MyContral.MyPanel yf_form;
+        private TorbeTro.MyControl.MyPanel yf_form;
         private System.Windows.Forms.SplitContainer splitContainer2;
-        private BraraRen.MyContral.MyPanel myPanel10;
+        private TorbeTro.MyControl.MyPanel myPanel10;
         private System.Windows.Forms.Label label20;
         public BraraRen.MyContral.MyDataGridView DgvDict;
         private TorbeTro.MyControl.MyTextBox myTextBox3;
@@ -158,7 +158,7 @@ namespace IxleRen.FrmXs
         private BraraRen.MyContral.TNumEditBox numEditBox2;
         private System.Windows.Forms.Label label22;
         private System.Windows.Forms.CheckBox checkBox4;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia6;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia6;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton btnQuery;
         private System.Windows.Forms.ToolStripButton btnSave;
@@ -261,6 +261,34 @@ namespace IxleRen.FrmXs
         static FrmQthjGl()
         {
             obvozo.Startup();
+        }
+
+
+        /// <summary>旧处方: the clicked old prescription's items into the charge list.</summary>
+        private void Gd1()
+        {
+            if (!(OlcfGrid.CurrentRow?.DataBoundItem is DataRowView drv) || _dtChargeMx == null) return;
+            DataRow dr = _dtChargeMx.NewRow();
+            foreach (DataColumn dc in _dtChargeMx.Columns)
+                if (drv.Row.Table.Columns.Contains(dc.ColumnName)) dr[dc] = drv[dc.ColumnName];
+            _dtChargeMx.Rows.Add(dr);
+        }
+
+        /// <summary>Charge items (药品 or, with 医技 checked, the exam items).</summary>
+        private void LoadChargeData()
+        {
+            _dtChargeZx = TorbeTro.MyDataConnection.MySql.GetDataTable("*", chk_YJ.Checked ? "yp_sfxm" : "yp_ypxxb", "", "") ?? new DataTable();
+            _bsDict.DataSource = _dtChargeZx;
+            DgvDict.DataSource = _bsDict;
+        }
+
+        /// <summary>Reloads the dictionary and the patients' priced items.</summary>
+        private void RefreshData()
+        {
+            LoadChargeData();
+            _dtFymx = TorbeTro.MyDataConnection.MySql.GetDataTable("*", "query_cf_cfmxbx", "", "") ?? new DataTable();
+            _bsFymx.DataSource = _dtFymx;
+            dgvFymx.DataSource = _bsFymx;
         }
     }
 }

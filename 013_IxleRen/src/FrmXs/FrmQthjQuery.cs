@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using System.Resources;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
-using ZnCfgl.Cls;
+using Configuration.Models;
 using TorbeTro.SelteVia;
 using IxleRen.YkClass;
 
@@ -23,15 +23,15 @@ namespace IxleRen.FrmXs
         private DataTable _extraTable;
         private readonly string _option = "";
         private Label _titleLabel;
-        private BraraRen.MyContral.MyPanel _topPanel;
-        private BraraRen.MyContral.MyPanel _gridPanel;
+        private TorbeTro.MyControl.MyPanel _topPanel;
+        private TorbeTro.MyControl.MyPanel _gridPanel;
         private TorbeTro.MyControl.MyDataGridView _grid;
-        private BraraRen.MyContral.MyPanel _bottomPanel;
-        private BraraRen.MyContral.MyPanel _buttonPanel;
+        private TorbeTro.MyControl.MyPanel _bottomPanel;
+        private TorbeTro.MyControl.MyPanel _buttonPanel;
         private ToolTip _toolTip;
         private TorbeTro.MyControl.MyComboBox _comboBox;
         private Label _comboLabel;
-        private BraraRen.MyContral.MyPanel _radioPanel;
+        private TorbeTro.MyControl.MyPanel _radioPanel;
         private RadioButton _radio1;
         private RadioButton _radio2;
         private RadioButton _radio3;
@@ -43,23 +43,23 @@ namespace IxleRen.FrmXs
         private ToolStripMenuItem _menuItem1;
         private ToolStripSeparator _menuSeparator1;
         private ToolStripMenuItem _menuItem2;
-        private valvalio.MyContral.MyButtonPelmenia _button1;
-        private valvalio.MyContral.MyButtonPelmenia _button2;
-        private valvalio.MyContral.MyButtonPelmenia _button3;
-        private valvalio.MyContral.MyButtonPelmenia _button4;
-        private valvalio.MyContral.MyButtonPelmenia _button5;
+        private TorbeTro.MyControl.MyButtonPelmenia _button1;
+        private TorbeTro.MyControl.MyButtonPelmenia _button2;
+        private TorbeTro.MyControl.MyButtonPelmenia _button3;
+        private TorbeTro.MyControl.MyButtonPelmenia _button4;
+        private TorbeTro.MyControl.MyButtonPelmenia _button5;
         private ContextMenuStrip _columnMenu;
         private ToolStripMenuItem _columnMenuItem1;
         private ToolStripSeparator _columnSeparator;
         private ToolStripMenuItem _columnMenuItem2;
         private IContainer components = null;
         private RadioButton _radio5;
-        private valvalio.MyContral.MyButtonPelmenia _button6;
+        private TorbeTro.MyControl.MyButtonPelmenia _button6;
         private TorbeTro.MyControl.MyComboBox _comboBox2;
         private Label _comboLabel2;
-        private valvalio.MyContral.MyButtonPelmenia _button7;
-        private valvalio.MyContral.MyButtonPelmenia _button8;
-        private valvalio.MyContral.MyButtonPelmenia _button9;
+        private TorbeTro.MyControl.MyButtonPelmenia _button7;
+        private TorbeTro.MyControl.MyButtonPelmenia _button8;
+        private TorbeTro.MyControl.MyButtonPelmenia _button9;
 
         /// <summary>
         /// Both constructors store the type code before InitializeComponent, so it is already set
@@ -118,5 +118,7 @@ namespace IxleRen.FrmXs
         {
             ZnYkClass.RowPrePaint_hj_sj_fy(_grid, e);
         }
+
+
     }
 }

@@ -24,8 +24,8 @@ namespace IxleRen.FrmXs
         /// query still has a table to work with.
         /// </summary>
         private DataTable _dataTable = new DataTable();
-        private BraraRen.MyContral.MyPanel _topPanel;
-        private valvalio.MyContral.MyButtonPelmenia _queryButton;
+        private TorbeTro.MyControl.MyPanel _topPanel;
+        private TorbeTro.MyControl.MyButtonPelmenia _queryButton;
         private BraraRen.MyContral.TTextBoxEx _searchTextBox;
         private Label _searchLabel;
         private RadioButton _radio1;
@@ -71,6 +71,15 @@ namespace IxleRen.FrmXs
         private void HelpButton_Click(object sender, EventArgs e)
         {
             ZnGeneral.ShowHelp("250604");
+        }
+
+
+        /// <summary>欠费查询</summary>
+        private void QueryData()
+        {
+            _dataTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTable, "", "") ?? new DataTable(_strTable);
+            _bindingSource.DataSource = _dataTable;
+            _grid.DataSource = _bindingSource;
         }
     }
 }

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using System.Resources;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
-using ZnCfgl.Cls;
+using Configuration.Models;
 using TorbeTro.SelteVia;
 using IxleRen.YkClass;
 
@@ -14,7 +14,7 @@ namespace IxleRen.FrmXs
     public partial class FrmQtsfGl : DockContent
     {
         private DataTable _dataTable;
-        private BraraRen.MyContral.MyPanel _topPanel;
+        private TorbeTro.MyControl.MyPanel _topPanel;
         private SplitContainer _mainSplit;
         private SplitContainer _detailSplit;
         private BraraRen.MyContral.WhDataGridView _mainGrid;
@@ -92,6 +92,23 @@ namespace IxleRen.FrmXs
         private void DetailGrid_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
             LoadItems();
+        }
+
+
+        /// <summary>The items of the prescription in the current main row.</summary>
+        private void ShowMainRowDetails(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || !(_mainGrid.Rows[e.RowIndex].DataBoundItem is DataRowView drv) || !drv.Row.Table.Columns.Contains("cfh")) return;
+            _detailTable = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from query_cf_cfmxbx where cfh=@cfh", new[] { new System.Data.SqlClient.SqlParameter("@cfh", drv["cfh"].ToString()) }) ?? new DataTable();
+            _detailBindingSource.DataSource = _detailTable;
+            _detailGrid.DataSource = _detailBindingSource;
+        }
+
+        /// <summary>The fee items (费用表) of the prescription.</summary>
+        private void LoadItems()
+        {
+            _itemBindingSource.DataSource = _fybTable;
+            _itemGrid.DataSource = _itemBindingSource;
         }
     }
 }

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using System.Resources;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
-using ZnCfgl.Cls;
+using Configuration.Models;
 using TorbeTro.SelteVia;
 using IxleRen.YkClass;
 using valvalio.MyClass;
@@ -15,18 +15,18 @@ namespace IxleRen.FrmXs
 {
     public partial class FrmQtsfQuery : DockContent
     {
-        private BraraRen.MyContral.MyPanel _topPanel;
-        private BraraRen.MyContral.MyPanel _gridPanel;
+        private TorbeTro.MyControl.MyPanel _topPanel;
+        private TorbeTro.MyControl.MyPanel _gridPanel;
         private TorbeTro.MyControl.MyDataGridView _grid;
-        private valvalio.MyContral.MyButtonPelmenia _button1;
-        private valvalio.MyContral.MyButtonPelmenia _button2;
-        private valvalio.MyContral.MyButtonPelmenia _button3;
-        private valvalio.MyContral.MyButtonPelmenia _button4;
-        private valvalio.MyContral.MyButtonPelmenia _button5;
-        private BraraRen.MyContral.MyPanel _buttonPanel;
-        private valvalio.MyContral.MyButtonPelmenia _button6;
+        private TorbeTro.MyControl.MyButtonPelmenia _button1;
+        private TorbeTro.MyControl.MyButtonPelmenia _button2;
+        private TorbeTro.MyControl.MyButtonPelmenia _button3;
+        private TorbeTro.MyControl.MyButtonPelmenia _button4;
+        private TorbeTro.MyControl.MyButtonPelmenia _button5;
+        private TorbeTro.MyControl.MyPanel _buttonPanel;
+        private TorbeTro.MyControl.MyButtonPelmenia _button6;
         private ToolTip _toolTip;
-        private BraraRen.MyContral.MyPanel _radioPanel;
+        private TorbeTro.MyControl.MyPanel _radioPanel;
         private RadioButton _radio1;
         private RadioButton _radio2;
         private RadioButton _radio3;
@@ -55,13 +55,13 @@ namespace IxleRen.FrmXs
         private ToolStripMenuItem _columnMenuItem2;
         private IContainer components;
         private RadioButton _radio5;
-        private BraraRen.MyContral.MyPanel _filterPanel;
+        private TorbeTro.MyControl.MyPanel _filterPanel;
         private TorbeTro.MyControl.MyComboBox _comboBox;
         private Label _comboLabel;
         private TorbeTro.MyControl.MyComboBox _comboBox2;
         private Label _comboLabel2;
-        private valvalio.MyContral.MyButtonPelmenia _button7;
-        private valvalio.MyContral.MyButtonPelmenia _button8;
+        private TorbeTro.MyControl.MyButtonPelmenia _button7;
+        private TorbeTro.MyControl.MyButtonPelmenia _button8;
         private Label _titleLabel;
 
         /// <summary>
@@ -140,6 +140,16 @@ namespace IxleRen.FrmXs
         private void HelpButton_Click(object sender, EventArgs e)
         {
             ZnGeneral.ShowHelp("250602");
+        }
+
+
+        /// <summary>收费查询: reloads on any option change.</summary>
+        private void RefreshQuery(object sender, EventArgs e)
+        {
+            _queryTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", "query_cf_cfmxbx", "", "") ?? new DataTable();
+            _bindingSource.DataSource = _queryTable;
+            _grid.DataSource = _bindingSource;
+            ZnYkClass.UpdateKsys(_bindingSource);
         }
     }
 }

@@ -11,13 +11,13 @@ namespace IxleRen.FrmXs
 		private DataTable _storeTable;
 		private string _selectedBillNo;
 		private DataTable _lookupTable;
-		private BraraRen.MyContral.MyPanel panelMain;
+		private TorbeTro.MyControl.MyPanel panelMain;
 		private SplitContainer splitContainerMain;
 		private ToolStrip toolStripMain;
 		private ToolStripButton toolStripButton1;
 		private ToolStripButton toolStripButton2;
 		private ToolStripButton toolStripButton3;
-		private BraraRen.MyContral.MyPanel panelHeader;
+		private TorbeTro.MyControl.MyPanel panelHeader;
 		private Label label1;
 		private Label label2;
 		private Label label3;
@@ -47,7 +47,7 @@ namespace IxleRen.FrmXs
 		private BraraRen.MyContral.MyDataGridView dataGridView1;
 		private BraraRen.MyContral.MyDataGridView dataGridView2;
 		private readonly valvalio.MyClass.MyCommon _myCommon = new valvalio.MyClass.MyCommon();
-		private readonly ZnCfgl.Cls.Cfgl _cfgl = new ZnCfgl.Cls.Cfgl();
+		private readonly Configuration.Models.Cfgl _cfgl = new Configuration.Models.Cfgl();
 		/// <summary>
 		/// These three binding sources are created with the form and live as long as it does.
 		/// </summary>
@@ -88,5 +88,32 @@ namespace IxleRen.FrmXs
 		{
 			this.LoadData();
 		}
+
+
+	    /// <summary>退货单 (master) with its lines and the store stock.</summary>
+	    private void LoadData()
+	    {
+	    	_masterTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", "yf_thmain", "", "id") ?? new DataTable();
+	    	bindingSource1.DataSource = _masterTable;
+	    	dataGridView1.DataSource = bindingSource1;
+	    }
+
+	    /// <summary>A click on a return slip shows its lines.</summary>
+	    private void OnDataGridView1Mouse(object sender, MouseEventArgs e)
+	    {
+	    	if (!(bindingSource1.Current is DataRowView drv)) return;
+	    	_detailTable = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from yf_thschedule where thdh=@dh", new[] { new System.Data.SqlClient.SqlParameter("@dh", drv["thdh"].ToString()) }) ?? new DataTable();
+	    	bindingSource2.DataSource = _detailTable;
+	    	dataGridView2.DataSource = bindingSource2;
+	    }
+
+	    /// <summary>A click on a line shows the drug's store stock.</summary>
+	    private void OnDataGridView2Mouse(object sender, MouseEventArgs e)
+	    {
+	    	if (!(bindingSource2.Current is DataRowView drv)) return;
+	    	_storeTable = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from yf_kcxxb where ypbm=@bm", new[] { new System.Data.SqlClient.SqlParameter("@bm", drv["ypbm"].ToString()) }) ?? new DataTable();
+	    	bindingSource3.DataSource = _storeTable;
+	    	flexGrid.DataSource = bindingSource3;
+	    }
 	}
 }

@@ -38,13 +38,13 @@ namespace IxleRen.FrmXs
         private Button _button2;
         private BraraRen.MyContral.MyTabControl _tabControl;
         private TabPage _tabPage1;
-        private BraraRen.MyContral.MyPanel _tabPanel1;
+        private TorbeTro.MyControl.MyPanel _tabPanel1;
         private Label _tabTitleLabel1;
         private TabPage _tabPage2;
-        private BraraRen.MyContral.MyPanel _tabPanel2;
+        private TorbeTro.MyControl.MyPanel _tabPanel2;
         private Label _tabTitleLabel2;
-        private BraraRen.MyContral.MyPanel _panel3;
-        private BraraRen.MyContral.MyPanel _panel4;
+        private TorbeTro.MyControl.MyPanel _panel3;
+        private TorbeTro.MyControl.MyPanel _panel4;
         private Label _label22;
         private Label _label23;
         private TorbeTro.MyControl.MyTextBox _codeTextBox2;

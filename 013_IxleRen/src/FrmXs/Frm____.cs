@@ -48,7 +48,7 @@ namespace IxleRen.FrmXs
         private Panel panel1;
         private Label label1;
         private valvalio.MyContral.Mydatetime01 dpStartDate;
-        private valvalio.MyContral.MyButtonPelmenia btnQuery;
+        private TorbeTro.MyControl.MyButtonPelmenia btnQuery;
         private ToolStripDropDownButton toolStripDropDownButton1;
         private ToolStripMenuItem 撤药申请ToolStripMenuItem;
         private ToolStripMenuItem 撤药审核ToolStripMenuItem;
@@ -104,6 +104,31 @@ namespace IxleRen.FrmXs
         static Frm发药查询()
         {
             obvozo.Startup();
+        }
+
+
+        /// <summary>发药记录 from the start date, by patient name when given.</summary>
+        private void QueryData()
+        {
+            _dtChaj = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTable + " where xm like @xm", new[] { new System.Data.SqlClient.SqlParameter("@xm", "%" + _textBoxXm.Text.Trim() + "%") }) ?? new DataTable();
+            _bs.DataSource = _dtChaj;
+            _dgvQuery.DataSource = _bs;
+        }
+
+        /// <summary>The record under the cursor into the detail grid.</summary>
+        private void LoadDetail()
+        {
+            if (!(_bs.Current is DataRowView drv)) return;
+            _dtPh = _dtChaj.Clone();
+            _dtPh.ImportRow(drv.Row);
+            _mxBs.DataSource = _dtPh;
+            _dgvDetail.DataSource = _mxBs;
+        }
+
+        /// <summary>Prints the query grid (1) or the detail grid.</summary>
+        private void PrintData(int i)
+        {
+            (i == 1 ? _dgvQuery : _dgvDetail).PrintGrid(Text);
         }
     }
 }

@@ -34,7 +34,7 @@ namespace IxleRen.FrmXs
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton toolStripButton1;
         private System.Windows.Forms.SplitContainer splitContainer1;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private System.Windows.Forms.CheckBox checkBox1;
         private System.Windows.Forms.ToolStripButton toolStripButton2;
         private TorbeTro.MyControl.MyDateTime10 myDateTime101;
@@ -121,6 +121,15 @@ namespace IxleRen.FrmXs
         private void Source2_ListChanged(object sender, ListChangedEventArgs e)
         {
             SetGridSummary(myC1FlexGrid1);
+        }
+
+
+        /// <summary>The total of each numeric column into its caption.</summary>
+        private void SetGridSummary(TorbeTro.MyControl.MyC1FlexGrid grid)
+        {
+            for (int c = grid.Cols.Fixed; c < grid.Cols.Count; c++)
+                if (grid.Cols[c].DataType == typeof(decimal) || grid.Cols[c].DataType == typeof(double))
+                    grid.Cols[c].Caption = grid.Cols[c].Name + " 合计:" + grid.Aggregate(C1.Win.C1FlexGrid.AggregateEnum.Sum, grid.Rows.Fixed, c, grid.Rows.Count - 1, c);
         }
     }
 }

@@ -13,7 +13,7 @@ namespace IxleRen.FrmXs
     public partial class FrmQtfyGl : DockContent
     {
         readonly valvalio.MyClass.MyCommon _myCommon = new valvalio.MyClass.MyCommon();
-        readonly ZnCfgl.Cls.Cfgl cfgl = new ZnCfgl.Cls.Cfgl();
+        readonly Configuration.Models.Cfgl cfgl = new Configuration.Models.Cfgl();
         readonly BindingSource _bsCfqxf = new BindingSource();
         DataTable _llkCfqfyData;
         DataTable _llkQtfyData;
@@ -38,7 +38,7 @@ namespace IxleRen.FrmXs
         DataTable _chlxrcData;
         DataTable _queryData = null;
         IContainer components = null;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton toolStripButton1;
@@ -47,8 +47,8 @@ namespace IxleRen.FrmXs
         private System.Windows.Forms.ToolStripButton toolStripButton4;
         private System.Windows.Forms.TextBox textBox1;
         private System.Windows.Forms.Label label1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
@@ -70,7 +70,7 @@ namespace IxleRen.FrmXs
         private System.Windows.Forms.Label label16;
         private System.Windows.Forms.Label label17;
         private valvalio.MyContral.Mydatetime01 mydatetime011;
-        private BraraRen.MyContral.MyPanel myPanel4;
+        private TorbeTro.MyControl.MyPanel myPanel4;
         private System.Windows.Forms.Label label18;
         private TorbeTro.MyControl.MyComboBox myComboBox1;
         private System.Windows.Forms.Panel panel1;
@@ -138,6 +138,21 @@ namespace IxleRen.FrmXs
             // Passes false to LoadData on refresh, a different flag from what other loads may
             // pass.
             LoadData(false);
+        }
+
+
+        /// <summary>发药查询</summary>
+        private void btnQuery_Click(object sender, EventArgs e)
+        {
+            LoadData(true);
+        }
+
+        /// <summary>Prescriptions to dispense; bAll false keeps the old query.</summary>
+        private void LoadData(bool bAll)
+        {
+            if (bAll || _queryData == null || _queryData.Columns.Count == 0) _queryData = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTableCfq, "", "") ?? new DataTable();
+            _bsCfq.DataSource = _queryData;
+            myC1FlexGrid1.DataSource = _bsCfq;
         }
     }
 

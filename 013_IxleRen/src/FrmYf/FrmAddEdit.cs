@@ -11,7 +11,7 @@ namespace IxleRen.FrmYf
     public partial class FrmAddEdit : System.Windows.Forms.Form
     {
         readonly string _addType;
-        readonly ZnCfgl.Cls.Cfgl _cfgl = new ZnCfgl.Cls.Cfgl();
+        readonly Configuration.Models.Cfgl _cfgl = new Configuration.Models.Cfgl();
         readonly DataTable _rkdmxTable;
         DataRow _drAdd;
         private readonly BindingSource bindingSourceGrid1 = new BindingSource();
@@ -25,17 +25,17 @@ namespace IxleRen.FrmYf
         readonly string[] fyxzArray;
         static readonly valvalio.MyClass.MyCommon _mycommon = new valvalio.MyClass.MyCommon();
         private System.Windows.Forms.Label label1;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private BraraRen.MyContral.MyDataGridView myDataGridView1;
-        private BraraRen.MyContral.MyPanel myPanel4;
+        private TorbeTro.MyControl.MyPanel myPanel4;
         private System.Windows.Forms.Label label2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         private System.Windows.Forms.CheckBox checkBox1;
         private System.Windows.Forms.TextBox textBox1;
-        private BraraRen.MyContral.MyPanel myPanel5;
+        private TorbeTro.MyControl.MyPanel myPanel5;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton toolStripButton1;
         private System.Windows.Forms.ToolStripButton toolStripButton2;
@@ -123,5 +123,14 @@ namespace IxleRen.FrmYf
             textBox1.Focus();
         }
 
+
+
+    /// <summary>选择药品: the drug catalogue to pick receipt lines from.</summary>
+    private void SelectData()
+    {
+        _ypxxTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", "yp_ypxxb", "", "id") ?? new DataTable();
+        bindingSourceGrid1.DataSource = _ypxxTable;
+        myDataGridView1.DataSource = bindingSourceGrid1;
+    }
 }
 }

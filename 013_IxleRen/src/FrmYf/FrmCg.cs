@@ -6,9 +6,7 @@ using System.Windows.Forms;
 
 using valvalio.MyClass;
 
-using ZnCfgl.Cls;
-using ZnCfgl.Data;
-using ZnCfgl.MyClass;
+using Configuration.Models;
 using TorbeTro.SelteVia;
 using BraraRen.MyContral;
 using TorbeTro.MyControl;
@@ -37,8 +35,8 @@ namespace IxleRen.FrmYf
         private TorbeTro.MyControl.MyComboBox myComboBox1;
         private TorbeTro.MyControl.MyComboBox myComboBox2;
         private System.Windows.Forms.Label label5;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label8;
@@ -56,20 +54,20 @@ namespace IxleRen.FrmYf
         private BraraRen.MyContral.TNumEditBox tNumEditBox3;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.Label label18;
-        private BraraRen.MyContral.MyPanel myPanel3;
-        private BraraRen.MyContral.MyPanel myPanel4;
+        private TorbeTro.MyControl.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel4;
         private System.Windows.Forms.Label label19;
         private System.Windows.Forms.Label label20;
         private System.Windows.Forms.TextBox mtxtBYPBM;
-        private BraraRen.MyContral.MyPanel myPanel5;
+        private TorbeTro.MyControl.MyPanel myPanel5;
         private BraraRen.MyContral.MyDataGridView myDataGridView2;
-        private BraraRen.MyContral.MyPanel myPanel6;
+        private TorbeTro.MyControl.MyPanel myPanel6;
         private System.Windows.Forms.Label label21;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
-        private BraraRen.MyContral.MyPanel myPanel7;
+        private TorbeTro.MyControl.MyPanel myPanel7;
         private TorbeTro.MyControl.MyDateTimePicker myDateTimePicker1;
         private TorbeTro.MyControl.MyDateTimePicker myDateTimePicker2;
         private System.Windows.Forms.Label label22;
@@ -161,6 +159,32 @@ namespace IxleRen.FrmYf
             // Row and column in e can be -1 for header clicks; ProcessCellDoubleClick must check
             // them.
             ProcessCellDoubleClick(sender, e);
+        }
+
+
+        /// <summary>采购单 lines of the current order number.</summary>
+        private void query()
+        {
+            _mDt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from yp_cgschedule where cgdh=@dh", new[] { new SqlParameter("@dh", myComboBox1.SelectedValue?.ToString() ?? _strCgdh) }) ?? new DataTable();
+            _bindingSource.DataSource = _mDt;
+            myDataGridView1.DataSource = _bindingSource;
+        }
+
+        /// <summary>Another order number chosen: its lines.</summary>
+        private void ProcessCgdhChanged(object sender, EventArgs e)
+        {
+            if (myComboBox1.SelectedValue != null) query();
+        }
+
+        /// <summary>A drug double-clicked in the catalogue grid is added as an order line.</summary>
+        private void ProcessCellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || !(myDataGridView2.Rows[e.RowIndex].DataBoundItem is DataRowView drv) || _mDt.Columns.Count == 0) return;
+            DataRow dr = _mDt.NewRow();
+            foreach (DataColumn dc in _mDt.Columns)
+                if (dc.ColumnName.ToLower() != "id" && drv.Row.Table.Columns.Contains(dc.ColumnName)) dr[dc] = drv[dc.ColumnName];
+            dr["cgdh"] = myComboBox1.SelectedValue?.ToString() ?? _strCgdh;
+            _mDt.Rows.Add(dr);
         }
     }
 }

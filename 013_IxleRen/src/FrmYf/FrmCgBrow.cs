@@ -20,14 +20,14 @@ namespace IxleRen.FrmYf
         // 工作表名称
         private const string _strTable = "yp_cgmain";
 
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private BraraRen.MyContral.MyDataGridView myDataGridView1;
         private System.Windows.Forms.TextBox textBox1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton toolStripButton1;
         private System.Windows.Forms.ToolStripButton toolStripButton2;
@@ -91,5 +91,14 @@ namespace IxleRen.FrmYf
             ZnGeneral.ShowHelp("1007");
         }
 
+
+
+        /// <summary>采购单 of this source.</summary>
+        private void query(object sender, EventArgs e)
+        {
+            _mDt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTable + " where ly=@ly order by id", new[] { new System.Data.SqlClient.SqlParameter("@ly", _strLY ?? "") }) ?? new DataTable();
+            _bindingSource.DataSource = _mDt;
+            myDataGridView1.DataSource = _bindingSource;
+        }
     }
 }

@@ -7,7 +7,7 @@ using valvalio.MyClass;
 
 using TorbeTro.SelteVia;
 using TorbeTro.MyControl;
-using ZnCfgl.Cls;
+using Configuration.Models;
 using TorbeTro;
 
 namespace IxleRen.FrmYf
@@ -25,7 +25,7 @@ namespace IxleRen.FrmYf
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton toolStripButton1;
         private System.Windows.Forms.ToolStripButton toolStripButton2;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.CheckBox checkBox1;
         private TorbeTro.MyControl.MyComboBox myComboBox1;

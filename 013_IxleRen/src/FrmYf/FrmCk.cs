@@ -7,8 +7,7 @@ using valvalio;
 using valvalio.MyClass;
 
 using ZnCfgl;
-using ZnCfgl.Cls;
-using ZnCfgl.Data;
+using Configuration.Models;
 using TorbeTro.SelteVia;
 using TorbeTro.MyControl;
 using BraraRen.MyContral;
@@ -22,7 +21,7 @@ namespace IxleRen.FrmYf
     /// </summary>
     public partial class FrmCk : Form
     {
-        private readonly ZnCfgl.Cls.Cfgl _oPublic = new Cfgl();
+        private readonly Configuration.Models.Cfgl _oPublic = new Cfgl();
         // 公用类
         private static readonly MyCommon _mycommon = new MyCommon();
         // 药房信息dt格式
@@ -56,7 +55,7 @@ namespace IxleRen.FrmYf
         private TorbeTro.MyControl.MyComboBox myComboBox3;
         private TorbeTro.MyControl.MyTextBox myTextBox1;
         private System.Windows.Forms.Label label9;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Label label12;
@@ -75,21 +74,21 @@ namespace IxleRen.FrmYf
         private TorbeTro.MyControl.MyComboBox myComboBox4;
         private TorbeTro.MyControl.MyComboBox myComboBox5;
         private System.Windows.Forms.Label label24;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private System.Windows.Forms.Label label25;
         private System.Windows.Forms.Label label26;
         private System.Windows.Forms.Label label27;
         private System.Windows.Forms.Label label28;
-        private BraraRen.MyContral.MyPanel myPanel4;
+        private TorbeTro.MyControl.MyPanel myPanel4;
         private BraraRen.MyContral.MyDataGridView myDataGridView1;
-        private BraraRen.MyContral.MyPanel myPanel5;
+        private TorbeTro.MyControl.MyPanel myPanel5;
         private System.Windows.Forms.Label label29;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         private System.Windows.Forms.CheckBox checkBox1;
         private System.Windows.Forms.TextBox textBox1;
-        private BraraRen.MyContral.MyPanel myPanel6;
+        private TorbeTro.MyControl.MyPanel myPanel6;
         private System.Windows.Forms.Label label30;
         private System.Windows.Forms.Label label31;
         private System.Windows.Forms.Label label32;
@@ -208,6 +207,13 @@ namespace IxleRen.FrmYf
         {
             // Closes without saving; any data not yet written is dropped.
             Close();
+        }
+
+
+        /// <summary>打印摆药单: prints the issue lines.</summary>
+        private void mbdulDYBYD()
+        {
+            myC1FlexGrid1.PrintGrid("摆药单");
         }
     }
 }

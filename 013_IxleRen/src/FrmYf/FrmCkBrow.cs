@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using BraraRen.MyContral;
 using WeifenLuo.WinFormsUI.Docking;
-using ZnCfgl.Cls;
 using TorbeTro.SelteVia;
 
 namespace IxleRen.FrmYf;
@@ -21,7 +20,7 @@ public partial class FrmCkBrow : DockContent
 
 	private int currentRow;
 
-	private MyPanel panelTop;
+	private TorbeTro.MyControl.MyPanel panelTop;
 
 	private TextBox txtFind;
 
@@ -29,17 +28,17 @@ public partial class FrmCkBrow : DockContent
 
 	private Label label2;
 
-	private valvalio.MyContral.MyButtonPelmenia btnFind;
+	private TorbeTro.MyControl.MyButtonPelmenia btnFind;
 
 	private SplitContainer splitContainer1;
 
 	private Label label3;
 
-	private MyPanel panel1;
+	private TorbeTro.MyControl.MyPanel panel1;
 
-	private MyPanel panel2;
+	private TorbeTro.MyControl.MyPanel panel2;
 
-	private MyPanel panel3;
+	private TorbeTro.MyControl.MyPanel panel3;
 
 	private ToolStrip toolStrip1;
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using BraraRen.MyContral;
 using WeifenLuo.WinFormsUI.Docking;
 using valvalio.MyClass;
-using ZnCfgl.Cls;
 using TorbeTro.SelteVia;
 
 namespace IxleRen.FrmYf;
@@ -31,31 +30,31 @@ public partial class FrmCkQuery : DockContent
 
 	private string strSql;
 
-	private valvalio.MyContral.MyButtonPelmenia btnQuery;
+	private TorbeTro.MyControl.MyButtonPelmenia btnQuery;
 
-	private valvalio.MyContral.MyButtonPelmenia btnClose;
+	private TorbeTro.MyControl.MyButtonPelmenia btnClose;
 
 	private TTextBoxEx txtValue;
 
 	private Label lblValue;
 
-	private MyPanel panel1;
+	private TorbeTro.MyControl.MyPanel panel1;
 
-	private valvalio.MyContral.MyButtonPelmenia btnAdd;
+	private TorbeTro.MyControl.MyButtonPelmenia btnAdd;
 
-	private valvalio.MyContral.MyButtonPelmenia btnDelete;
+	private TorbeTro.MyControl.MyButtonPelmenia btnDelete;
 
-	private valvalio.MyContral.MyButtonPelmenia btnClear;
+	private TorbeTro.MyControl.MyButtonPelmenia btnClear;
 
 	private TorbeTro.MyControl.MyComboBox cmbField;
 
-	private MyPanel panel2;
+	private TorbeTro.MyControl.MyPanel panel2;
 
 	private valvalio.MyContral.Mydatetime02 dateRange;
 
-	private valvalio.MyContral.MyButtonPelmenia btnOk;
+	private TorbeTro.MyControl.MyButtonPelmenia btnOk;
 
-	private valvalio.MyContral.MyButtonPelmenia btnCancel;
+	private TorbeTro.MyControl.MyButtonPelmenia btnCancel;
 
 	private Label label1;
 
@@ -123,4 +122,14 @@ public partial class FrmCkQuery : DockContent
 	{
 		Close();
 	}
+
+
+    /// <summary>出库查询: field like value.</summary>
+    private void RunQuery()
+    {
+    	strQuery = cmbField.Text.Trim() == "" ? "" : "[" + cmbField.Text.Trim().Replace("]", "") + "] like @v";
+    	dtQuery = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + tableName + (strQuery == "" ? "" : " where " + strQuery), new[] { new System.Data.SqlClient.SqlParameter("@v", "%" + txtValue.Text.Trim() + "%") }) ?? new DataTable();
+    	bindingSource.DataSource = dtQuery;
+    	flexResult.DataSource = bindingSource;
+    }
 }

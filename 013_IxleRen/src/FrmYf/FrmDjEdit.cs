@@ -16,11 +16,11 @@ public partial class FrmDjEdit : Form
 
 	private DataTable dtData;
 
-	private MyPanel panel1;
+	private TorbeTro.MyControl.MyPanel panel1;
 
-	private valvalio.MyContral.MyButtonPelmenia btnOk;
+	private TorbeTro.MyControl.MyButtonPelmenia btnOk;
 
-	private valvalio.MyContral.MyButtonPelmenia btnCancel;
+	private TorbeTro.MyControl.MyButtonPelmenia btnCancel;
 
 	private Label label1;
 
@@ -66,7 +66,7 @@ public partial class FrmDjEdit : Form
 
 	private TNumEditBox numEdit5;
 
-	private MyPanel panel2;
+	private TorbeTro.MyControl.MyPanel panel2;
 
 	private Label label18;
 

@@ -17,7 +17,7 @@ public partial class FrmMx : Form
 
 	private TabPage tabPage2;
 
-	private MyPanel panel1;
+	private TorbeTro.MyControl.MyPanel panel1;
 
 	private Label label1;
 

@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using BraraRen.MyContral;
 using WeifenLuo.WinFormsUI.Docking;
-using ZnCfgl.Cls;
+using Configuration.Models;
 using TorbeTro.SelteVia;
 
 namespace IxleRen.FrmYf;
@@ -57,13 +57,13 @@ public partial class FrmPd : DockContent
 
 	private TorbeTro.MyControl.MyComboBox cmbSelect2;
 
-	private MyPanel panel1;
+	private TorbeTro.MyControl.MyPanel panel1;
 
-	private MyPanel panel2;
+	private TorbeTro.MyControl.MyPanel panel2;
 
-	private valvalio.MyContral.MyButtonPelmenia button1;
+	private TorbeTro.MyControl.MyButtonPelmenia button1;
 
-	private valvalio.MyContral.MyButtonPelmenia button2;
+	private TorbeTro.MyControl.MyButtonPelmenia button2;
 
 	private DataGridView dgvMain;
 
@@ -73,21 +73,21 @@ public partial class FrmPd : DockContent
 
 	private ListBox listBox1;
 
-	private MyPanel panel3;
+	private TorbeTro.MyControl.MyPanel panel3;
 
-	private valvalio.MyContral.MyButtonPelmenia button3;
+	private TorbeTro.MyControl.MyButtonPelmenia button3;
 
-	private valvalio.MyContral.MyButtonPelmenia button4;
+	private TorbeTro.MyControl.MyButtonPelmenia button4;
 
-	private valvalio.MyContral.MyButtonPelmenia button5;
+	private TorbeTro.MyControl.MyButtonPelmenia button5;
 
-	private valvalio.MyContral.MyButtonPelmenia button6;
+	private TorbeTro.MyControl.MyButtonPelmenia button6;
 
-	private valvalio.MyContral.MyButtonPelmenia button7;
+	private TorbeTro.MyControl.MyButtonPelmenia button7;
 
 	private Label label8;
 
-	private MyPanel panel4;
+	private TorbeTro.MyControl.MyPanel panel4;
 
 	private TextBox textBox1;
 
@@ -95,17 +95,17 @@ public partial class FrmPd : DockContent
 
 	private TextBox textBox2;
 
-	private valvalio.MyContral.MyButtonPelmenia button8;
+	private TorbeTro.MyControl.MyButtonPelmenia button8;
 
 	private TorbeTro.MyControl.MyTextBox myTextBox1;
 
-	private valvalio.MyContral.MyButtonPelmenia button9;
+	private TorbeTro.MyControl.MyButtonPelmenia button9;
 
 	private SplitContainer splitContainer1;
 
-	private valvalio.MyContral.MyButtonPelmenia button10;
+	private TorbeTro.MyControl.MyButtonPelmenia button10;
 
-	private MyPanel panel5;
+	private TorbeTro.MyControl.MyPanel panel5;
 
 	private Label label10;
 

@@ -11,13 +11,13 @@ public partial class FrmPdSelect : Form
 
 	private readonly string keyName;
 
-	private valvalio.MyContral.MyButtonPelmenia btnOk;
+	private TorbeTro.MyControl.MyButtonPelmenia btnOk;
 
-	private valvalio.MyContral.MyButtonPelmenia btnCancel;
+	private TorbeTro.MyControl.MyButtonPelmenia btnCancel;
 
-	private MyPanel panel1;
+	private TorbeTro.MyControl.MyPanel panel1;
 
-	private MyPanel panel2;
+	private TorbeTro.MyControl.MyPanel panel2;
 
 	private Label label1;
 

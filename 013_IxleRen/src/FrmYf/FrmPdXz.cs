@@ -50,9 +50,9 @@ public partial class FrmPdXz : Form
 
 	private TTextBoxEx textBox5;
 
-	private valvalio.MyContral.MyButtonPelmenia btnOk;
+	private TorbeTro.MyControl.MyButtonPelmenia btnOk;
 
-	private valvalio.MyContral.MyButtonPelmenia btnCancel;
+	private TorbeTro.MyControl.MyButtonPelmenia btnCancel;
 
 	private TNumEditBox numEdit1;
 
@@ -70,13 +70,13 @@ public partial class FrmPdXz : Form
 
 	private MaskedTextBox maskedTextBox1;
 
-	private MyPanel panel1;
+	private TorbeTro.MyControl.MyPanel panel1;
 
 	private Label label14;
 
 	private TTextBoxEx textBox6;
 
-	private MyPanel panel2;
+	private TorbeTro.MyControl.MyPanel panel2;
 
 	/// <summary>
 	/// Lets the caller read back the row after the dialog closes.

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using BraraRen.MyContral;
-using ZnCfgl.Cls;
 using TorbeTro.SelteVia;
 
 namespace IxleRen.FrmYf;
@@ -34,7 +33,7 @@ public partial class FrmQl : Form
 
 	private Label label6;
 
-	private MyPanel panel1;
+	private TorbeTro.MyControl.MyPanel panel1;
 
 	private Label label7;
 
@@ -70,9 +69,9 @@ public partial class FrmQl : Form
 
 	private Label label21;
 
-	private MyPanel panel2;
+	private TorbeTro.MyControl.MyPanel panel2;
 
-	private MyPanel panel3;
+	private TorbeTro.MyControl.MyPanel panel3;
 
 	private Label label22;
 
@@ -82,23 +81,23 @@ public partial class FrmQl : Form
 
 	private Label label25;
 
-	private MyPanel panel4;
+	private TorbeTro.MyControl.MyPanel panel4;
 
 	private MyDataGridView dgvMaster;
 
-	private MyPanel panel5;
+	private TorbeTro.MyControl.MyPanel panel5;
 
 	private Label label26;
 
-	private valvalio.MyContral.MyButtonPelmenia btnOk;
+	private TorbeTro.MyControl.MyButtonPelmenia btnOk;
 
-	private valvalio.MyContral.MyButtonPelmenia btnCancel;
+	private TorbeTro.MyControl.MyButtonPelmenia btnCancel;
 
 	private CheckBox checkBox1;
 
 	private TextBox txtFind;
 
-	private MyPanel panel6;
+	private TorbeTro.MyControl.MyPanel panel6;
 
 	private MyDataGridView dgvDetail;
 
@@ -192,7 +191,7 @@ public partial class FrmQl : Form
 
 	private Label label56;
 
-	private readonly ZnCfgl.Cls.Cfgl cfgl = new ZnCfgl.Cls.Cfgl();
+	private readonly Configuration.Models.Cfgl cfgl = new Configuration.Models.Cfgl();
 
 	private readonly valvalio.MyClass.MyCommon myCommon = new valvalio.MyClass.MyCommon();
 
@@ -244,4 +243,14 @@ public partial class FrmQl : Form
 	{
 		ZnGeneral.ShowHelp("1004");
 	}
+
+
+    /// <summary>请领明细 of the current request.</summary>
+    private void LoadData()
+    {
+    	if (!(bsMaster.Current is DataRowView drv)) return;
+    	dtDetail = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from yk_qlschedule where qldh=@dh", new[] { new System.Data.SqlClient.SqlParameter("@dh", drv["qldh"].ToString()) }) ?? new DataTable();
+    	bsDetail.DataSource = dtDetail;
+    	dgvDetail.DataSource = bsDetail;
+    }
 }

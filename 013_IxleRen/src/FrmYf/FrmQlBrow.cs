@@ -12,7 +12,7 @@ public partial class FrmQlBrow : DockContent
 {
 	private DataTable dtMain;
 
-	private MyPanel panel1;
+	private TorbeTro.MyControl.MyPanel panel1;
 
 	private MyDataGridView dgvMain;
 
@@ -22,11 +22,11 @@ public partial class FrmQlBrow : DockContent
 
 	private Label label2;
 
-	private valvalio.MyContral.MyButtonPelmenia btnFind;
+	private TorbeTro.MyControl.MyButtonPelmenia btnFind;
 
-	private MyPanel panel2;
+	private TorbeTro.MyControl.MyPanel panel2;
 
-	private MyPanel panel3;
+	private TorbeTro.MyControl.MyPanel panel3;
 
 	private ToolStrip toolStrip1;
 
@@ -99,4 +99,13 @@ public partial class FrmQlBrow : DockContent
 	{
 		ZnGeneral.ShowHelp("1004");
 	}
+
+
+    /// <summary>请领单 of this business.</summary>
+    private void btnFind_Click(object sender, EventArgs e)
+    {
+    	dtMain = TorbeTro.MyDataConnection.MySql.GetDataTable("*", "y" + bizName + "_qlmain", "", "id") ?? new DataTable();
+    	bindingSource.DataSource = dtMain;
+    	dgvMain.DataSource = bindingSource;
+    }
 }

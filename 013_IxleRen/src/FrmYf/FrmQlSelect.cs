@@ -13,10 +13,10 @@ public partial class FrmQlSelect : Form
     private string _RunDh;
     private readonly string strGwid;
 
-    private BraraRen.MyContral.MyPanel myPanel1;
-    private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-    private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-    private BraraRen.MyContral.MyPanel myPanel2;
+    private TorbeTro.MyControl.MyPanel myPanel1;
+    private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+    private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+    private TorbeTro.MyControl.MyPanel myPanel2;
     private TorbeTro.MyControl.MyComboBox myComboBox1;
     private System.Windows.Forms.Label label1;
     private TorbeTro.MyControl.MyComboBox myComboBox2;

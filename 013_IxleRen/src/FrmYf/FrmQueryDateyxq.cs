@@ -4,7 +4,7 @@ using System.Windows;
 using System.Windows.Forms;
 
 using BraraRen;
-using ZnCfgl.Cls;
+using Configuration.Models;
 
 namespace IxleRen.FrmYf
 {
@@ -12,7 +12,7 @@ public partial class FrmQueryDateyxq : WeifenLuo.WinFormsUI.Docking.DockContent
 {
 #region "Private Variable"
 
-    private readonly ZnCfgl.Cls.Cfgl oCfgl = new Cfgl();
+    private readonly Configuration.Models.Cfgl oCfgl = new Cfgl();
     private readonly valvalio.MyClass.MyCommon oMyClass = new valvalio.MyClass.MyCommon();
     private readonly BindingSource bsData = new System.Windows.Forms.BindingSource();
     private DataTable dt1 = new DataTable();
@@ -21,7 +21,7 @@ public partial class FrmQueryDateyxq : WeifenLuo.WinFormsUI.Docking.DockContent
     private string strZt;
     private const string _strTableName = "query_ypxxb";
 
-    private BraraRen.MyContral.MyPanel myPanel1;
+    private TorbeTro.MyControl.MyPanel myPanel1;
     private System.Windows.Forms.RadioButton RadioAll;
     private System.Windows.Forms.RadioButton radioButton2;
     private System.Windows.Forms.RadioButton radioButton3;
@@ -108,6 +108,15 @@ public partial class FrmQueryDateyxq : WeifenLuo.WinFormsUI.Docking.DockContent
 
     #endregion
 
+
+
+    /// <summary>查询 query_ypxxb.</summary>
+    private void Search()
+    {
+        dt1 = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTableName, "", "") ?? new DataTable();
+        bsData.DataSource = dt1;
+        myC1FlexGrid1.DataSource = bsData;
+    }
 }
 
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 using BraraRen;
 
-using ZnCfgl.Cls;
+using Configuration.Models;
 
 namespace IxleRen.FrmYf
 {
@@ -14,7 +14,7 @@ public partial class FrmQuerySum : WeifenLuo.WinFormsUI.Docking.DockContent
 #region "Private Variable"
 
     private System.Data.DataTable dsmx;
-    private readonly ZnCfgl.Cls.Cfgl oCfgl = new Cfgl();
+    private readonly Configuration.Models.Cfgl oCfgl = new Cfgl();
     private readonly valvalio.MyClass.MyCommon oMyClass = new valvalio.MyClass.MyCommon();
     private readonly BindingSource bsData = new System.Windows.Forms.BindingSource();
     private readonly string strMxreporturl;
@@ -22,11 +22,11 @@ public partial class FrmQuerySum : WeifenLuo.WinFormsUI.Docking.DockContent
     private const string StrTable = "YP_YPXXB";
     private string strZt;
 
-    private BraraRen.MyContral.MyPanel myPanel1;
+    private TorbeTro.MyControl.MyPanel myPanel1;
     private BraraRen.MyContral.TTextBoxEx tTextBoxEx1;
     private System.Windows.Forms.Label label1;
-    private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-    private BraraRen.MyContral.MyPanel myPanel2;
+    private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+    private TorbeTro.MyControl.MyPanel myPanel2;
     private System.Windows.Forms.Label label2;
     private TorbeTro.MyControl.MyComboBox myComboBox1;
     private System.Windows.Forms.ToolStrip toolStrip1;

@@ -4,7 +4,7 @@ using System.Windows;
 using System.Windows.Forms;
 
 using BraraRen;
-using ZnCfgl.Cls;
+using Configuration.Models;
 
 
 namespace IxleRen.FrmYf
@@ -14,7 +14,7 @@ public partial class FrmQuerylimitsSx : WeifenLuo.WinFormsUI.Docking.DockContent
 
 #region "Private Variable"
 
-    private readonly ZnCfgl.Cls.Cfgl oCfgl = new Cfgl();
+    private readonly Configuration.Models.Cfgl oCfgl = new Cfgl();
     private readonly valvalio.MyClass.MyCommon oMyClass = new valvalio.MyClass.MyCommon();
     private readonly BindingSource bsData = new System.Windows.Forms.BindingSource();
     private DataTable dt1 = new DataTable();
@@ -23,8 +23,8 @@ public partial class FrmQuerylimitsSx : WeifenLuo.WinFormsUI.Docking.DockContent
     private string strZt;
     private const string _strTableName = "query_ypxxb";
 
-    private BraraRen.MyContral.MyPanel myPanel1;
-    private BraraRen.MyContral.MyPanel myPanel2;
+    private TorbeTro.MyControl.MyPanel myPanel1;
+    private TorbeTro.MyControl.MyPanel myPanel2;
     private System.Windows.Forms.RadioButton radioButton1;
     private System.Windows.Forms.RadioButton radioButton2;
     private System.Windows.Forms.RadioButton radioButton3;
@@ -96,6 +96,15 @@ public partial class FrmQuerylimitsSx : WeifenLuo.WinFormsUI.Docking.DockContent
 
     #endregion
 
+
+
+    /// <summary>查询 query_ypxxb.</summary>
+    private void Search()
+    {
+        dt1 = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTableName, "", "") ?? new DataTable();
+        bsData.DataSource = dt1;
+        myC1FlexGrid1.DataSource = bsData;
+    }
 }
 
 

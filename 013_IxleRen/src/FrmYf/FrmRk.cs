@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using valvalio.MyClass;
-using ZnCfgl.Cls;
+using Configuration.Models;
 
 using BraraRen;
 using BraraRen.MyContral;
@@ -57,8 +57,8 @@ public partial class FrmRk : System.Windows.Forms.Form
     private TorbeTro.MyControl.MyComboBox myComboBox4;
     private System.Windows.Forms.Label label9;
     private System.Windows.Forms.Label label10;
-    private BraraRen.MyContral.MyPanel myPanel1;
-    private BraraRen.MyContral.MyPanel myPanel2;
+    private TorbeTro.MyControl.MyPanel myPanel1;
+    private TorbeTro.MyControl.MyPanel myPanel2;
     private System.Windows.Forms.Label label11;
     private TorbeTro.MyControl.MyComboBox myComboBox5;
     private TorbeTro.MyControl.MyComboBox myComboBox6;
@@ -105,25 +105,25 @@ public partial class FrmRk : System.Windows.Forms.Form
     private System.Windows.Forms.Label label39;
     private System.Windows.Forms.RadioButton radioButton1;
     private System.Windows.Forms.RadioButton radioButton2;
-    private BraraRen.MyContral.MyPanel myPanel3;
-    private BraraRen.MyContral.MyPanel myPanel4;
+    private TorbeTro.MyControl.MyPanel myPanel3;
+    private TorbeTro.MyControl.MyPanel myPanel4;
     private System.Windows.Forms.CheckBox checkBox1;
     private System.Windows.Forms.Label label40;
     private System.Windows.Forms.Label label41;
     private System.Windows.Forms.Label label42;
     private TorbeTro.MyControl.MyTextBox myTextBox5;
     private System.Windows.Forms.TextBox textBox1;
-    private BraraRen.MyContral.MyPanel myPanel5;
+    private TorbeTro.MyControl.MyPanel myPanel5;
     private BraraRen.MyContral.MyDataGridView myDataGridView1;
-    private BraraRen.MyContral.MyPanel myPanel6;
+    private TorbeTro.MyControl.MyPanel myPanel6;
     private System.Windows.Forms.Label label43;
-    private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-    private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-    private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
+    private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+    private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+    private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
     private TorbeTro.MyControl.MyComboBox myComboBox10;
     private System.Windows.Forms.StatusStrip statusStrip1;
     private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
-    private BraraRen.MyContral.MyPanel myPanel7;
+    private TorbeTro.MyControl.MyPanel myPanel7;
     private TorbeTro.MyControl.MyDateTimePicker myDateTimePicker1;
     private TorbeTro.MyControl.MyDateTimePicker myDateTimePicker2;
     private System.Windows.Forms.Label label44;
@@ -131,7 +131,7 @@ public partial class FrmRk : System.Windows.Forms.Form
     private BraraRen.MyContral.TNumEditBox tNumEditBox9;
     private System.Windows.Forms.Label label45;
     private System.Windows.Forms.Label label46;
-    private BraraRen.MyContral.MyPanel myPanel8;
+    private TorbeTro.MyControl.MyPanel myPanel8;
     private System.Windows.Forms.Label label47;
     private System.Windows.Forms.Label label48;
     private System.Windows.Forms.Label label49;
@@ -223,5 +223,29 @@ public partial class FrmRk : System.Windows.Forms.Form
     }
 
     #endregion
+
+
+    /// <summary>药品编码: the catalogue to pick the receipt's drug from.</summary>
+    private void Fungypbm()
+    {
+        DtRkyp = TorbeTro.MyDataConnection.MySql.GetDataTable("*", "yp_ypxxb", "", "id") ?? new DataTable();
+        bsArrange.DataSource = DtRkyp;
+        myC1FlexGrid1.DataSource = bsArrange;
+    }
+
+    /// <summary>保存: the receipt head (Y{gwid}_RKMAIN) by its state.</summary>
+    private void btnSave_Click(object sender, EventArgs e)
+    {
+        try
+        {
+            if (dr.RowState == DataRowState.Detached) { TorbeTro.MyDataConnection.RunSqlCommon.RunDataAdd(dr); dr.Table.Rows.Add(dr); }
+            else TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(dr);
+            DialogResult = DialogResult.OK;
+        }
+        catch (Exception ex)
+        {
+            TorbeTro.SelteVia.ZnGeneral.JbMess(ex.Message);
+        }
+    }
 }
 }

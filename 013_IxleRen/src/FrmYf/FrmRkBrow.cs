@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Forms;
 using valvalio.MyClass;
 using BraraRen;
-using ZnCfgl.Cls;
 
 namespace IxleRen.FrmYf
 {
@@ -26,14 +25,14 @@ public partial class FrmRkBrow : WeifenLuo.WinFormsUI.Docking.DockContent
     private readonly BindingSource bsData = new System.Windows.Forms.BindingSource();
     private readonly BindingSource bsData1 = new System.Windows.Forms.BindingSource();
 
-    private BraraRen.MyContral.MyPanel myPanel1;
+    private TorbeTro.MyControl.MyPanel myPanel1;
     private System.Windows.Forms.TextBox textBox1;
     private System.Windows.Forms.Label label1;
-    private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+    private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
     private System.Windows.Forms.SplitContainer splitContainer1;
     private System.Windows.Forms.Label label2;
-    private BraraRen.MyContral.MyPanel myPanel2;
-    private BraraRen.MyContral.MyPanel myPanel3;
+    private TorbeTro.MyControl.MyPanel myPanel2;
+    private TorbeTro.MyControl.MyPanel myPanel3;
     private System.Windows.Forms.ToolStrip toolStrip1;
     private System.Windows.Forms.ToolStripButton toolStripButton1;
     private System.Windows.Forms.ToolStripButton toolStripButton2;

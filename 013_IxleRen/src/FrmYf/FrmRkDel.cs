@@ -13,7 +13,7 @@ namespace IxleRen.FrmYf
         private System.Windows.Forms.Label label1;
         private BraraRen.MyContral.TTextBoxEx tTextBoxEx1;
         private System.Windows.Forms.Button button1;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private System.Windows.Forms.Button button2;
         private System.ComponentModel.IContainer components = null;
 

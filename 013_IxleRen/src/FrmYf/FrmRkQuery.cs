@@ -17,7 +17,7 @@ namespace IxleRen.FrmYf
         readonly string _strYplx;
         private System.Data.DataTable _rkdmxTable;
         private System.Data.DataTable _dverifyTable;
-        readonly ZnCfgl.Cls.Cfgl cfgl = new ZnCfgl.Cls.Cfgl();
+        readonly Configuration.Models.Cfgl cfgl = new Configuration.Models.Cfgl();
         /// <summary>
         /// Fixed table name used by this query screen; it does not depend on the type code passed
         /// in.
@@ -28,21 +28,21 @@ namespace IxleRen.FrmYf
         readonly string strCallFrmSokeBH = "";
         readonly valvalio.MyClass.MyCommon _myCommon = new valvalio.MyClass.MyCommon();
         private readonly BindingSource bsRkb = new BindingSource();
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private System.Windows.Forms.Label label1;
         private TorbeTro.MyControl.MyComboBox myComboBox1;
         private valvalio.MyContral.Mydatetime02 mydatetime021;
         private BraraRen.MyContral.TTextBoxEx tTextBoxEx1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia6;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia5;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia6;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.TextBox textBox1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia7;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia7;
         private TorbeTro.MyControl.MyC1FlexGrid myC1FlexGrid1;
         private System.Windows.Forms.ComboBox comboBox1;
         private IContainer components = null;
@@ -77,6 +77,15 @@ namespace IxleRen.FrmYf
         private void btnOut_Click(object sender, EventArgs e)
         {
             this.Close();
+        }
+
+
+        /// <summary>入库查询 by drug name.</summary>
+        private void btnOk_Fun()
+        {
+            _rkdmxTable = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTableName + " where ypmc like @v", new[] { new SqlParameter("@v", "%" + tTextBoxEx1.Text.Trim() + "%") }) ?? new DataTable();
+            bsRkb.DataSource = _rkdmxTable;
+            myC1FlexGrid1.DataSource = bsRkb;
         }
     }
 }

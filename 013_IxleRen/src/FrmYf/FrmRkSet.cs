@@ -16,11 +16,11 @@ public partial class FrmRkSet : Form
     public decimal decSz;
     public decimal decHz;
 
-    private BraraRen.MyContral.MyPanel myPanel1;
-    private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-    private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+    private TorbeTro.MyControl.MyPanel myPanel1;
+    private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+    private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
     private System.Windows.Forms.NumericUpDown numericUpDown1;
-    private BraraRen.MyContral.MyPanel myPanel2;
+    private TorbeTro.MyControl.MyPanel myPanel2;
     private System.Windows.Forms.Label label1;
     private System.Windows.Forms.Label label2;
     private System.Windows.Forms.Label label3;

@@ -23,9 +23,9 @@ public partial class FrmStorageEdit : Form
     private BraraRen.MyContral.TNumEditBox tNumEditBox3;
     private System.Windows.Forms.Label label6;
     private System.Windows.Forms.Label label7;
-    private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-    private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-    private BraraRen.MyContral.MyPanel myPanel1;
+    private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+    private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+    private TorbeTro.MyControl.MyPanel myPanel1;
     private System.Windows.Forms.Label label8;
     private System.Windows.Forms.Label label9;
     private BraraRen.MyContral.TNumEditBox tNumEditBox4;
@@ -38,7 +38,7 @@ public partial class FrmStorageEdit : Form
     private System.Windows.Forms.Label label13;
     private System.Windows.Forms.Label label14;
     private System.Windows.Forms.Label label15;
-    private BraraRen.MyContral.MyPanel myPanel2;
+    private TorbeTro.MyControl.MyPanel myPanel2;
     private System.Windows.Forms.Label label16;
     private System.Windows.Forms.Label label17;
     private BraraRen.MyContral.TNumEditBox tNumEditBox8;

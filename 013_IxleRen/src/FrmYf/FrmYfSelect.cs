@@ -22,17 +22,17 @@ public partial class FrmYfSelect : Form
 
 	private int selectedIndex;
 
-	private MyPanel panel1;
+	private TorbeTro.MyControl.MyPanel panel1;
 
-	private valvalio.MyContral.MyButtonPelmenia btnOk;
+	private TorbeTro.MyControl.MyButtonPelmenia btnOk;
 
-	private valvalio.MyContral.MyButtonPelmenia btnCancel;
+	private TorbeTro.MyControl.MyButtonPelmenia btnCancel;
 
 	private TorbeTro.MyControl.MyComboBox cmbSelect1;
 
 	private Label label1;
 
-	private MyPanel panel2;
+	private TorbeTro.MyControl.MyPanel panel2;
 
 	private TorbeTro.MyControl.MyComboBox cmbSelect2;
 

@@ -23,18 +23,18 @@ namespace IxleRen.FrmYf
         string _strTableName = "yp_kctjb";
         string _strwhere;
         readonly string _strBz = "";
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
         private valvalio.MyContral.Mydatetime02 mydatetime021;
         private TorbeTro.MyControl.MyComboBox myComboBox1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.TextBox textBox1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia5;
         private TorbeTro.MyControl.MyC1FlexGrid myC1FlexGrid1;
         private IContainer components = null;
                

@@ -18,9 +18,9 @@ namespace IxleRen.FrmYf
         string _strHelp;
         readonly string _strYblxbm;
         private readonly BindingSource bsYpxxb = new BindingSource();
-        private readonly ZnCfgl.Cls.Cfgl cfgl = new ZnCfgl.Cls.Cfgl();
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private readonly Configuration.Models.Cfgl cfgl = new Configuration.Models.Cfgl();
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private System.Windows.Forms.Label label1;
         private BraraRen.MyContral.TTextBoxEx tTextBoxEx1;
         private TorbeTro.MyControl.MyC1FlexGrid myC1FlexGrid1;
@@ -41,7 +41,7 @@ namespace IxleRen.FrmYf
         private TorbeTro.MyControl.ButtonFrame buttonFrame6;
         private System.Windows.Forms.ToolStripButton toolStripButton3;
         private System.Windows.Forms.ToolStripButton toolStripButton4;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
         private IContainer components = null;
 
         /// <summary>
@@ -94,6 +94,24 @@ namespace IxleRen.FrmYf
         {
             // Passes 1 to QueryData on every toolbar query.
             QueryData(1);
+        }
+
+
+        /// <summary>调价: the price column (零售价 lsj, 会员价 hyj) of the current drug from the entered price.</summary>
+        private void AdjustPrice(string strCol)
+        {
+            if (!(bsYpxxb.Current is DataRowView drv) || !decimal.TryParse(tTextBoxEx1.Text, out decimal d)) return;
+            string col = strCol == "零售价" ? "lsj" : "hyj";
+            drv[col] = d;
+            TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(drv.Row);
+        }
+
+        /// <summary>Drugs to adjust.</summary>
+        private void QueryData(int i)
+        {
+            ypjgData = TorbeTro.MyDataConnection.MySql.GetDataTable("*", StrTable, "", "id") ?? new DataTable();
+            bsYpxxb.DataSource = ypjgData;
+            myC1FlexGrid1.DataSource = bsYpxxb;
         }
     }
 }

@@ -1,4 +1,3 @@
-using ZnCfgl.Cls;
 using TorbeTro.SelteVia;
 using valvalio.MyClass;
 namespace IxleRen.YkClass

@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
-using ObleNor.Frm;
 using valvalio.MyClass;
 using valvalio.MyContral;
 namespace IxleRen.YkClass
@@ -14,6 +13,63 @@ namespace IxleRen.YkClass
 		{
 			ZnGeneral.JbMess("需要先在药品基本信息表中：\r\n\r\n设置抗菌药类别、抗菌分级管理、DDD值、DDD单位。");
 		}
+
+
+	    /// <summary>Whether the operator may edit drug prices (sy_set item 允许修改药品价格 = 1).</summary>
+	    public static bool GetEditYpjg()
+	    {
+	    	return CfPublic.GetSqlCfg("允许修改药品价格") == "1";
+	    }
+
+	    /// <summary>Fills the empty dept/doctor (ks, ys) of the bound rows with the operator's dept.</summary>
+	    public static void UpdateKsys(BindingSource bs)
+	    {
+	    	if (!(bs.DataSource is System.Data.DataTable dt) || !dt.Columns.Contains("ks")) return;
+	    	foreach (System.Data.DataRow dr in dt.Rows)
+	    		if (dr.RowState != System.Data.DataRowState.Deleted && dr["ks"].ToString() == "") dr["ks"] = ZnPublicClass.StrKs;
+	    }
+
+	    /// <summary>Colours a row by its state: priced (hj), charged (sj), dispensed (fy).</summary>
+	    public static void RowPrePaint_hj_sj_fy(DataGridView dgv, DataGridViewRowPrePaintEventArgs e)
+	    {
+	    	if (!(dgv.Rows[e.RowIndex].DataBoundItem is System.Data.DataRowView drv)) return;
+	    	string s = drv.Row.Table.Columns.Contains("zt") ? drv["zt"].ToString() : "";
+	    	dgv.Rows[e.RowIndex].DefaultCellStyle.ForeColor = s == "发药" ? System.Drawing.Color.Gray : s == "收费" ? System.Drawing.Color.Blue : System.Drawing.Color.Black;
+	    }
+
+	    /// <summary>Paints the row in color when the cell strCol holds strValue (bBack: back colour, else fore colour).</summary>
+	    public static void GetRowColor(DataGridView dgv, string strCol, string strValue, System.Drawing.Color color, DataGridViewRowPrePaintEventArgs e, bool bBack)
+	    {
+	    	if (e.RowIndex < 0 || !dgv.Columns.Contains(strCol) || !string.Equals(dgv.Rows[e.RowIndex].Cells[strCol].Value?.ToString(), strValue, System.StringComparison.OrdinalIgnoreCase)) return;
+	    	if (bBack) dgv.Rows[e.RowIndex].DefaultCellStyle.BackColor = color; else dgv.Rows[e.RowIndex].DefaultCellStyle.ForeColor = color;
+	    }
+
+	    /// <summary>Adds a row (column, value pairs) to dt and to its table; the error text, "" when saved.</summary>
+	    public static string AddRow(System.Data.DataTable dt, string strErr, params object[] colVals)
+	    {
+	    	if (strErr != "") return strErr;
+	    	try
+	    	{
+	    		System.Data.DataRow dr = dt.NewRow();
+	    		for (int i = 0; i < colVals.Length; i += 2) dr[(string)colVals[i]] = colVals[i + 1] ?? System.DBNull.Value;
+	    		TorbeTro.MyDataConnection.RunSqlCommon.RunDataAdd(dr);
+	    		dt.Rows.Add(dr);
+	    		return "";
+	    	}
+	    	catch (System.Exception ex)
+	    	{
+	    		return ex.Message;
+	    	}
+	    }
+
+	    /// <summary>Copies the grid's current row, cell by cell after the id, into the controls.</summary>
+	    public static void RowToControls(DataGridView dgv, params Control[] ctls)
+	    {
+	    	if (dgv.CurrentRow == null) return;
+	    	int k = 0;
+	    	foreach (DataGridViewCell c in dgv.CurrentRow.Cells)
+	    		if (dgv.Columns[c.ColumnIndex].Name.ToLower() != "id" && k < ctls.Length) ctls[k++].Text = c.Value?.ToString();
+	    }
 	}
 	public class ZnYySound
 	{

@@ -49,5 +49,25 @@ namespace TorbeTro.FrmSys
 		{
             base.Close ();
 		}
+		void FrmUserBrow_Load(object sender,EventArgs e)
+		{
+			_strUserType=TorbeTro.SelteVia.ZnPublicClass.StrUsLx;
+			_dtUser=TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from "+_strTableName+" order by yhdm");
+			_bindingSource.DataSource=_dtUser;
+			flexGrid.DataSource=_bindingSource;
+		}
+		void tsbAdd_Click(object sender,EventArgs e)
+		{
+			using (FrmUserEdit f=new FrmUserEdit(_dtUser.NewRow(),_dtUser,_strUserType)) f.ShowDialog(this);
+		}
+		void tsbEdit_Click(object sender,EventArgs e)
+		{
+			DataRow dr=flexGrid.MySelRowEvent();
+			if (dr!=null) using (FrmUserEdit f=new FrmUserEdit(dr,_dtUser,_strUserType)) f.ShowDialog(this);
+		}
+		void tsbDel_Click(object sender,EventArgs e)
+		{
+			if (flexGrid.MyDeleteBeforeTrue(1)) flexGrid.MyDeleteDtRow();
+		}
 	}
 }

@@ -42,6 +42,16 @@ namespace TorbeTro.FrmSys
 				myTextBox1.Enabled=false;
 			}
 		}
+		void FrmUserEdit_Load(object sender,EventArgs e)
+		{
+			TorbeTro.ZnForm.ZnControl.MyShowText(myPanel1,_row);
+		}
+		void tsbSave_Click(object sender,EventArgs e)
+		{
+			TorbeTro.ZnForm.ZnControl.MyUpdText(myPanel1,_row);
+			TorbeTro.ZnForm.ZnControl.MySaveRow(_row,_row.RowState==DataRowState.Detached?"NEW":"UPD");
+			Close();
+		}
 		void tsbClose_Click(object sender,EventArgs e)
 		{
 			Close();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Windows.Forms;
@@ -79,6 +80,19 @@ namespace TorbeTro.MyControl
         private void TextQuery_Changed(object sender, EventArgs e)
         {
             DoQuery(sender, e);
+        }
+
+        /// <summary>Filters the grid's rows to those whose chosen field (全部: every field) contains the text.</summary>
+        private void DoQuery(object sender, EventArgs e)
+        {
+            BindingSource bs = _c1FlexGrid == null ? null : _c1FlexGrid.DataSource as BindingSource;
+            System.Data.DataTable dt = bs == null ? null : bs.DataSource as System.Data.DataTable;
+            if (dt == null) return;
+            if (MyDictFiels != null && MyCombox.SelectedIndex > 0) _strField = new[] { MyDictFiels.Keys.ElementAt(MyCombox.SelectedIndex - 1) };
+            else if (MyDictFiels != null) _strField = MyDictFiels.Keys.ToArray();
+            else _strField = dt.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName).ToArray();
+            _strFilter = TextQuery.Text;
+            SelteVia.ZnGeneral.BsQueryAll(_strFilter, _strField, bs);
         }
 
         #endregion 基本方法

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Diagnostics;
 using System.Windows.Forms;
 using TorbeTro.SelteVia;
@@ -84,6 +85,58 @@ namespace TorbeTro.MyControl
         public MyTreeViewEx()
         {
             InitializeComponent();
+        }
+
+        private string Bm { get { return _strBmMc == null ? "BM" : _strBmMc[0]; } }
+        private string Mc { get { return _strBmMc == null ? "MC" : _strBmMc[1]; } }
+
+        /// <summary>Builds the tree from DtTreeDict: a node hangs under the node whose code begins its code.</summary>
+        public void MyGetTree()
+        {
+            MyTree.Nodes.Clear();
+            if (_dictTable == null) return;
+            _tableName = _dictTable.TableName;
+            foreach (DataRow dr in _dictTable.Select("", Bm))
+            {
+                string bm = dr[Bm].ToString();
+                TreeNode p = null;
+                for (int i = bm.Length - 1; i > 0 && p == null; i--) p = MyTree.Nodes.Find(bm.Substring(0, i), true).FirstOrDefault();
+                (p == null ? MyTree.Nodes : p.Nodes).Add(new TreeNode(bm + " " + dr[Mc]) { Name = bm, Tag = dr });
+            }
+            MyTree.ExpandAll();
+        }
+
+        /// <summary>The row of the selected node, or null.</summary>
+        public DataRow MySelRow()
+        {
+            return MyTree.SelectedNode == null ? null : (DataRow)MyTree.SelectedNode.Tag;
+        }
+
+        private void TreeEdit(DataRow dr, TreeNode parent)
+        {
+            using (ZnForm.FrmTreeViewEdit f = new ZnForm.FrmTreeViewEdit(dr, _tableName, Bm, Mc, parent == null ? "" : parent.Name, parent == null ? 1 : parent.Level + 2))
+                if (f.ShowDialog(this) == DialogResult.OK) MyGetTree();
+        }
+
+        //新增: a node under the selected one
+        private void TreeAdd_Click(object sender, System.EventArgs e)
+        {
+            if (_dictTable != null) TreeEdit(_dictTable.NewRow(), MyTree.SelectedNode);
+        }
+
+        private void TreeEdit_Click(object sender, System.EventArgs e)
+        {
+            if (MySelRow() != null) TreeEdit(MySelRow(), MyTree.SelectedNode.Parent);
+        }
+
+        private void TreeDel_Click(object sender, System.EventArgs e)
+        {
+            DataRow dr = MySelRow();
+            if (dr == null || MyTree.SelectedNode.Nodes.Count > 0 || !ZnGeneral.JbMess("确定要删除 " + MyTree.SelectedNode.Text + " 吗？", "yesno")) return;
+            MyDataConnection.RunSqlCommon.RunDataDel(dr);
+            dr.Delete();
+            _dictTable.AcceptChanges();
+            MyGetTree();
         }
     }
 }

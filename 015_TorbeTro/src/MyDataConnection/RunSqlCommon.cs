@@ -88,7 +88,7 @@ namespace TorbeTro.MyDataConnection
             foreach (DataColumn dc in dr.Table.Columns)
             {
                 if (bKeyId && IsKey(dc)) { key = dc; continue; }
-                if (dr.IsNull(dc) && dc.ReadOnly) continue;
+                if (dr.IsNull(dc) && dc.ReadOnly || dc.ColumnMapping == MappingType.Hidden) continue;
                 names.Add("[" + dc.ColumnName + "]");
                 parms.Add(Parm(dc, dr[dc]));
             }
@@ -115,6 +115,7 @@ namespace TorbeTro.MyDataConnection
             foreach (DataColumn dc in dr.Table.Columns)
             {
                 if (IsKey(dc)) { key = dc; continue; }
+                if (dc.ColumnMapping == MappingType.Hidden) continue;
                 sets.Add("[" + dc.ColumnName + "]=@p" + dc.Ordinal);
                 parms.Add(Parm(dc, dr[dc]));
             }

@@ -13,11 +13,11 @@ namespace TorbeTro.SelteVia
             return Run(Encoding.UTF8.GetBytes(str ?? ""), true);
         }
 
-        /// <summary>The plain text; a value that is not DES text comes back unchanged.</summary>
+        /// <summary>The plain text; a value that is not DES text gives "".</summary>
         public static string DecryptDes(this string str)
         {
             try { return Run(Convert.FromBase64String(str ?? ""), false); }
-            catch (Exception) { return str; }
+            catch (Exception) { return ""; }
         }
 
         private static string Run(byte[] b, bool bEncrypt)

@@ -114,6 +114,41 @@ namespace TorbeTro.ZnDataBare
             this._iFile = ZnGeneral.GetValueInt(ZnGeneral.IniRead("tempconfig.ini", "backupfile"));
         }
 
+        /// <summary>BACKUP DATABASE into the folder, named after the database and the time; the file written.</summary>
+        public string BackupDataBase(string strPath)
+        {
+            this.currentFile = strPath.TrimEnd('\\') + "\\" + this.databaseName + "_" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".bak";
+            this.RunMaster("BACKUP DATABASE [" + this.databaseName + "] TO DISK=@f WITH INIT", this.currentFile);
+            return this.currentFile;
+        }
+
+        /// <summary>RESTORE DATABASE from the backup file.</summary>
+        public void RestoreDataBase(string strFile)
+        {
+            this.RunMaster("RESTORE DATABASE [" + this.databaseName + "] FROM DISK=@f WITH REPLACE", strFile);
+        }
+
+        public void SaveBackupSettings()
+        {
+            ZnGeneral.IniWrite("tempconfig.ini", "backup", this._filepath);
+            ZnGeneral.IniWrite("tempconfig.ini", "backuptime", this._iTime.ToString());
+            ZnGeneral.IniWrite("tempconfig.ini", "backupfile", this._iFile.ToString());
+        }
+
+        /// <summary>Runs the statement on the server's master database with the file as @f.</summary>
+        private void RunMaster(string strSql, string strFile)
+        {
+            if (_con == null) _con = new SqlConnection(string.Format("Data Source={0};Initial Catalog=master;User ID={1};Password={2}", this.serverName, this.userName, this.password));
+            using (SqlCommand cmd = new SqlCommand(strSql, _con))
+            {
+                cmd.Parameters.AddWithValue("@f", strFile);
+                cmd.CommandTimeout = 0;
+                _con.Open();
+                try { cmd.ExecuteNonQuery(); }
+                finally { _con.Close(); }
+            }
+        }
+
         static DataBr()
         {
             obvozo.Startup();

@@ -62,6 +62,34 @@ namespace TorbeTro.ZnDataBare
 
         private System.ComponentModel.IContainer components = null;
 
+        private void FrmBackup_Load(object sender, EventArgs e)
+        {
+            label4.Text = _backupPath = _dataBr._filepath;
+            numericUpDown1.Value = Math.Min(_dataBr._iTime, 720);
+            numericUpDown2.Value = Math.Min(_dataBr._iFile, 999);
+        }
+
+        private void BtnPath_Click(object sender, EventArgs e)
+        {
+            folderBrowserDialog1.SelectedPath = _backupPath;
+            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK) label4.Text = _backupPath = folderBrowserDialog1.SelectedPath;
+        }
+
+        private void BtnBackup_Click(object sender, EventArgs e)
+        {
+            try { SelteVia.ZnGeneral.JbMess("备份成功：" + _dataBr.BackupDataBase(_backupPath)); }
+            catch (Exception ex) { SelteVia.ZnGeneral.JbMess("备份失败：" + ex.Message); }
+        }
+
+        private void BtnSave_Click(object sender, EventArgs e)
+        {
+            _dataBr._filepath = _backupPath;
+            _dataBr._iTime = (int)numericUpDown1.Value;
+            _dataBr._iFile = (int)numericUpDown2.Value;
+            _dataBr.SaveBackupSettings();
+            SelteVia.ZnGeneral.JbMess("保存成功！");
+        }
+
         private void BtnExit_Click(object sender, EventArgs e)
         {
             // Only closes the form; this handler does nothing else.

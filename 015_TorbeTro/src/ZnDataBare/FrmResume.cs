@@ -44,6 +44,18 @@ namespace TorbeTro.ZnDataBare
             InitializeComponent();
         }
 
+        private void BtnFile_Click(object sender, EventArgs e)
+        {
+            if (openFileDialog1.ShowDialog() == DialogResult.OK) label4.Text = openFileDialog1.FileName;
+        }
+
+        private void BtnResume_Click(object sender, EventArgs e)
+        {
+            if (label4.Text.Length == 0 || !SelteVia.ZnGeneral.JbMess("确定用 " + label4.Text + " 恢复数据库吗？", "yesno")) return;
+            try { _dataBr.RestoreDataBase(label4.Text); SelteVia.ZnGeneral.JbMess("恢复成功！"); }
+            catch (Exception ex) { SelteVia.ZnGeneral.JbMess("恢复失败：" + ex.Message); }
+        }
+
         private void BtnExit_Click(object sender, EventArgs e)
         {
             // Only closes the form; this handler does nothing else.

@@ -130,7 +130,7 @@ namespace TorbeTro.ZnForm
         //显示所有记录
         private void ButShowAll(string strSql)
         {
-            ZnControl.MyFillDictTypeToC1FlexGrid(myC1FlexGrid1, _dict, _bs, strSql, null, null, null);
+            _dict = ZnControl.MyFillDictTypeToC1FlexGrid(myC1FlexGrid1, _dict, _bs, strSql, null, null, null);
         }
 
         //查询
@@ -139,7 +139,7 @@ namespace TorbeTro.ZnForm
             string strSql = ZnSql.GetQueryStrSql(strTableName, strWhere, strLx);
             // The fill receives _dict and _bs, so the new row added later comes from the same
             // table the grid shows.
-            ZnControl.MyFillDictTypeToC1FlexGrid(myC1FlexGrid1, _dict, _bs, strSql, strLx, null, null);
+            _dict = ZnControl.MyFillDictTypeToC1FlexGrid(myC1FlexGrid1, _dict, _bs, strSql, strLx, null, null);
             // Highlights the DICT_JGSJ column in red after every fill.
             myC1FlexGrid1.ColorSelectRowC("DICT_JGSJ", "红");
             //条件查询条件未查到记录,默认按 职序 or 职 显示

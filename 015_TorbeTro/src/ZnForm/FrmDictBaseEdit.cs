@@ -50,12 +50,15 @@ namespace TorbeTro.ZnForm
         {
             // Puts the cursor in the first input box when the dialog opens.
             myTextBox1.Focus();
+            ZnControl.MyShowText(myPanel1, _dr);
         }
 
         //ok,修改数据
         private void ButOk_Click(object sender, EventArgs e)
         {
-            // OK only closes the form; no row values are written here.
+            ZnControl.MyUpdText(myPanel1, _dr);
+            ZnControl.MySaveRow(_dr, _updIf);
+            ZnDataBase.dbDictClass.ClearnCache(_tableName);
             Close();
         }
 

@@ -61,6 +61,43 @@ namespace TorbeTro.ZnForm
             DoMouseClick(sender, e);
         }
 
+        private void FrmGdzcBrow_Load(object sender, EventArgs e)
+        {
+            myTreeViewEx1.DtTreeDict = _dt1 = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strLb, "", "BM");
+            myTreeViewEx1.MyGetTree();
+            _dt = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strMain, "", "BM");
+            _bs.DataSource = _dt;
+            MyC1GridClass.GetC1FlexGrid(myC1FlexGrid1, _bs, _strMain);
+        }
+
+        private void MyTree_MouseClick(object sender, MouseEventArgs e)
+        {
+            DoMouseClick(sender, e);
+        }
+
+        /// <summary>A category clicked in the tree shows its assets and those of its subcategories.</summary>
+        private void DoMouseClick(object sender, MouseEventArgs e)
+        {
+            TreeNode n = myTreeViewEx1.MyTree.GetNodeAt(e.Location);
+            if (n == null) return;
+            myTreeViewEx1.MyTree.SelectedNode = n;
+            _bs.Filter = "LBBM like '" + n.Name.Replace("'", "''") + "%'";
+        }
+
+        private void ButAdd_Click(object sender, EventArgs e)
+        {
+            DataRow dr = _dt.NewRow();
+            if (myTreeViewEx1.MySelRow() != null) dr["LBBM"] = myTreeViewEx1.MySelRow()["BM"];
+            dr["GZRQ"] = DateTime.Today;
+            using (FrmGdzcEdit f = new FrmGdzcEdit(dr, "NEW")) f.ShowDialog(this);
+        }
+
+        private void ButUpd_Click(object sender, EventArgs e)
+        {
+            DataRow dr = myC1FlexGrid1.MySelRowEvent();
+            if (dr != null) using (FrmGdzcEdit f = new FrmGdzcEdit(dr, "UPD")) f.ShowDialog(this);
+        }
+
         #endregion 初始化操作
     }
 }

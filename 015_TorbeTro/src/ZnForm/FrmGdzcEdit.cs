@@ -82,6 +82,19 @@ namespace TorbeTro.ZnForm
         {
             // Starts input at this box rather than the first one.
             myTextBox4.Focus();
+            ProcessRecord(0);
+        }
+
+        /// <summary>0: shows the row's values again; 1: takes the entries (codes from the name) and saves the row.</summary>
+        private void ProcessRecord(int iLx)
+        {
+            if (iLx == 0) { ZnControl.MyShowText(myPanel1, _dr); return; }
+            string[] pw = ZnGeneral.StrToWbPy(ref _dtTemp, myTextBox4.Text);
+            if (myTextBox2.Text.Length == 0) myTextBox2.Text = pw[0];
+            if (myTextBox3.Text.Length == 0) myTextBox3.Text = pw[1];
+            ZnControl.MyUpdText(myPanel1, _dr);
+            ZnControl.MySaveRow(_dr, _iUpd);
+            Close();
         }
 
         //刷新记录

@@ -36,6 +36,19 @@ namespace TorbeTro.ZnForm
             this.UnLockScrean();
         }
 
+        /// <summary>The operator's login password unlocks the screen.</summary>
+        private void UnLockScrean()
+        {
+            if (!new valvalio.MyClass.MyCommon().CheckCzyPass(txtPass.Text))
+            {
+                ZnGeneral.JbMess("密码错误！");
+                txtPass.SelectAll();
+                return;
+            }
+            blnLock = true;
+            Close();
+        }
+
         private void FrmLock_Activated(object sender, EventArgs e)
         {
             // Setting TopMost on every activation keeps the lock screen above other windows each

@@ -36,6 +36,24 @@ namespace TorbeTro.ZnForm
             this.InitializeComponent();
         }
 
+        private void FrmPyWbBrow_Load(object sender, EventArgs e)
+        {
+            DtTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", StrTableName, "", "PY");
+            myBinding.DataSource = DtTable;
+            TorbeTro.SelteVia.MyC1GridClass.GetC1FlexGrid(my_Grd, myBinding, StrTableName);
+        }
+
+        private void NewToolStripButton_Click(object sender, EventArgs e)
+        {
+            using (FrmPyWbEdit f = new FrmPyWbEdit("NEW", DtTable.NewRow(), DtTable)) f.ShowDialog(this);
+        }
+
+        private void EditToolStripButton_Click(object sender, EventArgs e)
+        {
+            DataRow dr = my_Grd.MySelRowEvent();
+            if (dr != null) using (FrmPyWbEdit f = new FrmPyWbEdit("UPD", dr, DtTable)) f.ShowDialog(this);
+        }
+
         private void ClosetoolStripButton_Click(object sender, System.EventArgs e)
         {
             this.Close();

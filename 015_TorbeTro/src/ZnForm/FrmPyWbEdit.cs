@@ -40,6 +40,13 @@ namespace TorbeTro.ZnForm
             this.InitializeComponent();
         }
 
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            ZnControl.MyUpdText(panel2, Dr);
+            ZnControl.MySaveRow(Dr, TypeForm);
+            Close();
+        }
+
         private void btnCancel_Click(object sender, EventArgs e)
         {
             this.Close();

@@ -29,6 +29,14 @@ namespace TorbeTro.ZnForm
             this.InitializeComponent();
         }
 
+        /// <summary>The log entries of the chosen dates.</summary>
+        private void Fun_Search()
+        {
+            dtTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTable, TorbeTro.SelteVia.ZnGeneral.GetQzrq(DateTime, "RQ", false), "RQ");
+            myBinding.DataSource = dtTable;
+            TorbeTro.SelteVia.MyC1GridClass.GetC1FlexGrid(my_Grd, myBinding, _strTable);
+        }
+
         private void btnSearch_Click(object sender, EventArgs e)
         {
             this.Fun_Search();

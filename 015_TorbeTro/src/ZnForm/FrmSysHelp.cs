@@ -77,5 +77,37 @@ namespace TorbeTro.ZnForm
             this.InitializeComponent();
         }
         #endregion
+
+        /// <summary>Lists the help topics (TypeHelp "F": those of the menu); HELP.XML is the page shown first.</summary>
+        private void FrmSysHelp_Load(object sender, EventArgs e)
+        {
+            DtTable = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + StrTable + (TypeHelp == "F" ? " where MC=@mc" : "") + " order by BM",
+                new[] { new System.Data.SqlClient.SqlParameter("@mc", (object)菜单名称 ?? "") });
+            if (System.IO.File.Exists(StrXmlPath)) c1Editor1.LoadXml(StrXmlPath);
+            if (DtTable == null) return;
+            foreach (DataRow dr in DtTable.Rows) treeView1.Nodes.Add(new TreeNode(dr["BM"] + " " + dr["MC"]) { Tag = dr });
+            if (treeView1.Nodes.Count > 0) treeView1.SelectedNode = treeView1.Nodes[0];
+        }
+
+        private void TreeView1_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            Dr = (DataRow)e.Node.Tag;
+            toolStripLabel1.Text = Dr["MC"].ToString();
+            if (!c1Editor1.LoadXml(Dr["NR"].ToString(), null)) c1Editor1.Text = Dr["NR"].ToString();
+        }
+
+        private void Mode_CheckedChanged(object sender, EventArgs e)
+        {
+            c1Editor1.Mode = radioButton2.Checked ? EditorMode.Design : radioButton3.Checked ? EditorMode.Source : EditorMode.Preview;
+        }
+
+        /// <summary>Writes the page shown back to its topic.</summary>
+        private void BtnSave_Click(object sender, EventArgs e)
+        {
+            if (Dr == null) return;
+            Dr["NR"] = c1Editor1.Document.OuterXml;
+            TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(Dr);
+            ZnGeneral.JbMess("保存成功！");
+        }
     }
 }

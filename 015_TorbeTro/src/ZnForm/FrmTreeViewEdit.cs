@@ -55,6 +55,15 @@ namespace TorbeTro.ZnForm
             InitializeComponent();
         }
 
+        /// <summary>Saves the node: a new code is taken under the parent's code.</summary>
+        private void BtnOk_Click(object sender, EventArgs e)
+        {
+            if (!myTextBox1.Text.StartsWith(_strParentBm ?? "")) myTextBox1.Text = _strParentBm + myTextBox1.Text;
+            ZnControl.MyUpdText(myPanel1, _drRow);
+            ZnControl.MySaveRow(_drRow, _drRow.RowState == DataRowState.Detached ? "NEW" : "UPD");
+            DialogResult = DialogResult.OK;
+        }
+
         private void BtnExit_Click(object sender, EventArgs e)
         {
             Close();

@@ -78,5 +78,28 @@ public partial class ReportBrowseForm : DockContent
 	{
 		Close();
 	}
+
+	/// <summary>The infectious-disease report cards.</summary>
+	private void LoadData()
+	{
+		dataTable = reportService.GetTable("");
+		bindingSource.DataSource = dataTable;
+		dataGridView.DataSource = bindingSource;
+	}
+
+	private void EditRow(object sender, EventArgs e)
+	{
+		DataRow dr = sender == btnAdd || bindingSource.Current == null ? null : ((DataRowView)bindingSource.Current).Row;
+		if (dr == null && sender != btnAdd) return;
+		new FrmSqCrbbgkEdit(dataTable, dr, dr == null ? "新增" : "修改").ShowDialog();
+		LoadData();
+	}
+
+	/// <summary>新增 / 修改 / 删除.</summary>
+	private void ActionButton_Click(object sender, EventArgs e)
+	{
+		if (sender != btnDelete) EditRow(sender, e);
+		else if (bindingSource.Current != null && TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除当前记录吗？", "yesno")) { reportService.Delete((int)((DataRowView)bindingSource.Current)["id"]); LoadData(); }
+	}
 }
 }

@@ -256,6 +256,17 @@ namespace Registration.Forms {
         private void Panel_MouseWheel(object sender, MouseEventArgs e) {
             base.Refresh();
         }
+
+        private void LoadRecord(object sender, EventArgs e) {
+            ZendaDex.FrmSQ.SqBind.Show(this, this._dataRow);
+        }
+
+        /// <summary>Writes the report card (new when no row was given).</summary>
+        private void SaveData() {
+            ZendaDex.FrmSQ.SqBind.Fill(this, this._report, this._dataRow);
+            if (this._dataRow == null) this._reportService.Add(this._report); else this._reportService.Update(this._report);
+            this.DialogResult = DialogResult.OK;
+        }
     }
 }
 
@@ -645,6 +656,33 @@ namespace ZendaDex.Frm {
         private void ExitButton_Click(object sender, EventArgs e) {
             this.Close();
         }
+
+        /// <summary>A module button (儿童管理 / 妇女管理) on the toolbar; it opens the module's own window for this person.</summary>
+        private void LoadModule(string name) {
+            ToolStripButton b = new ToolStripButton(name);
+            b.Click += (s, e) => {
+                if (name.Trim() == "儿童管理") new FrmRtglBrow(this._dataTable, this._drMain, this._mode).ShowDialog();
+                else new ZendaDex.FnbjForms.FrmFnglBrow(this._dataTable, this._drMain, this._drMain["sq_jtbh"].ToString()).ShowDialog();
+            };
+            this.toolStrip1.Items.Insert(this.toolStrip1.Items.IndexOf(this.toolStripSeparator6), b);
+        }
+
+        /// <summary>The person's screens, docked in this window.</summary>
+        private void ToolButton_Click(object sender, EventArgs e) {
+            DockContent f = null;
+            if (sender == this.toolStripButton1) f = new ZendaDex.EditForms.YmjzBrowser();
+            else if (sender == this.toolStripButton2) f = new ZendaDex.Frm3Rtgl.FrmSqRtsfjl0Brow(this._dataTable, this._drMain, this._mode);
+            else if (sender == this.toolStripButton3) f = new ZendaDex.Frm3Rtgl.FrmSqRtsfjl1Brow(this._dataTable, this._drMain, this._mode);
+            else if (sender == this.toolStripButton4) f = new ZendaDex.Frm3Rtgl.FrmSqRtsfjl3Brow(this._dataTable, this._drMain, this._mode);
+            else if (sender == this.toolStripButton5) f = new ZendaDex.FnbjForms.Fncqsf1BrowseForm(this._dataTable, this._drMain, this._mode);
+            else if (sender == this.toolStripButton6) f = new ZendaDex.FnbjForms.FunctionBrowseForm(this._dataTable, this._drMain, this._mode);
+            else if (sender == this.toolStripButton7) f = new ZendaDex.FnbjForms.FrmSqFnfmjlBrow(this._dataTable, this._drMain, this._mode);
+            else if (sender == this.toolStripButton8) f = new ZendaDex.FnbjForms.FrmSqFnchfsBrow(this._dataTable, this._drMain, this._mode);
+            else if (sender == this.toolStripButton9) f = new ZendaDex.Tnb.FrmGxyBrow(null, this._drMain, "sq_mbsfgxy");
+            else if (sender == this.toolStripButton10) f = new ZendaDex.Tnb.TnbBrowser("tnb", "糖尿病");
+            else if (sender == this.toolStripButton11) f = new ZendaDex.InspectionForms.InspectionListForm();
+            if (f != null) f.Show(this.dockPanel1);
+        }
     }
 }
 
@@ -697,6 +735,22 @@ namespace ZendaDex.Frm3Rtgl {
 
         private void ExitButton_Click(object sender, EventArgs e) {
             this.Close();
+        }
+
+        /// <summary>The child's screens, docked in this window (建档 and 计划免疫 as dialogs).</summary>
+        private void ToolButton_Click(object sender, EventArgs e) {
+            string w = ZendaDex.FrmSQ.SqBind.Where("sq_sfdm", this._dataRow["sq_sfdm"]);
+            if (sender == this.toolStripButton1) {
+                DataTable t = new ZendaDex.Logic.RouteProgressService().GetTable(w);
+                new FrmSqRtjdEdit(t, t.Rows.Count > 0 ? t.Rows[0] : null, this._mode, this._instance).Show(this.dockPanel1);
+            }
+            else if (sender == this.toolStripButton2) new FrmSqRtsfjl0Brow(this._dataTable, this._dataRow, this._mode).Show(this.dockPanel1);
+            else if (sender == this.toolStripButton3) new FrmSqRtsfjl1Brow(this._dataTable, this._dataRow, this._mode).Show(this.dockPanel1);
+            else if (sender == this.toolStripButton4) new FrmSqRtsfjl3Brow(this._dataTable, this._dataRow, this._mode).Show(this.dockPanel1);
+            else if (sender == this.toolStripButton5) {
+                DataTable t = new ZendaDex.Logic.JtgrkmyjzbLogic().GetTable(w);
+                new ZendaDex.EditForms.JtgrkmyjzbEditForm(t, t.Rows.Count > 0 ? t.Rows[0] : null, this._mode).ShowDialog();
+            }
         }
     }
 }

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 using valvalio.MyClass;
-using TorbeTro.MyFuncVar;
 namespace ZendaDex.Class
 {
     public class DataLine

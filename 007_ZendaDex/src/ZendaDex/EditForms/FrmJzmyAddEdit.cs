@@ -48,6 +48,28 @@ namespace ZendaDex.EditForms
             _strArg6 = strArg6; _strState = strState; _Tb = tb; _row = row; _TbItem = tbItem; _strArg5 = strArg5;
             InitializeComponent();
         }
+
+        /// <summary>The vaccines of the list to choose from; the row's values when editing.</summary>
+        private void LoadRecord(object sender, System.EventArgs e)
+        {
+            comboBox1.DataSource = _TbItem;
+            comboBox1.DisplayMember = "ymqc";
+            ZendaDex.FrmSQ.SqBind.Show(this, _row);
+        }
+
+        /// <summary>Writes the dose of the child whose 身份代码 came in (new when no row was given).</summary>
+        private void SaveButton_Click(object sender, System.EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Fill(this, _model, _row);
+            _model.sq_sfdm = _strArg5;
+            if (_row == null) _bll.Add(_model); else _bll.Update(_model);
+            DialogResult = DialogResult.OK;
+        }
+
+        private void CloseButton_Click(object sender, System.EventArgs e)
+        {
+            Close();
+        }
         #endregion
     }
 }

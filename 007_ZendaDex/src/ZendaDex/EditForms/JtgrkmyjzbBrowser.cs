@@ -56,5 +56,28 @@ namespace ZendaDex.EditForms
         }
 
         #endregion
+
+        /// <summary>The vaccination cards.</summary>
+        private void RefreshData()
+        {
+            _dtList = _bllSetinfo.GetTable("");
+            _bs.DataSource = _dtList;
+            Gv.DataSource = _bs;
+        }
+
+        private void EditCurrentRow(object sender, EventArgs e)
+        {
+            System.Data.DataRow dr = sender == toolStripButton1 || _bs.Current == null ? null : ((System.Data.DataRowView)_bs.Current).Row;
+            if (dr == null && sender != toolStripButton1) return;
+            new JtgrkmyjzbEditForm(_dtList, dr, dr == null ? "新增" : "修改").ShowDialog();
+            RefreshData();
+        }
+
+        /// <summary>新增 / 修改 / 删除 of the toolbar.</summary>
+        private void ActionButton_Click(object sender, EventArgs e)
+        {
+            if (sender != toolStripButton3) EditCurrentRow(sender, e);
+            else if (_bs.Current != null && TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除当前记录吗？", "yesno")) { _bllSetinfo.Delete((int)((System.Data.DataRowView)_bs.Current)["id"]); RefreshData(); }
+        }
     }
 }

@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using valvalio.MyClass;
 using TorbeTro;
-using TorbeTro.Frm;
-using TorbeTro.Frmfunction;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
 using ZendaDex.DALFactory;
@@ -85,7 +83,7 @@ namespace ZendaDex.EditForms
         private System.Windows.Forms.Label label11;
         private TorbeTro.MyControl.MyDateTimePicker dateTimePicker1;
         private TorbeTro.MyControl.MyButtonPelmenia button3;
-        private RowMergeView rowMergeView1;
+        private BraraRen.MyContral.RowMergeView rowMergeView1;
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.Button button4;
         private TorbeTro.MyControl.MyPanel panel2;
@@ -162,6 +160,39 @@ namespace ZendaDex.EditForms
 
         #endregion
 
+        private void LoadRecord(object sender, System.EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Show(panel2, _currentRow);
+            LoadDetail();
+        }
+
+        /// <summary>The doses of the card (by its 身份代码).</summary>
+        private void LoadDetail()
+        {
+            _detailTable = _detailLogic.GetTable(ZendaDex.FrmSQ.SqBind.Where("sq_sfdm", _currentRow == null ? "" : _currentRow["sq_sfdm"]));
+            _detailBinding.DataSource = _detailTable;
+            rowMergeView1.DataSource = _detailBinding;
+        }
+
+        /// <summary>Writes the card (new when opened without a row; it then stays open for its doses).</summary>
+        private void SaveButton_Click(object sender, System.EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Fill(panel2, _profile, _currentRow);
+            if (_currentRow != null) { _profileLogic.Update(_profile); DialogResult = System.Windows.Forms.DialogResult.OK; return; }
+            int id = _profileLogic.Add(_profile);
+            _currentRow = _profileLogic.GetTable("id=" + id).Rows[0];
+        }
+
+        /// <summary>新增 / 修改 / 删除 / 刷新 of the doses; 全部接种 adds a dose from the vaccine list.</summary>
+        private void DetailButton_Click(object sender, System.EventArgs e)
+        {
+            if (_currentRow == null) { ZnGeneral.JbMess("请先保存接种卡！"); return; }
+            System.Data.DataRow dr = _detailBinding.Current == null ? null : ((System.Data.DataRowView)_detailBinding.Current).Row;
+            if (sender == button5 || sender == button6 && dr != null) new JtgrkmyjzbEditor(sender == button5 ? null : dr, _detailTable, _currentRow).ShowDialog();
+            else if (sender == button7 && dr != null && ZnGeneral.JbMess("确定删除当前记录吗？", "yesno")) _detailLogic.Delete((int)dr["id"]);
+            else if (sender == button9) new FrmJzmyAddEdit("新增", _detailTable, null, new ZendaDex.Logic.JtgrkmyymbLogic().GetTable(""), _currentRow["sq_sfdm"].ToString(), "").ShowDialog();
+            LoadDetail();
+        }
         #endregion
     }
 }

@@ -89,6 +89,20 @@ namespace ZendaDex.EditForms
         {
             dtJzsj.Focus();
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Show(this, _row);
+        }
+
+        /// <summary>Writes the dose of the card's child (new when no row was given).</summary>
+        private void SaveButton_Click(object sender, EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Fill(this, _model, _row);
+            _model.sq_sfdm = _parentRow["sq_sfdm"].ToString();
+            if (_row == null) _bll.Add(_model); else _bll.Update(_model);
+            DialogResult = DialogResult.OK;
+        }
         #endregion
     }
 }

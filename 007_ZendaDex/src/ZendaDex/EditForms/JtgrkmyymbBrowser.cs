@@ -20,7 +20,7 @@ namespace ZendaDex.EditForms
         private TorbeTro.MyControl.MyComboBox coboCxlx;
         private SplitContainer splitContainer1;
         private TextBox txtCxnr;
-        private RowMergeView dgSqJtgrkmyymb;
+        private BraraRen.MyContral.RowMergeView dgSqJtgrkmyymb;
         private readonly valvalio.MyClass.MyCommon _myCommon = new valvalio.MyClass.MyCommon();
         private readonly ZendaDex.Logic.JtgrkmyymbLogic _bll = new ZendaDex.Logic.JtgrkmyymbLogic();
         private readonly BindingSource _bs = new BindingSource();
@@ -57,5 +57,29 @@ namespace ZendaDex.EditForms
         }
 
         #endregion
+
+        /// <summary>The vaccine list, filtered by the query text on the chosen column (疫苗名称 / 疫苗代码).</summary>
+        private void Search()
+        {
+            string s = txtCxnr.Text.Trim().Replace("'", "''");
+            _dtList = _bll.GetTable(s == "" ? "" : (coboCxlx.SelectedIndex == 1 ? "ymjc" : "ymqc") + " like '%" + s + "%'");
+            _bs.DataSource = _dtList;
+            dgSqJtgrkmyymb.DataSource = _bs;
+        }
+
+        private void EditCurrentRow(object sender, EventArgs e)
+        {
+            DataRow dr = sender == button1 || _bs.Current == null ? null : ((DataRowView)_bs.Current).Row;
+            if (dr == null && sender != button1) return;
+            new JtgrkmyymbEditor(_dtList, dr, dr == null ? "新增" : "修改").ShowDialog();
+            Search();
+        }
+
+        /// <summary>新增 / 修改 / 删除 of the vaccine list.</summary>
+        private void ActionButton_Click(object sender, EventArgs e)
+        {
+            if (sender != button3) EditCurrentRow(sender, e);
+            else if (_bs.Current != null && TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除当前记录吗？", "yesno")) { _bll.Delete((int)((DataRowView)_bs.Current)["id"]); Search(); }
+        }
     }
 }

@@ -94,6 +94,19 @@ namespace ZendaDex.EditForms
         {
             coboQjlb.Focus();
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Show(this, _row);
+        }
+
+        /// <summary>Writes the vaccine (new when no row was given).</summary>
+        private void SaveButton_Click(object sender, EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Fill(this, _model, _row);
+            if (_row == null) _bll.Add(_model); else _bll.Update(_model);
+            DialogResult = DialogResult.OK;
+        }
         #endregion
     }
 }

@@ -18,7 +18,7 @@ namespace ZendaDex.EditForms
         private TorbeTro.MyControl.MyButtonPelmenia button1;
         private SplitContainer splitContainer1;
         private BraraRen.MyContral.MyDataGridView dgYmjz;
-        private RowMergeView gvYmjz;
+        private BraraRen.MyContral.RowMergeView gvYmjz;
         private TorbeTro.MyControl.MyButtonPelmenia button2;
         private TorbeTro.MyControl.MyButtonPelmenia button3;
         private TorbeTro.MyControl.MyButtonPelmenia button4;
@@ -75,6 +75,35 @@ namespace ZendaDex.EditForms
         /// </summary>
         private void txtQuery_Changed(object sender, EventArgs e)
         {
+            Query(sender, e);
+        }
+
+        /// <summary>The vaccination cards by name or 身份代码 (runs on every keystroke), then the doses of the current card.</summary>
+        private void Query(object sender, EventArgs e)
+        {
+            string s = txtQuery.Text.Trim().Replace("'", "''");
+            _dtMain = _bll.GetTable(s == "" ? "" : (radioButton1.Checked ? "rtxm" : "sq_sfdm") + " like '%" + s + "%'");
+            _bllSet.DataSource = _dtMain;
+            dgYmjz.DataSource = _bllSet;
+            dgYmjz_CellClick(dgYmjz, null);
+        }
+
+        /// <summary>The doses of the current card: all, given (已接种), not given (未接种) or due by today (应种).</summary>
+        private void dgYmjz_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            _currentRow = _bllSet.Current == null ? null : ((DataRowView)_bllSet.Current).Row;
+            string w = ZendaDex.FrmSQ.SqBind.Where("sq_sfdm", _currentRow == null ? "" : _currentRow["sq_sfdm"]);
+            if (radioButton4.Checked) w += " and isjz=1";
+            else if (radioButton5.Checked) w += " and (isjz=0 or isjz is null)";
+            else if (radioButton6.Checked) w += " and (isjz=0 or isjz is null) and yzrq<='" + DateTime.Today.ToString("yyyy-MM-dd") + "'";
+            _dtDetail = new ZendaDex.Logic.JtgrkmymxbLogic().GetTable(w);
+            _bllYm.DataSource = _dtDetail;
+            gvYmjz.DataSource = _bllYm;
+        }
+
+        private void OpenCard_Click(object sender, EventArgs e)
+        {
+            if (_currentRow != null) new JtgrkmyjzbEditForm(_dtMain, _currentRow, "修改").ShowDialog();
             Query(sender, e);
         }
     }

@@ -15,10 +15,10 @@ namespace ZendaDex.FnbjForms
     {
         private void InitializeComponent()
         {
-            this.panel1 = new TorbeTro.MyControl.MyPanel(); this.myDataGridView1 = new BraraRen.MyContral.MyDataGridView(); this.toolStrip1 = new System.Windows.Forms.ToolStrip(); this.btnNewRecord = new System.Windows.Forms.ToolStripButton();
-            this.btnAlter = new System.Windows.Forms.ToolStripButton(); this.btnDelete = new System.Windows.Forms.ToolStripButton(); this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator(); this.tsbSet = new System.Windows.Forms.ToolStripDropDownButton();
-            this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem(); this.toolStripMenuItem6 = new System.Windows.Forms.ToolStripMenuItem(); this.tsbClose = new System.Windows.Forms.ToolStripDropDownButton(); this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator(); this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem(); this.btnOutput = new System.Windows.Forms.ToolStripButton();
+            this.panel1 = new TorbeTro.MyControl.MyPanel(); this.myDataGridView1 = new BraraRen.MyContral.MyDataGridView(); this.toolStrip1 = new ToolStrip(); this.btnNewRecord = new ToolStripButton();
+            this.btnAlter = new ToolStripButton(); this.btnDelete = new ToolStripButton(); this.toolStripSeparator4 = new ToolStripSeparator(); this.tsbSet = new ToolStripDropDownButton();
+            this.toolStripMenuItem4 = new ToolStripMenuItem(); this.toolStripMenuItem6 = new ToolStripMenuItem(); this.tsbClose = new ToolStripDropDownButton(); this.toolStripMenuItem7 = new ToolStripMenuItem();
+            this.toolStripSeparator5 = new ToolStripSeparator(); this.toolStripMenuItem2 = new ToolStripMenuItem(); this.btnOutput = new ToolStripButton();
             this.SuspendLayout();
             this.tsbSet.DropDownItems.AddRange(new ToolStripItem[] { this.toolStripMenuItem4, this.toolStripMenuItem6, this.toolStripMenuItem7, this.toolStripMenuItem2 });
             this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.btnNewRecord, this.btnAlter, this.btnDelete, this.btnOutput, this.toolStripSeparator4, this.tsbSet, this.toolStripSeparator5, this.tsbClose });

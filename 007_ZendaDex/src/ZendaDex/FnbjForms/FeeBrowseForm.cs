@@ -68,5 +68,38 @@ namespace ZendaDex.FnbjForms
         {
             Close();
         }
+
+        /// <summary>The person's records (by 身份代码 of the master row).</summary>
+        private void LoadData()
+        {
+            myDataTable = myBll.GetTable(FrmSQ.SqBind.Where("sq_sfdm", myMasterRow["sq_sfdm"]));
+            myDataGridView1.DataSource = myDataTable;
+        }
+
+        private DataRow CurrentRow()
+        {
+            return myDataGridView1.CurrentRow == null ? null : ((DataRowView)myDataGridView1.CurrentRow.DataBoundItem).Row;
+        }
+
+        private void EditRow(DataRow dr)
+        {
+            new FrmSQ.FnfcfzEditForm(myDataTable, dr, myRzxh, myMasterRow, "妇女分期保健").ShowDialog();
+            LoadData();
+        }
+
+        private void btnNew_Click(object sender, EventArgs e)
+        {
+            EditRow(null);
+        }
+
+        private void btnAlter_Click(object sender, EventArgs e)
+        {
+            if (CurrentRow() != null) EditRow(CurrentRow());
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            if (CurrentRow() != null && ZnGeneral.JbMess("确定删除当前记录吗？", "yesno")) { myBll.Delete((int)CurrentRow()["id"]); LoadData(); }
+        }
     }
 }

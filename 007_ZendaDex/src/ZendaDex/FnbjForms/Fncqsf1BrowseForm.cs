@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using valvalio.MyClass;
 using TorbeTro;
-using TorbeTro.Frmfunction;
 using TorbeTro.SelteVia;
 using ZendaDex.Logic;
 
@@ -82,5 +81,27 @@ namespace ZendaDex.FnbjForms
         }
 
         #endregion
+
+        /// <summary>The first prenatal visits of the person (by 身份代码).</summary>
+        private void LoadData()
+        {
+            _dataTable = _logic.GetTable(ZendaDex.FrmSQ.SqBind.Where("sq_sfdm", _parentRow["sq_sfdm"]));
+            _bindingSource.DataSource = _dataTable;
+            dataGridView1.DataSource = _bindingSource;
+        }
+
+        private void OpenRecord(object sender, System.EventArgs e)
+        {
+            System.Data.DataRow dr = sender == toolStripButton1 || _bindingSource.Current == null ? null : ((System.Data.DataRowView)_bindingSource.Current).Row;
+            new FrmSqFncqsf1Edit(dr == null ? "新增" : "修改", _parentRow, dr, _mode, _dataTable).ShowDialog();
+            LoadData();
+        }
+
+        /// <summary>新增 / 修改 / 删除 of the toolbar.</summary>
+        private void ActionButton_Click(object sender, System.EventArgs e)
+        {
+            if (sender != toolStripButton3) { if (sender == toolStripButton1 || _bindingSource.Current != null) OpenRecord(sender, e); }
+            else if (_bindingSource.Current != null && ZnGeneral.JbMess("确定删除当前记录吗？", "yesno")) { _logic.Delete((int)((System.Data.DataRowView)_bindingSource.Current)["id"]); LoadData(); }
+        }
     }
 }

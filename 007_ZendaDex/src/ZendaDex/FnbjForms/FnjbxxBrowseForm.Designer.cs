@@ -13,15 +13,15 @@ namespace ZendaDex.FnbjForms
     {
         private void InitializeComponent()
         {
-            this.panel1 = new TorbeTro.MyControl.MyPanel(); this.dataGridView1 = new BraraRen.MyContral.MyDataGridView(); this.toolStrip1 = new System.Windows.Forms.ToolStrip(); this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton2 = new System.Windows.Forms.ToolStripButton(); this.toolStripButton3 = new System.Windows.Forms.ToolStripButton(); this.toolStripDropDownButton1 = new System.Windows.Forms.ToolStripDropDownButton(); this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem(); this.toolStripButton4 = new System.Windows.Forms.ToolStripButton(); this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator(); this.statusStrip1 = new System.Windows.Forms.StatusStrip();
-            this.statusLabel1 = new System.Windows.Forms.ToolStripStatusLabel(); this.splitContainer1 = new System.Windows.Forms.SplitContainer(); this.splitContainer2 = new System.Windows.Forms.SplitContainer(); this.panel2 = new TorbeTro.MyControl.MyPanel();
-            this.panel3 = new TorbeTro.MyControl.MyPanel(); this.panel4 = new TorbeTro.MyControl.MyPanel(); this.button1 = new System.Windows.Forms.Button(); this.label1 = new System.Windows.Forms.Label();
-            this.textBox1 = new System.Windows.Forms.TextBox(); this.button2 = new System.Windows.Forms.Button(); this.button3 = new System.Windows.Forms.Button(); this.label2 = new System.Windows.Forms.Label();
-            this.numericUpDown1 = new valvalio.MyContral.MyNumericUpDown(); this.numericUpDown2 = new valvalio.MyContral.MyNumericUpDown(); this.label3 = new System.Windows.Forms.Label(); this.panel5 = new TorbeTro.MyControl.MyPanel();
-            this.label4 = new System.Windows.Forms.Label(); this.comboBox1 = new TorbeTro.MyControl.MyComboBox(); this.label5 = new System.Windows.Forms.Label(); this.label6 = new System.Windows.Forms.Label();
-            this.toolStripDropDownButton2 = new System.Windows.Forms.ToolStripDropDownButton(); this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem(); this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator(); this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
+            this.panel1 = new TorbeTro.MyControl.MyPanel(); this.dataGridView1 = new BraraRen.MyContral.MyDataGridView(); this.toolStrip1 = new ToolStrip(); this.toolStripButton1 = new ToolStripButton();
+            this.toolStripButton2 = new ToolStripButton(); this.toolStripButton3 = new ToolStripButton(); this.toolStripDropDownButton1 = new ToolStripDropDownButton(); this.toolStripMenuItem1 = new ToolStripMenuItem();
+            this.toolStripMenuItem2 = new ToolStripMenuItem(); this.toolStripButton4 = new ToolStripButton(); this.toolStripSeparator1 = new ToolStripSeparator(); this.statusStrip1 = new StatusStrip();
+            this.statusLabel1 = new ToolStripStatusLabel(); this.splitContainer1 = new SplitContainer(); this.splitContainer2 = new SplitContainer(); this.panel2 = new TorbeTro.MyControl.MyPanel();
+            this.panel3 = new TorbeTro.MyControl.MyPanel(); this.panel4 = new TorbeTro.MyControl.MyPanel(); this.button1 = new Button(); this.label1 = new Label();
+            this.textBox1 = new TextBox(); this.button2 = new Button(); this.button3 = new Button(); this.label2 = new Label();
+            this.numericUpDown1 = new valvalio.MyContral.MyNumericUpDown(); this.numericUpDown2 = new valvalio.MyContral.MyNumericUpDown(); this.label3 = new Label(); this.panel5 = new TorbeTro.MyControl.MyPanel();
+            this.label4 = new Label(); this.comboBox1 = new TorbeTro.MyControl.MyComboBox(); this.label5 = new Label(); this.label6 = new Label();
+            this.toolStripDropDownButton2 = new ToolStripDropDownButton(); this.toolStripMenuItem3 = new ToolStripMenuItem(); this.toolStripSeparator2 = new ToolStripSeparator(); this.toolStripMenuItem4 = new ToolStripMenuItem();
             this.SuspendLayout();
             this.toolStripDropDownButton1.DropDownItems.AddRange(new ToolStripItem[] { this.toolStripMenuItem1, this.toolStripSeparator1, this.toolStripMenuItem2 });
             this.toolStripDropDownButton2.DropDownItems.AddRange(new ToolStripItem[] { this.toolStripMenuItem3, this.toolStripSeparator2, this.toolStripMenuItem4 });
@@ -55,7 +55,7 @@ namespace ZendaDex.FnbjForms
             this.toolStrip1.Dock = DockStyle.Top;
             this.panel2.Dock = DockStyle.Top; this.panel2.Height = 70;
             this.dataGridView1.Dock = DockStyle.Fill;
-            this.statusStrip1.Dock = DockStyle.Bottom; this.statusStrip1.Height = ottom;
+            this.statusStrip1.Dock = DockStyle.Bottom;
             this.toolStripButton1.Click += new System.EventHandler(this.ActionButton_Click);
             this.toolStripButton2.Click += new System.EventHandler(this.ActionButton_Click);
             this.toolStripButton3.Click += new System.EventHandler(this.ActionButton_Click);
@@ -63,6 +63,7 @@ namespace ZendaDex.FnbjForms
             this.button1.Click += new System.EventHandler(this.QueryButton_Click);
             this.button2.Click += new System.EventHandler(this.QueryButton_Click);
             this.button3.Click += new System.EventHandler(this.QueryButton_Click);
+            this.Load += new System.EventHandler(this.QueryButton_Click);
             this.dataGridView1.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.OnGridCellMouseDoubleClick);
             this.Controls.AddRange(new Control[] { this.panel1, this.toolStrip1, this.statusStrip1 });
             this.ClientSize = new Size(900, 560);

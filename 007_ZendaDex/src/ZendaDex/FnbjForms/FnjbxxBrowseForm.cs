@@ -5,7 +5,6 @@ using valvalio.MyClass;
 using TorbeTro;
 using TorbeTro.SelteVia;
 using ZendaDex.Logic;
-using ZendaDex.Frmfunction;
 
 #pragma warning disable 1591
 
@@ -88,5 +87,30 @@ namespace ZendaDex.FnbjForms
         }
 
         #endregion
+
+        /// <summary>查询 lists the women's basic information by name (全部: every row; 清除 empties the box).</summary>
+        private void QueryButton_Click(object sender, System.EventArgs e)
+        {
+            if (sender != button1) textBox1.Text = "";
+            _dataTable = _infoService.GetTable(textBox1.Text.Trim() == "" ? "" : "sq_xm like '%" + textBox1.Text.Trim().Replace("'", "''") + "%'");
+            _bindingSource.DataSource = _dataTable;
+            dataGridView1.DataSource = _bindingSource;
+            statusLabel1.Text = "共 " + _dataTable.Rows.Count + " 条";
+        }
+
+        /// <summary>Opens the editor of the current row (新增: a new one) docked beside this list.</summary>
+        private void OpenRecord(object sender, System.EventArgs e)
+        {
+            System.Data.DataRow dr = sender == toolStripButton1 || _bindingSource.Current == null ? null : ((System.Data.DataRowView)_bindingSource.Current).Row;
+            if (dr == null && sender != toolStripButton1) return;
+            InfoEditForm f = new InfoEditForm(dr == null ? "新增" : "修改", dr, _dataTable, this);
+            if (DockPanel != null) f.Show(DockPanel); else f.Show();
+        }
+
+        private void ActionButton_Click(object sender, System.EventArgs e)
+        {
+            if (sender != toolStripButton3) OpenRecord(sender, e);
+            else if (_bindingSource.Current != null && ZnGeneral.JbMess("确定删除当前记录吗？", "yesno")) { _infoService.Delete((int)((System.Data.DataRowView)_bindingSource.Current)["id"]); QueryButton_Click(button1, e); }
+        }
     }
 }

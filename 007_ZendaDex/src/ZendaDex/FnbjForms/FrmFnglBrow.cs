@@ -5,10 +5,7 @@ using System.Windows.Forms;
 using System.Resources;
 using TorbeTro.SelteVia;
 using C1.Win.C1FlexGrid;
-using TorbeTro.AuthorityUse;
 using TorbeTro.MyControl;
-using TorbeTro.MySql.MySqlClass;
-using TorbeTro.MyClass;
 using ZendaDex.FrmSQ;
 using ZendaDex.Logic;
 
@@ -68,6 +65,20 @@ namespace ZendaDex.FnbjForms
             this.Close();
         }
         #endregion
+
+        /// <summary>The woman's screens, docked in this window (基本信息 and 出生医学证明 list every woman / certificate).</summary>
+        private void ToolButton_Click(object sender, EventArgs e)
+        {
+            WeifenLuo.WinFormsUI.Docking.DockContent f = null;
+            if (sender == toolStripButton1) f = new FnjbxxBrowseForm();
+            else if (sender == toolStripButton2) f = new Fncqsf1BrowseForm(dtbl_sqjtgrbtjb, dr_sq, str_jtbh);
+            else if (sender == toolStripButton3) f = new FunctionBrowseForm(dtbl_sqjtgrbtjb, dr_sq, str_jtbh);
+            else if (sender == toolStripButton4) f = new FrmSqFnfmjlBrow(dtbl_sqjtgrbtjb, dr_sq, str_jtbh);
+            else if (sender == toolStripButton5) f = new FrmSqFnchfsBrow(dtbl_sqjtgrbtjb, dr_sq, str_jtbh);
+            else if (sender == toolStripButton6) f = new SearchBrowseForm();
+            else if (sender == toolStripButton7) f = new FeeBrowseForm(dtbl_sqjtgrbtjb, dr_sq, str_jtbh);
+            if (f != null) f.Show(dockPanel1);
+        }
 
     }     
 

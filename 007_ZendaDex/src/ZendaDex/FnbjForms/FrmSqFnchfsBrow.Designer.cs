@@ -15,11 +15,11 @@ namespace ZendaDex.FnbjForms
     {
         private void InitializeComponent()
         {
-            this.panel1 = new TorbeTro.MyControl.MyPanel(); this.myDataGridView1 = new BraraRen.MyContral.MyDataGridView(); this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem(); this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem(); this.toolStrip1 = new System.Windows.Forms.ToolStrip(); this.btnNewRecord = new System.Windows.Forms.ToolStripButton(); this.btnAlter = new System.Windows.Forms.ToolStripButton();
-            this.btnDelete = new System.Windows.Forms.ToolStripButton(); this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator(); this.tsbSet = new System.Windows.Forms.ToolStripDropDownButton(); this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem(); this.tsbClose = new System.Windows.Forms.ToolStripDropDownButton(); this.toolStripMenuItem5 = new System.Windows.Forms.ToolStripMenuItem(); this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripMenuItem(); this.btnOutput = new System.Windows.Forms.ToolStripButton();
+            this.panel1 = new TorbeTro.MyControl.MyPanel(); this.myDataGridView1 = new BraraRen.MyContral.MyDataGridView(); this.toolStripMenuItem1 = new ToolStripMenuItem(); this.toolStripSeparator6 = new ToolStripSeparator();
+            this.toolStripMenuItem2 = new ToolStripMenuItem(); this.toolStrip1 = new ToolStrip(); this.btnNewRecord = new ToolStripButton(); this.btnAlter = new ToolStripButton();
+            this.btnDelete = new ToolStripButton(); this.toolStripSeparator4 = new ToolStripSeparator(); this.tsbSet = new ToolStripDropDownButton(); this.toolStripMenuItem3 = new ToolStripMenuItem();
+            this.toolStripMenuItem4 = new ToolStripMenuItem(); this.tsbClose = new ToolStripDropDownButton(); this.toolStripMenuItem5 = new ToolStripMenuItem(); this.toolStripSeparator5 = new ToolStripSeparator();
+            this.toolStripMenuItem7 = new ToolStripMenuItem(); this.btnOutput = new ToolStripButton();
             this.SuspendLayout();
             this.tsbSet.DropDownItems.AddRange(new ToolStripItem[] { this.toolStripMenuItem1, this.toolStripMenuItem2, this.toolStripSeparator6, this.toolStripMenuItem3, this.toolStripMenuItem4, this.toolStripSeparator4, this.toolStripMenuItem5, this.toolStripMenuItem7 });
             this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.btnNewRecord, this.btnAlter, this.btnDelete, this.btnOutput, this.tsbSet, this.toolStripSeparator5, this.tsbClose });

@@ -27,7 +27,7 @@ namespace ZendaDex.FnbjForms
             this.label10 = new Label(); this.cb_Zzrq = new TorbeTro.MyControl.MyComboBox(); this.label9 = new Label(); this.label12 = new Label();
             this.td1 = new TorbeTro.MyControl.MyDateTimePicker(); this.cb_O = new TorbeTro.MyControl.MyComboBox(); this.label13 = new Label(); this.cb_Zt = new TorbeTro.MyControl.MyComboBox();
             this.label14 = new Label(); this.cb_BzzXh = new TorbeTro.MyControl.MyComboBox(); this.label15 = new Label(); this.label26 = new Label();
-            this.td2 = new TorbeTro.MyControl.MyDateTimePicker(); this.btnOk = new System.Windows.Forms.Button(); this.btnAgain = new System.Windows.Forms.Button(); this.cb_Lx = new TorbeTro.MyControl.MyComboBox();
+            this.td2 = new TorbeTro.MyControl.MyDateTimePicker(); this.btnOk = new Button(); this.btnAgain = new Button(); this.cb_Lx = new TorbeTro.MyControl.MyComboBox();
             this.label25 = new Label();
             this.SuspendLayout();
             this.btnOk.Text = "保存"; this.btnAgain.Text = "保存并新增"; this.btnClose.Text = "关闭"; this.btnSet.Text = "设置";
@@ -76,9 +76,11 @@ namespace ZendaDex.FnbjForms
             this.myPanel1.Dock = DockStyle.Bottom; this.myPanel1.Height = 40;
             this.myPanel2.Dock = DockStyle.Fill;
             this.myPanel3.Dock = DockStyle.Top; this.myPanel3.Height = 0;
+            this.Load += new System.EventHandler(this.LoadRecord);
             this.btnOk.Click += new System.EventHandler(this.SaveButton_Click);
             this.btnAgain.Click += new System.EventHandler(this.SaveButton_Click);
             this.btnClose.Click += new System.EventHandler(this.CloseButton_Click);
+            this.btnHelp.Click += new System.EventHandler(this.btnHelp_Click);
             this.Shown += new System.EventHandler(this.FrmSqFnchfsEdit_Shown);
             this.Controls.AddRange(new Control[] { this.myPanel2, this.myPanel1, this.myPanel3 });
             this.ClientSize = new Size(820, 560);

@@ -5,7 +5,6 @@ using valvalio.MyClass;
 using TorbeTro;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
-using TorbeTro.Frmfunction;
 using ZendaDex.DALFactory;
 using App.Model;
 
@@ -196,5 +195,24 @@ namespace ZendaDex.FnbjForms
         }
 
         #endregion
+
+        private void LoadRecord(object sender, System.EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Show(this, _currentRow);
+        }
+
+        /// <summary>Writes the visit of the parent row's person (new when no row was given).</summary>
+        private void SaveButton_Click(object sender, System.EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Fill(this, _model, _currentRow);
+            _model.sq_sfdm = _parentRow["sq_sfdm"].ToString();
+            if (_currentRow == null) _logic.Add(_model); else _logic.Update(_model);
+            DialogResult = System.Windows.Forms.DialogResult.OK;
+        }
+
+        private void CloseButton_Click(object sender, System.EventArgs e)
+        {
+            Close();
+        }
     }
 }

@@ -95,8 +95,10 @@ namespace ZendaDex.FnbjForms
             this.panel1.Dock = DockStyle.Bottom; this.panel1.Height = 40;
             this.panel3.Dock = DockStyle.Fill;
             this.panel2.Dock = DockStyle.Top; this.panel2.Height = 0;
+            this.Load += new System.EventHandler(this.LoadRecord);
             this.btnOk.Click += new System.EventHandler(this.SaveButton_Click);
             this.btnAgain.Click += new System.EventHandler(this.SaveButton_Click);
+            this.myButtonPelmenia1.Click += new System.EventHandler(this.myButtonPelmenia1_Click);
             this.Shown += new System.EventHandler(this.FrmSqFncqsf2Edit_Shown);
             this.Controls.AddRange(new Control[] { this.panel3, this.panel1, this.panel2 });
             this.ClientSize = new Size(820, 560);

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using BraraRen.MyContral;
-using BraraRen.WindowCommon.WindowClass;
 using valvalio.MyClass;
 using valvalio.MyContral;
 using WeifenLuo.WinFormsUI.Docking;
@@ -113,6 +112,21 @@ namespace ZendaDex.FnbjForms
         private void myButtonPelmenia1_Click(object sender, EventArgs e)
         {
             ZnGeneral.GetHelp(48);
+        }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            FrmSQ.SqBind.Show(this, myColumnRow);
+        }
+
+        /// <summary>保存 writes the record of the master row's person; 保存并新增 then starts a new one.</summary>
+        private void SaveButton_Click(object sender, EventArgs e)
+        {
+            FrmSQ.SqBind.Fill(this, myModel, myColumnRow);
+            myModel.sq_sfdm = myMasterRow["sq_sfdm"].ToString();
+            if (myColumnRow == null) myBll.Add(myModel); else myBll.Update(myModel);
+            if (sender == btnAgain) { myColumnRow = null; return; }
+            DialogResult = DialogResult.OK;
         }
     }
 }

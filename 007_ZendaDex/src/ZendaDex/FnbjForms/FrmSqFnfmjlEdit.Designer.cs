@@ -1,6 +1,7 @@
 namespace ZendaDex.FnbjForms
 {
     using System.ComponentModel;
+    using System;
     using System.Data;
     using System.Windows.Forms;
     using BraraRen.MyContral;
@@ -95,6 +96,7 @@ namespace ZendaDex.FnbjForms
             this.myPanel1.Dock = DockStyle.Bottom; this.myPanel1.Height = 40;
             this.myPanel2.Dock = DockStyle.Fill;
             this.myPanel3.Dock = DockStyle.Top; this.myPanel3.Height = 0;
+            this.Load += new System.EventHandler(this.LoadRecord);
             this.btnOk.Click += new System.EventHandler(this.SaveButton_Click);
             this.btnAgain.Click += new System.EventHandler(this.SaveButton_Click);
             this.Controls.AddRange(new Control[] { this.myPanel2, this.myPanel1, this.myPanel3 });

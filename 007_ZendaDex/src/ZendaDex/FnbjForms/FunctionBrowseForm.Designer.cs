@@ -15,10 +15,10 @@ namespace ZendaDex.FnbjForms
     {
         private void InitializeComponent()
         {
-            this.panel1 = new TorbeTro.MyControl.MyPanel(); this.dataGridView1 = new MyDataGridView(); this.toolStrip1 = new System.Windows.Forms.ToolStrip(); this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton2 = new System.Windows.Forms.ToolStripButton(); this.toolStripButton3 = new System.Windows.Forms.ToolStripButton(); this.toolStripDropDownButton1 = new System.Windows.Forms.ToolStripDropDownButton(); this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator(); this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem(); this.toolStripDropDownButton2 = new System.Windows.Forms.ToolStripDropDownButton(); this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator(); this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem(); this.toolStripButton4 = new System.Windows.Forms.ToolStripButton();
+            this.panel1 = new TorbeTro.MyControl.MyPanel(); this.dataGridView1 = new MyDataGridView(); this.toolStrip1 = new ToolStrip(); this.toolStripButton1 = new ToolStripButton();
+            this.toolStripButton2 = new ToolStripButton(); this.toolStripButton3 = new ToolStripButton(); this.toolStripDropDownButton1 = new ToolStripDropDownButton(); this.toolStripMenuItem1 = new ToolStripMenuItem();
+            this.toolStripSeparator1 = new ToolStripSeparator(); this.toolStripMenuItem2 = new ToolStripMenuItem(); this.toolStripDropDownButton2 = new ToolStripDropDownButton(); this.toolStripMenuItem3 = new ToolStripMenuItem();
+            this.toolStripSeparator2 = new ToolStripSeparator(); this.toolStripMenuItem4 = new ToolStripMenuItem(); this.toolStripButton4 = new ToolStripButton();
             this.SuspendLayout();
             this.toolStripDropDownButton1.DropDownItems.AddRange(new ToolStripItem[] { this.toolStripMenuItem1, this.toolStripSeparator1, this.toolStripMenuItem2 });
             this.toolStripDropDownButton2.DropDownItems.AddRange(new ToolStripItem[] { this.toolStripMenuItem3, this.toolStripSeparator2, this.toolStripMenuItem4 });
@@ -35,7 +35,10 @@ namespace ZendaDex.FnbjForms
             this.toolStripButton2.Click += new System.EventHandler(this.ActionButton_Click);
             this.toolStripButton3.Click += new System.EventHandler(this.ActionButton_Click);
             this.toolStripButton4.Click += new System.EventHandler(this.CloseButton_Click);
+            this.Load += new System.EventHandler(this.RefreshButton_Click);
+            this.dataGridView1.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.Grid_CellMouseDoubleClick);
             this.dataGridView1.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(this.DataGridView_ColumnHeaderMouseClick);
+            this.dataGridView1.CellMouseClick += new DataGridViewCellMouseEventHandler(this.SortByColumn);
             this.Controls.AddRange(new Control[] { this.panel1, this.toolStrip1 });
             this.ClientSize = new Size(900, 560);
             this.Text = "第2-5次产前随访";

@@ -101,5 +101,32 @@ namespace ZendaDex.FnbjForms
             Close();
         }
         #endregion
+
+        /// <summary>The later prenatal visits of the person (by 身份代码).</summary>
+        private void RefreshData()
+        {
+            dataTable = receiptService.GetTable(ZendaDex.FrmSQ.SqBind.Where("sq_sfdm", queryRow["sq_sfdm"]));
+            bindingSource.DataSource = dataTable;
+            dataGridView1.DataSource = bindingSource;
+        }
+
+        private void SortByColumn(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            bindingSource.Sort = dataGridView1.Columns[e.ColumnIndex].DataPropertyName + (bindingSource.Sort != null && !bindingSource.Sort.EndsWith("DESC") ? " DESC" : "");
+        }
+
+        /// <summary>新增 / 修改 / 删除 of the toolbar.</summary>
+        private void ActionButton_Click(object sender, EventArgs e)
+        {
+            System.Data.DataRow dr = sender == toolStripButton1 || bindingSource.Current == null ? null : ((System.Data.DataRowView)bindingSource.Current).Row;
+            if (sender == toolStripButton3) { if (dr != null && ZnGeneral.JbMess("确定删除当前记录吗？", "yesno")) receiptService.Delete((int)dr["id"]); }
+            else if (dr != null || sender == toolStripButton1) new FrmSqFncqsf2Edit(dataTable, dr == null ? "新增" : "修改", queryRow, dr, workshopCode).ShowDialog();
+            RefreshData();
+        }
+
+        private void Grid_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex >= 0) ActionButton_Click(toolStripButton2, e);
+        }
     }
 }

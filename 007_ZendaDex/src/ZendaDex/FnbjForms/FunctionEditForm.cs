@@ -152,5 +152,18 @@ namespace ZendaDex.FnbjForms
             // still runs.
             Close();
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Show(this, dataRow);
+        }
+
+        /// <summary>Writes the birth certificate (new when no row was given).</summary>
+        private void SaveRecord()
+        {
+            ZendaDex.FrmSQ.SqBind.Fill(this, model, dataRow);
+            if (dataRow == null) searchService.Add(model); else searchService.Update(model);
+            DialogResult = DialogResult.OK;
+        }
     }
 }

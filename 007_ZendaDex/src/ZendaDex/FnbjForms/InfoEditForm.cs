@@ -109,5 +109,18 @@ namespace ZendaDex.FnbjForms
             // Close.
             e.Cancel = true;
         }
+
+        private void LoadRecord(object sender, System.EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Show(this, myMasterRow);
+        }
+
+        /// <summary>Writes the basic information (a new record when opened without a row).</summary>
+        private void SaveButton_Click(object sender, System.EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Fill(this, myModel, myMasterRow);
+            if (myMasterRow == null) myBll.Add(myModel); else myBll.Update(myModel);
+            ZnGeneral.JbMess("保存成功！");
+        }
     }
 }

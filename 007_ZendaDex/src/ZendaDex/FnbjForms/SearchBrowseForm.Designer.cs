@@ -15,8 +15,8 @@ namespace ZendaDex.FnbjForms
         {
             this.panel1 = new TorbeTro.MyControl.MyPanel(); this.panel2 = new TorbeTro.MyControl.MyPanel(); this.myDataGridView1 = new BraraRen.MyContral.MyDataGridView(); this.myButtonPelmenia1 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.myButtonPelmenia2 = new TorbeTro.MyControl.MyButtonPelmenia(); this.myButtonPelmenia3 = new TorbeTro.MyControl.MyButtonPelmenia(); this.myButtonPelmenia4 = new TorbeTro.MyControl.MyButtonPelmenia(); this.myButtonPelmenia5 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.panel3 = new TorbeTro.MyControl.MyPanel(); this.myButtonPelmenia6 = new TorbeTro.MyControl.MyButtonPelmenia(); this.textBox1 = new System.Windows.Forms.TextBox(); this.label1 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
+            this.panel3 = new TorbeTro.MyControl.MyPanel(); this.myButtonPelmenia6 = new TorbeTro.MyControl.MyButtonPelmenia(); this.textBox1 = new TextBox(); this.label1 = new Label();
+            this.label2 = new Label();
             this.SuspendLayout();
             this.myButtonPelmenia1.Text = "新增"; this.myButtonPelmenia2.Text = "修改"; this.myButtonPelmenia3.Text = "删除"; this.myButtonPelmenia4.Text = "查询";
             this.myButtonPelmenia5.Text = "刷新"; this.myButtonPelmenia6.Text = "关闭"; this.label1.Text = "查询内容"; this.label2.Text = "(姓名/证明编号)";

@@ -61,5 +61,27 @@ namespace ZendaDex.FnbjForms
         {
             Close();
         }
+
+        /// <summary>The birth certificates, filtered by the query text (新生儿姓名 or 证明编号).</summary>
+        private void LoadData()
+        {
+            string s = textBox1.Text.Trim().Replace("'", "''");
+            myDataTable = myBll.GetTable(s == "" ? "" : "xsrxm like '%" + s + "%' or cszbh like '%" + s + "%'");
+            myDataGridView1.DataSource = myDataTable;
+        }
+
+        private void ViewRecord(object sender, EventArgs e)
+        {
+            DataRow dr = sender == myButtonPelmenia1 || myDataGridView1.CurrentRow == null ? null : ((DataRowView)myDataGridView1.CurrentRow.DataBoundItem).Row;
+            new FunctionEditForm(myDataTable, dr, dr == null ? "新增" : "修改").ShowDialog();
+            LoadData();
+        }
+
+        private void ActionButton_Click(object sender, EventArgs e)
+        {
+            DataRow dr = myDataGridView1.CurrentRow == null ? null : ((DataRowView)myDataGridView1.CurrentRow.DataBoundItem).Row;
+            if (sender == myButtonPelmenia1 || dr != null && sender == myButtonPelmenia2) ViewRecord(sender, e);
+            else if (dr != null && ZnGeneral.JbMess("确定删除当前记录吗？", "yesno")) { myBll.Delete((int)dr["id"]); LoadData(); }
+        }
     }
 }

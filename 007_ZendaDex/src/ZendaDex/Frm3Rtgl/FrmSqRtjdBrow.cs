@@ -98,5 +98,37 @@ namespace ZendaDex.Frm3Rtgl
             // This closes the docked window.
             Close();
         }
+
+        /// <summary>查询 lists the registered children by name (全部: every child; 清除 empties the box).</summary>
+        private void Query_Click(object sender, EventArgs e)
+        {
+            if (sender != button1) textBox1.Text = "";
+            dataTable = routeProgressService.GetTable(textBox1.Text.Trim() == "" ? "" : "sq_xm like '%" + textBox1.Text.Trim().Replace("'", "''") + "%'");
+            bindingSource.DataSource = dataTable;
+            dataGridView1.DataSource = bindingSource;
+            toolStripStatusLabel1.Text = "共 " + dataTable.Rows.Count + " 条";
+        }
+
+        private void SortByColumn(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            bindingSource.Sort = dataGridView1.Columns[e.ColumnIndex].DataPropertyName + (bindingSource.Sort != null && !bindingSource.Sort.EndsWith("DESC") ? " DESC" : "");
+        }
+
+        /// <summary>新增 / 修改 open the registration docked beside this list; 删除 removes the current child.</summary>
+        private void ActionButton_Click(object sender, EventArgs e)
+        {
+            DataRow dr = sender == toolStripButton1 || bindingSource.Current == null ? null : ((DataRowView)bindingSource.Current).Row;
+            if (sender == toolStripButton3) { if (dr != null && ZnGeneral.JbMess("确定删除当前记录吗？", "yesno")) { routeProgressService.Delete((int)dr["id"]); Query_Click(button1, e); } }
+            else if (dr != null || sender == toolStripButton1)
+            {
+                FrmSqRtjdEdit f = new FrmSqRtjdEdit(dataTable, dr, dr == null ? "新增" : "修改", this);
+                if (DockPanel != null) f.Show(DockPanel); else f.Show();
+            }
+        }
+
+        private void OpenRow_Click(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex >= 0) ActionButton_Click(toolStripButton2, e);
+        }
     }
 }

@@ -149,5 +149,25 @@ namespace ZendaDex.Frm3Rtgl
             // close this window by the normal means.
             e.Cancel = true;
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Show(this, dataRow);
+        }
+
+        /// <summary>Every list left empty takes its first item.</summary>
+        private void FillFirstItem()
+        {
+            foreach (ComboBox c in new ComboBox[] { comboBox1, comboBox2, comboBox3, comboBox4, comboBox5, comboBox6, comboBox7, comboBox8, comboBox9, comboBox10 })
+                if (c.Text == "" && c.Items.Count > 0) c.SelectedIndex = 0;
+        }
+
+        /// <summary>Writes the child's registration (a new one when opened without a row).</summary>
+        private void SaveButton_Click(object sender, EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Fill(this, model, dataRow);
+            if (dataRow == null) routeProgressService.Add(model); else routeProgressService.Update(model);
+            ZnGeneral.JbMess("保存成功！");
+        }
     }
 }

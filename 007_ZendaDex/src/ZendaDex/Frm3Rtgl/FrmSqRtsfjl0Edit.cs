@@ -204,5 +204,24 @@ namespace ZendaDex.Frm3Rtgl
             // different help topic.
             ZnGeneral.GetHelp(50);
         } 
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Show(this, dataRow);
+        }
+
+        /// <summary>Writes the visit of the child (new when no row was given).</summary>
+        private void SaveButton_Click(object sender, EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Fill(this, model, dataRow);
+            model.sq_sfdm = sourceRow["sq_sfdm"].ToString();
+            if (dataRow == null) routeSheetService.Add(model); else routeSheetService.Update(model);
+            DialogResult = DialogResult.OK;
+        }
+
+        private void CloseButton_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
     }
 }

@@ -89,5 +89,33 @@ namespace ZendaDex.Frm3Rtgl
             // This closes the docked window.
             Close();
         }
+
+        /// <summary>The 儿童健康检查 records of the child (by 身份代码).</summary>
+        private void Query_Click(object sender, EventArgs e)
+        {
+            dataTable = routeSheetDetailService.GetTable(ZendaDex.FrmSQ.SqBind.Where("sq_sfdm", queryRow["sq_sfdm"]));
+            bindingSource.DataSource = dataTable;
+            dataGridView1.DataSource = bindingSource;
+            toolStripStatusLabel1.Text = "共 " + dataTable.Rows.Count + " 条";
+        }
+
+        private void SortByColumn(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            bindingSource.Sort = dataGridView1.Columns[e.ColumnIndex].DataPropertyName + (bindingSource.Sort != null && !bindingSource.Sort.EndsWith("DESC") ? " DESC" : "");
+        }
+
+        /// <summary>新增 / 修改 / 删除 of the toolbar.</summary>
+        private void ActionButton_Click(object sender, EventArgs e)
+        {
+            System.Data.DataRow dr = sender == toolStripButton1 || bindingSource.Current == null ? null : ((System.Data.DataRowView)bindingSource.Current).Row;
+            if (sender == toolStripButton3) { if (dr != null && ZnGeneral.JbMess("确定删除当前记录吗？", "yesno")) routeSheetDetailService.Delete((int)dr["id"]); }
+            else if (dr != null || sender == toolStripButton1) new FrmSqRtsfjl1Edit(dataTable, dr, workshopCode, queryRow, workshopCode).ShowDialog();
+            Query_Click(sender, e);
+        }
+
+        private void OpenRow_Click(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex >= 0) ActionButton_Click(toolStripButton2, e);
+        }
     }
 }

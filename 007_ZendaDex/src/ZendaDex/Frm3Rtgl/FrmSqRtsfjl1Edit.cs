@@ -124,5 +124,24 @@ namespace ZendaDex.Frm3Rtgl
             // the two numbers must stay distinct.
             ZnGeneral.GetHelp(51);
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Show(this, dr);
+        }
+
+        /// <summary>Writes the checkup of the child (new when no row was given).</summary>
+        private void SaveButton_Click(object sender, EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Fill(this, mySqRtsfjl1Model, dr);
+            mySqRtsfjl1Model.sq_sfdm = drBl["sq_sfdm"].ToString();
+            if (dr == null) mySqRtsfjl1.Add(mySqRtsfjl1Model); else mySqRtsfjl1.Update(mySqRtsfjl1Model);
+            DialogResult = DialogResult.OK;
+        }
+
+        private void CloseButton_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
     }
 }

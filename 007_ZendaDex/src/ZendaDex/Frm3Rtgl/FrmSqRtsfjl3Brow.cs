@@ -68,5 +68,22 @@ namespace ZendaDex.Frm3Rtgl
         {
             this.Close();
         }
+
+        /// <summary>The records of the child (by 身份代码); 新增 / 修改 / 删除 / 刷新 of the toolbar.</summary>
+        private void ActionButton_Click(object sender, EventArgs e)
+        {
+            DataRow dr = sender == tsbNew || xjblBindingSource.Current == null ? null : ((DataRowView)xjblBindingSource.Current).Row;
+            if (sender == tsbDelete) { if (dr != null && TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除当前记录吗？", "yesno")) mySqRtsfjl3.Delete((int)dr["id"]); }
+            else if (sender != tsbRefresh && (dr != null || sender == tsbNew)) new FrmSqRtsfjl3Edit(_strRight, drIn, dr, dr == null ? "新增" : "修改", dt).ShowDialog();
+            dt = mySqRtsfjl3.GetTable(ZendaDex.FrmSQ.SqBind.Where("sq_sfdm", drIn["sq_sfdm"]));
+            xjblBindingSource.DataSource = dt;
+            splitContainer_mian.DataSource = xjblBindingSource;
+            tslRowCount.Text = "共 " + dt.Rows.Count + " 条";
+        }
+
+        private void gridview_mian_CellMouseDoubleClick_1(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex >= 0) ActionButton_Click(tsbEdit, e);
+        }
     }
 }

@@ -108,5 +108,24 @@ namespace ZendaDex.Frm3Rtgl
             // Help topic 52 belongs to this form; 51 is the detail edit form.
             ZnGeneral.GetHelp(52);
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Show(this, drPb);
+        }
+
+        /// <summary>Writes the record of the child (new when no row was given).</summary>
+        private void SaveButton_Click(object sender, EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Fill(this, mySqRtsfjl3Model, drPb);
+            mySqRtsfjl3Model.sq_sfdm = drIn["sq_sfdm"].ToString();
+            if (drPb == null) mySqRtsfjl3.Add(mySqRtsfjl3Model); else mySqRtsfjl3.Update(mySqRtsfjl3Model);
+            DialogResult = DialogResult.OK;
+        }
+
+        private void CloseButton_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
     }
 }

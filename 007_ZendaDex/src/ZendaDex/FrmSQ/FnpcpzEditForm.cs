@@ -122,5 +122,20 @@ namespace ZendaDex.FrmSQ
             myTextBox2.Focus();
         }
 
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            SqBind.Show(this, drY);
+        }
+
+        /// <summary>Saves the form into the person's record (new when no row was given).</summary>
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            SqBind.Fill(this, model, drY);
+            model.sq_sfdm = drA["sq_sfdm"].ToString();
+            if (drY == null) bll.Add(model); else bll.Update(model);
+            DialogResult = DialogResult.OK;
+        }
+
+
     }
 }

@@ -43,5 +43,22 @@ namespace ZendaDex.FrmSQ
         {
             this.Close();
         }
+
+        /// <summary>Sets the archive password (sq_mm) once the old one matches and the new one is typed twice.</summary>
+        private void SaveClick(object sender, EventArgs e)
+        {
+            if (textBox1.Text != row["sq_mm"].ToString() || textBox2.Text != textBox3.Text)
+            {
+                TorbeTro.SelteVia.ZnGeneral.JbMess("原密码错误或两次输入的新密码不一致！");
+                return;
+            }
+            App.Model.PersonalArchive model = new App.Model.PersonalArchive();
+            SqBind.Fill(this, model, row);
+            model.sq_mm = textBox2.Text;
+            new ZendaDex.Logic.RecordManager().Update(model);
+            row["sq_mm"] = textBox2.Text;
+            DialogResult = DialogResult.OK;
+        }
+
     }
 }

@@ -71,5 +71,90 @@ namespace ZendaDex.FrmSQ
         {
             this.Close();
         }
+
+        private void FrmAjkGrdaBrow_Load(object sender, EventArgs e)
+        {
+            _columnForIndex = new Hashtable { { 0, "sq_xm" }, { 1, "sq_dakh" }, { 2, "sq_jtbh" }, { 3, "sq_sfzh" } };
+            comboBox1.SelectedIndex = 0;
+            LoadData(sender, e);
+        }
+
+        /// <summary>Lists the archives of sq_jtgrb whose chosen field contains the query text.</summary>
+        private void LoadData(object sender, EventArgs e)
+        {
+            string text = textBox1.Text.Trim().Replace("'", "''");
+            _dtSource = new RecordManager().GetTable(text == "" || comboBox1.SelectedIndex < 0 ? "" : _columnForIndex[comboBox1.SelectedIndex] + " like '%" + text + "%'");
+            _bs.DataSource = _dtSource;
+            dataGridView1.DataSource = _bs;
+            label5.Text = "共 " + _dtSource.Rows.Count + " 份档案";
+        }
+
+        private DataRow CurrentRow
+        {
+            get { return _bs.Current == null ? null : ((DataRowView)_bs.Current).Row; }
+        }
+
+        /// <summary>The archive edit window, docked beside the list (it is never closed, only hidden).</summary>
+        private void AddClick(object sender, EventArgs e)
+        {
+            new FrmAjkGrdaEdit(_dtSource, null, "", "add", null).Show(DockPanel);
+        }
+
+        private void EditClick(object sender, EventArgs e)
+        {
+            if (CurrentRow != null) new FrmAjkGrdaEdit(_dtSource, CurrentRow, "", "edit", null).Show(DockPanel);
+        }
+
+        private void DeleteClick(object sender, EventArgs e)
+        {
+            if (CurrentRow != null && ZnGeneral.JbMess("确定删除当前档案吗？", "yesno"))
+            {
+                new RecordManager().Delete((int)CurrentRow["id"]);
+                LoadData(sender, e);
+            }
+        }
+
+        /// <summary>Opens the chosen kind of record of the current person (list on the left).</summary>
+        private void OpenRecords(object sender, EventArgs e)
+        {
+            DataRow dr = CurrentRow;
+            if (dr == null) return;
+            DockContent frm = listBox1.SelectedIndex switch
+            {
+                1 => new FrmIzzBrow(_dtSource, dr, "edit"),
+                2 => new FrmHhzBrow(_dtSource, dr, "edit"),
+                3 => new FrmGjzBrow(_dtSource, dr, "edit"),
+                4 => new FrmLbcsBrow(_dtSource, dr, "家庭病床"),
+                5 => new FrmLzysBrow(_dtSource, dr, "住院记录"),
+                6 => new FrmDszjlBrow(_dtSource, dr, "sq_jtgrcszb"),
+                7 => new FrmBjbglBrow(_dtSource, dr, "sq_jtgrlzywtb"),
+                8 => new FrmZMxbglBrow(_dtSource, dr, "sq_mbglmain"),
+                _ => new InspectionBrowseForm(_dtSource, dr, dr["sq_sfdm"].ToString()),
+            };
+            frm.Show(DockPanel);
+        }
+
+        private void MbglClick(object sender, EventArgs e)
+        {
+            listBox1.SelectedIndex = 8;
+            OpenRecords(sender, e);
+        }
+
+        private void ZywtClick(object sender, EventArgs e)
+        {
+            listBox1.SelectedIndex = 7;
+            OpenRecords(sender, e);
+        }
+
+        private void JtdaClick(object sender, EventArgs e)
+        {
+            if (CurrentRow != null) new FrmAjkJtdaEdita(_dtSource, CurrentRow, "edit").ShowDialog();
+        }
+
+        private void JtcxClick(object sender, EventArgs e)
+        {
+            new FrmAjkJtdaQuery().Show(DockPanel);
+        }
+
     }
 }

@@ -114,5 +114,55 @@ namespace ZendaDex.FrmSQ
         {
             RunSecondaryAction();
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            SqBind.Show(this, DrEdit);
+        }
+
+        /// <summary>体质指数 = 体重(kg) / 身高(m)².</summary>
+        private void ApplyCalculation()
+        {
+            numericUpDown3.Value = numericUpDown1.Value > 0 ? Math.Round(numericUpDown2.Value / (numericUpDown1.Value * numericUpDown1.Value / 10000), 2) : 0;
+        }
+
+        /// <summary>Saves the archive; a new one takes its archive card number (else the time) as its person code.</summary>
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            if (textBox3.Text.Trim() == "")
+            {
+                ZnGeneral.JbMess("请输入姓名！");
+                return;
+            }
+            SqBind.Fill(this, ModelSqJtgrb, DrEdit);
+            if (DrEdit == null)
+            {
+                ModelSqJtgrb.sq_sfdm = textBox2.Text.Trim() == "" ? DateTime.Now.ToString("yyyyMMddHHmmssfff") : textBox2.Text.Trim();
+                BllSqJtgrb.Add(ModelSqJtgrb);
+            }
+            else
+            {
+                BllSqJtgrb.Update(ModelSqJtgrb);
+            }
+            ZnGeneral.JbMess("保存成功！");
+        }
+
+        /// <summary>The archive password of the person.</summary>
+        private void RunSecondaryAction()
+        {
+            if (DrEdit != null) new FrmAjkGrPassEdit(DrEdit).ShowDialog();
+        }
+
+        /// <summary>Closing is refused (FormClosing), so leaving hides the window.</summary>
+        private void HideClick(object sender, EventArgs e)
+        {
+            Hide();
+        }
+
+        private void HelpClick(object sender, EventArgs e)
+        {
+            FrmProxyEdit_HelpRequested(sender, e);
+        }
+
     }
 }

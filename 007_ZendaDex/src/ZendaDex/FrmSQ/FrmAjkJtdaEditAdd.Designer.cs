@@ -176,5 +176,27 @@ namespace ZendaDex.FrmSQ
         private void CloseForm(object sender, System.EventArgs e) => Close();        
         #endregion
 
+        /// <summary>The family (sq_jtdab) of the row's family number and its members (sq_jtgrb).</summary>
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            if (dr4 == null) return;
+            string w = ZendaDex.FrmSQ.SqBind.Where("sq_jtbh", dr4["sq_jtbh"]);
+            dtList1.Merge(bll.GetTable(w));
+            strCurRow = dtList1.Rows.Count > 0 ? dtList1.Rows[0]["id"].ToString() : null;
+            ZendaDex.FrmSQ.SqBind.Show(this, dtList1.Rows.Count > 0 ? dtList1.Rows[0] : dr4);
+            bsList2.DataSource = new ZendaDex.Logic.RecordManager().GetTable(w);
+            myDataGridView1.DataSource = bsList2;
+        }
+
+        /// <summary>Saves the family archive (new when the family number has none yet).</summary>
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Fill(this, tjm, strCurRow == null ? null : dtList1.Rows[0]);
+            tjm.sq_sfdm = myTextBox1.Text.Trim();
+            if (strCurRow == null) bll.Add(tjm); else bll.Update(tjm);
+            DialogResult = DialogResult.OK;
+        }
+
+
     }
 }

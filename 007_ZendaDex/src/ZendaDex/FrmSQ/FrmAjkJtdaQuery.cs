@@ -53,5 +53,33 @@ namespace ZendaDex.FrmSQ
             MyDataGridView_MouseClick(sender, e);
         }
 
+        /// <summary>Families (sq_jtdab) whose number contains the text.</summary>
+        private void QueryClick(object sender, EventArgs e)
+        {
+            menu02t = new ZendaDex.Logic.ArchiveService().GetTable("sq_jtbh like '%" + txtQueryJtbh.Text.Trim().Replace("'", "''") + "%'");
+            bs.DataSource = menu02t;
+            myC1FlexGrid1.DataSource = bs;
+        }
+
+        /// <summary>The clicked family's number becomes RunStrJtbh.</summary>
+        private void MyDataGridView_MouseClick(object sender, MouseEventArgs e)
+        {
+            int i = myC1FlexGrid1.Row - myC1FlexGrid1.Rows.Fixed;
+            if (i >= 0 && i < menu02t.Rows.Count) RunStrJtbh = menu02t.Rows[i]["sq_jtbh"].ToString();
+        }
+
+        private void OkClick(object sender, EventArgs e)
+        {
+            if (RunStrJtbh == null) return;
+            DataRow[] dr = menu02t.Select(ZendaDex.FrmSQ.SqBind.Where("sq_jtbh", RunStrJtbh));
+            if (dr.Length > 0) new FrmAjkJtdaEdita(menu02t, dr[0], "edit").ShowDialog();
+        }
+
+        private void CloseClick(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+
     }
 }

@@ -409,7 +409,10 @@ namespace ZendaDex.FrmSQ
             this.myPanel1.Controls.Add(this.mbtn_save);
             this.Controls.Add(this.myPanel1);
             this.myTabControl1.Controls.Add(this.tabPage1);
+            this.myTabControl1.Controls.Add(this.tabPage1);
             this.myTabControl1.Controls.Add(this.tabPage2);
+            this.myTabControl1.Controls.Add(this.tabPage2);
+            this.myTabControl1.Controls.Add(this.tabPage4);
             this.myTabControl1.Controls.Add(this.tabPage4);
             this.mbtn_cancel.Click += new System.EventHandler(this.CloseForm);
             this.mbtn_save.Click += new System.EventHandler(this.SaveRecord);

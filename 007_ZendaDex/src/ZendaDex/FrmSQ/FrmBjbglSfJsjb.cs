@@ -1,7 +1,6 @@
 namespace ZendaDex.FrmSQ
 {
     using BraraRen.MyContral;
-    using BraraRen.MyExValidator;
     using System;
     using System.ComponentModel;
     using System.Data;
@@ -143,5 +142,49 @@ namespace ZendaDex.FrmSQ
         {
             this.HandleGridCellMouse(sender, e);
         }
+
+        /// <summary>The person's follow-up visits.</summary>
+        private void LoadList(object sender, EventArgs e)
+        {
+            table = logic.GetTable(SqBind.Where("sq_sfdm", code));
+            bindingSource.DataSource = table;
+            dataGridView.DataSource = bindingSource;
+            row = null;
+        }
+
+        /// <summary>The clicked visit comes into the fields and is the one saved next.</summary>
+        private void HandleGridCellMouse(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex < 0) return;
+            row = ((DataRowView)bindingSource[e.RowIndex]).Row;
+            SqBind.Show(this, row);
+        }
+
+        /// <summary>A new visit: the next save adds a row.</summary>
+        private void NewRecord(object sender, EventArgs e)
+        {
+            row = null;
+        }
+
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            SqBind.Fill(this, record, row);
+            record.sq_sfdm = code;
+            record.jbmc = "精神疾病";
+            if (row == null) logic.Add(record); else logic.Update(record);
+            LoadList(sender, e);
+        }
+
+        private void CloseForm(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void HelpClick(object sender, EventArgs e)
+        {
+            TorbeTro.SelteVia.ZnGeneral.GetHelp(56);
+        }
+
+
     }
 }

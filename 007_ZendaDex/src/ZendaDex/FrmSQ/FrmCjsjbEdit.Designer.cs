@@ -153,5 +153,26 @@ namespace ZendaDex.FrmSQ
 
         #endregion
 
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            SqBind.Show(this, drCurrentx);
+        }
+
+        /// <summary>Saves the annual check of the person (new when no row was given).</summary>
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            SqBind.Fill(this, model, drCurrentx);
+            model.sq_sfdm = newID;
+            model.jbmc = "精神疾病";
+            if (drCurrentx == null) bll.Add(model); else bll.Update(model);
+            DialogResult = DialogResult.OK;
+        }
+
+        private void CloseForm(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+
     }
 }

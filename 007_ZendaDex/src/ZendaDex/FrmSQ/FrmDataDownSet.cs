@@ -4,7 +4,6 @@ namespace ZendaDex.FrmSQ
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;
-    using BraraRen.MyExValidator;
     using valvalio.MyContral;
     using TorbeTro.MyControl;
 

@@ -66,5 +66,19 @@ namespace ZendaDex.FrmSQ
         {
             this.textBox1.Focus();
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            SqBind.Show(this, row);
+        }
+
+        /// <summary>Saves the binding (new when no row was given).</summary>
+        private void Submit()
+        {
+            SqBind.Fill(this, record, row);
+            if (row == null) logic.Add(record); else logic.Update(record);
+            DialogResult = DialogResult.OK;
+        }
+
     }
 }

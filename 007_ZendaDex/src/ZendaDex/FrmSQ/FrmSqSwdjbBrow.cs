@@ -58,5 +58,28 @@ namespace ZendaDex.FrmSQ
         {
             base.Close();
         }
+
+        /// <summary>The pressed (focused) button: 新增, 修改, 删除; any other lists the registrations again.</summary>
+        private void RunAction()
+        {
+            DataRow dr = bindingSource.Current == null ? null : ((DataRowView)bindingSource.Current).Row;
+            if (ActiveControl == button1 || ActiveControl == button2 && dr != null)
+            {
+                if (new FrmSqSwdjbEdit(table, ActiveControl == button1 ? null : dr, ActiveControl == button1 ? "add" : "edit").ShowDialog() != DialogResult.OK) return;
+            }
+            else if (ActiveControl == button3 && dr != null && TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除当前记录吗？", "yesno"))
+            {
+                logic.Delete((int)dr["id"]);
+            }
+            table = logic.GetTableAll();
+            bindingSource.DataSource = table;
+            dataGridView.DataSource = bindingSource;
+        }
+
+        private void HandleGridCellMouse(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex >= 0 && new FrmSqSwdjbEdit(table, ((DataRowView)bindingSource[e.RowIndex]).Row, "edit").ShowDialog() == DialogResult.OK) RunAction();
+        }
+
     }
 }

@@ -33,5 +33,27 @@ namespace ZendaDex.FrmSQ
             this.common = new MyCommon();
             this.InitializeComponent();
         }
+
+        private void LoadRecord(object sender, System.EventArgs e)
+        {
+            SqBind.Show(this, SourceRow);
+        }
+
+        /// <summary>Writes place and cause into the registration of SourceRow.</summary>
+        private void OkClick(object sender, System.EventArgs e)
+        {
+            var record = new App.Model.DeathRegistration();
+            SqBind.Fill(this, record, SourceRow);
+            new ZendaDex.Logic.SqSwdjb().Update(record);
+            SourceRow["sq_swdd"] = textBox1.Text.Trim();
+            SourceRow["sq_swyy"] = textBox2.Text.Trim();
+            DialogResult = DialogResult.OK;
+        }
+
+        private void CancelClick(object sender, System.EventArgs e)
+        {
+            Close();
+        }
+
     }
 }

@@ -88,5 +88,25 @@ namespace ZendaDex.FrmSQ
         {
             this.dateTimePicker1.Focus();
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            SqBind.Show(this, row);
+        }
+
+        /// <summary>Saves the registration (new when no row was given).</summary>
+        private void Submit()
+        {
+            SqBind.Fill(this, record, row);
+            if (row == null) logic.Add(record); else logic.Update(record);
+            DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>Place and cause of death of a saved registration.</summary>
+        private void ReasonClick(object sender, EventArgs e)
+        {
+            if (row != null) new FrmSqSwdjbE1 { SourceRow = row }.ShowDialog();
+        }
+
     }
 }

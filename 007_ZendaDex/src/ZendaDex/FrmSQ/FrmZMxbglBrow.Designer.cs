@@ -84,8 +84,8 @@ namespace ZendaDex.FrmSQ
             this.toolStripButton4.Text = "删除";
             this.toolStripLabel3.Text = "随访记录";
             this.toolStripButton5.Text = "刷新";
-            this.toolStripButton6.Text = "";
-            this.toolStripButton7.Text = "";
+            this.toolStripButton6.Text = "随访";
+            this.toolStripButton7.Text = "年检";
             this.toolStripButton8.Text = "";
             this.toolStripButton9.Text = "";
             this.toolStripDropDownButton2.Text = "";
@@ -135,8 +135,10 @@ namespace ZendaDex.FrmSQ
             this.splitContainer2.Panel2.Controls.Add(this.toolStrip3);
             this.toolStrip3.Items.Add(this.toolStripLabel3);
             this.toolStrip3.Items.Add(this.toolStripButton5);
+            this.toolStrip3.Items.Add(this.toolStripButton6);
             this.toolStrip3.Items.Add(this.toolStripSeparator7);
             this.toolStrip3.Items.Add(this.toolStripSeparator8);
+            this.toolStrip3.Items.Add(this.toolStripButton7);
             this.toolStripButton1.Click += new System.EventHandler(this.RefreshClick);
             this.toolStripButton2.Click += new System.EventHandler(this.btnExit_Click);
             this.toolStripMenuItem1.Click += new System.EventHandler(this.RegisterClick);
@@ -150,6 +152,8 @@ namespace ZendaDex.FrmSQ
             this.toolStripButton3.Click += new System.EventHandler(this.EditCard);
             this.toolStripButton4.Click += new System.EventHandler(this.DeleteMain);
             this.toolStripButton5.Click += new System.EventHandler(this.RefreshFs);
+            this.toolStripButton6.Click += new System.EventHandler(this.FollowUpClick);
+            this.toolStripButton7.Click += new System.EventHandler(this.AnnualClick);
             this.Load += new System.EventHandler(this.FrmZMxbglBrow_Load);
             this.dataGrid1.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGrid1_CellMouseClick);
             this.dataGrid2.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGrid2_CellMouseClick);

@@ -249,6 +249,25 @@ namespace ZendaDex.FrmSQ
             if (bsMainMessage.Current != null) ShowXsMessage(sender, null);
         }
 
+        /// <summary>The follow-up visits window of the selected disease.</summary>
+        private void FollowUpClick(object sender, EventArgs e)
+        {
+            string sfdm = dRow["sq_sfdm"].ToString(), jbmc = Jbmc;
+            if (jbmc == "") return;
+            Form frm = jbmc == "高血压" ? new ListQueryForm(sfdm, dRow, 0, jbmc) : jbmc == "糖尿病" ? new ReportListForm(sfdm, dRow, 0, jbmc)
+                : jbmc == "冠心病" ? new RecordManageForm(jbmc, dRow, 0, sfdm) : jbmc == "心脑血管病" ? new RecordDetailForm(jbmc, dRow, 0, sfdm)
+                : jbmc == "精神疾病" ? new FrmBjbglSfJsjb(sfdm, dRow, 0, "edit") : (Form)new OtherRecordForm(jbmc, dRow, 0, "", sfdm);
+            frm.ShowDialog();
+            RefreshFs(sender, e);
+        }
+
+        /// <summary>The annual check of a mental-illness patient.</summary>
+        private void AnnualClick(object sender, EventArgs e)
+        {
+            if (Jbmc == "精神疾病") new FrmCjsjbEdit(dRow["sq_sfdm"].ToString(), null, 0, "add").ShowDialog();
+        }
+
+
 
 
      }

@@ -154,5 +154,43 @@ namespace ZendaDex.FrmSQ
         {
             TorbeTro.SelteVia.ZnGeneral.GetHelp(54);
         }
+
+        /// <summary>The person's follow-up visits.</summary>
+        private void LoadList(object sender, EventArgs e)
+        {
+            _dtbGxy = _sqMbGxyBll.GetTable(SqBind.Where("sq_sfdm", _strBgbh));
+            _mBindingSource.DataSource = _dtbGxy;
+            whDataGridView1.DataSource = _mBindingSource;
+            _currentRow = null;
+        }
+
+        /// <summary>The clicked visit comes into the fields and is the one saved next.</summary>
+        private void wh_datagridview_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex < 0) return;
+            _currentRow = ((DataRowView)_mBindingSource[e.RowIndex]).Row;
+            SqBind.Show(this, _currentRow);
+        }
+
+        /// <summary>A new visit: the next save adds a row.</summary>
+        private void NewRecord(object sender, EventArgs e)
+        {
+            _currentRow = null;
+        }
+
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            SqBind.Fill(this, _sqMbGxy, _currentRow);
+            _sqMbGxy.sq_sfdm = _strBgbh;
+            _sqMbGxy.jbmc = "高血压";
+            if (_currentRow == null) _sqMbGxyBll.Add(_sqMbGxy); else _sqMbGxyBll.Update(_sqMbGxy);
+            LoadList(sender, e);
+        }
+
+        private void CloseForm(object sender, EventArgs e)
+        {
+            Close();
+        }
+
     }
 }

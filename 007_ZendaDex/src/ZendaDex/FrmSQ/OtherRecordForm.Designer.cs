@@ -118,5 +118,43 @@ namespace ZendaDex.FrmSQ
         }
 
         #endregion
+
+        /// <summary>The person's follow-up visits.</summary>
+        private void LoadList(object sender, EventArgs e)
+        {
+            dtList = Bll_SqmbsfQt.GetTable(SqBind.Where("sq_sfdm", SFZHs));
+            bdsList.DataSource = dtList;
+            dGV.DataSource = bdsList;
+            drwCurrent = null;
+        }
+
+        /// <summary>The clicked visit comes into the fields and is the one saved next.</summary>
+        private void ControlSwich(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex < 0) return;
+            drwCurrent = ((DataRowView)bdsList[e.RowIndex]).Row;
+            SqBind.Show(this, drwCurrent);
+        }
+
+        /// <summary>A new visit: the next save adds a row.</summary>
+        private void NewRecord(object sender, EventArgs e)
+        {
+            drwCurrent = null;
+        }
+
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            SqBind.Fill(this, Model_SqmbsfQt, drwCurrent);
+            Model_SqmbsfQt.sq_sfdm = SFZHs;
+            Model_SqmbsfQt.jbmc = FormTitles;
+            if (drwCurrent == null) Bll_SqmbsfQt.Add(Model_SqmbsfQt); else Bll_SqmbsfQt.Update(Model_SqmbsfQt);
+            LoadList(sender, e);
+        }
+
+        private void CloseForm(object sender, EventArgs e)
+        {
+            Close();
+        }
+
     }
 }

@@ -104,5 +104,43 @@ namespace ZendaDex.FrmSQ
         }
 
         #endregion
+
+        /// <summary>The person's follow-up visits.</summary>
+        private void LoadList(object sender, EventArgs e)
+        {
+            dtList = Bll_SqmbsfXnxg.GetTable(SqBind.Where("sq_sfdm", SFZHs));
+            bdsList.DataSource = dtList;
+            dGV.DataSource = bdsList;
+            drwCurrent = null;
+        }
+
+        /// <summary>The clicked visit comes into the fields and is the one saved next.</summary>
+        private void ControlSwich(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex < 0) return;
+            drwCurrent = ((DataRowView)bdsList[e.RowIndex]).Row;
+            SqBind.Show(this, drwCurrent);
+        }
+
+        /// <summary>A new visit: the next save adds a row.</summary>
+        private void NewRecord(object sender, EventArgs e)
+        {
+            drwCurrent = null;
+        }
+
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            SqBind.Fill(this, Model_SqmbsfXnxg, drwCurrent);
+            Model_SqmbsfXnxg.sq_sfdm = SFZHs;
+            Model_SqmbsfXnxg.jbmc = "心脑血管病";
+            if (drwCurrent == null) Bll_SqmbsfXnxg.Add(Model_SqmbsfXnxg); else Bll_SqmbsfXnxg.Update(Model_SqmbsfXnxg);
+            LoadList(sender, e);
+        }
+
+        private void CloseForm(object sender, EventArgs e)
+        {
+            Close();
+        }
+
     }
 }

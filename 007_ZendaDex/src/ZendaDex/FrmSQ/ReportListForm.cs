@@ -161,5 +161,43 @@ namespace ZendaDex.FrmSQ
         {
             TorbeTro.SelteVia.ZnGeneral.GetHelp(55);
         }
+
+        /// <summary>The person's follow-up visits.</summary>
+        private void LoadList(object sender, EventArgs e)
+        {
+            _dtbTnb = _sqMbTnbBll.GetTable(SqBind.Where("sq_sfdm", _strBgbh));
+            _mBindingSource.DataSource = _dtbTnb;
+            whDataGridView1.DataSource = _mBindingSource;
+            _currentRow = null;
+        }
+
+        /// <summary>The clicked visit comes into the fields and is the one saved next.</summary>
+        private void wh_datagridview_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex < 0) return;
+            _currentRow = ((DataRowView)_mBindingSource[e.RowIndex]).Row;
+            SqBind.Show(this, _currentRow);
+        }
+
+        /// <summary>A new visit: the next save adds a row.</summary>
+        private void NewRecord(object sender, EventArgs e)
+        {
+            _currentRow = null;
+        }
+
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            SqBind.Fill(this, _sqMbTnb, _currentRow);
+            _sqMbTnb.sq_sfdm = _strBgbh;
+            _sqMbTnb.jbmc = "糖尿病";
+            if (_currentRow == null) _sqMbTnbBll.Add(_sqMbTnb); else _sqMbTnbBll.Update(_sqMbTnb);
+            LoadList(sender, e);
+        }
+
+        private void CloseForm(object sender, EventArgs e)
+        {
+            Close();
+        }
+
     }
 }

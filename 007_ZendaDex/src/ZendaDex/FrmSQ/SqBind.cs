@@ -9,7 +9,7 @@ namespace ZendaDex.FrmSQ
     /// Edit screens: a control whose Tag names a column shows that column of the row and is written to the model property of
     /// the same name on save.
     /// </summary>
-    internal static class SqBind
+    public static class SqBind
     {
         public static void Show(Control parent, DataRow dr)
         {

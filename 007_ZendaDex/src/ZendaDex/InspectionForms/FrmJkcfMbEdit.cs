@@ -46,5 +46,20 @@ namespace ZendaDex.InspectionForms
         {
             this.Close();
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            if (row == null) return;
+            txt_xh.Text = (_SqlDt.Rows.IndexOf(row) + 1).ToString();
+            txt_name.Text = row[_SqlRowSum].ToString();
+        }
+
+        /// <summary>The name goes to the template row (a new row of the list when none was given).</summary>
+        private void SaveButton_Click(object sender, EventArgs e)
+        {
+            if (row == null) { row = _SqlDt.NewRow(); _SqlDt.Rows.Add(row); }
+            row[_SqlRowSum] = txt_name.Text.Trim();
+            DialogResult = DialogResult.OK;
+        }
     }
 }

@@ -87,5 +87,42 @@ namespace ZendaDex.InspectionForms
         {
             txt_jkdm.Focus();
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Show(this, dr);
+        }
+
+        /// <summary>The resident of the 健康代码 (身份代码) typed in: name, sex and birth date go with the prescription.</summary>
+        private void SelectJkdm()
+        {
+            dtJksd = new RecordManager().GetTable(ZendaDex.FrmSQ.SqBind.Where("sq_sfdm", txt_jkdm.Text.Trim()));
+            if (dtJksd.Rows.Count == 0) { TorbeTro.SelteVia.ZnGeneral.JbMess("没有该健康代码的居民！"); return; }
+            label1.Text = dtJksd.Rows[0]["sq_xm"] + "  " + dtJksd.Rows[0]["sq_sb"] + "  " + dtJksd.Rows[0]["sq_csrq"];
+        }
+
+        /// <summary>处方内容 from a template of the prescriptions already written.</summary>
+        private void TemplateButton_Click(object sender, EventArgs e)
+        {
+            dtYbdm = mySqJkcf.GetFiels("distinct cfmc, cflr", "");
+            InspectionTemplateForm f = new InspectionTemplateForm(dtYbdm);
+            if (f.ShowDialog() == DialogResult.OK && f.RunDrMb != null) { cmb_jkdj.Text = f.RunDrMb["cfmc"].ToString(); txt_zjjldw.Text = f.RunDrMb["cflr"].ToString(); }
+        }
+
+        /// <summary>Writes the prescription (new when no row was given).</summary>
+        private void SaveButton_Click(object sender, EventArgs e)
+        {
+            if (dtJksd == null) SelectJkdm();
+            ZendaDex.FrmSQ.SqBind.Fill(this, mySqJkcfModel, dr);
+            if (dtJksd != null && dtJksd.Rows.Count > 0)
+            {
+                DataRow p = dtJksd.Rows[0];
+                mySqJkcfModel.sq_xm = p["sq_xm"].ToString(); mySqJkcfModel.sq_pym = p["sq_pym"].ToString(); mySqJkcfModel.sq_wbm = p["sq_wbm"].ToString();
+                mySqJkcfModel.sq_sb = p["sq_sb"].ToString(); mySqJkcfModel.sq_csrq = p["sq_csrq"].ToString();
+            }
+            mySqJkcfModel.cfys = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
+            if (dr == null) mySqJkcf.Add(mySqJkcfModel); else mySqJkcf.Update(mySqJkcfModel);
+            DialogResult = DialogResult.OK;
+        }
     }
 }

@@ -64,5 +64,28 @@ namespace ZendaDex.InspectionForms
         {
             this.Close();
         }
+
+        /// <summary>The health prescriptions, filtered by the query text on 姓名 or 健康代码 (身份代码); 新增 / 修改 / 删除 / 刷新.</summary>
+        private void ActionButton_Click(object sender, EventArgs e)
+        {
+            DataRow dr = sender == tsbNew || _BindingSource.Current == null ? null : ((DataRowView)_BindingSource.Current).Row;
+            if (sender == tsbDelete) { if (dr != null && ZnGeneral.JbMess("确定删除当前记录吗？", "yesno")) mySqJkcf.Delete((int)dr["id"]); }
+            else if (sender != tsbRefresh && sender != this && (dr != null || sender == tsbNew)) new FrmSqJkcfEdit(dt, dr, dr == null ? "新增" : "修改").ShowDialog();
+            string s = tstxt_CondValue.Text.Trim().Replace("'", "''");
+            dt = mySqJkcf.GetTable(s == "" ? "" : (tslbName.Text == "健康代码" ? "sq_sfdm" : "sq_xm") + " like '%" + s + "%'");
+            _BindingSource.DataSource = dt;
+            gridview_mian.DataSource = _BindingSource;
+            tslRowCount.Text = "共 " + dt.Rows.Count + " 条";
+        }
+
+        private void gridview_mian_CellMouseDoubleClick_1(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex >= 0) ActionButton_Click(tsbEdit, e);
+        }
+
+        private void QueryField_Click(object sender, EventArgs e)
+        {
+            tslbName.Text = ((ToolStripItem)sender).Text;
+        }
     }
 }

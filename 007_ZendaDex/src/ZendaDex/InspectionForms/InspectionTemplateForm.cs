@@ -32,7 +32,7 @@ namespace ZendaDex.InspectionForms
         private TorbeTro.MyControl.MyButtonPelmenia butExit;
         private TorbeTro.MyControl.MyButtonPelmenia butModify;
         private TorbeTro.MyControl.MyButtonPelmenia butAdd;
-        private MyDataGridView gridview_Down;
+        private BraraRen.MyContral.MyDataGridView gridview_Down;
         private TorbeTro.MyControl.MyButtonPelmenia butRefresh;
         /// <summary>
         /// Lets the caller read back the template row that was chosen after the form closes.
@@ -54,6 +54,29 @@ namespace ZendaDex.InspectionForms
         private void butRefresh_Click(object sender, EventArgs e)
         {
             ZolFandRefr();
+        }
+
+        /// <summary>The templates; the current one's 处方内容 below.</summary>
+        private void ZolFandRefr()
+        {
+            _JkcfmbBindingSource.DataSource = OldDt;
+            gridview_Down.DataSource = _JkcfmbBindingSource;
+            txt_summaryName.DataBindings.Clear();
+            txt_summaryName.DataBindings.Add("Text", _JkcfmbBindingSource, "cflr");
+        }
+
+        /// <summary>新增 / 修改 a template of this list.</summary>
+        private void EditButton_Click(object sender, EventArgs e)
+        {
+            DataRow dr = sender == butAdd || _JkcfmbBindingSource.Current == null ? null : ((DataRowView)_JkcfmbBindingSource.Current).Row;
+            if (dr != null || sender == butAdd) new FrmJkcfMbEdit(dr, OldDt, "cfmc").ShowDialog();
+        }
+
+        /// <summary>Closing hands the current template back to the caller.</summary>
+        private void ExitButton_Click(object sender, EventArgs e)
+        {
+            RunDrMb = _JkcfmbBindingSource.Current == null ? null : ((DataRowView)_JkcfmbBindingSource.Current).Row;
+            DialogResult = DialogResult.OK;
         }
     }
 }

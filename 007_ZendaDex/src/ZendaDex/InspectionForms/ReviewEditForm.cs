@@ -94,5 +94,18 @@ namespace ZendaDex.InspectionForms
         {
             dtpInHealthDate.Focus();
         }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Show(this, drRow_2);
+        }
+
+        /// <summary>Writes the activity (new when no row was given).</summary>
+        private void SaveButton_Click(object sender, EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Fill(this, mySqJkjyModel, drRow_2);
+            if (drRow_2 == null) mySqJkjy.Add(mySqJkjyModel); else mySqJkjy.Update(mySqJkjyModel);
+            DialogResult = DialogResult.OK;
+        }
     }
 }

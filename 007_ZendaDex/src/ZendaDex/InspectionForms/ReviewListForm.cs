@@ -59,5 +59,27 @@ namespace ZendaDex.InspectionForms
         {
             this.Close();
         }
+
+        /// <summary>The health-education activities.</summary>
+        private void SGV_view()
+        {
+            dt = mySqJkjy.GetTable("");
+            _BindingSourceXjbl.DataSource = dt;
+            gridview_mian.DataSource = _BindingSourceXjbl;
+        }
+
+        /// <summary>新增 / 修改 / 删除 of the toolbar.</summary>
+        private void ActionButton_Click(object sender, EventArgs e)
+        {
+            DataRow dr = sender == tsbNew || _BindingSourceXjbl.Current == null ? null : ((DataRowView)_BindingSourceXjbl.Current).Row;
+            if (sender == tsbDelete) { if (dr != null && TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除当前记录吗？", "yesno")) mySqJkjy.Delete((int)dr["id"]); }
+            else if (dr != null || sender == tsbNew) new ReviewEditForm(dt, dr, dr == null ? "新增" : "修改").ShowDialog();
+            SGV_view();
+        }
+
+        private void DataGridView_Mian_CellMouseDoubleClick_1(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex >= 0) ActionButton_Click(tsbEdit, e);
+        }
     }
 }

@@ -98,6 +98,25 @@ namespace ZendaDex.LnrForms
             this.Close();
         }
 
+
+        /// <summary>The residents of the age range (from 出生日期), by name when one is typed; 全部 / 清除 empty the name.</summary>
+        private void LoadData()
+        {
+            if (ActiveControl != button1) textBox1.Text = "";
+            System.DateTime d = System.DateTime.Today;
+            _filter = "sq_csrq<='" + d.AddYears(-(int)numericUpDown1.Value).ToString("yyyy-MM-dd") + "' and sq_csrq>'" + d.AddYears(-(int)numericUpDown2.Value - 1).ToString("yyyy-MM-dd") + "'"
+                + (textBox1.Text.Trim() == "" ? "" : " and sq_xm like '%" + textBox1.Text.Trim().Replace("'", "''") + "%'");
+            _dataTable = _recordManager.GetTable(_filter);
+            _bindingSource.DataSource = _dataTable;
+            dataGridView1.DataSource = _bindingSource;
+            statusLabel1.Text = "共 " + _dataTable.Rows.Count + " 人";
+        }
+
+        /// <summary>Opens the person's records.</summary>
+        private void OpenRecord(object sender, System.EventArgs e)
+        {
+            if (_bindingSource.Current != null) new ZendaDex.Frm.FrmGrdaxxBrow(_dataTable, ((System.Data.DataRowView)_bindingSource.Current).Row, "修改", "").ShowDialog();
+        }
         #endregion
     }
 }

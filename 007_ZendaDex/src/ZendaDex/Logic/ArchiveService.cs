@@ -1,3 +1,4 @@
+using System.Data;
 namespace ZendaDex.Logic
 {
     /// <summary>
@@ -7,5 +8,9 @@ namespace ZendaDex.Logic
     public class ArchiveService
     {
         private readonly App.Idal.IJtdabRepository dal = ZendaDex.DALFactory.DatabaseType.CreateSqJtdab();
+
+        public int Add(App.Model.FamilyArchive model) { return dal.Add(model); }
+        public int Update(App.Model.FamilyArchive model) { return dal.Update(model); }
+        public DataTable GetTable(string strWhere) { return dal.GetTable(strWhere); }
     }
 }

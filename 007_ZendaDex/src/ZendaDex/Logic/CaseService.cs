@@ -1,3 +1,4 @@
+using System.Data;
 namespace ZendaDex.Logic
 {
     /// <summary>
@@ -7,5 +8,9 @@ namespace ZendaDex.Logic
     public class CaseService
     {
         private readonly App.Idal.IJsjbnjbRepository dal = ZendaDex.DALFactory.DatabaseType.CreateSqJsjbnjb();
+
+        public int Add(App.Model.DiseaseReport model) { return dal.Add(model); }
+        public int Update(App.Model.DiseaseReport model) { return dal.Update(model); }
+        public DataTable GetTable(string strWhere) { return dal.GetTable(strWhere); }
     }
 }

@@ -15,5 +15,10 @@ namespace ZendaDex.Logic
         /// a service gets its own.
         /// </summary>
         private readonly IFnchfsRepository dal = DatabaseType.CreateSqFnchfs();
+
+        public int Add(App.Model.HealthExamForm model) { return dal.Add(model); }
+        public int Update(App.Model.HealthExamForm model) { return dal.Update(model); }
+        public int Delete(int id) { return dal.Delete(id); }
+        public System.Data.DataTable GetTable(string strWhere) { return dal.GetTable(strWhere); }
     }
 }

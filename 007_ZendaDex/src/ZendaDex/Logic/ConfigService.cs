@@ -12,5 +12,10 @@ namespace ZendaDex.Logic
         /// Asked of the factory once, when this service is constructed.
         /// </summary>
         private readonly App.Idal.IFnpcpzRepository dal = DALFactory.DatabaseType.CreateSqFnpcpz();
+
+        public int Add(App.Model.EvaluationRecord model) { return dal.Add(model); }
+        public int Update(App.Model.EvaluationRecord model) { return dal.Update(model); }
+        public int Delete(int id) { return dal.Delete(id); }
+        public System.Data.DataTable GetTable(string strWhere) { return dal.GetTable(strWhere); }
     }
 }

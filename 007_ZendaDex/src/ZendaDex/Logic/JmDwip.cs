@@ -1,3 +1,4 @@
+using System.Data;
 namespace ZendaDex.Logic
 {
     using App.Idal;
@@ -15,5 +16,9 @@ namespace ZendaDex.Logic
         {
             this.dal = DatabaseType.CreateJmDwip();
         }
+
+        public int Add(App.Model.UserLocationRecord model) { return dal.Add(model); }
+        public int Update(App.Model.UserLocationRecord model) { return dal.Update(model); }
+        public DataTable GetTable(string strWhere) { return dal.GetTable(strWhere); }
     }
 }

@@ -12,6 +12,11 @@ namespace ZendaDex.Logic
         /// once per logic instance.
         /// </summary>
         private readonly App.Idal.IJtgrkmymxbRepository _dal = ZendaDex.DALFactory.DatabaseType.CreateSqJtgrkmymxb();
+
+        public int Add(App.Model.VaccinationDetail model) { return _dal.Add(model); }
+        public int Update(App.Model.VaccinationDetail model) { return _dal.Update(model); }
+        public int Delete(int id) { return _dal.Delete(id); }
+        public System.Data.DataTable GetTable(string strWhere) { return _dal.GetTable(strWhere); }
         /// <summary>
         /// 构造函数。
         /// </summary>

@@ -11,5 +11,8 @@ namespace ZendaDex.Logic
         readonly IGxyStore _dal = ZendaDex.DALFactory.DatabaseType.CreateSqmbsfGxy();
 
         public DataTable GetTable(string strWhere) { return _dal.GetTable(strWhere); }
+
+        public int Add(App.Model.FollowUpVisitRecord model) { return _dal.Add(model); }
+        public int Update(App.Model.FollowUpVisitRecord model) { return _dal.Update(model); }
     }
 }

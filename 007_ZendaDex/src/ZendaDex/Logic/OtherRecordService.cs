@@ -10,5 +10,8 @@ namespace ZendaDex.Logic
         private readonly App.Idal.IQtStore Idal_SqmbsfQt = ZendaDex.DALFactory.DatabaseType.CreateSqmbsfQt();
 
         public DataTable GetTable(string strWhere) { return Idal_SqmbsfQt.GetTable(strWhere); }
+
+        public int Add(App.Model.OtherRecordForm model) { return Idal_SqmbsfQt.Add(model); }
+        public int Update(App.Model.OtherRecordForm model) { return Idal_SqmbsfQt.Update(model); }
     }
 }

@@ -14,5 +14,10 @@ namespace ZendaDex.Logic
         /// Repository is created once per service, so each form instance has its own.
         /// </summary>
         private readonly IFncqsf2Repository dal = DatabaseType.CreateSqFncqsf2();
+
+        public int Add(App.Model.PregnancyCheckupForm2 model) { return dal.Add(model); }
+        public int Update(App.Model.PregnancyCheckupForm2 model) { return dal.Update(model); }
+        public int Delete(int id) { return dal.Delete(id); }
+        public System.Data.DataTable GetTable(string strWhere) { return dal.GetTable(strWhere); }
     }
 }

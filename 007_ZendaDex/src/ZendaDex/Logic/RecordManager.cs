@@ -1,3 +1,4 @@
+using System.Data;
 using ZendaDex.DALFactory;
 using App.Idal;
 using App.Model;
@@ -14,5 +15,10 @@ namespace ZendaDex.Logic
         /// class.
         /// </summary>
         private readonly IJtgrbRepository _dal = ZendaDex.DALFactory.DatabaseType.CreateSqJtgrb();
+
+        public int Add(App.Model.PersonalArchive model) { return _dal.Add(model); }
+        public int Update(App.Model.PersonalArchive model) { return _dal.Update(model); }
+        public int Delete(int id) { return _dal.Delete(id); }
+        public DataTable GetTable(string strWhere) { return _dal.GetTable(strWhere); }
     }
 }

@@ -10,5 +10,8 @@ namespace ZendaDex.Logic
         private readonly App.Idal.IMbsfGxbRepository Idal_SqmbsfGxb = ZendaDex.DALFactory.DatabaseType.CreateSqmbsfGxb();
 
         public DataTable GetTable(string strWhere) { return Idal_SqmbsfGxb.GetTable(strWhere); }
+
+        public int Add(App.Model.FollowUpRecord model) { return Idal_SqmbsfGxb.Add(model); }
+        public int Update(App.Model.FollowUpRecord model) { return Idal_SqmbsfGxb.Update(model); }
     }
 }

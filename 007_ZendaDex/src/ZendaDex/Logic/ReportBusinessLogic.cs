@@ -12,5 +12,8 @@ namespace ZendaDex.Logic
         readonly ITnbStore _dal = ZendaDex.DALFactory.DatabaseType.CreateSqmbsfTnb();
 
         public DataTable GetTable(string strWhere) { return _dal.GetTable(strWhere); }
+
+        public int Add(App.Model.DiabetesFollowUpForm model) { return _dal.Add(model); }
+        public int Update(App.Model.DiabetesFollowUpForm model) { return _dal.Update(model); }
     }
 }

@@ -14,5 +14,10 @@ public class ReportService
 	/// lifetime.
 	/// </summary>
 	private readonly ICrbbgkRepository dal = DatabaseType.CreateSqCrbbgk();
+
+        public int Add(App.Model.DeathRegistrationReport model) { return dal.Add(model); }
+        public int Update(App.Model.DeathRegistrationReport model) { return dal.Update(model); }
+        public int Delete(int id) { return dal.Delete(id); }
+        public System.Data.DataTable GetTable(string strWhere) { return dal.GetTable(strWhere); }
 }
 }

@@ -10,6 +10,11 @@ namespace ZendaDex.Logic
         /// when this service is created.
         /// </summary>
         private readonly App.Idal.IWsjdxxbgRepository _dal = DALFactory.DatabaseType.CreateSqWsjdxxbg();
+
+        public int Add(App.Model.InfoChangeRecord model) { return _dal.Add(model); }
+        public int Update(App.Model.InfoChangeRecord model) { return _dal.Update(model); }
+        public int Delete(int id) { return _dal.Delete(id); }
+        public System.Data.DataTable GetTable(string strWhere) { return _dal.GetTable(strWhere); }
         public ReportService3()
         { }
     }

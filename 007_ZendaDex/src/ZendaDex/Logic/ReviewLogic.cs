@@ -8,5 +8,10 @@ namespace ZendaDex.Logic
         /// Repository chosen by the factory for each instance.
         /// </summary>
         private readonly IJkjyRepository dal = DALFactory.DatabaseType.CreateSqJkjy();
+
+        public int Add(App.Model.HealthActivity model) { return dal.Add(model); }
+        public int Update(App.Model.HealthActivity model) { return dal.Update(model); }
+        public int Delete(int id) { return dal.Delete(id); }
+        public System.Data.DataTable GetTable(string strWhere) { return dal.GetTable(strWhere); }
     }
 }

@@ -12,6 +12,11 @@ namespace ZendaDex.Logic
         /// 数据访问接口
         /// </summary>
         private readonly App.Idal.IRtjdRepository dal = ZendaDex.DALFactory.DatabaseType.CreateSqRtjd();
+
+        public int Add(App.Model.ResidentRegistration model) { return dal.Add(model); }
+        public int Update(App.Model.ResidentRegistration model) { return dal.Update(model); }
+        public int Delete(int id) { return dal.Delete(id); }
+        public System.Data.DataTable GetTable(string strWhere) { return dal.GetTable(strWhere); }
         /// <summary>
         /// 初始化
         /// </summary>

@@ -14,5 +14,10 @@ namespace ZendaDex.Logic
         /// Factory supplies the repository when the service is constructed, once per instance.
         /// </summary>
         private readonly IFncsyxzmRepository dal = DatabaseType.CreateSqFncsyxzm();
+
+        public int Add(App.Model.BirthRegistrationForm model) { return dal.Add(model); }
+        public int Update(App.Model.BirthRegistrationForm model) { return dal.Update(model); }
+        public int Delete(int id) { return dal.Delete(id); }
+        public System.Data.DataTable GetTable(string strWhere) { return dal.GetTable(strWhere); }
     }
 }

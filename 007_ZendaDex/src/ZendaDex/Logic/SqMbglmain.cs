@@ -10,6 +10,8 @@ namespace ZendaDex.Logic
 		/// factory rather than by this class.
 		/// </summary>
 		private readonly ISqMbglmain dal = DatabaseType.CreateSqMbglmain();
+
+        public int Update(App.Model.SqMbglmain model) { return dal.Update(model); }
 		public SqMbglmain()
 		{}
 	

@@ -1,3 +1,4 @@
+using System.Data;
 namespace ZendaDex.Logic
 {
     using App.Idal;
@@ -14,5 +15,10 @@ namespace ZendaDex.Logic
         {
             this.dal = DatabaseType.CreateSqSwdjb();
         }
+
+        public int Add(App.Model.DeathRegistration model) { return dal.Add(model); }
+        public int Update(App.Model.DeathRegistration model) { return dal.Update(model); }
+        public int Delete(int id) { return dal.Delete(id); }
+        public DataTable GetTableAll() { return dal.GetTableAll(); }
     }
 }

@@ -17,5 +17,8 @@ namespace ZendaDex.Logic
         }
 
         public DataTable GetTable(string strWhere) { return dal.GetTable(strWhere); }
+
+        public int Add(App.Model.HealthAssessmentForm model) { return dal.Add(model); }
+        public int Update(App.Model.HealthAssessmentForm model) { return dal.Update(model); }
     }
 }

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using BraraRen.MyContral;
 using valvalio.MyClass;
-using TorbeTro.MyFuncVar;
 using valvalio.MyContral;
 using TorbeTro.MyControl;
 namespace ZendaDex.ReportForms
@@ -48,6 +47,20 @@ namespace ZendaDex.ReportForms
         private void FrmSqWsjdxxdjEdit_Shown(object sender, EventArgs e)
         {
             mytxtJssj.Focus();
+        }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Show(this, _doTitle);
+            if (_doTitle == null) myTextBox3.Text = _empid;
+        }
+
+        /// <summary>Writes the record (new when no row was given).</summary>
+        private void SaveButton_Click(object sender, EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Fill(this, _SqWsjdxxdjModel, _doTitle);
+            if (_doTitle == null) _SqWsjdxxdjBll.Add(_SqWsjdxxdjModel); else _SqWsjdxxdjBll.Update(_SqWsjdxxdjModel);
+            DialogResult = DialogResult.OK;
         }
     }
 }

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using BraraRen.MyContral;
 using WeifenLuo.WinFormsUI.Docking;
 using TorbeTro.MyControl;
-using TorbeTro.MyFuncVar;
 using valvalio;
 using valvalio.MyClass;
 using valvalio.MyContral;
@@ -43,6 +42,30 @@ namespace ZendaDex.ReportForms
         private void MybtnExit_Click(object sender, EventArgs e)
         {
             Close();
+        }
+
+        /// <summary>The reports, filtered by the query text on 信息内容.</summary>
+        private void Refresh_date()
+        {
+            string s = mytxtQuery.Text.Trim().Replace("'", "''");
+            _dt = _SqWsjdxxbgBll.GetTable(s == "" ? "" : "xxlr like '%" + s + "%'");
+            _bs.DataSource = _dt;
+            dataGridView1.DataSource = _bs;
+        }
+
+        /// <summary>修改 opens the current report.</summary>
+        private void MybtnEdite_Click(object sender, EventArgs e)
+        {
+            if (_bs.Current != null) ActionButton_Click(sender, e);
+        }
+
+        /// <summary>新增 / 修改 / 删除.</summary>
+        private void ActionButton_Click(object sender, EventArgs e)
+        {
+            DataRow dr = sender == mybtnAdd || _bs.Current == null ? null : ((DataRowView)_bs.Current).Row;
+            if (sender == mybtnDelete) { if (dr != null && TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除当前记录吗？", "yesno")) _SqWsjdxxbgBll.Delete((int)dr["id"]); }
+            else if (dr != null || sender == mybtnAdd) new FrmSqWsjdxxbgEdit(_dt, dr, TorbeTro.SelteVia.ZnPublicClass.StrCzy).ShowDialog();
+            Refresh_date();
         }
     }
 }

@@ -32,7 +32,7 @@ namespace ZendaDex.ReportForms
         private TorbeTro.MyControl.MyButtonPelmenia butClose;
         private SplitContainer splitContainer1;
         private MyTextBox txt_UpperWorkCode;
-        private MyDataGridView gridview_mian;
+        private BraraRen.MyContral.MyDataGridView gridview_mian;
 
         public ReportListForm()
         {
@@ -53,6 +53,29 @@ namespace ZendaDex.ReportForms
         private void butClose_Click(object sender, EventArgs e)
         {
             this.Close();
+        }
+
+        /// <summary>The registrations, filtered by the query text on 巡查地点与内容.</summary>
+        private void SGV_view()
+        {
+            string s = txt_UpperWorkCode.Text.Trim().Replace("'", "''");
+            dt = mySqWsjdxxdj.GetTable(s == "" ? "" : "xcddylr like '%" + s + "%'");
+            _BindingSourceXjbl.DataSource = dt;
+            gridview_mian.DataSource = _BindingSourceXjbl;
+        }
+
+        /// <summary>新增 / 修改 / 删除.</summary>
+        private void ActionButton_Click(object sender, EventArgs e)
+        {
+            DataRow dr = sender == butAdd || _BindingSourceXjbl.Current == null ? null : ((DataRowView)_BindingSourceXjbl.Current).Row;
+            if (sender == butDelete) { if (dr != null && TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除当前记录吗？", "yesno")) mySqWsjdxxdj.Delete((int)dr["id"]); }
+            else if (dr != null || sender == butAdd) new RegistrationEditForm(dt, dr, TorbeTro.SelteVia.ZnPublicClass.StrCzy).ShowDialog();
+            SGV_view();
+        }
+
+        private void gridview_mian_CellMouseDoubleClick_1(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex >= 0) ActionButton_Click(butModify, e);
         }
     }
 }

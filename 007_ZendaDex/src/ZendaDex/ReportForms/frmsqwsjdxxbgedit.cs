@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using BraraRen.MyContral;
 using valvalio.MyClass;
-using TorbeTro.MyFuncVar;
 using valvalio.MyContral;
 using TorbeTro.MyControl;
 namespace ZendaDex.ReportForms
@@ -40,6 +39,20 @@ namespace ZendaDex.ReportForms
         private void FrmSqWsjdxxbgEdit_Shown(object sender, EventArgs e)
         {
             mytxtBgnr.Focus();
+        }
+
+        private void LoadRecord(object sender, EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Show(this, _doTitle);
+            if (_doTitle == null) myTextBox3.Text = _empid;
+        }
+
+        /// <summary>Writes the record (new when no row was given).</summary>
+        private void SaveButton_Click(object sender, EventArgs e)
+        {
+            ZendaDex.FrmSQ.SqBind.Fill(this, _SqWsjdxxbgModel, _doTitle);
+            if (_doTitle == null) _SqWsjdxxbgBll.Add(_SqWsjdxxbgModel); else _SqWsjdxxbgBll.Update(_SqWsjdxxbgModel);
+            DialogResult = DialogResult.OK;
         }
     }
 }

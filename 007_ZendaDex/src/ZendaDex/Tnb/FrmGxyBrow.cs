@@ -107,6 +107,38 @@ namespace ZendaDex.Tnb
         private void tsbReserved_Click(object sender, EventArgs e)
         {
         }
+
+        /// <summary>The people registered with hypertension (by name or 身份代码 when one is typed).</summary>
+        private void RefreshData()
+        {
+            string s = tstxtQuery.Text.Trim().Replace("'", "''");
+            _dtSource = _bll.GetTable("jbmc='高血压'" + (s == "" ? "" : tscboQuery.SelectedIndex == 1 ? " and sq_sfdm like '%" + s + "%'" : " and sq_sfdm in (select sq_sfdm from sq_jtgrb where sq_xm like '%" + s + "%')"));
+            _bsMain.DataSource = _dtSource;
+            dgvMain.DataSource = _bsMain;
+            MainGridCellMouseClick(dgvMain, null);
+        }
+
+        /// <summary>The records of the current person in the table handed in and the follow-ups (sq_mbsfgxy).</summary>
+        private void MainGridCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            System.Data.SqlClient.SqlParameter[] p = { new System.Data.SqlClient.SqlParameter("@sfdm", _bsMain.Current == null ? "" : ((DataRowView)_bsMain.Current)["sq_sfdm"].ToString()) };
+            _dtDetail1 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTable + " where sq_sfdm=@sfdm", p);
+            _bsDetail1.DataSource = _dtDetail1;
+            dgvDetail1.DataSource = _bsDetail1;
+            p = new[] { new System.Data.SqlClient.SqlParameter("@sfdm", p[0].Value) };
+            _dtDetail2 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from sq_mbsfgxy where sq_sfdm=@sfdm", p);
+            _bsDetail2.DataSource = _dtDetail2;
+            dgvDetail2.DataSource = _bsDetail2;
+        }
+
+        /// <summary>删除 of the register / follow-up toolbars.</summary>
+        private void DetailButton_Click(object sender, EventArgs e)
+        {
+            BindingSource bs = sender == toolStripButton3 ? _bsDetail1 : _bsDetail2;
+            if (bs.Current == null || !TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除当前记录吗？", "yesno")) return;
+            TorbeTro.MyDataConnection.RunSqlCommon.RunMysql("delete from " + (sender == toolStripButton3 ? _strTable : "sq_mbsfgxy") + " where id=" + (int)((DataRowView)bs.Current)["id"]);
+            MainGridCellMouseClick(dgvMain, null);
+        }
         #endregion
     }
 }

@@ -119,6 +119,51 @@ namespace ZendaDex.Tnb
         {
             Detail2GridCellMouseClick(sender, e);
         }
+
+        /// <summary>The people registered with the disease (by name when one is typed); 全部 empties the name.</summary>
+        private void Query_Click(object sender, EventArgs e)
+        {
+            if (sender != btnQuery) txtQuery.Text = "";
+            _strWhere = ZendaDex.FrmSQ.SqBind.Where("jbmc", _strName) + (txtQuery.Text.Trim() == "" ? "" : " and sq_sfdm in (select sq_sfdm from sq_jtgrb where sq_xm like '%" + txtQuery.Text.Trim().Replace("'", "''") + "%')");
+            _dtMain = _bll.GetTable(_strWhere);
+            _bsMain.DataSource = _dtMain;
+            dgvMain.DataSource = _bsMain;
+            lblStatus.Text = "共 " + _dtMain.Rows.Count + " 人";
+            MainGridCellMouseClick(dgvMain, null);
+        }
+
+        /// <summary>The register cards (sq_mb + code) and follow-ups (sq_mbsf + code) of the current person.</summary>
+        private void MainGridCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            _currentRow = _bsMain.Current == null ? null : ((DataRowView)_bsMain.Current).Row;
+            string s = _currentRow == null ? "" : _currentRow["sq_sfdm"].ToString();
+            _strSql = "select * from sq_mb{0} where sq_sfdm=@sfdm";
+            _dtDetail = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql(string.Format(_strSql, _strCode), new[] { new System.Data.SqlClient.SqlParameter("@sfdm", s) });
+            _bsDetail1.DataSource = _dtDetail;
+            dgvDetail1.DataSource = _bsDetail1;
+            _dtDetail2 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql(string.Format(_strSql, "sf" + _strCode), new[] { new System.Data.SqlClient.SqlParameter("@sfdm", s) });
+            _bsDetail2.DataSource = _dtDetail2;
+            dgvDetail2.DataSource = _bsDetail2;
+        }
+
+        private void Detail1GridCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            lblStatus.Text = "登记卡 " + _bsDetail1.Count + " 张";
+        }
+
+        private void Detail2GridCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            lblStatus.Text = "随访记录 " + _bsDetail2.Count + " 次";
+        }
+
+        /// <summary>删除 of the register card / follow-up toolbars.</summary>
+        private void DetailButton_Click(object sender, EventArgs e)
+        {
+            BindingSource bs = sender == toolStripButton3 ? _bsDetail1 : _bsDetail2;
+            if (bs.Current == null || !TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除当前记录吗？", "yesno")) return;
+            TorbeTro.MyDataConnection.RunSqlCommon.RunMysql("delete from sq_mb" + (sender == toolStripButton3 ? "" : "sf") + _strCode + " where id=" + (int)((DataRowView)bs.Current)["id"]);
+            MainGridCellMouseClick(dgvMain, null);
+        }
         #endregion
     }
 }

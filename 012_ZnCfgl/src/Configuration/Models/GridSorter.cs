@@ -2,9 +2,6 @@ using System.Data;
 using System.Windows.Forms;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
-using ZnPublicClass;
-using BraraRen.Function;
-using seltevia = ZenriRix.Cls.SelteVia;
 using valvalio.MyClass;
 
 namespace Configuration.Models

@@ -1,21 +1,13 @@
-using IxleRen.Cls;
 using Configuration.Models;
-using ZnConfig.SelteVia;
-using ZnConfig.SelteVia.Yfzl;
 using TorbeTro;
-using TorbeTro.FrmQuery;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
-using TorbeTro.SelteVia.Print;
-using TorbeTro.SelteVia.Yfzl;
-using TorbeTro.SelteVia.Yydr;
 using valvalio.MyClass;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using TorbeTro.SelteVia.Sjcx;
 
 namespace ZnConfig.FrmQuery
 {

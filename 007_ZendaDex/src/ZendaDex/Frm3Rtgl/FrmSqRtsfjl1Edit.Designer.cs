@@ -1,0 +1,114 @@
+namespace ZendaDex.Frm3Rtgl
+{
+    using System;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Windows.Forms;
+    using BraraRen.MyContral;
+    using valvalio.MyContral;
+    using valvalio.MyClass;
+    using TorbeTro.MyControl;
+    using TorbeTro.SelteVia;
+    using ZendaDex.Logic;
+    using App.Model;
+    using System.Drawing;
+
+    partial class FrmSqRtsfjl1Edit
+    {
+        private void InitializeComponent()
+        {
+            this.panelHead = new TorbeTro.MyControl.MyPanel(); this.panelFoot = new TorbeTro.MyControl.MyPanel(); this.butCancel = new TorbeTro.MyControl.MyButtonPelmenia(); this.butEnter = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.panelText = new TorbeTro.MyControl.MyPanel(); this.cmbRyxb = new MyComboBox(); this.label_inHealthDate = new Label(); this.label_patientName = new Label();
+            this.dtpInHealthDate = new MyDateTimePicker(); this.txtPatientName = new MyTextBox(); this.label_hurtCourse = new Label(); this.txtRtjsmj = new MyTextBox();
+            this.label_mainCourse = new Label(); this.txtMainCourse = new MyTextBox(); this.lbldh = new Label(); this.lbl_sex = new Label();
+            this.label_rylb = new Label(); this.cmbRylb = new MyComboBox(); this.txtDh = new MyTextBox(); this.label_typework = new Label();
+            this.cmbNrgze = new MyComboBox(); this.label1 = new Label(); this.cmbJrjhddfsdl = new MyComboBox(); this.label2 = new Label();
+            this.cmbJrbwjwj = new MyComboBox(); this.label3 = new Label(); this.cmbJrsybdl = new MyComboBox(); this.label6 = new Label();
+            this.cmbPgdbz = new MyComboBox(); this.label7 = new Label(); this.cmbBlsygdl = new MyComboBox(); this.label8 = new Label();
+            this.cmbBlbwjw = new MyComboBox(); this.label9 = new Label(); this.cmbBlliyydg = new MyComboBox(); this.label_WorkDepartment = new Label();
+            this.cmbWorkDepartment = new MyComboBox(); this.label13 = new Label(); this.cmbBlqk = new MyComboBox(); this.label14 = new Label();
+            this.cmbBljg = new MyComboBox(); this.lblKssj = new Label(); this.btnKssj = new Button(); this.cmbXbh = new MyComboBox();
+            this.lblXbh = new Label(); this.cmbSsdk = new MyComboBox(); this.label10 = new Label(); this.label11 = new Label();
+            this.dtpKssj = new MyDateTimePicker(); this.cmbZlmd = new MyComboBox(); this.txtSsdkjz = new MyTextBox(); this.label4 = new Label();
+            this.cmbXgsj = new MyComboBox(); this.label5 = new Label(); this.label12 = new Label(); this.txtZlmd = new MyTextBox();
+            this.txtXgsj = new MyTextBox(); this.label_xxhjwzyj = new Label(); this.cmbXxhjwzy = new MyComboBox(); this.label_fxhwjnfs = new Label();
+            this.butHelp = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.SuspendLayout();
+            this.butEnter.Text = "保存"; this.butCancel.Text = "关闭"; this.butHelp.Text = "帮助"; this.btnKssj.Text = "...";
+            this.cmbRyxb.Location = new Point(10, 10); this.cmbRyxb.Tag = "tz";
+            this.label_inHealthDate.Location = new Point(250, 14);
+            this.label_patientName.Location = new Point(490, 14); this.label_patientName.Text = "bcfsrq";
+            this.dtpInHealthDate.Location = new Point(595, 10); this.dtpInHealthDate.Tag = "bcfsrq";
+            this.txtPatientName.Location = new Point(10, 40); this.txtPatientName.Tag = "sc";
+            this.label_hurtCourse.Location = new Point(250, 44); this.label_hurtCourse.Text = "ms";
+            this.txtRtjsmj.Location = new Point(355, 40); this.txtRtjsmj.Tag = "ms";
+            this.label_mainCourse.Location = new Point(490, 44); this.label_mainCourse.Text = "皮肤";
+            this.txtMainCourse.Location = new Point(595, 40); this.txtMainCourse.Tag = "pf";
+            this.lbldh.Location = new Point(10, 74);
+            this.lbl_sex.Location = new Point(250, 74);
+            this.label_rylb.Location = new Point(490, 74); this.label_rylb.Text = "qc";
+            this.cmbRylb.Location = new Point(595, 70); this.cmbRylb.Tag = "qc";
+            this.txtDh.Location = new Point(10, 100); this.txtDh.Tag = "yy";
+            this.label_typework.Location = new Point(250, 104); this.label_typework.Text = "rr";
+            this.cmbNrgze.Location = new Point(355, 100); this.cmbNrgze.Tag = "rr";
+            this.label1.Location = new Point(490, 104); this.label1.Text = "cys";
+            this.cmbJrjhddfsdl.Location = new Point(595, 100); this.cmbJrjhddfsdl.Tag = "cys";
+            this.label2.Location = new Point(10, 134); this.label2.Text = "xf";
+            this.cmbJrbwjwj.Location = new Point(115, 130); this.cmbJrbwjwj.Tag = "xf";
+            this.label3.Location = new Point(250, 134); this.label3.Text = "fb";
+            this.cmbJrsybdl.Location = new Point(355, 130); this.cmbJrsybdl.Tag = "fb";
+            this.label6.Location = new Point(490, 134); this.label6.Text = "jb";
+            this.cmbPgdbz.Location = new Point(595, 130); this.cmbPgdbz.Tag = "jb";
+            this.label7.Location = new Point(10, 164); this.label7.Text = "bt";
+            this.cmbBlsygdl.Location = new Point(115, 160); this.cmbBlsygdl.Tag = "bt";
+            this.label8.Location = new Point(250, 164); this.label8.Text = "sz";
+            this.cmbBlbwjw.Location = new Point(355, 160); this.cmbBlbwjw.Tag = "sz";
+            this.label9.Location = new Point(490, 164); this.label9.Text = "jlbzz";
+            this.cmbBlliyydg.Location = new Point(595, 160); this.cmbBlliyydg.Tag = "jlbzz";
+            this.label_WorkDepartment.Location = new Point(10, 194); this.label_WorkDepartment.Text = "jlbtz";
+            this.cmbWorkDepartment.Location = new Point(115, 190); this.cmbWorkDepartment.Tag = "jlbtz";
+            this.label13.Location = new Point(250, 194); this.label13.Text = "szq";
+            this.cmbBlqk.Location = new Point(355, 190); this.cmbBlqk.Tag = "szq";
+            this.label14.Location = new Point(490, 194); this.label14.Text = "xhdb";
+            this.cmbBljg.Location = new Point(595, 190); this.cmbBljg.Tag = "xhdb";
+            this.lblKssj.Location = new Point(10, 224); this.lblKssj.Text = "fwhd";
+            this.cmbXbh.Location = new Point(115, 220); this.cmbXbh.Tag = "fwhd";
+            this.lblXbh.Location = new Point(250, 224); this.lblXbh.Text = "fywss";
+            this.cmbSsdk.Location = new Point(355, 220); this.cmbSsdk.Tag = "fywss";
+            this.label10.Location = new Point(490, 224);
+            this.label11.Location = new Point(10, 254); this.label11.Text = "下次随访日期";
+            this.dtpKssj.Location = new Point(115, 250); this.dtpKssj.Tag = "xcsfrq";
+            this.cmbZlmd.Location = new Point(250, 250); this.cmbZlmd.Tag = "fypg";
+            this.txtSsdkjz.Location = new Point(490, 250); this.txtSsdkjz.Tag = "fbqk";
+            this.label4.Location = new Point(10, 284); this.label4.Text = "其他";
+            this.cmbXgsj.Location = new Point(115, 280); this.cmbXgsj.Tag = "qt";
+            this.label5.Location = new Point(250, 284);
+            this.label12.Location = new Point(490, 284); this.label12.Text = "转诊";
+            this.txtZlmd.Location = new Point(595, 280); this.txtZlmd.Tag = "zz";
+            this.txtXgsj.Location = new Point(10, 310); this.txtXgsj.Tag = "zd";
+            this.label_xxhjwzyj.Location = new Point(250, 314); this.label_xxhjwzyj.Text = "随访医生";
+            this.cmbXxhjwzy.Location = new Point(355, 310); this.cmbXxhjwzy.Tag = "sfys";
+            this.label_fxhwjnfs.Location = new Point(490, 314);
+            this.butCancel.Location = new Point(10, 6); this.butCancel.Size = new Size(85, 28);
+            this.butEnter.Location = new Point(100, 6); this.butEnter.Size = new Size(85, 28);
+            this.btnKssj.Location = new Point(190, 6); this.btnKssj.Size = new Size(85, 28);
+            this.butHelp.Location = new Point(280, 6); this.butHelp.Size = new Size(85, 28);
+            this.panelText.AutoScroll = true;
+            this.panelText.Controls.AddRange(new Control[] { this.cmbRyxb, this.label_inHealthDate, this.label_patientName, this.dtpInHealthDate, this.txtPatientName, this.label_hurtCourse, this.txtRtjsmj, this.label_mainCourse, this.txtMainCourse, this.lbldh, this.lbl_sex, this.label_rylb, this.cmbRylb, this.txtDh, this.label_typework, this.cmbNrgze, this.label1, this.cmbJrjhddfsdl, this.label2, this.cmbJrbwjwj, this.label3, this.cmbJrsybdl, this.label6, this.cmbPgdbz, this.label7, this.cmbBlsygdl, this.label8, this.cmbBlbwjw, this.label9, this.cmbBlliyydg, this.label_WorkDepartment, this.cmbWorkDepartment, this.label13, this.cmbBlqk, this.label14, this.cmbBljg, this.lblKssj, this.cmbXbh, this.lblXbh, this.cmbSsdk, this.label10, this.label11, this.dtpKssj, this.cmbZlmd, this.txtSsdkjz, this.label4, this.cmbXgsj, this.label5, this.label12, this.txtZlmd, this.txtXgsj, this.label_xxhjwzyj, this.cmbXxhjwzy, this.label_fxhwjnfs });
+            this.panelFoot.Controls.AddRange(new Control[] { this.butCancel, this.butEnter, this.btnKssj, this.butHelp });
+            this.panelFoot.Dock = DockStyle.Bottom; this.panelFoot.Height = 40;
+            this.panelText.Dock = DockStyle.Fill;
+            this.panelHead.Dock = DockStyle.Top; this.panelHead.Height = 0;
+            this.butEnter.Click += new System.EventHandler(this.SaveButton_Click);
+            this.butCancel.Click += new System.EventHandler(this.CloseButton_Click);
+            this.butHelp.Click += new System.EventHandler(this.butHelp_Click);
+            this.Shown += new System.EventHandler(this.FrmSqRtsfjl1Edit_Shown);
+            this.Load += new System.EventHandler(this.LoadRecord);
+            this.Controls.AddRange(new Control[] { this.panelText, this.panelFoot, this.panelHead });
+            this.ClientSize = new Size(820, 560);
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "儿童健康检查";
+            this.ResumeLayout(false);
+        }
+    }
+}

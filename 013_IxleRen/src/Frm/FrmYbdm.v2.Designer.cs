@@ -1,0 +1,117 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using BraraRen.MyContral;
+using WeifenLuo.WinFormsUI.Docking;
+using valvalio.MyClass;
+using valvalio.MyContral;
+
+namespace IxleRen.Frm
+{
+    partial class FrmYbdm
+    {
+        private void InitializeComponent()
+        {
+            this.panelTop = new TorbeTro.MyControl.MyPanel();
+            this.radio1 = new RadioButton();
+            this.radio2 = new RadioButton();
+            this.radio3 = new RadioButton();
+            this.radio4 = new RadioButton();
+            this.dgvLeft = new MyDataGridView();
+            this.txtFind = new TTextBoxEx();
+            this.label1 = new Label();
+            this.radio5 = new RadioButton();
+            this.panelBottom = new TorbeTro.MyControl.MyPanel();
+            this.btn1 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.btn2 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.btn3 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.btn4 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.radio6 = new RadioButton();
+            this.splitContainer1 = new SplitContainer();
+            this.panel3 = new TorbeTro.MyControl.MyPanel();
+            this.dgvRight = new MyDataGridView();
+            this.panel4 = new TorbeTro.MyControl.MyPanel();
+            this.label2 = new Label();
+            this.btn5 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.txtFind2 = new TTextBoxEx();
+            this.label3 = new Label();
+            this.label4 = new Label();
+            this.label5 = new Label();
+            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvLeft.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.Panel1.Controls.Add(this.dgvLeft);
+            this.dgvRight.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.Panel2.Controls.Add(this.dgvRight);
+            this.radio1.SetBounds(8, 4, 80, 23);
+            this.radio1.Text = "radio1";
+            this.panelTop.Controls.Add(this.radio1);
+            this.radio2.SetBounds(94, 4, 80, 23);
+            this.radio2.Text = "radio2";
+            this.panelTop.Controls.Add(this.radio2);
+            this.radio3.SetBounds(180, 4, 80, 23);
+            this.radio3.Text = "radio3";
+            this.panelTop.Controls.Add(this.radio3);
+            this.radio4.SetBounds(266, 4, 80, 23);
+            this.radio4.Text = "radio4";
+            this.panelTop.Controls.Add(this.radio4);
+            this.txtFind.SetBounds(352, 4, 110, 23);
+            this.panelTop.Controls.Add(this.txtFind);
+            this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelTop.Height = 36;
+            this.label1.SetBounds(8, 4, 60, 23);
+            this.label1.Text = "label1";
+            this.panelBottom.Controls.Add(this.label1);
+            this.radio5.SetBounds(74, 4, 80, 23);
+            this.radio5.Text = "radio5";
+            this.panelBottom.Controls.Add(this.radio5);
+            this.radio6.SetBounds(160, 4, 80, 23);
+            this.radio6.Text = "radio6";
+            this.panelBottom.Controls.Add(this.radio6);
+            this.label2.SetBounds(246, 4, 60, 23);
+            this.label2.Text = "label2";
+            this.panelBottom.Controls.Add(this.label2);
+            this.txtFind2.SetBounds(312, 4, 110, 23);
+            this.panelBottom.Controls.Add(this.txtFind2);
+            this.panelBottom.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelBottom.Height = 36;
+            this.label3.SetBounds(8, 4, 60, 23);
+            this.label3.Text = "label3";
+            this.panel3.Controls.Add(this.label3);
+            this.label4.SetBounds(74, 4, 60, 23);
+            this.label4.Text = "label4";
+            this.panel3.Controls.Add(this.label4);
+            this.label5.SetBounds(140, 4, 60, 23);
+            this.label5.Text = "label5";
+            this.panel3.Controls.Add(this.label5);
+            this.panel3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel3.Height = 36;
+            this.btn1.SetBounds(8, 4, 80, 23);
+            this.btn1.Text = "关闭";
+            this.panel4.Controls.Add(this.btn1);
+            this.btn2.SetBounds(94, 4, 80, 23);
+            this.btn2.Text = "查询";
+            this.panel4.Controls.Add(this.btn2);
+            this.btn3.SetBounds(180, 4, 80, 23);
+            this.btn3.Text = "btn3";
+            this.panel4.Controls.Add(this.btn3);
+            this.btn4.SetBounds(266, 4, 80, 23);
+            this.btn4.Text = "btn4";
+            this.panel4.Controls.Add(this.btn4);
+            this.btn5.SetBounds(352, 4, 80, 23);
+            this.btn5.Text = "btn5";
+            this.panel4.Controls.Add(this.btn5);
+            this.panel4.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel4.Height = 36;
+            this.ClientSize = new System.Drawing.Size(900, 600);
+            this.Controls.Add(this.splitContainer1);
+            this.Controls.Add(this.panel4);
+            this.Controls.Add(this.panel3);
+            this.Controls.Add(this.panelBottom);
+            this.Controls.Add(this.panelTop);
+            this.btn1.Click += btnClose_Click;
+            this.btn2.Click += btnQuery_Click;
+            this.dgvLeft.MouseDoubleClick += dgv_MouseDoubleClick;
+        }
+    }
+}

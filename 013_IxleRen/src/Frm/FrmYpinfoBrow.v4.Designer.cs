@@ -1,0 +1,111 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using BraraRen.MyContral;
+using WeifenLuo.WinFormsUI.Docking;
+using TorbeTro.MyControl;
+using valvalio.MyClass;
+using valvalio.MyContral;
+
+namespace IxleRen.Frm
+{
+    partial class FrmYpinfoBrow
+    {
+        private void InitializeComponent()
+        {
+            this.txtFind = new TTextBoxEx();
+            this.label1 = new Label();
+            this.panelTop = new TorbeTro.MyControl.MyPanel();
+            this.label2 = new Label();
+            this.pictureBox1 = new PictureBox();
+            this.btnQuery = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.toolStrip1 = new ToolStrip();
+            this.tsb1 = new ToolStripButton();
+            this.tsb2 = new ToolStripButton();
+            this.tsb3 = new ToolStripButton();
+            this.tsb4 = new ToolStripButton();
+            this.tsb5 = new ToolStripButton();
+            this.tsb6 = new ToolStripButton();
+            this.tsb7 = new ToolStripButton();
+            this.tsdd1 = new ToolStripDropDownButton();
+            this.menuItem1 = new ToolStripMenuItem();
+            this.menuItem2 = new ToolStripMenuItem();
+            this.menuItem3 = new ToolStripMenuItem();
+            this.toolStripSeparator1 = new ToolStripSeparator();
+            this.menuItem4 = new ToolStripMenuItem();
+            this.menuItem5 = new ToolStripMenuItem();
+            this.toolStripSeparator2 = new ToolStripSeparator();
+            this.menuItem6 = new ToolStripMenuItem();
+            this.grid = new MyC1FlexGrid();
+            this.panelGrid = new Panel();
+            this.tsb8 = new ToolStripButton();
+            this.tsb9 = new ToolStripButton();
+            this.tsb10 = new ToolStripButton();
+            this.label3 = new Label();
+            this.cbo1 = new MyComboBox();
+            this.label4 = new Label();
+            this.cbo2 = new MyComboBox();
+            this.toolStripSeparator3 = new ToolStripSeparator();
+            this.toolStripSeparator4 = new ToolStripSeparator();
+            this.toolStripSeparator5 = new ToolStripSeparator();
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.tsb1, this.tsb2, this.tsb3, this.tsb4, this.tsb5, this.tsb6, this.tsb7, this.tsdd1, this.toolStripSeparator1, this.toolStripSeparator2, this.tsb8, this.tsb9, this.tsb10, this.toolStripSeparator3, this.toolStripSeparator4, this.toolStripSeparator5 });
+            this.tsb1.Text = "帮助";
+            this.tsb2.Text = "tsb2";
+            this.tsb3.Text = "tsb3";
+            this.tsb4.Text = "导出";
+            this.tsb5.Text = "tsb5";
+            this.tsb6.Text = "tsb6";
+            this.tsb7.Text = "tsb7";
+            this.tsdd1.Text = "tsdd1";
+            this.tsb8.Text = "tsb8";
+            this.tsb9.Text = "tsb9";
+            this.tsb10.Text = "tsb10";
+            this.tsdd1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.menuItem1, this.menuItem2, this.menuItem3, this.menuItem4, this.menuItem5, this.menuItem6 });
+            this.menuItem1.Text = "menuItem1";
+            this.menuItem2.Text = "menuItem2";
+            this.menuItem3.Text = "menuItem3";
+            this.menuItem4.Text = "menuItem4";
+            this.menuItem5.Text = "menuItem5";
+            this.menuItem6.Text = "menuItem6";
+            this.grid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.txtFind.SetBounds(8, 4, 110, 23);
+            this.panelTop.Controls.Add(this.txtFind);
+            this.label1.SetBounds(124, 4, 60, 23);
+            this.label1.Text = "label1";
+            this.panelTop.Controls.Add(this.label1);
+            this.label2.SetBounds(190, 4, 60, 23);
+            this.label2.Text = "label2";
+            this.panelTop.Controls.Add(this.label2);
+            this.pictureBox1.SetBounds(256, 4, 180, 120);
+            this.panelTop.Controls.Add(this.pictureBox1);
+            this.label3.SetBounds(442, 4, 60, 23);
+            this.label3.Text = "label3";
+            this.panelTop.Controls.Add(this.label3);
+            this.cbo1.SetBounds(508, 4, 110, 23);
+            this.panelTop.Controls.Add(this.cbo1);
+            this.label4.SetBounds(624, 4, 60, 23);
+            this.label4.Text = "label4";
+            this.panelTop.Controls.Add(this.label4);
+            this.cbo2.SetBounds(690, 4, 110, 23);
+            this.panelTop.Controls.Add(this.cbo2);
+            this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelTop.Height = 36;
+            this.btnQuery.SetBounds(8, 4, 80, 23);
+            this.btnQuery.Text = "查询";
+            this.panelGrid.Controls.Add(this.btnQuery);
+            this.panelGrid.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelGrid.Height = 36;
+            this.ClientSize = new System.Drawing.Size(900, 600);
+            this.Controls.Add(this.grid);
+            this.Controls.Add(this.panelGrid);
+            this.Controls.Add(this.panelTop);
+            this.Controls.Add(this.toolStrip1);
+            this.btnQuery.Click += btnQuery_Click;
+            this.tsb1.Click += btnHelp_Click;
+            this.tsb2.Click += menuByBatch_Click;
+            this.tsb3.Click += menuByOrigin_Click;
+            this.tsb4.Click += tsbExport_Click;
+        }
+    }
+}

@@ -1,0 +1,111 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using valvalio.MyClass;
+using TorbeTro.SelteVia;
+using TorbeTro.MyControl;
+using TorbeTro;
+using BraraRen.MyContral;
+using valvalio.MyContral;
+using ZnCfgl;
+
+namespace IxleRen.Frm
+{
+    partial class FrmYplbx
+    {
+        private void InitializeComponent()
+        {
+            this.treeView1 = new System.Windows.Forms.TreeView();
+            this.label1 = new System.Windows.Forms.Label();
+            this.tTextBoxEx1 = new BraraRen.MyContral.TTextBoxEx();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.tTextBoxEx2 = new BraraRen.MyContral.TTextBoxEx();
+            this.tTextBoxEx3 = new BraraRen.MyContral.TTextBoxEx();
+            this.tTextBoxEx4 = new BraraRen.MyContral.TTextBoxEx();
+            this.tTextBoxEx5 = new BraraRen.MyContral.TTextBoxEx();
+            this.tTextBoxEx6 = new BraraRen.MyContral.TTextBoxEx();
+            this.myButtonPelmenia1 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.label6 = new System.Windows.Forms.Label();
+            this.tTextBoxEx7 = new BraraRen.MyContral.TTextBoxEx();
+            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
+            this.myPanel1 = new TorbeTro.MyControl.MyPanel();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton3 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton4 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton5 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton6 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton7 = new System.Windows.Forms.ToolStripButton();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.myC1FlexGrid1 = new TorbeTro.MyControl.MyC1FlexGrid();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4, this.toolStripButton5, this.toolStripButton6, this.toolStripButton7 });
+            this.toolStripButton1.Text = "保存";
+            this.toolStripButton2.Text = "toolStripButton2";
+            this.toolStripButton3.Text = "toolStripButton3";
+            this.toolStripButton4.Text = "toolStripButton4";
+            this.toolStripButton5.Text = "toolStripButton5";
+            this.toolStripButton6.Text = "toolStripButton6";
+            this.toolStripButton7.Text = "toolStripButton7";
+            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.treeView1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.Panel1.Controls.Add(this.treeView1);
+            this.myC1FlexGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.Panel2.Controls.Add(this.myC1FlexGrid1);
+            this.label1.SetBounds(8, 4, 60, 23);
+            this.label1.Text = "label1";
+            this.myPanel1.Controls.Add(this.label1);
+            this.tTextBoxEx1.SetBounds(74, 4, 110, 23);
+            this.myPanel1.Controls.Add(this.tTextBoxEx1);
+            this.label2.SetBounds(190, 4, 60, 23);
+            this.label2.Text = "label2";
+            this.myPanel1.Controls.Add(this.label2);
+            this.label3.SetBounds(256, 4, 60, 23);
+            this.label3.Text = "label3";
+            this.myPanel1.Controls.Add(this.label3);
+            this.label4.SetBounds(322, 4, 60, 23);
+            this.label4.Text = "label4";
+            this.myPanel1.Controls.Add(this.label4);
+            this.label5.SetBounds(388, 4, 60, 23);
+            this.label5.Text = "label5";
+            this.myPanel1.Controls.Add(this.label5);
+            this.tTextBoxEx2.SetBounds(454, 4, 110, 23);
+            this.myPanel1.Controls.Add(this.tTextBoxEx2);
+            this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.myPanel1.Height = 36;
+            this.tTextBoxEx3.SetBounds(8, 4, 110, 23);
+            this.panel1.Controls.Add(this.tTextBoxEx3);
+            this.tTextBoxEx4.SetBounds(124, 4, 110, 23);
+            this.panel1.Controls.Add(this.tTextBoxEx4);
+            this.tTextBoxEx5.SetBounds(240, 4, 110, 23);
+            this.panel1.Controls.Add(this.tTextBoxEx5);
+            this.tTextBoxEx6.SetBounds(356, 4, 110, 23);
+            this.panel1.Controls.Add(this.tTextBoxEx6);
+            this.label6.SetBounds(472, 4, 60, 23);
+            this.label6.Text = "label6";
+            this.panel1.Controls.Add(this.label6);
+            this.tTextBoxEx7.SetBounds(538, 4, 110, 23);
+            this.panel1.Controls.Add(this.tTextBoxEx7);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Height = 36;
+            this.myButtonPelmenia1.SetBounds(8, 4, 80, 23);
+            this.myButtonPelmenia1.Text = "退出";
+            this.panel2.Controls.Add(this.myButtonPelmenia1);
+            this.panel2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel2.Height = 36;
+            this.ClientSize = new System.Drawing.Size(900, 600);
+            this.Controls.Add(this.splitContainer1);
+            this.Controls.Add(this.panel2);
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.myPanel1);
+            this.Controls.Add(this.toolStrip1);
+            this.myButtonPelmenia1.Click += mbtnExit_Click;
+            this.toolStripButton1.Click += mbtnSave_Click;
+        }
+    }
+}

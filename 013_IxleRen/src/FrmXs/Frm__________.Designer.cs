@@ -1,0 +1,117 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Configuration.Models;
+using TorbeTro.SelteVia;
+using IxleRen.YkClass;
+
+namespace IxleRen.FrmXs
+{
+    partial class Frm门诊划价收费发药查询
+    {
+        private void InitializeComponent()
+        {
+            this.myPanel1 = new TorbeTro.MyControl.MyPanel();
+            this.myC1FlexGrid1 = new TorbeTro.MyControl.MyC1FlexGrid();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton3 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton4 = new System.Windows.Forms.ToolStripButton();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.myComboBox1 = new TorbeTro.MyControl.MyComboBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.myComboBox2 = new TorbeTro.MyControl.MyComboBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.radioButton1 = new System.Windows.Forms.RadioButton();
+            this.radioButton2 = new System.Windows.Forms.RadioButton();
+            this.radioButton3 = new System.Windows.Forms.RadioButton();
+            this.radioButton4 = new System.Windows.Forms.RadioButton();
+            this.radioButton5 = new System.Windows.Forms.RadioButton();
+            this.label3 = new System.Windows.Forms.Label();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.myButtonPelmenia1 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.toolStripButton5 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton6 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripDropDownButton1 = new System.Windows.Forms.ToolStripDropDownButton();
+            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripDropDownButton2 = new System.Windows.Forms.ToolStripDropDownButton();
+            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
+            this.label4 = new System.Windows.Forms.Label();
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4, this.toolStripSeparator1, this.toolStripButton5, this.toolStripButton6, this.toolStripDropDownButton1, this.toolStripDropDownButton2 });
+            this.toolStripButton1.Text = "解缴";
+            this.toolStripButton2.Text = "帮助";
+            this.toolStripButton3.Text = "退出";
+            this.toolStripButton4.Text = "toolStripButton4";
+            this.toolStripButton5.Text = "toolStripButton5";
+            this.toolStripButton6.Text = "toolStripButton6";
+            this.toolStripDropDownButton1.Text = "toolStripDropDownButton1";
+            this.toolStripDropDownButton2.Text = "toolStripDropDownButton2";
+            this.toolStripDropDownButton1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripMenuItem1, this.toolStripMenuItem2, this.toolStripMenuItem3, this.toolStripMenuItem4 });
+            this.toolStripMenuItem1.Text = "toolStripMenuItem1";
+            this.toolStripMenuItem2.Text = "toolStripMenuItem2";
+            this.toolStripMenuItem3.Text = "toolStripMenuItem3";
+            this.toolStripMenuItem4.Text = "toolStripMenuItem4";
+            this.myC1FlexGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.myComboBox1.SetBounds(8, 4, 110, 23);
+            this.myPanel1.Controls.Add(this.myComboBox1);
+            this.label1.SetBounds(124, 4, 60, 23);
+            this.label1.Text = "label1";
+            this.myPanel1.Controls.Add(this.label1);
+            this.myComboBox2.SetBounds(190, 4, 110, 23);
+            this.myPanel1.Controls.Add(this.myComboBox2);
+            this.label2.SetBounds(306, 4, 60, 23);
+            this.label2.Text = "label2";
+            this.myPanel1.Controls.Add(this.label2);
+            this.radioButton1.SetBounds(372, 4, 80, 23);
+            this.radioButton1.Text = "radioButton1";
+            this.myPanel1.Controls.Add(this.radioButton1);
+            this.radioButton2.SetBounds(458, 4, 80, 23);
+            this.radioButton2.Text = "radioButton2";
+            this.myPanel1.Controls.Add(this.radioButton2);
+            this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.myPanel1.Height = 36;
+            this.radioButton3.SetBounds(8, 4, 80, 23);
+            this.radioButton3.Text = "radioButton3";
+            this.panel1.Controls.Add(this.radioButton3);
+            this.radioButton4.SetBounds(94, 4, 80, 23);
+            this.radioButton4.Text = "radioButton4";
+            this.panel1.Controls.Add(this.radioButton4);
+            this.radioButton5.SetBounds(180, 4, 80, 23);
+            this.radioButton5.Text = "radioButton5";
+            this.panel1.Controls.Add(this.radioButton5);
+            this.label3.SetBounds(266, 4, 60, 23);
+            this.label3.Text = "label3";
+            this.panel1.Controls.Add(this.label3);
+            this.textBox1.SetBounds(332, 4, 110, 23);
+            this.panel1.Controls.Add(this.textBox1);
+            this.label4.SetBounds(448, 4, 60, 23);
+            this.label4.Text = "label4";
+            this.panel1.Controls.Add(this.label4);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Height = 36;
+            this.myButtonPelmenia1.SetBounds(8, 4, 80, 23);
+            this.myButtonPelmenia1.Text = "myButtonPelmenia1";
+            this.panel2.Controls.Add(this.myButtonPelmenia1);
+            this.panel2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel2.Height = 36;
+            this.ClientSize = new System.Drawing.Size(900, 600);
+            this.Controls.Add(this.myC1FlexGrid1);
+            this.Controls.Add(this.panel2);
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.myPanel1);
+            this.Controls.Add(this.toolStrip1);
+            this.Load += Frm门诊划价收费发药查询_Load;
+            this.myC1FlexGrid1.OwnerDrawCell += MyC1FlexGrid1_OwnerDrawCell;
+            this.toolStripButton1.Click += ToolMenuJie_Click;
+            this.toolStripButton2.Click += ToolMenuHelp_Click;
+            this.toolStripButton3.Click += ToolMenuExit_Click;
+            this.toolStripButton4.Click += ToolMenuItem1_Click;
+            this.myButtonPelmenia1.Click += ToolMenuItem2_Click;
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.Windows.Forms;
+
+namespace IxleRen.FrmYf
+{
+    partial class FrmRkDel
+    {
+        private void InitializeComponent()
+        {
+            this.label1 = new System.Windows.Forms.Label();
+            this.tTextBoxEx1 = new BraraRen.MyContral.TTextBoxEx();
+            this.button1 = new System.Windows.Forms.Button();
+            this.myPanel1 = new TorbeTro.MyControl.MyPanel();
+            this.button2 = new System.Windows.Forms.Button();
+            this.label1.SetBounds(8, 4, 60, 23);
+            this.label1.Text = "label1";
+            this.myPanel1.Controls.Add(this.label1);
+            this.tTextBoxEx1.SetBounds(74, 4, 110, 23);
+            this.myPanel1.Controls.Add(this.tTextBoxEx1);
+            this.button1.SetBounds(190, 4, 80, 23);
+            this.button1.Text = "button1";
+            this.myPanel1.Controls.Add(this.button1);
+            this.button2.SetBounds(276, 4, 80, 23);
+            this.button2.Text = "button2";
+            this.myPanel1.Controls.Add(this.button2);
+            this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.myPanel1.Height = 36;
+            this.ClientSize = new System.Drawing.Size(560, 200);
+            this.Controls.Add(this.myPanel1);
+        }
+    }
+}
