@@ -51,6 +51,8 @@ namespace ZnWzGl
                 dgv.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
                 dgv.DataBindingComplete += (s, e) => Caps(dgv);
                 dgv.DataSource = bs;
+                // bound again when the source's table changes, so the columns follow it (Mono keeps the first ones)
+                bs.DataSourceChanged += (s, e) => { dgv.DataSource = null; dgv.DataSource = bs; };
             }
             else if (grid is C1FlexGrid fg)
             {

@@ -155,5 +155,59 @@ namespace ZnTests
                 Assert.Equal("王五", Get<DataTable>(query, "menu02t").Rows.Cast<DataRow>().Single()["sq_hzxm"]);
             }
         }
+
+        [Fact]
+        public void FollowUpVisitIsAddedThenEditedFromTheList()
+        {
+            if (!Db()) return;
+            DataRow person = Person("S" + DateTime.Now.Ticks);
+            using (var form = new ListQueryForm(person["sq_sfdm"].ToString(), person, 0, "高血压"))
+            {
+                Call(form, "LoadList");
+                Set(form, "textBox1", "头晕");
+                Call(form, "SaveRecord");
+                DataTable dt = Get<DataTable>(form, "_dtbGxy");
+                Assert.Equal("头晕", dt.Rows.Cast<DataRow>().Single()["zyzz"]);
+                Assert.Equal("高血压", dt.Rows[0]["jbmc"]);
+                Call(form, "wh_datagridview_CellMouseClick", form, new DataGridViewCellMouseEventArgs(0, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+                Set(form, "textBox1", "乏力");
+                Call(form, "SaveRecord");
+                Assert.Equal("乏力", Get<DataTable>(form, "_dtbGxy").Rows.Cast<DataRow>().Single()["zyzz"]);
+            }
+        }
+
+        [Fact]
+        public void DeathRegistrationIsListed()
+        {
+            if (!Db()) return;
+            string name = "赵" + DateTime.Now.Ticks;
+            using (var edit = new FrmSqSwdjbEdit(null, null, "add"))
+            {
+                Set(edit, "textBox1", name);
+                edit.GetType().GetMethod("Submit", Any).Invoke(edit, null);
+            }
+            using (var brow = new FrmSqSwdjbBrow())
+            {
+                Call(brow, "ActionButton_Click");
+                Assert.Contains(Get<DataTable>(brow, "table").Rows.Cast<DataRow>(), r => r["sq_xm"].ToString() == name);
+            }
+        }
+
+        [Fact]
+        public void ArchivePasswordChangesOnlyWithTheOldOne()
+        {
+            if (!Db()) return;
+            int id = new RecordManager().Add(new App.Model.PersonalArchive { sq_sfdm = "P" + DateTime.Now.Ticks, sq_xm = "钱七", sq_mm = "111" });
+            DataRow row = new RecordManager().GetTable("id=" + id).Rows[0];
+            using (var form = new FrmAjkGrPassEdit(row))
+            {
+                Set(form, "textBox1", "111");
+                Set(form, "textBox2", "222");
+                Set(form, "textBox3", "222");
+                Call(form, "SaveClick");
+            }
+            Assert.Equal("222", new RecordManager().GetTable("id=" + id).Rows[0]["sq_mm"]);
+            Assert.Equal("钱七", new RecordManager().GetTable("id=" + id).Rows[0]["sq_xm"]);
+        }
     }
 }

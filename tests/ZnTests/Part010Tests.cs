@@ -208,5 +208,274 @@ namespace ZnTests
                 Assert.Equal(2, frm.RunMonth);
             }
         }
+
+        private static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(o, args);
+        }
+
+        [Fact]
+        public void LoginDialogChecksPasswordAndFillsSession()
+        {
+            if (!Db()) return;
+            string czy = ZnPublicClass.StrCzy, lx = ZnPublicClass.StrUsLx;
+            try
+            {
+                var answer = Desktop.Answer("系统提示", "OK");
+                using (var frm = new FrmLogin("登录"))
+                {
+                    frm.Show();
+                    LoginTests.Field<ComboBox>(frm, "cboDepartment").Text = "信息科";
+                    LoginTests.Field<ComboBox>(frm, "cboUser").Text = "系统管理员";
+                    LoginTests.Field<MyTextBox>(frm, "txtPassword").Text = "000";
+                    LoginTests.Field<ButtonFrame>(frm, "btnLogin").PerformClick();
+                    Assert.True(answer.Result);
+                    Assert.NotEqual(DialogResult.OK, frm.DialogResult);
+                    LoginTests.Field<MyTextBox>(frm, "txtPassword").Text = "123";
+                    LoginTests.Field<ButtonFrame>(frm, "btnLogin").PerformClick();
+                    Assert.Equal(DialogResult.OK, frm.DialogResult);
+                }
+                Assert.Equal("系统管理员", ZnPublicClass.StrUsLx);
+                Assert.True(MyFunction.IsYbPermissions());
+                ZnPublicClass.StrUsLx = "操作员";
+                ZnPublicClass.StrMenuQx = new[] { "1598" };
+                Assert.False(MyFunction.IsYbPermissions());
+                ZnPublicClass.StrMenuQx = new[] { "1598", "医保直报" };
+                Assert.True(MyFunction.IsYbPermissions());
+            }
+            finally
+            {
+                ZnPublicClass.StrCzy = czy;
+                ZnPublicClass.StrUsLx = lx;
+                ZnPublicClass.StrMenuQx = new string[0];
+            }
+        }
+
+        [Fact]
+        public void DictionaryEditedThenPickedAndBrowsed()
+        {
+            if (!Db()) return;
+            DataTable dt = RunSqlCommon.GetDataTableSql("select mc, bm, pym, lbid from CF_DICTMX where 1=2");
+            DataRow dr = dt.NewRow();
+            dr["lbid"] = 9153;
+            using (var frm = new Frm字典编辑(dr, "CF_DICTMX", 0))
+            {
+                frm.Show();
+                Assert.Equal("mc", LoginTests.Field<Label>(frm, "label1").Text);
+                LoginTests.Field<MyTextBox>(frm, "textBox1").Text = "膏剂";
+                LoginTests.Field<Button>(frm, "btnSave").PerformClick();
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+            }
+            RunSqlCommon.RunMysql("insert into CF_DICTMX (lbid, lbmc, bm, mc, pym, xh) values (9153, N'测试字典', 'B02', N'丸剂', 'WJ', 1)");
+            try
+            {
+                var cb = new ComboBox();
+                using (var frm = new FrmDictSelect("测试字典", cb))
+                {
+                    frm.Show();
+                    LoginTests.Field<MyTextBox>(frm, "myTextBox1").Text = "WJ";
+                    LoginTests.Field<Button>(frm, "button1").PerformClick();
+                }
+                Assert.Equal("丸剂", cb.Text);
+                using (var frm = new Frm字典浏览(new System.Collections.Hashtable { { "lbid", 9153 } }, 10))
+                {
+                    frm.Show();
+                    Assert.Equal(1, LoginTests.Field<BindingSource>(frm, "m_bsPy").Count);
+                    Assert.Equal("丸剂", LoginTests.Field<BindingSource>(frm, "m_bsZz").Count == 1 ? ((DataRowView)LoginTests.Field<BindingSource>(frm, "m_bsZz").Current)["mc"] : null);
+                }
+                using (var frm = new FrmDictset())
+                {
+                    frm.Show();
+                    var tree = LoginTests.Field<TreeView>(frm, "treeView1");
+                    tree.SelectedNode = tree.Nodes["9153"];
+                    Assert.Equal(2, LoginTests.Field<BindingSource>(frm, "_bsMx").Count);
+                    Call(frm, "toolStripButton2_Click", null, EventArgs.Empty);
+                    LoginTests.Field<MyTextBox>(frm, "myTextBox2").Text = "散剂";
+                    Call(frm, "toolStripButton3_Click", null, EventArgs.Empty);
+                }
+                Assert.Equal(3, ZnGeneral.GetValueInt(DbHelperMsSql.GetSingle("", "select count(*) from CF_DICTMX where lbid=9153")));
+            }
+            finally { RunSqlCommon.RunMysql("delete from CF_DICTMX where lbid=9153"); }
+        }
+
+        [Fact]
+        public void DosageFormAndUsageFrequencyAddedAndListed()
+        {
+            if (!Db()) return;
+            using (var brow = new valvalio.FrmCf.FrmDict2Brow())
+            {
+                brow.Show();
+                var tab = LoginTests.Field<DataTable>(brow, "m_tabDict");
+                int n = tab.Rows.Count;
+                using (var frm = new valvalio.FrmCf.FrmDict2Edit("ADD", null, tab))
+                {
+                    frm.Show();
+                    LoginTests.Field<MyTextBox>(frm, "m_txtName").Text = "汤剂";
+                    LoginTests.Field<CheckBox>(frm, "m_chkittr2").Checked = true;
+                    Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Equal(DialogResult.OK, frm.DialogResult);
+                }
+                Assert.Equal(n + 1, tab.Rows.Count);
+            }
+            DataTable d2 = RunSqlCommon.GetDataTableSql("select * from CF_DICT2 where NAME=N'汤剂'");
+            Assert.True(ZnGeneral.GetValueBool(d2.Rows[0]["ITTR2"]));
+            RunSqlCommon.RunMysql("delete from CF_DICT2 where NAME=N'汤剂'");
+            using (var brow = new valvalio.FrmCf.Frm西医用法次数设置Brow())
+            {
+                brow.Show();
+                using (var frm = new valvalio.FrmCf.Frm西医用法次数设置Edit("ADD", null, LoginTests.Field<DataTable>(brow, "m_tabYyCs")))
+                {
+                    frm.Show();
+                    LoginTests.Field<MyTextBox>(frm, "m_mtxtCode").Text = "tid";
+                    LoginTests.Field<MyNumericUpDown>(frm, "m_numCyDefault").Value = 3;
+                    Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                }
+            }
+            Assert.Equal(3m, ZnGeneral.GetValueDecimal(DbHelperMsSql.GetSingle("", "select CYDEFAULT from CF_YYCSSET where CFCS='tid'")));
+            RunSqlCommon.RunMysql("delete from CF_YYCSSET where CFCS='tid'");
+        }
+
+        [Fact]
+        public void AddressBookSavesContactInGroup()
+        {
+            if (!Db()) return;
+            using (var frm = new FrmTxl())
+            {
+                frm.Show();
+                Call(frm, "btnAdd_Click", null, EventArgs.Empty);
+                LoginTests.Field<MyTextBox>(frm, "textBox1").Text = "赵六";
+                LoginTests.Field<MyComboBox>(frm, "comboBox2").Text = "测试组";
+                LoginTests.Field<MyTextBox>(frm, "textBox5").Text = "13800000000";
+                Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                Assert.NotNull(LoginTests.Field<TreeView>(frm, "treeGroup").Nodes[0].Nodes["测试组"]);
+            }
+            Assert.Equal("13800000000", DbHelperMsSql.GetSingle("", "select sj from HZ_TXL where xm=N'赵六'").ToString());
+            RunSqlCommon.RunMysql("delete from HZ_TXL where xm=N'赵六'");
+        }
+
+        [Fact]
+        public void LedgerSubjectEntryAndTotals()
+        {
+            if (!Db()) return;
+            DataTable km = RunSqlCommon.GetDataTableSql("select * from HZ_ZWMAIN where 1=2");
+            using (var frm = new FrmZwkm(new[] { "收入", "测试收入", "", "" }, km, "科目"))
+            {
+                frm.Show();
+                LoginTests.Field<Button>(frm, "button1").PerformClick();
+                Assert.Equal("科目设置", frm.Text);
+            }
+            string id = km.Rows[0]["id"].ToString();
+            try
+            {
+                using (var frm = new FrmZwgl())
+                {
+                    frm.Show();
+                    var tree = LoginTests.Field<TreeView>(frm, "treeView1");
+                    tree.SelectedNode = tree.Nodes["收入"].Nodes[id];
+                    Call(frm, "AddRecord");
+                    LoginTests.Field<MyTextBox>(frm, "textBox1").Text = "门诊收入";
+                    LoginTests.Field<MyTextNumBox>(frm, "numEditBox1").Text = "120.5";
+                    Call(frm, "SaveRecord");
+                    Assert.Equal(1, LoginTests.Field<BindingSource>(frm, "bindingSource").Count);
+                }
+                using (var frm = new FrmZwcx())
+                {
+                    frm.Show();
+                    LoginTests.Field<Button>(frm, "button1").PerformClick();
+                    Assert.Contains("收入：120.5", LoginTests.Field<Label>(frm, "label1").Text);
+                }
+            }
+            finally
+            {
+                RunSqlCommon.RunMysql("delete from HZ_ZWMXB where kmid=" + id);
+                RunSqlCommon.RunMysql("delete from HZ_ZWMAIN where id=" + id);
+            }
+        }
+
+        [Fact]
+        public void HelpTopicWrittenAndShown()
+        {
+            if (!Db()) return;
+            DataTable dt = RunSqlCommon.GetDataTableSql("select * from sy_help where 1=2");
+            using (var frm = new FrmHelpEdit(dt.NewRow(), "ADD"))
+            {
+                frm.Show();
+                string[] v = { "系统", "9901", "登录", "密码", "初次登陆用户名张三" };
+                for (int i = 0; i < 5; i++) LoginTests.Field<TextBox>(frm, "textBox" + (i + 1)).Text = v[i];
+                LoginTests.Field<Button>(frm, "btnSave").PerformClick();
+            }
+            try
+            {
+                using (var frm = new FrmHelp(false, 9901))
+                {
+                    frm.Show();
+                    Assert.Equal("初次登陆用户名张三", LoginTests.Field<TextBox>(frm, "索引内容").Text);
+                }
+            }
+            finally { RunSqlCommon.RunMysql("delete from sy_help where he_sxh=9901"); }
+        }
+
+        [Fact]
+        public void PickersReturnTheChosenRowOrValues()
+        {
+            using (var frm = new FrmGridSelAll(People(), "选择", 1, "", new[] { "姓名", "拼音" }, new[] { "xm", "pym" }))
+            {
+                frm.Show();
+                LoginTests.Field<TextBox>(frm, "txtD0").Text = "四";
+                LoginTests.Field<MyButtonPelmenia>(frm, "myButton1").PerformClick();
+                Assert.Equal("ls", frm.RunDr["pym"]);
+            }
+            var box = new TextBox();
+            using (var frm = new FrmGridSelCom(People(), "选择", new[] { "xm", "pym" }, box))
+            {
+                frm.Show();
+                LoginTests.Field<TextBox>(frm, "txtD0").Text = "wx";
+                LoginTests.Field<MyButtonPelmenia>(frm, "myButton1").PerformClick();
+                Assert.Equal("王小三", box.Text);
+            }
+            using (var frm = new FrmGridSele1(People(), "选择"))
+            {
+                frm.Show();
+                LoginTests.Field<MyButtonPelmenia>(frm, "btnOk").PerformClick();
+                Assert.Equal("张三", frm.StrSelect);
+            }
+            using (var frm = new FrmAzCheckSelect(new object[] { "甲", "乙", "丙" }, new object[] { "乙" }, "多选"))
+            {
+                frm.Show();
+                LoginTests.Field<MyButtonPelmenia>(frm, "myButtonPelmenia1").PerformClick();
+                Assert.Equal(new[] { "乙" }, frm.RunStr);
+            }
+            var txt = new TextBox { Text = "否" };
+            using (var frm = new FrmCheckSelect("是,否", 0, txt))
+            {
+                frm.Show();
+                LoginTests.Field<RadioButton>(frm, "radioButton1").Checked = true;
+                LoginTests.Field<MyButtonPelmenia>(frm, "myButtonPelmenia1").PerformClick();
+                Assert.Equal("是", txt.Text);
+            }
+            using (var frm = new FrmValue1("数量", "num", "3", 2))
+            {
+                frm.Show();
+                LoginTests.Field<MyButtonPelmenia>(frm, "btnOk").PerformClick();
+                Assert.Equal("3", frm.runStr);
+            }
+        }
+
+        [Fact]
+        public void FilterBuilderFiltersTheSource()
+        {
+            var bs = new BindingSource { DataSource = People() };
+            using (var frm = new FrmSxQuery("t", bs))
+            {
+                frm.Show();
+                LoginTests.Field<MyComboBox>(frm, "myComboBox1").Text = "pym";
+                LoginTests.Field<MyComboBox>(frm, "myComboBox2").Text = "like";
+                LoginTests.Field<MyButtonPelmenia>(frm, "myButtonPelmenia1").PerformClick();
+                LoginTests.Field<DataTable>(frm, "_dt").Rows[0]["值"] = "l";
+                LoginTests.Field<MyButtonPelmenia>(frm, "myButtonPelmenia3").PerformClick();
+                Assert.Equal("[pym] like '%l%'", frm.RunStrWhere);
+            }
+            Assert.Equal(1, bs.Count);
+        }
     }
 }

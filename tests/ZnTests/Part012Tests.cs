@@ -33,7 +33,7 @@ namespace ZnTests
                 Get<TextBox>(f, "txtBrName").Text = "测012乙";
                 Call(f, "btnFind_Click", null, EventArgs.Empty);
                 var bs = Get<BindingSource>(f, "bindingSource1");
-                Assert.Equal(1, bs.Count);
+                Assert.Single(bs);
                 Call(f, "btn待诊_Click", null, EventArgs.Empty);
                 Assert.Equal("测012乙", f.RegistrationRowProperty["xm"]);
                 Assert.Equal(DialogResult.OK, f.DialogResult);

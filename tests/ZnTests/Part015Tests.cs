@@ -1,12 +1,15 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using TorbeTro.MyControl;
 using TorbeTro.MyDataConnection;
 using TorbeTro.SelteVia;
 using TorbeTro.ZnForm;
+using TorbeTro.FrmSys;
+using TorbeTro.ZnDataBare;
 using Xunit;
 
 namespace ZnTests
@@ -23,6 +26,16 @@ namespace ZnTests
         private static void Call(object o, string name)
         {
             o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, new object[] { null, EventArgs.Empty });
+        }
+
+        private static T Get<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        }
+
+        private static object Scalar(string sql)
+        {
+            return DbHelperMsSql.GetSingle("", sql);
         }
 
         private static DataTable Fees()
@@ -119,6 +132,200 @@ namespace ZnTests
             Assert.Equal(1, bs.Position);
             ZnGeneral.BsFind(bs, new KeyEventArgs(Keys.Home));
             Assert.Equal(0, bs.Position);
+        }
+            [Fact]
+        public void OperatorsAreListedAddedAndOnlyAnAdministratorMayChangeCodeAndType()
+        {
+            if (!Db()) return;
+            RunSqlCommon.RunMysql("delete from sy_user where yhdm='t015'");
+            ZnPublicClass.StrUsLx = "系统管理员";
+            using (var f = new FrmUserBrow())
+            {
+                Call(f, "FrmUserBrow_Load");
+                var dt = Get<DataTable>(f, "_dtUser");
+                Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["yhdm"].ToString() == "admin");
+                using (var e = new FrmUserEdit(dt.NewRow(), dt, "系统管理员"))
+                {
+                    Call(e, "FrmUserEdit_Load");
+                    Get<MyTextBox>(e, "myTextBox1").Text = "t015";
+                    Get<MyTextBox>(e, "myTextBox2").Text = "测试员";
+                    Get<MyTextBox>(e, "myTextBox3").Text = "操作员";
+                    Call(e, "tsbSave_Click");
+                }
+                Assert.Equal("测试员", Scalar("select yhxm from sy_user where yhdm='t015'"));
+                DataRow row = dt.Rows.Cast<DataRow>().First(r => r["yhdm"].ToString() == "t015");
+                using (var e = new FrmUserEdit(row, dt, "操作员"))
+                {
+                    Assert.False(Get<MyTextBox>(e, "myTextBox1").Enabled);
+                    Assert.False(Get<MyTextBox>(e, "myTextBox3").Enabled);
+                    Assert.True(Get<MyTextBox>(e, "myTextBox2").Enabled);
+                }
+            }
+            RunSqlCommon.RunMysql("delete from sy_user where yhdm='t015'");
+        }
+
+        [Fact]
+        public void DictionaryOfATypeIsListedAndEntriesAreAddedAndChanged()
+        {
+            if (!Db()) return;
+            RunSqlCommon.RunMysql("delete from JC_DICT where JC_DICTYY=915");
+            RunSqlCommon.RunMysql("insert into JC_DICT (JC_DICTYY,JC_DICTBM,JC_DICTMC,VC_XSDM) values (915,'01',N'甲','SHOW'),(915,'02',N'乙','DEL')");
+            using (var f = new FrmDictBaseBrow("915", "", "jc_dict"))
+            {
+                Call(f, "FrmDictBaseBrow_Load");
+                var dict = Get<DataTable>(f, "_dict");
+                Assert.Single(dict.Rows);
+                DataRow dr = dict.NewRow();
+                dr[ZnControl.RowZt] = "NEW"; dr["JC_DICTYY"] = 915; dr["VC_XSDM"] = "SHOW";
+                using (var e = new FrmDictBaseEdit(dr, "科室", "JC_DICT", "NEW"))
+                {
+                    Call(e, "FrmDictBaseEdit_Load");
+                    Get<MyTextBox>(e, "myTextBox1").Text = "03";
+                    Get<MyTextBox>(e, "myTextBox2").Text = "丙";
+                    Call(e, "ButOk_Click");
+                }
+                Assert.Equal(2, dict.Rows.Count);
+                using (var e = new FrmDictBaseEdit(dict.Rows[0], "科室", "JC_DICT", "UPD"))
+                {
+                    Call(e, "FrmDictBaseEdit_Load");
+                    Assert.Equal("甲", Get<MyTextBox>(e, "myTextBox2").Text);
+                    Get<MyTextBox>(e, "myTextBox2").Text = "甲一";
+                    Call(e, "ButOk_Click");
+                }
+            }
+            Assert.Equal("丙", Scalar("select JC_DICTMC from JC_DICT where JC_DICTYY=915 and JC_DICTBM='03'"));
+            Assert.Equal("甲一", Scalar("select JC_DICTMC from JC_DICT where JC_DICTYY=915 and JC_DICTBM='01'"));
+            Assert.Equal(3, Convert.ToInt32(Scalar("select count(*) from JC_DICT where JC_DICTYY=915")));
+        }
+
+        [Fact]
+        public void DatabaseIsBackedUpAndRestoredFromTheFile()
+        {
+            if (!Db()) return;
+            RunSqlCommon.RunMysql("delete from SY_LOG where CZY='t015'");
+            var br = new DataBr();
+            string file = br.BackupDataBase("znsoftbak");
+            RunSqlCommon.RunMysql("insert into SY_LOG (RQ,CZY,CZNR) values (getdate(),'t015','x')");
+            br.RestoreDataBase(file);
+            Assert.Equal(0, Convert.ToInt32(Scalar("select count(*) from SY_LOG where CZY='t015'")));
+        }
+
+        [Fact]
+        public void FixedAssetsAreSavedWithTheirCodesAndShownByCategory()
+        {
+            if (!Db()) return;
+            RunSqlCommon.RunMysql("delete from QT_GDZC; delete from QT_GDZCLB");
+            RunSqlCommon.RunMysql("insert into QT_GDZCLB (BM,MC,XH) values ('01',N'设备',1),('0101',N'医疗设备',2),('02',N'家具',3)");
+            using (var f = new FrmGdzcBrow())
+            {
+                Call(f, "FrmGdzcBrow_Load");
+                var tree = Get<MyTreeViewEx>(f, "myTreeViewEx1").MyTree;
+                Assert.Equal(2, tree.Nodes.Count);
+                Assert.Equal("0101", tree.Nodes[0].Nodes[0].Name);
+                DataTable dt = Get<DataTable>(f, "_dt");
+                DataRow dr = dt.NewRow();
+                dr["LBBM"] = "0101";
+                using (var e = new FrmGdzcEdit(dr, "NEW"))
+                {
+                    Call(e, "FrmGdzcEdit_Load");
+                    Get<MyTextBox>(e, "myTextBox4").Text = "张三";
+                    Get<MyTextNumBox>(e, "myTextNumBox1").Text = "2";
+                    e.GetType().GetMethod("ProcessRecord", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(e, new object[] { 1 });
+                }
+                Assert.Equal(1, Convert.ToInt32(Scalar("select count(*) from QT_GDZC where MC=N'张三' and LBBM='0101' and SL=2")));
+                var bs = Get<BindingSource>(f, "_bs");
+                bs.Filter = "LBBM like '02%'";
+                Assert.Equal(0, bs.Count);
+                bs.Filter = "LBBM like '01%'";
+                Assert.Equal(1, bs.Count);
+            }
+        }
+
+        [Fact]
+        public void PinyinCodesAreAddedAndTheLogIsListedByDate()
+        {
+            if (!Db()) return;
+            RunSqlCommon.RunMysql("delete from SY_PYWB where HZ=N'鑫'; delete from SY_LOG where CZY='t015'");
+            RunSqlCommon.RunMysql("insert into SY_LOG (RQ,CZY,CZNR) values (getdate(),'t015',N'登录'),('2000-01-01','t015',N'旧')");
+            using (var f = new FrmPyWbBrow())
+            {
+                Call(f, "FrmPyWbBrow_Load");
+                var dt = Get<DataTable>(f, "DtTable");
+                using (var e = new FrmPyWbEdit("NEW", dt.NewRow(), dt))
+                {
+                    Get<MyTextBox>(e, "txtCnName").Text = "鑫";
+                    Get<MyTextBox>(e, "txtQuickName").Text = "X";
+                    Get<MyTextBox>(e, "txtWbName").Text = "Q";
+                    Call(e, "btnOK_Click");
+                }
+            }
+            Assert.Equal("X", Scalar("select PY from SY_PYWB where HZ=N'鑫'"));
+            using (var f = new FrmSylog())
+            {
+                Call(f, "btnSearch_Click");
+                var dt = Get<DataTable>(f, "dtTable");
+                Assert.Single(dt.Select("CZY='t015'"));
+            }
+        }
+
+        [Fact]
+        public void LockScreenOpensOnlyWithTheOperatorsPasswordAndHelpListsTopics()
+        {
+            if (!Db()) return;
+            ZnPublicClass.StrCzy = "系统管理员";
+            using (var f = new FrmLock())
+            {
+                f.Show();
+                Get<TextBox>(f, "txtPass").Text = "123";
+                Call(f, "btnCancel_Click");
+                Assert.True(Get<bool>(f, "blnLock"));
+                Assert.False(f.Visible);
+            }
+            RunSqlCommon.RunMysql("delete from SY_SYSHELP where BM='t015'");
+            RunSqlCommon.RunMysql("insert into SY_SYSHELP (BM,MC,NR) values ('t015',N'门诊挂号','<html><body><p>挂号说明</p></body></html>')");
+            using (var f = new FrmSysHelp("", "门诊挂号"))
+            {
+                f.Show();
+                var tree = Get<TreeView>(f, "treeView1");
+                Assert.Single(tree.Nodes);
+                Assert.Contains("挂号说明", Get<C1.Win.C1Editor.C1Editor>(f, "c1Editor1").Text);
+            }
+        }
+
+        [Fact]
+        public void ControlsTaggedWithAColumnShowAndTakeTheRowAndTheDictionaryQueryTakesItsType()
+        {
+            var dt = new DataTable("t");
+            dt.Columns.Add("MC"); dt.Columns.Add("SL", typeof(decimal)); dt.Columns.Add("OK", typeof(bool));
+            dt.Columns.Add(ZnControl.RowZt).ColumnMapping = MappingType.Hidden;
+            DataRow dr = dt.Rows.Add("a", 2m, true, "UPD");
+            var p = new Panel();
+            var inner = new Panel();
+            var tb = new TextBox { Tag = "MC" };
+            var nu = new NumericUpDown { Tag = "SL" };
+            var cb = new CheckBox { Tag = "OK" };
+            inner.Controls.Add(tb); p.Controls.AddRange(new Control[] { inner, nu, cb });
+            ZnControl.MyShowText(p, dr);
+            Assert.Equal("a", tb.Text); Assert.Equal(2m, nu.Value); Assert.True(cb.Checked);
+            tb.Text = "b"; nu.Value = 5; cb.Checked = false;
+            ZnControl.MyUpdText(p, dr);
+            Assert.Equal("b", dr["MC"]); Assert.Equal(5m, dr["SL"]); Assert.Equal(false, dr["OK"]);
+            Assert.Equal("select * from JC_DICT where JC_DICTYY=7 and X", ZnSql.GetQueryStrSql("JC_DICT", "JC_DICTYY=" + ZnSql.EquLx(1) + " and X", "7,科室"));
+        }
+            [Fact]
+        public void DictionaryPickerFiltersByTheTextAndReturnsTheChosenRow()
+        {
+            var dt = new DataTable("d");
+            dt.Columns.Add("BM"); dt.Columns.Add("MC"); dt.Columns.Add("PY");
+            dt.Rows.Add("A01", "霍乱", "HL"); dt.Rows.Add("B02", "伤寒", "SH");
+            using (var f = new Frm调字典表(new[] { "BM", "MC", "PY" }, "d", ref dt))
+            {
+                f.Show();
+                Get<TextBox>(f, "txtFind").Text = "SH";
+                Get<MyButtonPelmenia>(f, "myButton1").PerformClick();
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                Assert.Equal("B02", f._drRun["BM"]);
+            }
         }
     }
 }

@@ -32,8 +32,8 @@ namespace ZenriRix.Frm
         private readonly string _strYbLx = CfPublic.GetYbLx();
         private System.ComponentModel.IContainer components = null;
 
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
         private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         private System.Windows.Forms.Label label1;

@@ -21,20 +21,20 @@ namespace ZenriRix.Frm
 		readonly string _strYbLx;
 		private System.ComponentModel.IContainer components = null;
 
-		private BraraRen.MyContral.MyPanel myPanel1;
-		private BraraRen.MyContral.MyPanel myPanel2;
-		private BraraRen.MyContral.MyPanel myPanel3;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
+		private TorbeTro.MyControl.MyPanel myPanel1;
+		private TorbeTro.MyControl.MyPanel myPanel2;
+		private TorbeTro.MyControl.MyPanel myPanel3;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
 		private BraraRen.MyContral.MyDataGridView myDataGridView1;
 		private System.Windows.Forms.Label label1;
 		private TorbeTro.MyControl.MyComboBox myComboBox1;
 		private BraraRen.MyContral.TNumEditBox tNumEditBox1;
 		private System.Windows.Forms.Label label2;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
-		private BraraRen.MyContral.MyPanel myPanel4;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia5;
+		private TorbeTro.MyControl.MyPanel myPanel4;
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.Label label4;
 

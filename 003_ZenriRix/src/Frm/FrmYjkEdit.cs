@@ -10,7 +10,7 @@ namespace ZenriRix.Frm
 	    readonly MyCommon _myCommon = new MyCommon();
 		private System.ComponentModel.IContainer components = null;
 
-		private BraraRen.MyContral.MyPanel myPanel1;
+		private TorbeTro.MyControl.MyPanel myPanel1;
 		private System.Windows.Forms.TextBox textBox1;
 		private BraraRen.MyContral.TNumEditBox tNumEditBox1;
 		private TorbeTro.MyControl.MyComboBox myComboBox1;
@@ -18,9 +18,9 @@ namespace ZenriRix.Frm
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.Label label4;
-		private BraraRen.MyContral.MyPanel myPanel2;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+		private TorbeTro.MyControl.MyPanel myPanel2;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
 		private System.Windows.Forms.CheckBox checkBox1;
 		private System.Windows.Forms.Label label5;
 

@@ -11,10 +11,10 @@ namespace ZenriRix.Frm
 	    readonly MyCommon _myCommon = new MyCommon();
 		private System.ComponentModel.IContainer components = null;
 
-		private BraraRen.MyContral.MyPanel myPanel1;
-		private BraraRen.MyContral.MyPanel myPanel2;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+		private TorbeTro.MyControl.MyPanel myPanel1;
+		private TorbeTro.MyControl.MyPanel myPanel2;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.Label label3;

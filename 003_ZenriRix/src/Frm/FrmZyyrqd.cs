@@ -47,7 +47,7 @@ namespace ZenriRix.Frm
 		BindingSource _bs5 = new BindingSource();
 		private System.ComponentModel.IContainer components = null;
 
-		private BraraRen.MyContral.MyPanel myPanel1;
+		private TorbeTro.MyControl.MyPanel myPanel1;
 		private BraraRen.MyContral.MyDataGridView myDataGridView1;
 		private BraraRen.MyContral.MyDataGridView myDataGridView2;
 		private BraraRen.MyContral.MyDataGridView myDataGridView3;
@@ -60,19 +60,19 @@ namespace ZenriRix.Frm
 		private System.Windows.Forms.TabPage tabPage3;
 		private System.Windows.Forms.TabPage tabPage4;
 		private System.Windows.Forms.TabPage tabPage5;
-		private BraraRen.MyContral.MyPanel myPanel2;
+		private TorbeTro.MyControl.MyPanel myPanel2;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.CheckBox checkBox1;
 		private System.Windows.Forms.CheckBox checkBox2;
 		private System.Windows.Forms.CheckBox checkBox3;
 		private System.Windows.Forms.CheckBox checkBox4;
-		private BraraRen.MyContral.MyPanel myPanel3;
+		private TorbeTro.MyControl.MyPanel myPanel3;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.CheckBox checkBox5;
 		private System.Windows.Forms.CheckBox checkBox6;
 		private System.Windows.Forms.CheckBox checkBox7;
 		private System.Windows.Forms.CheckBox checkBox8;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
 		private System.Windows.Forms.ToolStrip toolStrip1;
 		private System.Windows.Forms.ToolStripButton toolStripButton1;
 		private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton1;
@@ -87,7 +87,7 @@ namespace ZenriRix.Frm
 		private System.Windows.Forms.ToolStripComboBox toolStripComboBox1;
 		private System.Windows.Forms.ToolStripLabel toolStripLabel1;
 		private System.Windows.Forms.ToolStripButton toolStripButton3;
-		private BraraRen.MyContral.MyPanel myPanel4;
+		private TorbeTro.MyControl.MyPanel myPanel4;
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem6;
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem7;
 

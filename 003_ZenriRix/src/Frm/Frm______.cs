@@ -11,8 +11,8 @@ namespace ZenriRix.Frm
         private static readonly MyCommon _mycommon = new MyCommon();
 		private System.ComponentModel.IContainer components = null;
 
-		private BraraRen.MyContral.MyPanel myPanel1;
-		private BraraRen.MyContral.MyPanel myPanel2;
+		private TorbeTro.MyControl.MyPanel myPanel1;
+		private TorbeTro.MyControl.MyPanel myPanel2;
 		private System.Windows.Forms.ToolStrip toolStrip1;
 		private System.Windows.Forms.ToolStripButton toolStripButton1;
 		private System.Windows.Forms.ToolStripButton toolStripButton2;
@@ -21,15 +21,15 @@ namespace ZenriRix.Frm
 		private System.Windows.Forms.ToolStripButton toolStripButton3;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
 		private TorbeTro.MyControl.MyTextBox myTextBox1;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
 		private TorbeTro.MyControl.MyTextBox myTextBox2;
 		private System.Windows.Forms.Label label1;
 		private TorbeTro.MyControl.MyTextBox myTextBox3;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
 		private TorbeTro.MyControl.MyTextBox myTextBox4;
 		private System.Windows.Forms.Label label2;
 		private TorbeTro.MyControl.MyTextBox myTextBox5;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
 		private TorbeTro.MyControl.MyTextBox myTextBox6;
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.Panel panel1;

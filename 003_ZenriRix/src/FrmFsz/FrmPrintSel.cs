@@ -4,9 +4,9 @@ namespace ZenriRix.FrmFsz {
     using System.Data;
     using System.Windows.Forms;
     using 通用ZnSoftControl;
-    using MyButtonPelmenia = valvalio.MyContral.MyButtonPelmenia;
+    using MyButtonPelmenia = TorbeTro.MyControl.MyButtonPelmenia;
     using MyCommon = valvalio.MyClass.MyCommon;
-    using MyPanel = BraraRen.MyContral.MyPanel;
+    using MyPanel = TorbeTro.MyControl.MyPanel;
 
     public partial class FrmPrintSel : Form {
         private readonly DataTable _dtSource;

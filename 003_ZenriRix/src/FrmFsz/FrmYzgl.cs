@@ -63,23 +63,23 @@ namespace ZenriRix.FrmFsz
         private readonly Zxycf zxycf = new Zxycf();
         private IContainer components = null;
 
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private TextBox textBox1;
         private Label label1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private Label label2;
         private Label label3;
         private Label label4;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         private Label label5;
         private Label label6;
         private Label label7;
-        private BraraRen.MyContral.MyPanel myPanel3;
-        private BraraRen.MyContral.MyPanel myPanel4;
+        private TorbeTro.MyControl.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel4;
         private Label label8;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
         private BraraRen.MyContral.MyDataGridView gridMaster;
         private MyComboBox myComboBox1;
         private Label label9;
@@ -91,7 +91,7 @@ namespace ZenriRix.FrmFsz
         private ToolStripButton toolStripButton1;
         private ToolStripButton toolStripButton2;
         private Panel panel1;
-        private BraraRen.MyContral.MyPanel myPanel5;
+        private TorbeTro.MyControl.MyPanel myPanel5;
         private CheckBox checkBox1;
         private ToolStripSeparator toolStripSeparator1;
         private ToolStrip toolStrip2;
@@ -128,7 +128,7 @@ namespace ZenriRix.FrmFsz
         private ToolStripMenuItem toolStripMenuItem22;
         private ToolStripSeparator toolStripSeparator8;
         private Label label12;
-        private BraraRen.MyContral.MyPanel myPanel6;
+        private TorbeTro.MyControl.MyPanel myPanel6;
         private Panel panel2;
         private ToolStripMenuItem toolStripMenuItem23;
         private ToolStripMenuItem toolStripMenuItem24;
@@ -161,7 +161,7 @@ namespace ZenriRix.FrmFsz
         private ToolStripMenuItem toolStripMenuItem39;
         private ToolStripLabel toolStripLabel1;
         private ToolStripComboBox toolStripComboBox1;
-        private BraraRen.MyContral.MyPanel myPanel7;
+        private TorbeTro.MyControl.MyPanel myPanel7;
         private RadioButton radioButton1;
         private RadioButton radioButton2;
         private RadioButton radioButton3;

@@ -44,7 +44,7 @@ namespace ZenriRix.FrmFsz
         private RadioButton radioButton3;
         private RadioButton radioButton4;
         private RadioButton radioButton5;
-        private valvalio.MyContral.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
         private MyTabControl tabControl1;
         private TabPage tabPage1;
         private TabPage tabPage2;
@@ -53,18 +53,18 @@ namespace ZenriRix.FrmFsz
         private RowMergeView rowMergeView2;
         private RowMergeView rowMergeView3;
         private RowMergeView rowMergeView4;
-        private valvalio.MyContral.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
         private MyPanel panel4;
         private RadioButton radioButton6;
         private RadioButton radioButton7;
-        private valvalio.MyContral.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
         private ContextMenuStrip contextMenuStrip1;
         private ToolStripMenuItem toolStripMenuItem1;
         private ToolStripMenuItem toolStripMenuItem2;
         private ToolStripMenuItem toolStripMenuItem3;
         private ToolStripMenuItem toolStripMenuItem4;
         private ToolStripSeparator toolStripSeparator1;
-        private valvalio.MyContral.MyButtonPelmenia button4;
+        private TorbeTro.MyControl.MyButtonPelmenia button4;
 
 
         /*构造函数 */

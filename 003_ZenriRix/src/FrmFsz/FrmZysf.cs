@@ -81,9 +81,9 @@ namespace ZenriRix.FrmFsz
         private RadioButton radioButton2;
         private RadioButton radioButton3;
         private Label label4;
-        private valvalio.MyContral.MyButtonPelmenia button1;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private valvalio.MyContral.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
         private Label label5;
         private Label label6;
         private Label label7;
@@ -92,8 +92,8 @@ namespace ZenriRix.FrmFsz
         private MyPanel panel5;
         private MyPanel panel6;
         private Label label9;
-        private valvalio.MyContral.MyButtonPelmenia button4;
-        private valvalio.MyContral.MyButtonPelmenia button5;
+        private TorbeTro.MyControl.MyButtonPelmenia button4;
+        private TorbeTro.MyControl.MyButtonPelmenia button5;
         private TorbeTro.MyControl.MyComboBox comboBox1;
         private MyDataGridView dataGridView1;
         private WhDataGridView whDataGridView1;

@@ -4,11 +4,11 @@ namespace ZenriRix.FrmFz {
     using System.Data;
     using System.Windows.Forms;
     using WeifenLuo.WinFormsUI.Docking;
-    using MyButtonPelmenia = valvalio.MyContral.MyButtonPelmenia;
+    using MyButtonPelmenia = TorbeTro.MyControl.MyButtonPelmenia;
     using MyC1FlexGrid = TorbeTro.MyControl.MyC1FlexGrid;
     using MyComboBox = TorbeTro.MyControl.MyComboBox;
     using MyCommon = valvalio.MyClass.MyCommon;
-    using MyPanel = BraraRen.MyContral.MyPanel;
+    using MyPanel = TorbeTro.MyControl.MyPanel;
     using Mydatetime04 = valvalio.MyContral.Mydatetime04;
 
     public partial class Frm辅助科室查询 : DockContent {

@@ -5,11 +5,11 @@ namespace ZenriRix.FrmFz {
     using System.Windows.Forms;
     using WeifenLuo.WinFormsUI.Docking;
     using ZenriRix.Cls;
-    using MyButtonPelmenia = valvalio.MyContral.MyButtonPelmenia;
+    using MyButtonPelmenia = TorbeTro.MyControl.MyButtonPelmenia;
     using MyC1FlexGrid = TorbeTro.MyControl.MyC1FlexGrid;
     using MyCommon = valvalio.MyClass.MyCommon;
     using MyDataGridView = BraraRen.MyContral.MyDataGridView;
-    using MyPanel = BraraRen.MyContral.MyPanel;
+    using MyPanel = TorbeTro.MyControl.MyPanel;
 
     public partial class Frm辅助住院记账 : DockContent {
         private DataTable _dtPatients;

@@ -26,33 +26,33 @@ namespace ZenriRix.FrmQuery
 		readonly BindingSource _bsFzlb = new BindingSource();
 		private System.ComponentModel.IContainer components = null;
 
-		private BraraRen.MyContral.MyPanel myPanel1;
-		private BraraRen.MyContral.MyPanel myPanel2;
+		private TorbeTro.MyControl.MyPanel myPanel1;
+		private TorbeTro.MyControl.MyPanel myPanel2;
 		private System.Windows.Forms.Label label1;
 		private BraraRen.MyContral.TTextBoxEx tTextBoxEx1;
-		private BraraRen.MyContral.MyPanel myPanel3;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
+		private TorbeTro.MyControl.MyPanel myPanel3;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
 		private valvalio.MyContral.Mydatetime05 myDatetime1;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia5;
 		private System.Windows.Forms.Label label2;
 		private TorbeTro.MyControl.MyComboBox myComboBox1;
 		private System.Windows.Forms.Label label3;
 		private TorbeTro.MyControl.MyComboBox myComboBox2;
 		private System.Windows.Forms.Label label4;
 		private TorbeTro.MyControl.MyComboBox myComboBox3;
-		private BraraRen.MyContral.MyPanel myPanel4;
+		private TorbeTro.MyControl.MyPanel myPanel4;
 		private System.Windows.Forms.SplitContainer splitContainer1;
 		private RowMergeView rowMergeView1;
-		private BraraRen.MyContral.MyPanel myPanel5;
+		private TorbeTro.MyControl.MyPanel myPanel5;
 		private BraraRen.MyContral.MyDataGridView myDataGridView1;
-		private BraraRen.MyContral.MyPanel myPanel6;
+		private TorbeTro.MyControl.MyPanel myPanel6;
 		private System.Windows.Forms.Label label5;
 		private System.Windows.Forms.RadioButton radioButton1;
 		private System.Windows.Forms.RadioButton radioButton2;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia6;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia6;
 
 		public FrmQueryZyfz()
 		{

@@ -23,19 +23,19 @@ namespace ZenriRix.FrmQuery
 		readonly BindingSource _bindingSource1 = new BindingSource();
 		private System.ComponentModel.IContainer components = null;
 
-		private BraraRen.MyContral.MyPanel myPanel1;
-		private BraraRen.MyContral.MyPanel myPanel2;
+		private TorbeTro.MyControl.MyPanel myPanel1;
+		private TorbeTro.MyControl.MyPanel myPanel2;
 		private System.Windows.Forms.Label label1;
 		private BraraRen.MyContral.TTextBoxEx tTextBoxEx1;
-		private BraraRen.MyContral.MyPanel myPanel3;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia2;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia3;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia5;
+		private TorbeTro.MyControl.MyPanel myPanel3;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia5;
 		private System.Windows.Forms.Label label2;
-		private BraraRen.MyContral.MyPanel myPanel4;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia6;
+		private TorbeTro.MyControl.MyPanel myPanel4;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia6;
 		private TorbeTro.MyControl.MyC1FlexGrid myC1FlexGrid1;
 		private TorbeTro.MyControl.MyPanel myPanel5;
 		private System.Windows.Forms.TextBox textBox1;
@@ -46,7 +46,7 @@ namespace ZenriRix.FrmQuery
 		private System.Windows.Forms.CheckBox checkBox2;
 		private System.Windows.Forms.Label label5;
 		private TorbeTro.MyControl.MyDateTime10 myDateTime1;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia7;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia7;
 
 		/// <summary>
 		/// 费用查询

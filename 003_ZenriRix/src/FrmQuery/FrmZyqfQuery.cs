@@ -26,7 +26,7 @@ namespace ZenriRix.FrmQuery
 		private System.Windows.Forms.Label label1;
 		private BraraRen.MyContral.TTextBoxEx tTextBoxEx1;
 		private System.Windows.Forms.Panel panel1;
-		private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia1;
+		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
 		private valvalio.MyContral.Mydatetime05 myDatetime1;
 		private System.Windows.Forms.RadioButton radioButton1;
 		private System.Windows.Forms.RadioButton radioButton2;

@@ -6,11 +6,11 @@ namespace ZenriRix.FrmQuery {
     using WeifenLuo.WinFormsUI.Docking;
     using ZnCfgl.Cls;
     using ZenriRix.Cls;
-    using MyButtonPelmenia = valvalio.MyContral.MyButtonPelmenia;
+    using MyButtonPelmenia = TorbeTro.MyControl.MyButtonPelmenia;
     using MyComboBox = TorbeTro.MyControl.MyComboBox;
     using MyCommon = valvalio.MyClass.MyCommon;
     using MyDataGridView = BraraRen.MyContral.MyDataGridView;
-    using MyPanel = BraraRen.MyContral.MyPanel;
+    using MyPanel = TorbeTro.MyControl.MyPanel;
     using MyTabControl = BraraRen.MyContral.MyTabControl;
     using Mydatetime01 = valvalio.MyContral.Mydatetime01;
 

@@ -4,7 +4,7 @@ namespace ZenriRix.FrmQuery {
     using System.Data;
     using System.Windows.Forms;
     using WeifenLuo.WinFormsUI.Docking;
-    using MyButtonPelmenia = valvalio.MyContral.MyButtonPelmenia;
+    using MyButtonPelmenia = TorbeTro.MyControl.MyButtonPelmenia;
     using MyC1FlexGrid = TorbeTro.MyControl.MyC1FlexGrid;
     using MyCommon = valvalio.MyClass.MyCommon;
     using MyLine = TorbeTro.MyControl.MyLine;

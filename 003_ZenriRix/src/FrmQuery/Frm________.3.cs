@@ -4,10 +4,10 @@ namespace ZenriRix.FrmQuery {
     using System.Data;
     using System.Windows.Forms;
     using WeifenLuo.WinFormsUI.Docking;
-    using MyButtonPelmenia = valvalio.MyContral.MyButtonPelmenia;
+    using MyButtonPelmenia = TorbeTro.MyControl.MyButtonPelmenia;
     using MyC1FlexGrid = TorbeTro.MyControl.MyC1FlexGrid;
     using MyCommon = valvalio.MyClass.MyCommon;
-    using MyPanel = BraraRen.MyContral.MyPanel;
+    using MyPanel = TorbeTro.MyControl.MyPanel;
     using Mydatetime05 = valvalio.MyContral.Mydatetime05;
 
     public partial class Frm住院总账明细对比 : DockContent {

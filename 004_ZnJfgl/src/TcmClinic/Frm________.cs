@@ -143,5 +143,19 @@ namespace TcmClinic
 
         #endregion
 
+        private void SettingsMetro_Click(object sender, EventArgs e)
+        {
+            using (var f = new ZnJfgl.Frm.Frm01系统基本设置()) f.ShowDialog(this);
+        }
+
+        private void UserMetro_Click(object sender, EventArgs e)
+        {
+            new TcmClinic.Frm.Frm01用户权限浏览().Show(_mainForm.dockPanel1);
+        }
+
+        private void DrugSettingsMetro_Click(object sender, EventArgs e)
+        {
+            new ZnJfgl.Frm.Frm02中西药品设置浏览().Show(_mainForm.dockPanel1);
+        }
     }
 }

@@ -98,5 +98,37 @@ namespace TcmClinic
         }
 
         #endregion
+
+        private void Frm主界面_Main_Load(object sender, EventArgs e)
+        {
+            statusLabel2.Text = _userName;
+            timer1.Start();
+            NavigationMenuItem_Click(sender, e);
+        }
+
+        private void Timer1_Tick(object sender, EventArgs e)
+        {
+            statusLabel4.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+        }
+
+        private void NavigationMenuItem_Click(object sender, EventArgs e)
+        {
+            new Frm主界面_操作导航(this, _dataTable).Show(dockPanel1);
+        }
+
+        private void SettingsMenuItem_Click(object sender, EventArgs e)
+        {
+            using (var f = new ZnJfgl.Frm.Frm01系统基本设置()) f.ShowDialog(this);
+        }
+
+        private void UserMenuItem_Click(object sender, EventArgs e)
+        {
+            new Frm01用户权限浏览().Show(dockPanel1);
+        }
+
+        private void DrugMenuItem_Click(object sender, EventArgs e)
+        {
+            new ZnJfgl.Frm.Frm02中西药品设置浏览().Show(dockPanel1);
+        }
     }
 }

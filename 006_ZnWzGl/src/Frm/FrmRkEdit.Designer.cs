@@ -49,11 +49,10 @@ namespace ZnWzGl.Frm
             this.myTextBox1.ReadOnly = true;
             this.comboBox4.Enabled = false;
             this.label9.Tag = "czy";
-            ZnWzGl.WzClass.Fields(this.panel1, 0, 8, 4, new[] { this.label1, this.label2, this.label3, this.label4, this.label5, this.label6, this.label7, this.label8, this.label9 }, "单据号,入库日期,仓库,供货单位,经手人,类型,备注,操作员,",
-                new System.Windows.Forms.Control[] { this.myTextBox1, this.dateTimePicker1, this.comboBox1, this.comboBox2, this.comboBox3, this.comboBox4, this.myTextBox2, null }, "djh,,ck,ks,jsr,lx,bz");
-            this.label9.SetBounds(72, 64, 150, 21);
+            ZnWzGl.WzClass.Fields(this.panel1, 0, 8, 4, new[] { this.label1, this.label2, this.label3, this.label4, this.label5, this.label6, this.label7, this.label8 }, "单据号,入库日期,仓库,供货单位,经手人,类型,备注,操作员",
+                new System.Windows.Forms.Control[] { this.myTextBox1, this.dateTimePicker1, this.comboBox1, this.comboBox2, this.comboBox3, this.comboBox4, this.myTextBox2, this.label9 }, "djh,,ck,ks,jsr,lx,bz");
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panel1.Height = 94;
+            this.panel1.Height = 66;
             ZnWzGl.WzClass.Fields(this.panel2, 0, 6, 4, new[] { this.label10, this.label11, this.label12, this.label13, this.label25, this.label27, this.label29, this.label14 }, "物资,数量,单价,合计金额,名称,规格,单位,库存",
                 new System.Windows.Forms.Control[] { this.textBox1, this.numBox1, this.numBox2, this.numBox5, this.label26, this.label28, this.label30, this.numBox4 }, null);
             this.numBox4.ReadOnly = this.numBox5.ReadOnly = true;

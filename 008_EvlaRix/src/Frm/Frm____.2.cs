@@ -24,7 +24,7 @@ namespace EvlaRix.Frm
 
         private System.Windows.Forms.TextBox textBox1;
         private System.Windows.Forms.Label label1;
-        private valvalio.MyContral.MyButtonPelmenia btn关闭;
+        private TorbeTro.MyControl.MyButtonPelmenia btn关闭;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton tsLd;
         private System.Windows.Forms.ToolStripButton tsSC;

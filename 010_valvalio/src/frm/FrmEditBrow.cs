@@ -87,6 +87,31 @@ namespace valvalio.frm
             // Find and Search share one path so both buttons give the same result.
             BtnSearch_Click(sender, e);
         }
+
+        /// <summary>The rows of _strBla (of the key _strKeyId=_strKey when given), filtered by the text typed.</summary>
+        private void BtnSearch_Click(object sender, EventArgs e)
+        {
+            DtFileList = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strBla + (_strKey.Length > 0 ? " where " + _strKeyId + "=@k" : ""), new[] { new System.Data.SqlClient.SqlParameter("@k", _strKey) });
+            bindingSource.DataSource = DtFileList;
+            myCommon.GetGrid(Grid1, bindingSource, _strBla, 1);
+            var l = new System.Collections.Generic.List<string>();
+            foreach (DataColumn dc in DtFileList.Columns) if (dc.DataType == typeof(string)) l.Add(dc.ColumnName);
+            myCommon.BsQuery(TxtKey.Text, l.ToArray(), bindingSource);
+        }
+
+        /// <summary>Contacts and states as tree nodes; a chosen one becomes the search text.</summary>
+        private void FrmEditBrow_Load(object sender, EventArgs e)
+        {
+            label2.Text = "负责人：" + _strClFzr;
+            foreach (string[] s in new[] { new[] { "联系人", _strLxrList }, new[] { "状态", _strClztList } })
+            {
+                _strAryAttr = s[1].Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                TreeNode tn = myDgTree1.Nodes.Add(s[0]);
+                foreach (string a in _strAryAttr) tn.Nodes.Add(a);
+            }
+            myDgTree1.ExpandAll();
+            BtnSearch_Click(sender, e);
+        }
         #endregion
     }
 }

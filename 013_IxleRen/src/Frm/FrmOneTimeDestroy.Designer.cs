@@ -40,8 +40,8 @@ namespace IxleRen.Frm
             this.label10 = new Label();
             this.textBox6 = new TorbeTro.MyControl.MyTextBox();
             this.textBox7 = new TorbeTro.MyControl.MyTextBox();
-            this.numEditBox1 = new BraraRen.MyContral.TNumEditBox();
-            this.numEditBox2 = new BraraRen.MyContral.TNumEditBox();
+            this.numEditBox1 = new TorbeTro.MyControl.MyTextNumBox();
+            this.numEditBox2 = new TorbeTro.MyControl.MyTextNumBox();
             this.dateTime01 = new valvalio.MyContral.Mydatetime01();
             this.dateTimePicker1 = new TorbeTro.MyControl.MyDateTimePicker();
             this.dateTimePicker2 = new TorbeTro.MyControl.MyDateTimePicker();

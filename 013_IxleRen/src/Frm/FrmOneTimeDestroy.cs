@@ -96,9 +96,9 @@ public partial class FrmOneTimeDestroy : DockContent
 
     private TorbeTro.MyControl.MyTextBox textBox7;
 
-    private BraraRen.MyContral.TNumEditBox numEditBox1;
+    private TorbeTro.MyControl.MyTextNumBox numEditBox1;
 
-    private BraraRen.MyContral.TNumEditBox numEditBox2;
+    private TorbeTro.MyControl.MyTextNumBox numEditBox2;
 
     private valvalio.MyContral.Mydatetime01 dateTime01;
 

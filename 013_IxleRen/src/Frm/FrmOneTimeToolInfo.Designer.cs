@@ -42,7 +42,7 @@ namespace IxleRen.Frm
             this.button3 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.button4 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.dataGridView = new BraraRen.MyContral.MyDataGridView();
-            this.numEditBox = new BraraRen.MyContral.TNumEditBox();
+            this.numEditBox = new TorbeTro.MyControl.MyTextNumBox();
             this.button5 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.maskedTextBox = new valvalio.MyContral.MyMaskedTextBox();
             this.button6 = new TorbeTro.MyControl.MyButtonPelmenia();

@@ -60,7 +60,7 @@ public partial class FrmOneTimeToolInfo : Form
     private TorbeTro.MyControl.MyButtonPelmenia button3;
     private TorbeTro.MyControl.MyButtonPelmenia button4;
     private BraraRen.MyContral.MyDataGridView dataGridView;
-    private BraraRen.MyContral.TNumEditBox numEditBox;
+    private TorbeTro.MyControl.MyTextNumBox numEditBox;
     private TorbeTro.MyControl.MyButtonPelmenia button5;
     private valvalio.MyContral.MyMaskedTextBox maskedTextBox;
     private TorbeTro.MyControl.MyButtonPelmenia button6;

@@ -11,11 +11,11 @@ namespace IxleRen.Frm
     {
         private void InitializeComponent()
         {
-            this.num1 = new TNumEditBox();
+            this.num1 = new TorbeTro.MyControl.MyTextNumBox();
             this.label1 = new Label();
             this.label2 = new Label();
             this.chk1 = new CheckBox();
-            this.num2 = new TNumEditBox();
+            this.num2 = new TorbeTro.MyControl.MyTextNumBox();
             this.label3 = new Label();
             this.label4 = new Label();
             this.chk2 = new CheckBox();

@@ -13,11 +13,11 @@ namespace IxleRen.Frm
 {
     public partial class FrmYpinfoAutoPj : Form
     {
-        private TNumEditBox num1;
+        private TorbeTro.MyControl.MyTextNumBox num1;
         private Label label1;
         private Label label2;
         private CheckBox chk1;
-        private TNumEditBox num2;
+        private TorbeTro.MyControl.MyTextNumBox num2;
         private Label label3;
         private Label label4;
         private CheckBox chk2;

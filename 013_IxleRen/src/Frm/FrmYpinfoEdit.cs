@@ -70,7 +70,7 @@ namespace IxleRen.Frm
         /// Starts null, unlike dataTable3, so any use before it is assigned must expect null.
         /// </summary>
         private System.Data.DataTable dataTable4 = null;
-        private BraraRen.MyContral.TNumEditBox numEditBox1;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private TorbeTro.MyControl.MyTextBox textBox1;
@@ -101,10 +101,10 @@ namespace IxleRen.Frm
         private System.Windows.Forms.Label label18;
         private TorbeTro.MyControl.MyComboBox comboBox3;
         private System.Windows.Forms.Label label19;
-        private BraraRen.MyContral.TNumEditBox numEditBox2;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox2;
         private System.Windows.Forms.Label label20;
-        private BraraRen.MyContral.TNumEditBox numEditBox3;
-        private BraraRen.MyContral.TNumEditBox numEditBox4;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox3;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox4;
         private TorbeTro.MyControl.MyButtonPelmenia button1;
         private System.Windows.Forms.Label label21;
         private System.Windows.Forms.Label label22;
@@ -117,21 +117,21 @@ namespace IxleRen.Frm
         private System.Windows.Forms.Label label24;
         private System.Windows.Forms.Label label25;
         private System.Windows.Forms.Label label26;
-        private BraraRen.MyContral.TNumEditBox numEditBox5;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox5;
         private System.Windows.Forms.Label label27;
-        private BraraRen.MyContral.TNumEditBox numEditBox6;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox6;
         private System.Windows.Forms.Label label28;
-        private BraraRen.MyContral.TNumEditBox numEditBox7;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox7;
         private TorbeTro.MyControl.MyTextBox textBox11;
         private System.Windows.Forms.Label label29;
         private System.Windows.Forms.Label label30;
         private System.Windows.Forms.CheckBox checkBox1;
         private System.Windows.Forms.Label label31;
-        private BraraRen.MyContral.TNumEditBox numEditBox8;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox8;
         private System.Windows.Forms.Label label32;
-        private BraraRen.MyContral.TNumEditBox numEditBox9;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox9;
         private System.Windows.Forms.Label label33;
-        private BraraRen.MyContral.TNumEditBox numEditBox10;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox10;
         private System.Windows.Forms.Label label34;
         private TorbeTro.MyControl.MyComboBox comboBox7;
         private System.Windows.Forms.Label label35;
@@ -150,13 +150,13 @@ namespace IxleRen.Frm
         private System.Windows.Forms.DataGridViewTextBoxColumn column1;
         private System.Windows.Forms.DataGridViewTextBoxColumn column2;
         private TorbeTro.MyControl.MyButtonPelmenia button6;
-        private BraraRen.MyContral.TNumEditBox numEditBox11;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox11;
         private System.Windows.Forms.Label label36;
         private System.Windows.Forms.CheckBox checkBox2;
         private System.Windows.Forms.Label label37;
-        private BraraRen.MyContral.TNumEditBox numEditBox12;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox12;
         private System.Windows.Forms.Label label38;
-        private BraraRen.MyContral.TNumEditBox numEditBox13;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox13;
         private System.Windows.Forms.Label label39;
         private System.Windows.Forms.Panel panel4;
         private System.Windows.Forms.Label label40;
@@ -175,7 +175,7 @@ namespace IxleRen.Frm
         private TorbeTro.MyControl.MyComboBox comboBox13;
         private System.Windows.Forms.Label label45;
         private System.Windows.Forms.Label label46;
-        private BraraRen.MyContral.TNumEditBox numEditBox14;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox14;
         private System.Windows.Forms.Label label47;
         private System.Windows.Forms.Label label48;
         private System.Windows.Forms.Label label49;
@@ -192,8 +192,8 @@ namespace IxleRen.Frm
         private TorbeTro.MyControl.MyPanel panel6;
         private System.Windows.Forms.Label label51;
         private System.Windows.Forms.Label label52;
-        private BraraRen.MyContral.TNumEditBox numEditBox15;
-        private BraraRen.MyContral.TNumEditBox numEditBox16;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox15;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox16;
         private System.Windows.Forms.Label label53;
         private System.Windows.Forms.Label label54;
         private TorbeTro.MyControl.ButtonLabel buttonLabel1;

@@ -47,7 +47,7 @@ namespace IxleRen.Frm
         /// dataTable3; these slots do not line up between the two forms.
         /// </summary>
         private readonly System.Data.DataTable dataTable4 = new System.Data.DataTable();
-        private BraraRen.MyContral.TNumEditBox numEditBox1;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private TorbeTro.MyControl.MyTextBox textBox1;
@@ -77,24 +77,24 @@ namespace IxleRen.Frm
         private System.Windows.Forms.Label label17;
         private TorbeTro.MyControl.MyComboBox comboBox3;
         private System.Windows.Forms.Label label18;
-        private BraraRen.MyContral.TNumEditBox numEditBox2;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox2;
         private System.Windows.Forms.Label label19;
-        private BraraRen.MyContral.TNumEditBox numEditBox3;
-        private BraraRen.MyContral.TNumEditBox numEditBox4;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox3;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox4;
         private TorbeTro.MyControl.MyButtonPelmenia button1;
         private System.Windows.Forms.Label label20;
         private TorbeTro.MyControl.MyTextBox textBox9;
         private TorbeTro.MyControl.MyComboBox comboBox4;
         private System.Windows.Forms.Label label21;
         private System.Windows.Forms.Label label22;
-        private BraraRen.MyContral.TNumEditBox numEditBox5;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox5;
         private System.Windows.Forms.Label label23;
-        private BraraRen.MyContral.TNumEditBox numEditBox6;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox6;
         private System.Windows.Forms.Label label24;
-        private BraraRen.MyContral.TNumEditBox numEditBox7;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox7;
         private System.Windows.Forms.CheckBox checkBox1;
         private System.Windows.Forms.Label label25;
-        private BraraRen.MyContral.TNumEditBox numEditBox8;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox8;
         private System.Windows.Forms.Label label26;
         private TorbeTro.MyControl.MyComboBox comboBox5;
         private System.Windows.Forms.Label label27;
@@ -103,12 +103,12 @@ namespace IxleRen.Frm
         private TorbeTro.MyControl.MyPanel panel1;
         private TorbeTro.MyControl.MyPanel panel2;
         private System.Windows.Forms.ToolTip toolTip1;
-        private BraraRen.MyContral.TNumEditBox numEditBox9;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox9;
         private System.Windows.Forms.Label label28;
         private System.Windows.Forms.CheckBox checkBox2;
-        private BraraRen.MyContral.TNumEditBox numEditBox10;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox10;
         private System.Windows.Forms.Label label29;
-        private BraraRen.MyContral.TNumEditBox numEditBox11;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox11;
         private System.Windows.Forms.Label label30;
         private System.Windows.Forms.CheckBox checkBox3;
         private System.Windows.Forms.Panel panel3;
@@ -128,7 +128,7 @@ namespace IxleRen.Frm
         private TorbeTro.MyControl.MyComboBox comboBox10;
         private System.Windows.Forms.Label label36;
         private System.Windows.Forms.Label label37;
-        private BraraRen.MyContral.TNumEditBox numEditBox12;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox12;
         private System.Windows.Forms.Label label38;
         private System.Windows.Forms.Label label39;
         private System.Windows.Forms.Label label40;
@@ -144,8 +144,8 @@ namespace IxleRen.Frm
         private TorbeTro.MyControl.MyPanel panel5;
         private System.Windows.Forms.Label label41;
         private System.Windows.Forms.Label label42;
-        private BraraRen.MyContral.TNumEditBox numEditBox13;
-        private BraraRen.MyContral.TNumEditBox numEditBox14;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox13;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox14;
         private System.Windows.Forms.Label label43;
         private System.Windows.Forms.Label label44;
         private TorbeTro.MyControl.ButtonLabel buttonLabel1;

@@ -28,7 +28,7 @@ namespace IxleRen.FrmGsp
             this.label9 = new System.Windows.Forms.Label();
             this.label10 = new System.Windows.Forms.Label();
             this.label11 = new System.Windows.Forms.Label();
-            this.tNumEditBox1 = new BraraRen.MyContral.TNumEditBox();
+            this.tNumEditBox1 = new TorbeTro.MyControl.MyTextNumBox();
             this.myTextBox4 = new TorbeTro.MyControl.MyTextBox();
             this.label12 = new System.Windows.Forms.Label();
             this.myDataGridView1 = new BraraRen.MyContral.MyDataGridView();
@@ -37,7 +37,7 @@ namespace IxleRen.FrmGsp
             this.myButtonPelmenia4 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.myButtonPelmenia5 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.myButtonPelmenia6 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.tNumEditBox2 = new BraraRen.MyContral.TNumEditBox();
+            this.tNumEditBox2 = new TorbeTro.MyControl.MyTextNumBox();
             this.myButtonPelmenia7 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.textBox1 = new System.Windows.Forms.TextBox();
             this.textBox2 = new System.Windows.Forms.TextBox();

@@ -34,7 +34,7 @@ namespace IxleRen.FrmGsp
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label label11;
-        private BraraRen.MyContral.TNumEditBox tNumEditBox1;
+        private TorbeTro.MyControl.MyTextNumBox tNumEditBox1;
         private TorbeTro.MyControl.MyTextBox myTextBox4;
         private System.Windows.Forms.Label label12;
         private BraraRen.MyContral.MyDataGridView myDataGridView1;
@@ -43,7 +43,7 @@ namespace IxleRen.FrmGsp
         private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
         private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia5;
         private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia6;
-        private BraraRen.MyContral.TNumEditBox tNumEditBox2;
+        private TorbeTro.MyControl.MyTextNumBox tNumEditBox2;
         private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia7;
         private System.Windows.Forms.TextBox textBox1;
         private System.Windows.Forms.TextBox textBox2;

@@ -16,7 +16,7 @@ namespace IxleRen.FrmGsp
             this.myButtonPelmenia3 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.myButtonPelmenia4 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.myButtonPelmenia5 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.tNumEditBox1 = new BraraRen.MyContral.TNumEditBox();
+            this.tNumEditBox1 = new TorbeTro.MyControl.MyTextNumBox();
             this.myButtonPelmenia6 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.myTextBox1 = new TorbeTro.MyControl.MyTextBox();
             this.label2 = new System.Windows.Forms.Label();

@@ -19,7 +19,7 @@ namespace IxleRen.FrmGsp
         private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
         private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
         private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia5;
-        private BraraRen.MyContral.TNumEditBox tNumEditBox1;
+        private TorbeTro.MyControl.MyTextNumBox tNumEditBox1;
         private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia6;
         private TorbeTro.MyControl.MyTextBox myTextBox1;
         private System.Windows.Forms.Label label2;

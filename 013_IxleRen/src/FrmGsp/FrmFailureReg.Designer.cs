@@ -40,7 +40,7 @@ namespace IxleRen.FrmGsp
             this.button5 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.button6 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.button7 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.numUnit = new BraraRen.MyContral.TNumEditBox();
+            this.numUnit = new TorbeTro.MyControl.MyTextNumBox();
             this.txtDutyMan = new TextBox();
             this.txtApprovalNo = new TextBox();
             this.button8 = new TorbeTro.MyControl.MyButtonPelmenia();

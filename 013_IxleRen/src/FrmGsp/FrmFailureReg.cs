@@ -43,7 +43,7 @@ namespace IxleRen.FrmGsp
         private TorbeTro.MyControl.MyButtonPelmenia button5;
         private TorbeTro.MyControl.MyButtonPelmenia button6;
         private TorbeTro.MyControl.MyButtonPelmenia button7;
-        private BraraRen.MyContral.TNumEditBox numUnit;
+        private TorbeTro.MyControl.MyTextNumBox numUnit;
         private TextBox txtDutyMan;
         private TextBox txtApprovalNo;
         private TorbeTro.MyControl.MyButtonPelmenia button8;

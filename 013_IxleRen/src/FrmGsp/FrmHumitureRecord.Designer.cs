@@ -40,11 +40,11 @@ namespace IxleRen.FrmGsp
             this.label14 = new Label();
             this.label15 = new Label();
             this.label16 = new Label();
-            this.numTemperature = new BraraRen.MyContral.TNumEditBox();
-            this.numHumidity = new BraraRen.MyContral.TNumEditBox();
-            this.numEditBox1 = new BraraRen.MyContral.TNumEditBox();
-            this.numWTemperature = new BraraRen.MyContral.TNumEditBox();
-            this.numWHumidity = new BraraRen.MyContral.TNumEditBox();
+            this.numTemperature = new TorbeTro.MyControl.MyTextNumBox();
+            this.numHumidity = new TorbeTro.MyControl.MyTextNumBox();
+            this.numEditBox1 = new TorbeTro.MyControl.MyTextNumBox();
+            this.numWTemperature = new TorbeTro.MyControl.MyTextNumBox();
+            this.numWHumidity = new TorbeTro.MyControl.MyTextNumBox();
             this.button1 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.button2 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.button3 = new TorbeTro.MyControl.MyButtonPelmenia();

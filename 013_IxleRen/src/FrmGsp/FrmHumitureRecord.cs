@@ -42,11 +42,11 @@ namespace IxleRen.FrmGsp
         private Label label14;
         private Label label15;
         private Label label16;
-        private BraraRen.MyContral.TNumEditBox numTemperature;
-        private BraraRen.MyContral.TNumEditBox numHumidity;
-        private BraraRen.MyContral.TNumEditBox numEditBox1;
-        private BraraRen.MyContral.TNumEditBox numWTemperature;
-        private BraraRen.MyContral.TNumEditBox numWHumidity;
+        private TorbeTro.MyControl.MyTextNumBox numTemperature;
+        private TorbeTro.MyControl.MyTextNumBox numHumidity;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox1;
+        private TorbeTro.MyControl.MyTextNumBox numWTemperature;
+        private TorbeTro.MyControl.MyTextNumBox numWHumidity;
         private TorbeTro.MyControl.MyButtonPelmenia button1;
         private TorbeTro.MyControl.MyButtonPelmenia button2;
         private TorbeTro.MyControl.MyButtonPelmenia button3;

@@ -40,8 +40,8 @@ namespace IxleRen.FrmGsp
             this.label10 = new Label();
             this.dgvSpecialty = new BraraRen.MyContral.MyDataGridView();
             this.panelStandardCode = new TorbeTro.MyControl.MyPanel();
-            this.numInspection = new BraraRen.MyContral.TNumEditBox();
-            this.numUnit = new BraraRen.MyContral.TNumEditBox();
+            this.numInspection = new TorbeTro.MyControl.MyTextNumBox();
+            this.numUnit = new TorbeTro.MyControl.MyTextNumBox();
             this.txtBatchNo = new TextBox();
             this.txtValidity = new TextBox();
             this.button8 = new TorbeTro.MyControl.MyButtonPelmenia();

@@ -43,8 +43,8 @@ namespace IxleRen.FrmGsp
         private Label label10;
         private BraraRen.MyContral.MyDataGridView dgvSpecialty;
         private TorbeTro.MyControl.MyPanel panelStandardCode;
-        private BraraRen.MyContral.TNumEditBox numInspection;
-        private BraraRen.MyContral.TNumEditBox numUnit;
+        private TorbeTro.MyControl.MyTextNumBox numInspection;
+        private TorbeTro.MyControl.MyTextNumBox numUnit;
         private TextBox txtBatchNo;
         private TextBox txtValidity;
         private TorbeTro.MyControl.MyButtonPelmenia button8;

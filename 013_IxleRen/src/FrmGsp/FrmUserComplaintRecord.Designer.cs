@@ -20,7 +20,7 @@ namespace IxleRen.FrmGsp
             this.button3 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.button4 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.button5 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.numPrice = new BraraRen.MyContral.TNumEditBox();
+            this.numPrice = new TorbeTro.MyControl.MyTextNumBox();
             this.button6 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.myPanel2 = new TorbeTro.MyControl.MyPanel();
             this.dgvComplaint = new BraraRen.MyContral.MyDataGridView();

@@ -23,7 +23,7 @@ namespace IxleRen.FrmGsp
         private TorbeTro.MyControl.MyButtonPelmenia button3;
         private TorbeTro.MyControl.MyButtonPelmenia button4;
         private TorbeTro.MyControl.MyButtonPelmenia button5;
-        private BraraRen.MyContral.TNumEditBox numPrice;
+        private TorbeTro.MyControl.MyTextNumBox numPrice;
         private TorbeTro.MyControl.MyButtonPelmenia button6;
         private TorbeTro.MyControl.MyPanel myPanel2;
         private BraraRen.MyContral.MyDataGridView dgvComplaint;

@@ -10,7 +10,7 @@ namespace IxleRen.FrmXs
         {
             this.label1 = new System.Windows.Forms.Label();
             this.button1 = new System.Windows.Forms.Button();
-            this.tNumEditBox1 = new BraraRen.MyContral.TNumEditBox();
+            this.tNumEditBox1 = new TorbeTro.MyControl.MyTextNumBox();
             this.myPanel1 = new TorbeTro.MyControl.MyPanel();
             this.button2 = new System.Windows.Forms.Button();
             this.label1.SetBounds(8, 4, 60, 23);

@@ -13,7 +13,7 @@ namespace IxleRen.FrmXs
         readonly int xsdm;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Button button1;
-        private BraraRen.MyContral.TNumEditBox tNumEditBox1;
+        private TorbeTro.MyControl.MyTextNumBox tNumEditBox1;
         private TorbeTro.MyControl.MyPanel myPanel1;
         private System.Windows.Forms.Button button2;
         private IContainer components = null;

@@ -15,9 +15,9 @@ namespace IxleRen.FrmXs
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.myPanel1 = new TorbeTro.MyControl.MyPanel();
-            this.txtYsje = new BraraRen.MyContral.TNumEditBox();
-            this.txtQf = new BraraRen.MyContral.TNumEditBox();
-            this.txtXjsr = new BraraRen.MyContral.TNumEditBox();
+            this.txtYsje = new TorbeTro.MyControl.MyTextNumBox();
+            this.txtQf = new TorbeTro.MyControl.MyTextNumBox();
+            this.txtXjsr = new TorbeTro.MyControl.MyTextNumBox();
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.myPanel2 = new TorbeTro.MyControl.MyPanel();

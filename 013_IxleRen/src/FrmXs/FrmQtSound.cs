@@ -39,9 +39,9 @@ namespace IxleRen.FrmXs
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private TorbeTro.MyControl.MyPanel myPanel1;
-        private BraraRen.MyContral.TNumEditBox txtYsje;
-        private BraraRen.MyContral.TNumEditBox txtQf;
-        private BraraRen.MyContral.TNumEditBox txtXjsr;
+        private TorbeTro.MyControl.MyTextNumBox txtYsje;
+        private TorbeTro.MyControl.MyTextNumBox txtQf;
+        private TorbeTro.MyControl.MyTextNumBox txtXjsr;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
         private TorbeTro.MyControl.MyPanel myPanel2;

@@ -45,7 +45,7 @@ namespace IxleRen.FrmXs
             this.label13 = new System.Windows.Forms.Label();
             this.label14 = new System.Windows.Forms.Label();
             this.label15 = new System.Windows.Forms.Label();
-            this.numEditBox1 = new BraraRen.MyContral.TNumEditBox();
+            this.numEditBox1 = new TorbeTro.MyControl.MyTextNumBox();
             this.label16 = new System.Windows.Forms.Label();
             this.myPanel5 = new TorbeTro.MyControl.MyPanel();
             this.dgvCharge = new BraraRen.MyContral.MyDataGridView();
@@ -79,7 +79,7 @@ namespace IxleRen.FrmXs
             this.myTextBox3 = new TorbeTro.MyControl.MyTextBox();
             this.label21 = new System.Windows.Forms.Label();
             this.chk_YJ = new System.Windows.Forms.CheckBox();
-            this.numEditBox2 = new BraraRen.MyContral.TNumEditBox();
+            this.numEditBox2 = new TorbeTro.MyControl.MyTextNumBox();
             this.label22 = new System.Windows.Forms.Label();
             this.checkBox4 = new System.Windows.Forms.CheckBox();
             this.myButtonPelmenia6 = new TorbeTro.MyControl.MyButtonPelmenia();

@@ -121,7 +121,7 @@ namespace IxleRen.FrmXs
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.Label label15;
-        private BraraRen.MyContral.TNumEditBox numEditBox1;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox1;
         private System.Windows.Forms.Label label16;
         private TorbeTro.MyControl.MyPanel myPanel5;
         private BraraRen.MyContral.MyDataGridView dgvCharge;
@@ -155,7 +155,7 @@ namespace IxleRen.FrmXs
         private TorbeTro.MyControl.MyTextBox myTextBox3;
         private System.Windows.Forms.Label label21;
         private System.Windows.Forms.CheckBox chk_YJ;
-        private BraraRen.MyContral.TNumEditBox numEditBox2;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox2;
         private System.Windows.Forms.Label label22;
         private System.Windows.Forms.CheckBox checkBox4;
         private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia6;

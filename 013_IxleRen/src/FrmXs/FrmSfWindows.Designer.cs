@@ -12,7 +12,7 @@ namespace IxleRen.FrmXs
         private Label label1;
         private Label label2;
         private TorbeTro.MyControl.MyPanel myPanel1;
-        private TNumEditBox tNumEditBox1;
+        private TorbeTro.MyControl.MyTextNumBox tNumEditBox1;
         private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
         private Label label3;
         private Label label4;
@@ -57,7 +57,7 @@ namespace IxleRen.FrmXs
             this.label1 = new Label();
             this.label2 = new Label();
             this.myPanel1 = new TorbeTro.MyControl.MyPanel();
-            this.tNumEditBox1 = new TNumEditBox();
+            this.tNumEditBox1 = new TorbeTro.MyControl.MyTextNumBox();
             this.myButtonPelmenia1 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.label3 = new Label();
             this.label4 = new Label();

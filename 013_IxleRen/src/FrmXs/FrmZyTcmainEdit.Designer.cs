@@ -32,7 +32,7 @@ namespace IxleRen.FrmXs
         private TorbeTro.MyControl.MyPanel myPanel4;
         private Label label2;
         private Label label3;
-        private TNumEditBox tNumEditBox1;
+        private TorbeTro.MyControl.MyTextNumBox tNumEditBox1;
         private Label label4;
         private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
@@ -40,7 +40,7 @@ namespace IxleRen.FrmXs
         private Label label5;
         private Label label6;
         private Label label7;
-        private TNumEditBox tNumEditBox2;
+        private TorbeTro.MyControl.MyTextNumBox tNumEditBox2;
         private Label label8;
         private TorbeTro.MyControl.MyPanel myPanel5;
         private BraraRen.MyContral.MyDataGridView myDataGridView1;
@@ -123,7 +123,7 @@ namespace IxleRen.FrmXs
             this.myPanel4 = new TorbeTro.MyControl.MyPanel();
             this.label2 = new Label();
             this.label3 = new Label();
-            this.tNumEditBox1 = new TNumEditBox();
+            this.tNumEditBox1 = new TorbeTro.MyControl.MyTextNumBox();
             this.label4 = new Label();
             this.myButtonPelmenia2 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.myButtonPelmenia3 = new TorbeTro.MyControl.MyButtonPelmenia();
@@ -131,7 +131,7 @@ namespace IxleRen.FrmXs
             this.label5 = new Label();
             this.label6 = new Label();
             this.label7 = new Label();
-            this.tNumEditBox2 = new TNumEditBox();
+            this.tNumEditBox2 = new TorbeTro.MyControl.MyTextNumBox();
             this.label8 = new Label();
             this.myPanel5 = new TorbeTro.MyControl.MyPanel();
             this.myDataGridView1 = new BraraRen.MyContral.MyDataGridView();

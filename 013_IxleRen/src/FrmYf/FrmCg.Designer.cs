@@ -37,11 +37,11 @@ namespace IxleRen.FrmYf
             this.label12 = new System.Windows.Forms.Label();
             this.label13 = new System.Windows.Forms.Label();
             this.label14 = new System.Windows.Forms.Label();
-            this.tNumEditBox1 = new BraraRen.MyContral.TNumEditBox();
+            this.tNumEditBox1 = new TorbeTro.MyControl.MyTextNumBox();
             this.label15 = new System.Windows.Forms.Label();
             this.label16 = new System.Windows.Forms.Label();
-            this.tNumEditBox2 = new BraraRen.MyContral.TNumEditBox();
-            this.tNumEditBox3 = new BraraRen.MyContral.TNumEditBox();
+            this.tNumEditBox2 = new TorbeTro.MyControl.MyTextNumBox();
+            this.tNumEditBox3 = new TorbeTro.MyControl.MyTextNumBox();
             this.label17 = new System.Windows.Forms.Label();
             this.label18 = new System.Windows.Forms.Label();
             this.myPanel3 = new TorbeTro.MyControl.MyPanel();

@@ -47,11 +47,11 @@ namespace IxleRen.FrmYf
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Label label14;
-        private BraraRen.MyContral.TNumEditBox tNumEditBox1;
+        private TorbeTro.MyControl.MyTextNumBox tNumEditBox1;
         private System.Windows.Forms.Label label15;
         private System.Windows.Forms.Label label16;
-        private BraraRen.MyContral.TNumEditBox tNumEditBox2;
-        private BraraRen.MyContral.TNumEditBox tNumEditBox3;
+        private TorbeTro.MyControl.MyTextNumBox tNumEditBox2;
+        private TorbeTro.MyControl.MyTextNumBox tNumEditBox3;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.Label label18;
         private TorbeTro.MyControl.MyPanel myPanel3;

@@ -66,7 +66,7 @@ namespace IxleRen.FrmYf
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.Label label19;
-        private BraraRen.MyContral.TNumEditBox tNumEditBox1;
+        private TorbeTro.MyControl.MyTextNumBox tNumEditBox1;
         private System.Windows.Forms.Label label20;
         private System.Windows.Forms.Label label21;
         private System.Windows.Forms.Label label22;

@@ -36,19 +36,19 @@ public partial class FrmDjEdit : Form
 
 	private Label label7;
 
-	private TNumEditBox numEdit1;
+	private TorbeTro.MyControl.MyTextNumBox numEdit1;
 
 	private Label label8;
 
-	private TNumEditBox numEdit2;
+	private TorbeTro.MyControl.MyTextNumBox numEdit2;
 
 	private Label label9;
 
-	private TNumEditBox numEdit3;
+	private TorbeTro.MyControl.MyTextNumBox numEdit3;
 
 	private Label label10;
 
-	private TNumEditBox numEdit4;
+	private TorbeTro.MyControl.MyTextNumBox numEdit4;
 
 	private Label label11;
 
@@ -64,13 +64,13 @@ public partial class FrmDjEdit : Form
 
 	private Label label17;
 
-	private TNumEditBox numEdit5;
+	private TorbeTro.MyControl.MyTextNumBox numEdit5;
 
 	private TorbeTro.MyControl.MyPanel panel2;
 
 	private Label label18;
 
-	private TNumEditBox numEdit6;
+	private TorbeTro.MyControl.MyTextNumBox numEdit6;
 
 	private IContainer components = null;
 

@@ -21,7 +21,7 @@ namespace IxleRen.FrmYf
             this.label6 = new Label();
             this.label7 = new Label();
             this.txtCode = new TTextBoxEx();
-            this.numEdit1 = new TNumEditBox();
+            this.numEdit1 = new TorbeTro.MyControl.MyTextNumBox();
             this.cmbSelect1 = new TorbeTro.MyControl.MyComboBox();
             this.cmbSelect2 = new TorbeTro.MyControl.MyComboBox();
             this.panel1 = new TorbeTro.MyControl.MyPanel();
@@ -29,7 +29,7 @@ namespace IxleRen.FrmYf
             this.button1 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.button2 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.dgvMain = new DataGridView();
-            this.numEdit2 = new TNumEditBox();
+            this.numEdit2 = new TorbeTro.MyControl.MyTextNumBox();
             this.listBox1 = new ListBox();
             this.panel3 = new TorbeTro.MyControl.MyPanel();
             this.button3 = new TorbeTro.MyControl.MyButtonPelmenia();

@@ -51,7 +51,7 @@ public partial class FrmPd : DockContent
 
 	private TTextBoxEx txtCode;
 
-	private TNumEditBox numEdit1;
+	private TorbeTro.MyControl.MyTextNumBox numEdit1;
 
 	private TorbeTro.MyControl.MyComboBox cmbSelect1;
 
@@ -69,7 +69,7 @@ public partial class FrmPd : DockContent
 
 	private string strFilter = "";
 
-	private TNumEditBox numEdit2;
+	private TorbeTro.MyControl.MyTextNumBox numEdit2;
 
 	private ListBox listBox1;
 

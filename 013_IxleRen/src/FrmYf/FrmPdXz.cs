@@ -54,19 +54,19 @@ public partial class FrmPdXz : Form
 
 	private TorbeTro.MyControl.MyButtonPelmenia btnCancel;
 
-	private TNumEditBox numEdit1;
+	private TorbeTro.MyControl.MyTextNumBox numEdit1;
 
-	private TNumEditBox numEdit2;
+	private TorbeTro.MyControl.MyTextNumBox numEdit2;
 
-	private TNumEditBox numEdit3;
+	private TorbeTro.MyControl.MyTextNumBox numEdit3;
 
-	private TNumEditBox numEdit4;
+	private TorbeTro.MyControl.MyTextNumBox numEdit4;
 
-	private TNumEditBox numEdit5;
+	private TorbeTro.MyControl.MyTextNumBox numEdit5;
 
-	private TNumEditBox numEdit6;
+	private TorbeTro.MyControl.MyTextNumBox numEdit6;
 
-	private TNumEditBox numEdit7;
+	private TorbeTro.MyControl.MyTextNumBox numEdit7;
 
 	private MaskedTextBox maskedTextBox1;
 

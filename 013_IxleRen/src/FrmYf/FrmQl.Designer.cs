@@ -30,7 +30,7 @@ namespace IxleRen.FrmYf
             this.label14 = new Label();
             this.label15 = new Label();
             this.label16 = new Label();
-            this.numAmount = new TNumEditBox();
+            this.numAmount = new TorbeTro.MyControl.MyTextNumBox();
             this.label17 = new Label();
             this.label18 = new Label();
             this.label19 = new Label();

@@ -55,7 +55,7 @@ public partial class FrmQl : Form
 
 	private Label label16;
 
-	private TNumEditBox numAmount;
+	private TorbeTro.MyControl.MyTextNumBox numAmount;
 
 	private Label label17;
 

@@ -16,7 +16,7 @@ namespace IxleRen.FrmYf
             this.radioButton2 = new System.Windows.Forms.RadioButton();
             this.radioButton3 = new System.Windows.Forms.RadioButton();
             this.label1 = new System.Windows.Forms.Label();
-            this.txtyxq = new BraraRen.MyContral.TNumEditBox();
+            this.txtyxq = new TorbeTro.MyControl.MyTextNumBox();
             this.label2 = new System.Windows.Forms.Label();
             this.myComboBox1 = new TorbeTro.MyControl.MyComboBox();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();

@@ -26,7 +26,7 @@ public partial class FrmQueryDateyxq : WeifenLuo.WinFormsUI.Docking.DockContent
     private System.Windows.Forms.RadioButton radioButton2;
     private System.Windows.Forms.RadioButton radioButton3;
     private System.Windows.Forms.Label label1;
-    private BraraRen.MyContral.TNumEditBox txtyxq;
+    private TorbeTro.MyControl.MyTextNumBox txtyxq;
     private System.Windows.Forms.Label label2;
     private TorbeTro.MyControl.MyComboBox myComboBox1;
     private System.Windows.Forms.ToolStrip toolStrip1;

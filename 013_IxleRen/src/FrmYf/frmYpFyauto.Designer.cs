@@ -9,11 +9,11 @@ namespace IxleRen.FrmYf
     {
         private void InitializeComponent()
         {
-            this.tNumEditBox1 = new BraraRen.MyContral.TNumEditBox();
+            this.tNumEditBox1 = new TorbeTro.MyControl.MyTextNumBox();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.checkBox1 = new System.Windows.Forms.CheckBox();
-            this.tNumEditBox2 = new BraraRen.MyContral.TNumEditBox();
+            this.tNumEditBox2 = new TorbeTro.MyControl.MyTextNumBox();
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.checkBox2 = new System.Windows.Forms.CheckBox();

@@ -12,11 +12,11 @@ namespace IxleRen.FrmYf
         private DataTable mftable;
         private readonly string mJgid;
         readonly string strcsdm = "";
-        private BraraRen.MyContral.TNumEditBox tNumEditBox1;
+        private TorbeTro.MyControl.MyTextNumBox tNumEditBox1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.CheckBox checkBox1;
-        private BraraRen.MyContral.TNumEditBox tNumEditBox2;
+        private TorbeTro.MyControl.MyTextNumBox tNumEditBox2;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.CheckBox checkBox2;

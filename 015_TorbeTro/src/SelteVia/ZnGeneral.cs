@@ -200,6 +200,12 @@ namespace TorbeTro.SelteVia
             catch (Exception ex) { JbMess(ex.Message); }
         }
 
+        /// <summary>Opens the system's mail program with the text as subject.</summary>
+        public static void SendMail(string strText)
+        {
+            RunFile("mailto:?subject=" + Uri.EscapeDataString(strText ?? ""));
+        }
+
         public static void MyPrint(C1FlexGrid c1, int iFlag, string strTitle)
         {
             if (iFlag == 1) c1.PrintGrid(strTitle ?? "", PrintGridFlags.ShowPreviewDialog);

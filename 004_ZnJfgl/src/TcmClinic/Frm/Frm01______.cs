@@ -6,7 +6,6 @@ using TorbeTro.ZnDataBare;
 
 using BraraRen.MyContral;
 using WeifenLuo.WinFormsUI.Docking;
-using valvalio.MyClass.SqLitedb;
 using System.Diagnostics;
 using TorbeTro.MyControl;
 
@@ -77,5 +76,36 @@ namespace TcmClinic.Frm
             Close();
         }
         #endregion        
+
+        private void LoadData()
+        {
+            _userTable = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTableName);
+            _bindingSource.DataSource = _userTable;
+            flexGrid.DataSource = _bindingSource;
+        }
+
+        /// <summary>Opens the user editor on the row; the editor saves it.</summary>
+        private void EditRow(DataRow dr)
+        {
+            using (var f = new ZnJfgl.Frm.Frm01用户权限编辑(dr, _userTable, TorbeTro.SelteVia.ZnPublicClass.StrUsLx))
+                if (f.ShowDialog(this) == DialogResult.OK) LoadData();
+        }
+
+        private void AddButton_Click(object sender, EventArgs e)
+        {
+            EditRow(_userTable.NewRow());
+        }
+
+        private void EditButton_Click(object sender, EventArgs e)
+        {
+            if (_bindingSource.Current is DataRowView drv) EditRow(drv.Row);
+        }
+
+        private void DeleteButton_Click(object sender, EventArgs e)
+        {
+            if (!(_bindingSource.Current is DataRowView drv) || !TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除用户[" + drv["yhxm"] + "]吗？", "yesno")) return;
+            drv.Row.Delete();
+            _common.FunUpdate9999(_strTableName, _userTable);
+        }
     }
 }

@@ -19,7 +19,7 @@ namespace ZnJfgl.Frm
         private TorbeTro.MyControl.MyComboBox comboBox1;
         private TorbeTro.MyControl.MyTextBox textBox1;
         private TorbeTro.MyControl.MyTextBox textBox2;
-        private BraraRen.MyContral.MyPanel panel;
+        private TorbeTro.MyControl.MyPanel panel;
         private Label label1;
         private Label label2;
         private Label label3;
@@ -44,6 +44,7 @@ namespace ZnJfgl.Frm
 
             // The comparison is exact and case sensitive, so any category text other than this
             // exact value is treated as non-administrator.
+            myCommon.FunDataRowToControl(panel, dataRow);
             bool flag = yhlb != "系统管理员";
             if (flag)
             {
@@ -54,6 +55,15 @@ namespace ZnJfgl.Frm
                 textBox1.Enabled = false;
             }
         }
+        /// <summary>Writes the boxes into the row and saves it (a new row is added to the table first).</summary>
+        private void SaveButton_Click(object sender, EventArgs e)
+        {
+            myCommon.FunControlToDataRow(dataRow, panel);
+            if (dataRow.RowState == DataRowState.Detached) dataTable.Rows.Add(dataRow);
+            if (!myCommon.FunInsertUpdateAll(_strTable, "保存", dataTable)) return;
+            DialogResult = DialogResult.OK;
+        }
+
         private void CloseButton_Click(object sender, EventArgs e)
         {
             Close();

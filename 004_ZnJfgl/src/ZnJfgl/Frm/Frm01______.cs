@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
-using IxleRen.MyClass;
-using TorbeTro.ZnData;
 using BraraRen.MyContral;
 
 namespace ZnJfgl.Frm
@@ -112,6 +110,40 @@ namespace ZnJfgl.Frm
         {
             InitializeComponent();
         }
+        private DataTable _dtSet;
+
+        /// <summary>The settings row (SY_DEMO, one row) into the boxes named after its columns; the grid shows sy_set.</summary>
+        private void Frm01系统基本设置_Load(object sender, EventArgs e)
+        {
+            dataSource = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTableName);
+            if (dataSource.Rows.Count == 0) dataSource.Rows.Add(dataSource.NewRow());
+            myCommon.FunDataRowToControl(this, dataSource.Rows[0]);
+            foreach (NumericUpDown n in Numbers()) n.Value = ZnGeneral.GetValueDecimal(dataSource.Rows[0][n.Name]);
+            _dtSet = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from sy_set");
+            bindingSource.DataSource = _dtSet;
+            flexGrid.DataSource = bindingSource;
+        }
+
+        private NumericUpDown[] Numbers()
+        {
+            return new NumericUpDown[] { numericUpDown1, numericUpDown2, numericUpDown3, numericUpDown4, numericUpDown5, numericUpDown6, numericUpDown7 };
+        }
+
+        private void SaveButton_Click(object sender, EventArgs e)
+        {
+            DataRow dr = dataSource.Rows[0];
+            myCommon.FunControlToDataRow(dr, this);
+            foreach (NumericUpDown n in Numbers()) myCommon.FunColumnValue(dr, n.Name, n.Value);
+            if (myCommon.FunInsertUpdateAll(_strTableName, "保存", dataSource) && myCommon.FunInsertUpdateAll("sy_set", "保存", _dtSet)) ZnGeneral.JbMess("保存成功！");
+        }
+
+        /// <summary>Picks a data file into the box.</summary>
+        private void SelectFile(MyTextBox txt)
+        {
+            using (var dlg = new OpenFileDialog { FileName = txt.Text })
+                if (dlg.ShowDialog(this) == DialogResult.OK) txt.Text = dlg.FileName;
+        }
+
         private void CloseButton_Click(object sender, EventArgs e)
         {
             Close();

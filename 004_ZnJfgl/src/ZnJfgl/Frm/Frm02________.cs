@@ -3,9 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
-using TorbeTro.ZnData;
 using BraraRen.MyContral;
-using IxleRen.MyClass;
 using valvalio.MyClass;
 
 namespace ZnJfgl.Frm
@@ -22,10 +20,10 @@ namespace ZnJfgl.Frm
         private DataTable lookupTable;
         private BraraRen.MyContral.TTextBoxEx searchTextBox;
         private Label label1;
-        private BraraRen.MyContral.MyPanel topPanel;
+        private TorbeTro.MyControl.MyPanel topPanel;
         private Label label2;
         private PictureBox pictureBox;
-        private valvalio.MyContral.MyButtonPelmenia searchButton;
+        private TorbeTro.MyControl.MyButtonPelmenia searchButton;
         private ToolStrip toolStrip;
         private ToolStripButton btnNew;
         private ToolStripButton btnDelete;
@@ -69,6 +67,7 @@ namespace ZnJfgl.Frm
         public Frm02中西药品设置浏览()
         {
             InitializeComponent();
+            LoadData();
         }
 
         private void CloseButton_Click(object sender, EventArgs e)
@@ -87,6 +86,66 @@ namespace ZnJfgl.Frm
         private void ReloadData_Handler(object sender, EventArgs e)
         {
             LoadData();
+        }
+
+        /// <summary>Drugs (西药/中草药) from yp_ypxxb, charge items (收费项目) from yp_sfxm.</summary>
+        private void LoadData()
+        {
+            tableName = cboType.SelectedIndex == 2 ? "yp_sfxm" : "yp_ypxxb";
+            dataTable = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + tableName);
+            dataTable.TableName = tableName;
+            bindingSource.DataSource = dataTable;
+            grid.DataSource = bindingSource;
+            myCommon.BsQuery(queryText, Fields(), bindingSource);
+        }
+
+        private string[] Fields()
+        {
+            var list = new System.Collections.Generic.List<string>();
+            foreach (DataColumn dc in dataTable.Columns) if (dc.DataType == typeof(string)) list.Add(dc.ColumnName);
+            return list.ToArray();
+        }
+
+        private void SearchButton_Click(object sender, EventArgs e)
+        {
+            queryText = searchTextBox.Text;
+            myCommon.BsQuery(queryText, Fields(), bindingSource);
+        }
+
+        /// <summary>The editor of the current type on the row; it saves the row itself.</summary>
+        private void OpenEditor(string mode, DataRow dr)
+        {
+            Form f = cboType.SelectedIndex == 2 ? new Frm02中西药品设置_收费项目(mode, dataTable, dr, bindingSource, cboType.Text)
+                : cboType.SelectedIndex == 1 ? new Frm02中西药品设置_中草药(mode, dataTable, dr, bindingSource)
+                : (Form)new Frm02中西药品设置_西药(mode, dataTable, dr, bindingSource, cboType.Text);
+            using (f)
+                if (f.ShowDialog(this) == DialogResult.OK) LoadData();
+        }
+
+        private void NewButton_Click(object sender, EventArgs e)
+        {
+            OpenEditor("新增", dataTable.NewRow());
+        }
+
+        private void EditButton_Click(object sender, EventArgs e)
+        {
+            if (bindingSource.Current is DataRowView drv) OpenEditor("修改", drv.Row);
+        }
+
+        private void DeleteButton_Click(object sender, EventArgs e)
+        {
+            if (!(bindingSource.Current is DataRowView drv) || !ZnGeneral.JbMess("确定删除当前记录吗？", "yesno")) return;
+            drv.Row.Delete();
+            myCommon.FunUpdate9999(tableName, dataTable);
+        }
+
+        /// <summary>Editor save: the form's boxes into the row (a new row joins the table), then the table is saved.</summary>
+        internal static void SaveRow(Form f, DataRow dr, DataTable dt)
+        {
+            var mc = new MyCommon();
+            mc.FunControlToDataRow(dr, f);
+            if (dr.RowState == DataRowState.Detached) dt.Rows.Add(dr);
+            if (mc.FunInsertUpdateAll(dt.TableName, "保存", dt)) f.DialogResult = DialogResult.OK;
         }
     }
 }

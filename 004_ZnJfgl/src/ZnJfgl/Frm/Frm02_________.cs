@@ -270,6 +270,7 @@ namespace ZnJfgl.Frm
 			this.bindingSource = bindingSource;
 			this.code = code;
 			InitializeComponent();
+			myCommon.FunDataRowToControl(this, editRow);
 		}
 
 		/// <summary>
@@ -278,6 +279,11 @@ namespace ZnJfgl.Frm
 		private void CloseButton_Click(object sender, EventArgs e)
 		{
 			Close();
+		}
+
+		private void SaveButton_Click(object sender, EventArgs e)
+		{
+			Frm02中西药品设置浏览.SaveRow(this, editRow, sourceTable);
 		}
 
 		private void HelpButton_Click(object sender, EventArgs e)

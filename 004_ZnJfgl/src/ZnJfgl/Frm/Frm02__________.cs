@@ -5,7 +5,6 @@ using TorbeTro.MyControl;
 using BraraRen.MyContral;
 using TorbeTro.SelteVia;
 using valvalio.MyClass;
-using TorbeTro.ZnData;
 
 namespace ZnJfgl.Frm
 {
@@ -55,7 +54,7 @@ namespace ZnJfgl.Frm
         private BraraRen.MyContral.TNumEditBox numEditBox2;
         private Label label18;
         private BraraRen.MyContral.TNumEditBox numEditBox3;
-        private valvalio.MyContral.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
         private Label label19;
         private TorbeTro.MyControl.MyTextBox textBox8;
         private Label label20;
@@ -72,19 +71,19 @@ namespace ZnJfgl.Frm
         private Label label26;
         private TorbeTro.MyControl.MyComboBox comboBox4;
         private TorbeTro.MyControl.MyComboBox comboBox5;
-        private valvalio.MyContral.MyButtonPelmenia button2;
-        private valvalio.MyContral.MyButtonPelmenia button3;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button3;
         private TorbeTro.MyControl.MyComboBox comboBox6;
-        private valvalio.MyContral.MyButtonPelmenia button4;
-        private valvalio.MyContral.MyButtonPelmenia button5;
+        private TorbeTro.MyControl.MyButtonPelmenia button4;
+        private TorbeTro.MyControl.MyButtonPelmenia button5;
         private ToolTip toolTip;
         private BraraRen.MyContral.WhDataGridView dataGridView;
         private DataGridViewTextBoxColumn column1;
         private DataGridViewTextBoxColumn column2;
-        private valvalio.MyContral.MyButtonPelmenia button6;
+        private TorbeTro.MyControl.MyButtonPelmenia button6;
         private Label label27;
         private TorbeTro.MyControl.MyComboBox comboBox7;
-        private BraraRen.MyContral.MyPanel panel1;
+        private TorbeTro.MyControl.MyPanel panel1;
         private TorbeTro.MyControl.MyTextBox textBox10;
         private TorbeTro.MyControl.MyTextBox textBox11;
         private Label label28;
@@ -102,10 +101,10 @@ namespace ZnJfgl.Frm
         private ToolStripButton toolStripButton2;
         private ToolStripButton toolStripButton3;
         private ToolStripButton toolStripButton4;
-        private valvalio.MyContral.MyButtonPelmenia button7;
+        private TorbeTro.MyControl.MyButtonPelmenia button7;
         private TorbeTro.MyControl.MyDateTimePicker dateTimePicker1;
         private TorbeTro.MyControl.MyDateTimePicker dateTimePicker2;
-        private BraraRen.MyContral.MyPanel panel2;
+        private TorbeTro.MyControl.MyPanel panel2;
         private Label label35;
         private BraraRen.MyContral.TNumEditBox numEditBox8;
         private Label label36;
@@ -148,7 +147,13 @@ namespace ZnJfgl.Frm
             this.bindingSource = bindingSource;
 
             InitializeComponent();
+            myCommon.FunDataRowToControl(this, dataRow);
         }
+        private void SaveButton_Click(object sender, EventArgs e)
+        {
+            Frm02中西药品设置浏览.SaveRow(this, dataRow, dataTable);
+        }
+
         private void HelpButton_Click(object sender, EventArgs e)
         {
             // Uses the same help topic as the browser, so both windows open the same page.

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using TorbeTro.MyControl;
-using TorbeTro.ZnData;
 using BraraRen.MyContral;
 using TorbeTro.SelteVia;
 using valvalio.MyClass;
@@ -44,7 +43,7 @@ namespace ZnJfgl.Frm
         private CheckBox checkBox1;
         private TorbeTro.MyControl.MyComboBox comboBox2;
         private ToolTip toolTip;
-        private BraraRen.MyContral.MyPanel panel;
+        private TorbeTro.MyControl.MyPanel panel;
         private TorbeTro.MyControl.MyTextBox textBox3;
         private TorbeTro.MyControl.MyTextBox textBox4;
         private Label label9;
@@ -56,12 +55,12 @@ namespace ZnJfgl.Frm
         private ToolStripButton toolStripButton1;
         private ToolStripButton toolStripButton2;
         private ToolStripButton toolStripButton3;
-        private valvalio.MyContral.MyButtonPelmenia button1;
+        private TorbeTro.MyControl.MyButtonPelmenia button1;
         private TorbeTro.MyControl.MyTextBox textBox7;
         private Label label12;
         private TorbeTro.MyControl.MyComboBox comboBox3;
         private Label label13;
-        private valvalio.MyContral.MyButtonPelmenia button2;
+        private TorbeTro.MyControl.MyButtonPelmenia button2;
         private TorbeTro.MyControl.MyTextBox textBox8;
         private readonly MyCommon myCommon = new MyCommon();
         /// <summary>
@@ -90,10 +89,16 @@ namespace ZnJfgl.Frm
             itemCategory = cflxmlb;
 
             InitializeComponent();
+            myCommon.FunDataRowToControl(this, dataRow);
         }
         private void CloseButton_Click(object sender, EventArgs e)
         {
             Close();
+        }
+
+        private void SaveButton_Click(object sender, EventArgs e)
+        {
+            Frm02中西药品设置浏览.SaveRow(this, dataRow, dataTable);
         }
 
         private void HelpButton_Click(object sender, EventArgs e)

@@ -79,9 +79,9 @@ namespace ZendaDex.EditForms
             this.dateTimePicker2.Location = new Point(10, 250); this.dateTimePicker2.Tag = "qcsj";
             this.textBox8.Location = new Point(250, 250); this.textBox8.Tag = "sq_sb";
             this.textBox9.Location = new Point(490, 250); this.textBox9.Tag = "sq_dakh";
-            this.textBox10.Location = new Point(10, 280); this.textBox10.Tag = "jtdz";
-            this.textBox11.Location = new Point(250, 280); this.textBox11.Tag = "fjdz";
-            this.textBox12.Location = new Point(490, 280); this.textBox12.Tag = "jkrq";
+            this.textBox10.Location = new Point(10, 280); this.textBox10.Tag = "sq_sfdm";
+            this.textBox11.Location = new Point(250, 280); this.textBox11.Tag = "jtdz";
+            this.textBox12.Location = new Point(490, 280); this.textBox12.Tag = "fjdz";
             this.label21.Location = new Point(10, 314);
             this.button1.Location = new Point(10, 6); this.button1.Size = new Size(85, 28);
             this.button2.Location = new Point(100, 6); this.button2.Size = new Size(85, 28);

@@ -28,6 +28,7 @@ namespace ZendaDex.FrmSQ
             this.button4 = new Button();
             this.button5 = new Button();
             this.label4 = new Label();
+            this.dataGridView = new BraraRen.MyContral.WhDataGridView();
             this.label5 = new Label();
             this.comboBox1 = new MyComboBox();
             this.button6 = new Button();
@@ -219,6 +220,9 @@ namespace ZendaDex.FrmSQ
             this.button4.Size = new System.Drawing.Size(85, 28);
             this.button5.Text = "";
             this.button5.Size = new System.Drawing.Size(85, 28);
+            this.dataGridView.AllowUserToAddRows = false;
+            this.dataGridView.ReadOnly = true;
+            this.dataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.button6.Text = "";
             this.button6.Size = new System.Drawing.Size(85, 28);
             this.button7.Text = "帮助";
@@ -275,6 +279,7 @@ namespace ZendaDex.FrmSQ
             this.panel1.Controls.Add(this.button1);
             this.panel1.Controls.Add(this.button2);
             this.panel1.Controls.Add(this.button3);
+            this.Controls.Add(this.dataGridView);
             this.panel1.Controls.Add(this.button7);
             this.button1.Click += new System.EventHandler(this.SaveRecord);
             this.button2.Click += new System.EventHandler(this.CloseForm);

@@ -38,5 +38,20 @@ namespace ZendaDex.FrmSQ
                Close();
           }
           #endregion
+
+        /// <summary>Changes the operator's password (sy_user) once the old one matches and the new one is typed twice.</summary>
+        private void SaveClick(object sender, System.EventArgs e)
+        {
+            if (textBox2.Text != textBox3.Text || TorbeTro.MyDataConnection.DbHelperMsSql.ExecuteSql("update sy_user set mm=@mm where yhxm=@yhxm and mm=@old",
+                new System.Data.SqlClient.SqlParameter("@mm", textBox2.Text), new System.Data.SqlClient.SqlParameter("@yhxm", TorbeTro.SelteVia.ZnPublicClass.StrCzy ?? ""),
+                new System.Data.SqlClient.SqlParameter("@old", textBox1.Text)) == 0)
+            {
+                TorbeTro.SelteVia.ZnGeneral.JbMess("原密码错误或两次输入的新密码不一致！");
+                return;
+            }
+            TorbeTro.SelteVia.ZnGeneral.JbMess("密码修改成功！");
+            Close();
+        }
+
      }
 }

@@ -48,5 +48,41 @@ namespace ZendaDex.FrmSQ
                this.Close();
           }
           #endregion
+
+        /// <summary>The users of JM_USERB, edited in the grid.</summary>
+        private void LoadData(object sender, System.EventArgs e)
+        {
+            dtUser = new ZendaDex.Logic.JmUserb().GetTableAll();
+            bsDataUser.DataSource = dtUser;
+            dataGrid1.DataSource = bsDataUser;
+        }
+
+        private void AddClick(object sender, System.EventArgs e)
+        {
+            bsDataUser.AddNew();
+        }
+
+        private void DeleteClick(object sender, System.EventArgs e)
+        {
+            if (bsDataUser.Current == null || !TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除当前用户吗？", "yesno")) return;
+            DataRow dr = ((DataRowView)bsDataUser.Current).Row;
+            if (dr.RowState != DataRowState.Added) new ZendaDex.Logic.JmUserb().Delete((int)dr["id"]);
+            LoadData(sender, e);
+        }
+
+        /// <summary>Writes the added and changed rows.</summary>
+        private void SaveClick(object sender, System.EventArgs e)
+        {
+            bsDataUser.EndEdit();
+            foreach (DataRow dr in dtUser.Rows)
+            {
+                if (dr.RowState != DataRowState.Added && dr.RowState != DataRowState.Modified) continue;
+                var model = new App.Model.JmUserb();
+                SqBind.Fill(this, model, dr);
+                if (dr.RowState == DataRowState.Added) new ZendaDex.Logic.JmUserb().Add(model); else new ZendaDex.Logic.JmUserb().Update(model);
+            }
+            LoadData(sender, e);
+        }
+
      }
 }

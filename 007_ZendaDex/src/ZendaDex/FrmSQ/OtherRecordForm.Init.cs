@@ -30,6 +30,7 @@ namespace ZendaDex.FrmSQ
             this.label10 = new Label();
             this.label11 = new Label();
             this.label12 = new Label();
+            this.dGV = new BraraRen.MyContral.WhDataGridView();
             this.label13 = new Label();
             this.label14 = new Label();
             this.label15 = new Label();
@@ -232,6 +233,9 @@ namespace ZendaDex.FrmSQ
             this.button1.Text = "新增";
             this.button1.Location = new System.Drawing.Point(200, 6);
             this.button1.Size = new System.Drawing.Size(85, 28);
+            this.dGV.AllowUserToAddRows = false;
+            this.dGV.ReadOnly = true;
+            this.dGV.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.button2.Text = "";
             this.button2.Size = new System.Drawing.Size(85, 28);
             this.button3.Text = "";
@@ -295,6 +299,7 @@ namespace ZendaDex.FrmSQ
             this.myPanel1.Controls.Add(this.myButtonPelmenia1);
             this.myPanel1.Controls.Add(this.myButtonPelmenia2);
             this.myPanel1.Controls.Add(this.button1);
+            this.Controls.Add(this.dGV);
             this.myButtonPelmenia1.Click += new System.EventHandler(this.SaveRecord);
             this.myButtonPelmenia2.Click += new System.EventHandler(this.CloseForm);
             this.button1.Click += new System.EventHandler(this.NewRecord);

@@ -22,6 +22,7 @@ namespace ZendaDex.FrmSQ
             this.button2 = new Button();
             this.button3 = new Button();
             this.label5 = new Label();
+            this.dGV = new BraraRen.MyContral.WhDataGridView();
             this.label6 = new Label();
             this.myComboBox1 = new TorbeTro.MyControl.MyComboBox();
             this.button4 = new Button();
@@ -157,6 +158,9 @@ namespace ZendaDex.FrmSQ
             this.button2.Size = new System.Drawing.Size(85, 28);
             this.button3.Text = "";
             this.button3.Size = new System.Drawing.Size(85, 28);
+            this.dGV.AllowUserToAddRows = false;
+            this.dGV.ReadOnly = true;
+            this.dGV.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.button4.Text = "";
             this.button4.Size = new System.Drawing.Size(85, 28);
             this.dGV.Dock = System.Windows.Forms.DockStyle.Top;
@@ -198,6 +202,7 @@ namespace ZendaDex.FrmSQ
             this.myPanel1.Controls.Add(this.myButtonPelmenia1);
             this.myPanel1.Controls.Add(this.myButtonPelmenia2);
             this.myPanel1.Controls.Add(this.button1);
+            this.Controls.Add(this.dGV);
             this.myButtonPelmenia1.Click += new System.EventHandler(this.SaveRecord);
             this.myButtonPelmenia2.Click += new System.EventHandler(this.CloseForm);
             this.button1.Click += new System.EventHandler(this.NewRecord);

@@ -20,6 +20,7 @@ namespace ZendaDex.FrmSQ
             this.button2 = new Button();
             this.button3 = new Button();
             this.label2 = new Label();
+            this.whDataGridView1 = new BraraRen.MyContral.WhDataGridView();
             this.comboBox1 = new TorbeTro.MyControl.MyComboBox();
             this.label3 = new Label();
             this.label4 = new Label();
@@ -211,6 +212,9 @@ namespace ZendaDex.FrmSQ
             this.button2.Size = new System.Drawing.Size(85, 28);
             this.button3.Text = "";
             this.button3.Size = new System.Drawing.Size(85, 28);
+            this.whDataGridView1.AllowUserToAddRows = false;
+            this.whDataGridView1.ReadOnly = true;
+            this.whDataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.button4.Text = "";
             this.button4.Size = new System.Drawing.Size(85, 28);
             this.buttonPelmenia3.Text = "帮助";
@@ -257,6 +261,7 @@ namespace ZendaDex.FrmSQ
             this.panel1.Controls.Add(this.buttonPelmenia1);
             this.panel1.Controls.Add(this.buttonPelmenia2);
             this.panel1.Controls.Add(this.button1);
+            this.Controls.Add(this.whDataGridView1);
             this.panel1.Controls.Add(this.buttonPelmenia3);
             this.buttonPelmenia1.Click += new System.EventHandler(this.SaveRecord);
             this.buttonPelmenia2.Click += new System.EventHandler(this.CloseForm);

@@ -1,3 +1,4 @@
+using System.Data;
 using App.Idal;
 using App.Model;
 using ZendaDex.DALFactory;
@@ -12,5 +13,11 @@ namespace ZendaDex.Logic
 		private readonly IJmUserb dal=DatabaseType.CreateJmUserb();
         public JmUserb()
 		{}		 	
-	}
+	
+
+        public int Add(App.Model.JmUserb model) { return dal.Add(model); }
+        public int Update(App.Model.JmUserb model) { return dal.Update(model); }
+        public int Delete(int id) { return dal.Delete(id); }
+        public DataTable GetTableAll() { return dal.GetTableAll(); }
+    }
 }

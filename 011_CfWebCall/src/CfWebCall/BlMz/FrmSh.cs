@@ -43,7 +43,7 @@ namespace CfWebCall.BlMz
         private BraraRen.MyContral.TTextBoxEx tTextBoxEx7;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.ImageList imageList1;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.Panel panel1;
         private TorbeTro.MyControl.MyTextBox myTextBox1;
