@@ -32,7 +32,7 @@ CREATE TABLE sy_help (
   he_sxh int NULL,
   he_bt nvarchar(100) NULL,
   he_gjz nvarchar(100) NULL,
-  he_nr nvarchar(max) NULL
+  he_nr nvarchar(4000) NULL
 );
 -- Address book (FrmTxl), grouped by fz.
 CREATE TABLE HZ_TXL (

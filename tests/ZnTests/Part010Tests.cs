@@ -263,6 +263,7 @@ namespace ZnTests
                 frm.Show();
                 Assert.Equal("mc", LoginTests.Field<Label>(frm, "label1").Text);
                 LoginTests.Field<MyTextBox>(frm, "textBox1").Text = "膏剂";
+                LoginTests.Field<MyTextBox>(frm, "textBox3").Text = "GJ";
                 LoginTests.Field<Button>(frm, "btnSave").PerformClick();
                 Assert.Equal(DialogResult.OK, frm.DialogResult);
             }
@@ -280,8 +281,8 @@ namespace ZnTests
                 using (var frm = new Frm字典浏览(new System.Collections.Hashtable { { "lbid", 9153 } }, 10))
                 {
                     frm.Show();
-                    Assert.Equal(1, LoginTests.Field<BindingSource>(frm, "m_bsPy").Count);
-                    Assert.Equal("丸剂", LoginTests.Field<BindingSource>(frm, "m_bsZz").Count == 1 ? ((DataRowView)LoginTests.Field<BindingSource>(frm, "m_bsZz").Current)["mc"] : null);
+                    Assert.Equal(2, LoginTests.Field<BindingSource>(frm, "m_bsPy").Count);
+                    Assert.Equal("膏剂", ((DataRowView)LoginTests.Field<BindingSource>(frm, "m_bsZz").Current)["mc"]);
                 }
                 using (var frm = new FrmDictset())
                 {

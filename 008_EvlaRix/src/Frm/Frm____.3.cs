@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
 using valvalio.MyClass;
 using TorbeTro.MyControl;
+using TorbeTro.SelteVia;
 
 namespace EvlaRix.Frm
 {
@@ -75,6 +76,42 @@ namespace EvlaRix.Frm
         {
             // The constructor only builds the controls and loads no data.
             InitializeComponent();
+        }
+
+        private void LoadData()
+        {
+            _dtLb = EvlaRix.Class.MyClass.GetTable(_strLb, "");
+            _dtMx = EvlaRix.Class.MyClass.GetTable(_strMx, "");
+            _null00.DataSource = _dtMx;
+            dgv明细表.DataSource = _null00;
+            _bs00.DataSource = _dtLb;
+            dgv列表表.DataSource = _bs00;
+        }
+
+        /// <summary>Items of the current category.</summary>
+        private void 项目信息显示(object sender, EventArgs e)
+        {
+            _null00.Filter = _bs00.Current is DataRowView drv ? "lbid=" + ZnGeneral.GetValueInt(drv["id"]) : "1=0";
+        }
+
+        private void LbNew_Click(object sender, EventArgs e)
+        {
+            EvlaRix.Class.MyClass.EditRun(new Frm检验项目类别Edit(_dtLb, _dtLb.NewRow(), "新增"), _dtLb);
+        }
+
+        private void LbEdit_Click(object sender, EventArgs e)
+        {
+            if (_bs00.Current is DataRowView drv) EvlaRix.Class.MyClass.EditRun(new Frm检验项目类别Edit(_dtLb, drv.Row, "修改"), _dtLb);
+        }
+
+        private void MxNew_Click(object sender, EventArgs e)
+        {
+            if (_bs00.Current is DataRowView drv) EvlaRix.Class.MyClass.EditRun(new Frm检验项目内容Edit(_dtMx, _dtMx.NewRow(), "新增", drv.Row), _dtMx);
+        }
+
+        private void MxEdit_Click(object sender, EventArgs e)
+        {
+            if (_bs00.Current is DataRowView lb && _null00.Current is DataRowView drv) EvlaRix.Class.MyClass.EditRun(new Frm检验项目内容Edit(_dtMx, drv.Row, "修改", lb.Row), _dtMx);
         }
 
         private void toolStripMenuItem1_Click(object sender, EventArgs e)

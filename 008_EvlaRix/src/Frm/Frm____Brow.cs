@@ -64,6 +64,32 @@ namespace EvlaRix.Frm
         /// <summary>
         /// Left empty, so changing the category selector has no effect yet.
         /// </summary>
+        private void LoadData()
+        {
+            _objTbJl_XMLB = EvlaRix.Class.MyClass.GetTable(_strLb, "");
+            _objTbJL_XMJY = EvlaRix.Class.MyClass.GetTable(_strMx, "");
+            _objBSourceJL_XMJY.DataSource = _objTbJL_XMJY;
+            myC1FlexGrid2.DataSource = _objBSourceJL_XMJY;
+            _objBSourceJBZS.DataSource = _objTbJl_XMLB;
+            myC1FlexGrid1.DataSource = _objBSourceJBZS;
+        }
+
+        /// <summary>Advice texts of the current category.</summary>
+        private void Oncellclick(object sender, EventArgs e)
+        {
+            _objBSourceJL_XMJY.Filter = _objBSourceJBZS.Current is DataRowView drv ? "lbid=" + TorbeTro.SelteVia.ZnGeneral.GetValueInt(drv["id"]) : "1=0";
+        }
+
+        private void JyNew_Click(object sender, EventArgs e)
+        {
+            if (_objBSourceJBZS.Current is DataRowView lb) EvlaRix.Class.MyClass.EditRun(new Frm检验建议Edit(_objTbJL_XMJY, _objTbJL_XMJY.NewRow(), "新增", lb.Row), _objTbJL_XMJY);
+        }
+
+        private void JyEdit_Click(object sender, EventArgs e)
+        {
+            if (_objBSourceJBZS.Current is DataRowView lb && _objBSourceJL_XMJY.Current is DataRowView drv) EvlaRix.Class.MyClass.EditRun(new Frm检验建议Edit(_objTbJL_XMJY, drv.Row, "修改", lb.Row), _objTbJL_XMJY);
+        }
+
         private void Ic类别_OnItemChanged(object sender, EventArgs e)
         {
         }

@@ -45,12 +45,21 @@ namespace EvlaRix.Frm
             _objRow = myRow;
             _strRE = my检验建议那个RE;
             InitializeComponent();
+            EvlaRix.Class.MyClass.RowToControl(this, _objRow);
         }
 
         /// <summary>
         /// Close handler for the toolbar; leaves the row as it is, without accepting or rejecting
         /// changes.
         /// </summary>
+        /// <summary>Saves the advice under its category (JL_FLGLA02).</summary>
+        private void M保存ToolbarSave(object sender, EventArgs e)
+        {
+            _objRow["lbid"] = _objRowJL_FLGLA02["id"];
+            EvlaRix.Class.MyClass.EditSave(this, _objRow, _objTbView);
+            Close();
+        }
+
         private void M关闭ToolbarClose(object sender, EventArgs e)
         {
             Close();

@@ -80,14 +80,36 @@ namespace EvlaRix.Frm
             _strRE = my检验项目RE;
 
             InitializeComponent();
+            EvlaRix.Class.MyClass.RowToControl(this, _objRow);
+            _dtRef = EvlaRix.Class.MyClass.GetTable("JL_JGGL", "xmid=@id", new System.Data.SqlClient.SqlParameter("@id", _objRow["id"]));
+            _objBSourceJl_jgglA01.DataSource = _dtRef;
+            myC1FlexGrid1.DataSource = _objBSourceJl_jgglA01;
         }
 
         /// <summary>
         /// Closes without persisting anything in the shown code; callers must not assume the edited
         /// row was saved.
         /// </summary>
+        private DataTable _dtRef;
+
+        /// <summary>Reference values of a saved item (JL_JGGL, by item id).</summary>
+        private void RefNew_Click(object sender, EventArgs e)
+        {
+            if (_objRow.RowState == DataRowState.Detached) return;
+            DataRow dr = _dtRef.NewRow();
+            dr["xmid"] = _objRow["id"];
+            EvlaRix.Class.MyClass.EditRun(new Frm检验项目参考值Editt(_dtRef, dr, "新增"), _dtRef);
+        }
+
+        private void RefEdit_Click(object sender, EventArgs e)
+        {
+            if (_objBSourceJl_jgglA01.Current is DataRowView drv) EvlaRix.Class.MyClass.EditRun(new Frm检验项目参考值Editt(_dtRef, drv.Row, "修改"), _dtRef);
+        }
+
         private void M保存ToolbarSave(object sender, EventArgs e)
         {
+            _objRow["lbid"] = _objRowJL_FLGLA01["id"];
+            EvlaRix.Class.MyClass.EditSave(this, _objRow, _objTbView);
             Close();
         }
     }

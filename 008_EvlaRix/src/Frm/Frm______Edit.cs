@@ -45,6 +45,7 @@ namespace EvlaRix.Frm
             // Fields are assigned before InitializeComponent, so any designer-wired handler that
             // fires during layout already sees the row and mode.
             InitializeComponent();
+            EvlaRix.Class.MyClass.RowToControl(this, _objRow);
         }
 
         /// <summary>
@@ -53,6 +54,7 @@ namespace EvlaRix.Frm
         /// </summary>
         private void M保存ToolbarSave(object sender, EventArgs e)
         {
+            EvlaRix.Class.MyClass.EditSave(this, _objRow, _objTbView);
             Close();
         }
     }

@@ -51,6 +51,7 @@ namespace EvlaRix.Frm
             _strRE = myRE;
             // Stored fields are set first so designer-time events can read them.
             InitializeComponent();
+            EvlaRix.Class.MyClass.RowToControl(this, _objRow);
         }
 
         /// <summary>
@@ -58,6 +59,7 @@ namespace EvlaRix.Frm
         /// </summary>
         private void M保存ToolbarSave(object sender, EventArgs e)
         {
+            EvlaRix.Class.MyClass.EditSave(this, _objRow, _objTbView);
             Close();
         }
 

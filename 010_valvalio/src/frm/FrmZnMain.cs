@@ -156,9 +156,9 @@ namespace valvalio.frm
         private void OpenMenu(DataRow row)
         {
             if (row == null || row["Type"].ToString().Length == 0) return;
-            string args = row.Table.Columns.Contains("Args") ? row["Args"].ToString() : "";
+            object args = row.Table.Columns.Contains("Args") ? row["Args"] : DBNull.Value;
             valvalio.MyClass.MyMenuClass.FormNewDockPanel(Application.StartupPath + "\\" + row["Assembly"], row["Code"].ToString(), row["Type"].ToString(),
-                MdiChildren, dockPanel1, args.Length == 0 ? null : args.Split(','));
+                MdiChildren, dockPanel1, args == DBNull.Value ? null : args.ToString().Split(','));
         }
 
         /// <summary>A navigation button opens the menu entry of its text.</summary>

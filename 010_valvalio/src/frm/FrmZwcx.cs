@@ -65,6 +65,8 @@ namespace valvalio.frm
         {
             string[] q = (mydatetime1.RunQzrq ?? "").Split(',');
             var p = new[] { new System.Data.SqlClient.SqlParameter("@d1", q.Length > 1 ? q[0] : "1900-01-01"), new System.Data.SqlClient.SqlParameter("@d2", q.Length > 1 ? q[1] + " 23:59:59" : "9999-12-31") };
+            dtzb.Clear();
+            dtzb.Merge(TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select b.*, a.kmmc from HZ_ZWMXB b join HZ_ZWMAIN a on b.kmid=a.id where b.rq>=@d1 and b.rq<=@d2 order by b.rq", new[] { new System.Data.SqlClient.SqlParameter("@d1", p[0].Value), new System.Data.SqlClient.SqlParameter("@d2", p[1].Value) }));
             dt1.Clear();
             dt1.Merge(TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select a.id, a.kmlb, a.kmmc, sum(b.je) as je from HZ_ZWMAIN a join HZ_ZWMXB b on b.kmid=a.id where b.rq>=@d1 and b.rq<=@d2 group by a.id, a.kmlb, a.kmmc order by a.kmlb, a.kmmc", p));
             Grid1.DataSource = dt1;
@@ -73,8 +75,6 @@ namespace valvalio.frm
                 if (dr["kmlb"].ToString() == "收入") _fl += ZnGeneral.GetValueDecimal(dr["je"]);
                 else _fl1 += ZnGeneral.GetValueDecimal(dr["je"]);
             label1.Text = string.Format("收入：{0}  支出：{1}  结余：{2}", _fl, _fl1, _fl - _fl1);
-            dtzb.Clear();
-            dtzb.Merge(TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select b.*, a.kmmc from HZ_ZWMXB b join HZ_ZWMAIN a on b.kmid=a.id where b.rq>=@d1 and b.rq<=@d2 order by b.rq", new[] { new System.Data.SqlClient.SqlParameter("@d1", p[0].Value), new System.Data.SqlClient.SqlParameter("@d2", p[1].Value) }));
             ShowMx();
         }
 

@@ -69,12 +69,12 @@ namespace ZendaDex.FrmSQ
             this.label1.Size = new System.Drawing.Size(95, 20);
             this.textBox1.Location = new System.Drawing.Point(110, 12);
             this.textBox1.Size = new System.Drawing.Size(170, 24);
-            this.label2.Location = new System.Drawing.Point(10, 15);
-            this.label2.Size = new System.Drawing.Size(95, 20);
             this.numericUpDown1.Location = new System.Drawing.Point(110, 12);
             this.numericUpDown1.Size = new System.Drawing.Size(170, 24);
             this.numericUpDown2.Location = new System.Drawing.Point(110, 42);
             this.numericUpDown2.Size = new System.Drawing.Size(170, 24);
+            this.label2.Location = new System.Drawing.Point(10, 45);
+            this.label2.Size = new System.Drawing.Size(95, 20);
             this.comboBox1.Location = new System.Drawing.Point(110, 42);
             this.comboBox1.Size = new System.Drawing.Size(170, 24);
             this.button1.Text = "查询";
@@ -120,6 +120,8 @@ namespace ZendaDex.FrmSQ
             this.button1.Location = new System.Drawing.Point(110, 75);
             this.label5.Location = new System.Drawing.Point(20, 20);
             this.label5.AutoSize = true;
+            this.splitContainer1.Size = new System.Drawing.Size(900, 535);
+            this.splitContainer1.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
             this.splitContainer1.SplitterDistance = 220;
             this.textBox1.Width = 100;
             this.comboBox1.Width = 100;

@@ -1,0 +1,112 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using WeifenLuo.WinFormsUI.Docking;
+using valvalio.MyClass;
+using TorbeTro.MyControl;
+using System.Drawing;
+
+namespace EvlaRix.Frm
+{
+    partial class Frm检验项目Brow
+    {
+        private void InitializeComponent()
+        {
+            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
+            this.label1 = new System.Windows.Forms.Label();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.button1 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.SC左右分隔 = new System.Windows.Forms.SplitContainer();
+            this.MTC项目列表 = new BraraRen.MyContral.MyTabControl();
+            this.TP列表基本信息 = new System.Windows.Forms.TabPage();
+            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.dgv明细表 = new TorbeTro.MyControl.MyC1FlexGrid();
+            this.dgv列表表 = new TorbeTro.MyControl.MyC1FlexGrid();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.tsLb = new System.Windows.Forms.ToolStripButton();
+            this.tsMx = new System.Windows.Forms.ToolStripButton();
+            this.tsSelect = new System.Windows.Forms.ToolStripDropDownButton();
+            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.ChangeOrgToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStrip2 = new System.Windows.Forms.ToolStrip();
+            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton3 = new System.Windows.Forms.ToolStripButton();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.label2 = new System.Windows.Forms.Label();
+            this.txt查找 = new System.Windows.Forms.TextBox();
+            this.toolStrip3 = new System.Windows.Forms.ToolStrip();
+            this.tsSaveSql = new System.Windows.Forms.ToolStripButton();
+            this.tsqx = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton4 = new System.Windows.Forms.ToolStripButton();
+            this.button2 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.tsLb.Text = "新增类别";
+            this.tsMx.Text = "新增项目";
+            this.tsSelect.Text = "设置";
+            this.toolStripMenuItem1.Text = "列设置";
+            this.ChangeOrgToolStripMenuItem.Text = "关闭";
+            this.tsSelect.DropDownItems.AddRange(new ToolStripItem[] { this.toolStripMenuItem1, this.toolStripSeparator2, this.ChangeOrgToolStripMenuItem });
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.tsLb, this.tsMx, this.tsSelect });
+            this.toolStripButton1.Text = "修改类别";
+            this.toolStripButton2.Text = "删除类别";
+            this.toolStripButton3.Text = "刷新";
+            this.toolStrip2.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3 });
+            this.tsSaveSql.Text = "修改项目";
+            this.tsqx.Text = "删除项目";
+            this.toolStripButton4.Text = "查找";
+            this.toolStrip3.Items.AddRange(new ToolStripItem[] { this.tsSaveSql, this.tsqx, this.toolStripButton4 });
+            this.label2.Text = "查找";
+            this.label2.Location = new Point(6, 10);
+            this.txt查找.Location = new Point(50, 6);
+            this.txt查找.Size = new Size(160, 23);
+            this.button2.Text = "关闭";
+            this.button2.Location = new Point(220, 5);
+            this.panel1.Controls.Add(this.label2);
+            this.panel1.Controls.Add(this.txt查找);
+            this.panel1.Controls.Add(this.button2);
+            this.panel1.Dock = DockStyle.Top;
+            this.panel1.Height = 34;
+            this.TP列表基本信息.Text = "项目列表";
+            this.dgv列表表.Dock = DockStyle.Fill;
+            this.dgv列表表.AllowEditing = false;
+            this.dgv明细表.Dock = DockStyle.Fill;
+            this.dgv明细表.AllowEditing = false;
+            this.TP列表基本信息.Controls.Add(this.dgv明细表);
+            this.MTC项目列表.Controls.Add(this.TP列表基本信息);
+            this.MTC项目列表.Dock = DockStyle.Fill;
+            this.SC左右分隔.Dock = DockStyle.Fill;
+            this.SC左右分隔.SplitterDistance = 280;
+            this.SC左右分隔.Panel1.Controls.Add(this.dgv列表表);
+            this.SC左右分隔.Panel1.Controls.Add(this.toolStrip2);
+            this.SC左右分隔.Panel2.Controls.Add(this.MTC项目列表);
+            this.SC左右分隔.Panel2.Controls.Add(this.panel1);
+            this.SC左右分隔.Panel2.Controls.Add(this.toolStrip3);
+            this.Controls.Add(this.SC左右分隔);
+            this.Controls.Add(this.toolStrip1);
+            this.tsLb.Click += this.LbNew_Click;
+            this.tsMx.Click += this.MxNew_Click;
+            this.toolStripButton1.Click += this.LbEdit_Click;
+            this.dgv列表表.DoubleClick += this.LbEdit_Click;
+            this.toolStripButton2.Click += (s, e) => EvlaRix.Class.MyClass.DeleteCurrent(this._bs00, this._dtLb);
+            this.toolStripButton3.Click += (s, e) => this.LoadData();
+            this.tsSaveSql.Click += this.MxEdit_Click;
+            this.dgv明细表.DoubleClick += this.MxEdit_Click;
+            this.tsqx.Click += (s, e) => EvlaRix.Class.MyClass.DeleteCurrent(this._null00, this._dtMx);
+            this.toolStripButton4.Click += this.tsFind_Click;
+            this.txt查找.TextChanged += (s, e) => this._mc.BsQuery(this.txt查找.Text, new[] { "xmbm", "xmmc" }, this._null00);
+            this.button2.Click += this.btn关闭_Click;
+            this.ChangeOrgToolStripMenuItem.Click += this.btn关闭_Click;
+            this.toolStripMenuItem1.Click += this.toolStripMenuItem1_Click;
+            this._bs00.ListChanged += this.bs_ListChanged;
+            this._bs00.CurrentChanged += this.项目信息显示;
+            this.ClientSize = new Size(900, 600);
+            this.Text = "检验项目管理";
+            this.Load += (s, e) => this.LoadData();
+        }
+    }
+}

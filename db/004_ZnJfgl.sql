@@ -1,0 +1,31 @@
+-- 004 ZnJfgl: clinic system settings (Frm01系统基本设置: one row, columns named after the form's boxes).
+-- The screens also use sy_user, sy_set (015) and yp_ypxxb, yp_sfxm (013).
+CREATE TABLE SY_DEMO (
+  id int IDENTITY(1,1) PRIMARY KEY,
+  textBox1 nvarchar(200) NULL,
+  textBox2 nvarchar(200) NULL,
+  comboBox1 nvarchar(200) NULL,
+  comboBox2 nvarchar(200) NULL,
+  comboBox3 nvarchar(200) NULL,
+  comboBox4 nvarchar(200) NULL,
+  comboBox5 nvarchar(200) NULL,
+  comboBox6 nvarchar(200) NULL,
+  comboBox7 nvarchar(200) NULL,
+  comboBox8 nvarchar(200) NULL,
+  comboBox9 nvarchar(200) NULL,
+  comboBox10 nvarchar(200) NULL,
+  comboBox11 nvarchar(200) NULL,
+  comboBox12 nvarchar(200) NULL,
+  myTextBox1 nvarchar(200) NULL,
+  myTextBox2 nvarchar(200) NULL,
+  myTextBox3 nvarchar(200) NULL,
+  txtDataFile1 nvarchar(200) NULL,
+  txtDataFile2 nvarchar(200) NULL,
+  numericUpDown1 decimal(18,2) NULL,
+  numericUpDown2 decimal(18,2) NULL,
+  numericUpDown3 decimal(18,2) NULL,
+  numericUpDown4 decimal(18,2) NULL,
+  numericUpDown5 decimal(18,2) NULL,
+  numericUpDown6 decimal(18,2) NULL,
+  numericUpDown7 decimal(18,2) NULL
+);
