@@ -41,10 +41,16 @@ namespace EvlaRix.Class
         /// <summary>Edit dialog save: the boxes into the row (a new row joins the table); the caller saves the table.</summary>
         public static void EditSave(Form f, DataRow dr, DataTable dt)
         {
-            _mc.FunControlToDataRow(dr, f);
-            NumToRow(f, dr);
+            ControlToRow(f, dr);
             if (dr.RowState == DataRowState.Detached) dt.Rows.Add(dr);
             f.DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>The tagged boxes (numbers too) into the row.</summary>
+        public static void ControlToRow(Control ctl, DataRow dr)
+        {
+            _mc.FunControlToDataRow(dr, ctl);
+            NumToRow(ctl, dr);
         }
 
         private static void NumToRow(Control ctl, DataRow dr)
@@ -54,11 +60,16 @@ namespace EvlaRix.Class
                 else NumToRow(c, dr);
         }
 
+        public static bool Save(DataTable dt)
+        {
+            return _mc.FunInsertUpdateAll(dt.TableName, "保存", dt);
+        }
+
         /// <summary>Shows the edit dialog; after OK its table is saved.</summary>
         public static bool EditRun(Form f, DataTable dt)
         {
             using (f)
-                return f.ShowDialog() == DialogResult.OK && _mc.FunInsertUpdateAll(dt.TableName, "保存", dt);
+                return f.ShowDialog() == DialogResult.OK && Save(dt);
         }
 
         /// <summary>Deletes the current row of the binding source (after asking) and saves its table.</summary>

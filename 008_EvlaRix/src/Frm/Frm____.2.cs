@@ -76,6 +76,23 @@ namespace EvlaRix.Frm
         /// <summary>
         /// 关闭
         /// </summary>
+        /// <summary>Records in the date range (送检 or 报告 date), by 流水号 when given.</summary>
+        private void tsLd_Click(object sender, EventArgs e)
+        {
+            string where = TorbeTro.SelteVia.ZnGeneral.GetQzrq(dateTime1, radioButton1.Checked ? "sjrq" : "bgrq", false);
+            if (textBox1.Text.Trim().Length > 0) where += " and lsh like @lsh";
+            _dt流水号 = EvlaRix.Class.MyClass.GetTable(_strTableName, where, new System.Data.SqlClient.SqlParameter("@lsh", "%" + textBox1.Text.Trim() + "%"));
+            bindSource.DataSource = _dt流水号;
+            grid1.DataSource = bindSource;
+        }
+
+        /// <summary>The current record is handed to the caller; a pick for new entry closes the window.</summary>
+        private void tsSave_Click(object sender, EventArgs e)
+        {
+            _runDr = bindSource.Current is DataRowView drv ? drv.Row : null;
+            if (_bl新录入 && _runDr != null) Close();
+        }
+
         private void btn关闭_Click(object sender, EventArgs e)
         {
             this.Close();

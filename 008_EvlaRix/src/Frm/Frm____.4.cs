@@ -84,6 +84,25 @@ namespace EvlaRix.Frm
         /// <summary>
         /// Closing a DockContent removes it from the dock panel; reopening it needs a new instance.
         /// </summary>
+        /// <summary>Specimens sent and not yet received.</summary>
+        private void LoadData()
+        {
+            _objTbTZ = EvlaRix.Class.MyClass.GetTable("JL_JLZB", "zt is null or zt<>@zt", new System.Data.SqlClient.SqlParameter("@zt", "已接收"));
+            _objBSourceTZ.DataSource = _objTbTZ;
+            myC1FlexGrid1.DataSource = _objBSourceTZ;
+        }
+
+        /// <summary>Receives the current specimen: its boxes, the receiver and the time are saved.</summary>
+        private void Receive_Click(object sender, EventArgs e)
+        {
+            if (!(_objBSourceTZ.Current is DataRowView drv)) return;
+            EvlaRix.Class.MyClass.ControlToRow(groupBox1, drv.Row);
+            drv["zt"] = "已接收";
+            drv["jsr"] = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
+            drv["jsrq"] = DateTime.Now;
+            if (EvlaRix.Class.MyClass.Save(_objTbTZ)) LoadData();
+        }
+
         private void Obtnclose_Click(object sender, EventArgs e)
         {
             Close();

@@ -146,6 +146,74 @@ namespace EvlaRix.Frm
             InitializeComponent();
         }
 
+        private void Frm检验管理_Load(object sender, EventArgs e)
+        {
+            _dt项目 = MyClass.GetTable("JL_XMMX", "");
+            _bs2.DataSource = _dt项目;
+            grid3.DataSource = _bs2;
+            _dt部门组 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select distinct ks from " + _strJL_JLZB);
+            foreach (DataRow dr in _dt部门组.Rows) comboBox9.Items.Add(dr["ks"].ToString());
+            加载申请();
+        }
+
+        /// <summary>Requests of the chosen department (all when none is chosen) and their details.</summary>
+        private void 加载申请()
+        {
+            _dt检验申请 = comboBox9.Text.Length == 0 ? MyClass.GetTable(_strJL_JLZB, "")
+                : MyClass.GetTable(_strJL_JLZB, "ks=@ks", new System.Data.SqlClient.SqlParameter("@ks", comboBox9.Text));
+            _dt项目网格 = MyClass.GetTable(_strJL_JLMX, "");
+            _bs1.DataSource = _dt项目网格;
+            grid2.DataSource = _bs1;
+            _bs.DataSource = _dt检验申请;
+            grid1.DataSource = _bs;
+            RowDisPlay();
+        }
+
+        /// <summary>The current request in the boxes, its details in the grid.</summary>
+        private void RowDisPlay()
+        {
+            _rowPb = _bs.Current is DataRowView drv ? drv.Row : null;
+            if (_rowPb == null)
+            {
+                _bs1.Filter = "1=0";
+                return;
+            }
+            MyClass.RowToControl(panel6, _rowPb);
+            dateTimePicker1.Value = _rowPb["sjrq"] is DateTime d1 ? d1 : DateTime.Now;
+            dateTimePicker2.Value = _rowPb["bgrq"] is DateTime d2 ? d2 : DateTime.Now;
+            _bs1.Filter = "zbid=" + TorbeTro.SelteVia.ZnGeneral.GetValueInt(_rowPb["id"]);
+        }
+
+        /// <summary>A new request (numbered by the time) is saved at once so details can refer to it.</summary>
+        private void New_Click(object sender, EventArgs e)
+        {
+            DataRow dr = _dt检验申请.NewRow();
+            dr["lsh"] = DateTime.Now.ToString("yyyyMMddHHmmss");
+            dr["sjrq"] = DateTime.Now;
+            dr["ks"] = comboBox9.Text;
+            _dt检验申请.Rows.Add(dr);
+            if (MyClass.Save(_dt检验申请)) _bs.Position = _bs.Find("id", dr["id"]);
+        }
+
+        private void Save_Click(object sender, EventArgs e)
+        {
+            if (_rowPb == null) return;
+            MyClass.ControlToRow(panel6, _rowPb);
+            _rowPb["sjrq"] = dateTimePicker1.Value;
+            _rowPb["bgrq"] = dateTimePicker2.Value;
+            if (MyClass.Save(_dt检验申请) && MyClass.Save(_dt项目网格)) TorbeTro.SelteVia.ZnGeneral.JbMess("保存成功！");
+        }
+
+        /// <summary>The picked lab item becomes a detail line of the current request.</summary>
+        private void AddItem_Click(object sender, EventArgs e)
+        {
+            if (_rowPb == null || !(_bs2.Current is DataRowView xm)) return;
+            DataRow dr = _dt项目网格.NewRow();
+            dr["zbid"] = _rowPb["id"];
+            foreach (string c in new[] { "xmmc", "dw", "ckz" }) dr[c] = xm[c];
+            _dt项目网格.Rows.Add(dr);
+        }
+
         /// <summary>
         /// 关闭
         /// </summary>

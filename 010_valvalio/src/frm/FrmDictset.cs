@@ -167,7 +167,7 @@ public partial class FrmDictset : Form
 		drv["pym"] = myTextBox3.Text.Trim();
 		drv["wbm"] = myTextBox4.Text.Trim();
 		drv["bz"] = myTextBox5.Text.Trim();
-		drv["xh"] = tNumEditBox1.IntValue;
+		drv["xh"] = TorbeTro.SelteVia.ZnGeneral.GetValueInt(tNumEditBox1.Text);
 		drv.EndEdit();
 		_mycommon.FunInsertUpdateAll(_strTableMx, "保存", _dtMx);
 	}

@@ -178,7 +178,7 @@ namespace valvalio.frm
             if (dr.RowState == DataRowState.Detached) dr["kmid"] = ZnGeneral.GetValueInt(tn.Name);
             dr["rq"] = dateTimePicker1.Value.Date;
             dr["zy"] = textBox1.Text.Trim();
-            dr["je"] = numEditBox1.Value;
+            dr["je"] = ZnGeneral.GetValueDecimal(numEditBox1.Text);
             dr["czy"] = ZnPublicClass.StrCzy;
             if (dr.RowState == DataRowState.Detached) dtmx.Rows.Add(dr);
             dtmx.Columns.Remove("kmmc");

@@ -94,7 +94,7 @@ namespace valvalio.frm
 		private void LoadPy()
 		{
 			var ps = new System.Collections.Generic.List<System.Data.SqlClient.SqlParameter> { new System.Data.SqlClient.SqlParameter("@py", m_txtPyStart.Text.Trim()) };
-			int n = m_numPyCount.IntValue > 0 ? m_numPyCount.IntValue : m_intPyEnd;
+			int n = TorbeTro.SelteVia.ZnGeneral.GetValueInt(m_numPyCount.Text) > 0 ? TorbeTro.SelteVia.ZnGeneral.GetValueInt(m_numPyCount.Text) : m_intPyEnd;
 			m_tabPy = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select top " + n + " pym, count(*) as sl from CF_DICTMX where pym>=@py and " + Where(ps) + " group by pym order by pym", ps.ToArray());
 			m_bsPy.DataSource = m_tabPy;
 			mygridviewPy.DataSource = m_bsPy;
