@@ -1,4 +1,4 @@
-namespace SylaFen
+﻿namespace SylaFen
 {
     partial class FrmIgzMain
     {
@@ -197,6 +197,18 @@ namespace SylaFen
             this.toolStripSeparator1,
             this.B下载百合疾病信息,
             this.下载百合目录信息ToolStripMenuItem});
+            // 处理方法在窗体代码里，设计器未挂上菜单的补上
+            this.toolStripMenuItem2.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            new System.Windows.Forms.ToolStripSeparator(),
+            new System.Windows.Forms.ToolStripMenuItem("获取参合人员信息", null, this.B获取参合人员信息_Click),
+            new System.Windows.Forms.ToolStripMenuItem("获取个人信息", null, this.B获取个人信息_Click),
+            new System.Windows.Forms.ToolStripMenuItem("获取家庭信息", null, this.B获取家庭信息_Click),
+            new System.Windows.Forms.ToolStripSeparator(),
+            new System.Windows.Forms.ToolStripMenuItem("获取门诊已补偿明细列表", null, this.获取门诊已补偿明细列表ToolStripMenuItem_Click),
+            new System.Windows.Forms.ToolStripMenuItem("获取住院已补偿明细表", null, this.获取住院已补偿明细表ToolStripMenuItem_Click),
+            new System.Windows.Forms.ToolStripSeparator(),
+            new System.Windows.Forms.ToolStripMenuItem("删除住院上传记录", null, this.B删除住院上传记录_Click),
+            new System.Windows.Forms.ToolStripMenuItem("删除门诊上传记录", null, this.B删除门诊上传记录_Click)});
             this.toolStripMenuItem2.Name = "toolStripMenuItem2";
             this.toolStripMenuItem2.Size = new System.Drawing.Size(92, 21);
             this.toolStripMenuItem2.Text = "农合业务处理";
@@ -266,6 +278,8 @@ namespace SylaFen
             this.医保业务处理ToolStripMenuItem,
             this.toolStripSeparator2,
             this.B出院医保业务处理});
+            this.toolStripMenuItem4.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            new System.Windows.Forms.ToolStripMenuItem("清单管理", null, this.清单管理ToolStripMenuItem_Click)});
             this.toolStripMenuItem4.Name = "toolStripMenuItem4";
             this.toolStripMenuItem4.Size = new System.Drawing.Size(92, 21);
             this.toolStripMenuItem4.Text = "医保业务处理";
@@ -307,6 +321,8 @@ namespace SylaFen
             this.toolStripMenuItem9,
             this.hIS住院结算查询ToolStripMenuItem,
             this.hIS门诊结算查询ToolStripMenuItem});
+            this.toolStripMenuItem5.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            new System.Windows.Forms.ToolStripMenuItem("医院信息查询", null, this.B医院信息查询_Click)});
             this.toolStripMenuItem5.Name = "toolStripMenuItem5";
             this.toolStripMenuItem5.Size = new System.Drawing.Size(92, 21);
             this.toolStripMenuItem5.Text = "医保业务查询";
@@ -495,7 +511,7 @@ namespace SylaFen
             dockPaneStripToolWindowGradient1.InactiveTabGradient = tabGradient7;
             dockPaneStripSkin1.ToolWindowGradient = dockPaneStripToolWindowGradient1;
             dockPanelSkin1.DockPaneStripSkin = dockPaneStripSkin1;
-            this.dockPanel1.Skin = dockPanelSkin1;
+            this.dockPanel1.Theme = new Zn.DockTheme.PlainTheme();
             this.dockPanel1.TabIndex = 13;
             // 
             // FrmIgzMain

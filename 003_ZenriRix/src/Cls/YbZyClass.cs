@@ -1,7 +1,7 @@
 using System.Data;
 using System.Windows.Forms;
 using valvalio.MyClass;
-using ZnCfgl.Cls;
+using Configuration.Models;
 
 namespace ZenriRix.Cls
 {

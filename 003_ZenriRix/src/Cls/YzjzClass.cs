@@ -1,6 +1,6 @@
 namespace ZenriRix.Cls {
     using System.Data;
-    using ZnCfgl.Cls;
+    using Configuration.Models;
     using MyCommon = valvalio.MyClass.MyCommon;
 
     public partial class YzjzClass {

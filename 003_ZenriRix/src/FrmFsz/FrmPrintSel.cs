@@ -3,7 +3,7 @@ namespace ZenriRix.FrmFsz {
     using System.ComponentModel;
     using System.Data;
     using System.Windows.Forms;
-    using 通用ZnSoftControl;
+    using BraraRen.MyContral;
     using MyButtonPelmenia = TorbeTro.MyControl.MyButtonPelmenia;
     using MyCommon = valvalio.MyClass.MyCommon;
     using MyPanel = TorbeTro.MyControl.MyPanel;

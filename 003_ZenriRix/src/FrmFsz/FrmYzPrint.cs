@@ -5,9 +5,10 @@ using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using BraraRen.MyContral;
 using WeifenLuo.WinFormsUI.Docking;
-using ZnCfgl.Cls;
+using Configuration.Models;
 using valvalio.MyClass;
 using TorbeTro.MyControl;
+using MyDataGridView = BraraRen.MyContral.MyDataGridView;
 using TorbeTro.SelteVia;
 using ZenriRix.Cls;
 

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
-using ZnCfgl.Cls;
+using Configuration.Models;
 using TorbeTro.MyControl;
 using valvalio.MyClass;
 using IxleRen.YkClass;
@@ -60,7 +60,7 @@ namespace ZenriRix.FrmFsz
         /// it is open.
         /// </summary>
         private readonly bool canEditPrice = ZnYkClass.GetEditYpjg();
-        private readonly Zxycf zxycf = new Zxycf();
+        private readonly GridSorter zxycf = new GridSorter();
         private IContainer components = null;
 
         private TorbeTro.MyControl.MyPanel myPanel1;

@@ -1,11 +1,13 @@
 using BraraRen.MyContral;
+using MyPanel = TorbeTro.MyControl.MyPanel;
+using MyButtonPelmenia = TorbeTro.MyControl.MyButtonPelmenia;
 using WeifenLuo.WinFormsUI.Docking;
 using System.Windows.Forms;
 using System;
 using System.Data;
 using TorbeTro.SelteVia;
 using ZenriRix.Cls;
-using ZnCfgl.Cls;
+using Configuration.Models;
 
 namespace ZenriRix.FrmFsz
 {
@@ -18,7 +20,7 @@ namespace ZenriRix.FrmFsz
         /// Each form creates its own helper instances, so no helper state is shared between open
         /// windows.
         /// </summary>
-        private readonly ZnCfgl.Cls.Cfgl _cfgl = new ZnCfgl.Cls.Cfgl();
+        private readonly Configuration.Models.Cfgl _cfgl = new Configuration.Models.Cfgl();
 
         private DataTable _table1;
         private DataTable _table2;

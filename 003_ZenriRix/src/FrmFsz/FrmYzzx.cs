@@ -4,6 +4,8 @@ using System.Data;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using BraraRen.MyContral;
+using MyPanel = TorbeTro.MyControl.MyPanel;
+using MyButtonPelmenia = TorbeTro.MyControl.MyButtonPelmenia;
 using valvalio.MyClass;
 using valvalio.MyContral;
 using TorbeTro.SelteVia;

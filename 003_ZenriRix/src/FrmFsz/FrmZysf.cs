@@ -1,9 +1,11 @@
 using BraraRen.MyContral;
+using MyPanel = TorbeTro.MyControl.MyPanel;
+using MyButtonPelmenia = TorbeTro.MyControl.MyButtonPelmenia;
 using WeifenLuo.WinFormsUI.Docking;
 using System.Windows.Forms;
 using System;
 using TorbeTro.SelteVia;
-using ZnCfgl.Cls;
+using Configuration.Models;
 using System.Data;
 
 namespace ZenriRix.FrmFsz

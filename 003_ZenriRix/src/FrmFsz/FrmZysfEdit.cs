@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using BraraRen.MyContral;
-using ZnCfgl.Cls;
+using Configuration.Models;
 using valvalio.MyClass;
 using TorbeTro.SelteVia;
 using ZenriRix.Cls;

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
-using ZnCfgl.Cls;
+using Configuration.Models;
 
 namespace ZenriRix.FrmFsz
 {
@@ -27,7 +27,7 @@ namespace ZenriRix.FrmFsz
         private const string _strTable = "Cf_lfmainx";
         private readonly BindingSource _bindingSource = new BindingSource();
         private readonly string[] _columns = new[] { "zl_lx", "zl_mc", "zl_pym", "zl_wbm", "zl_flgx", "zl_lx0", "zl_lx1", "zl_lx2", "zl_lx3", "zl_lfsm" };
-        private readonly ZnCfgl.Cls.Zxycf _zxycf = new ZnCfgl.Cls.Zxycf();
+        private readonly Configuration.Models.GridSorter _zxycf = new Configuration.Models.GridSorter();
         private readonly string[] _sharedInfo;
         private readonly DataTable _sharedTable;
         private System.ComponentModel.IContainer components = null;

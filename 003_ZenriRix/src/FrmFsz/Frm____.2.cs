@@ -1,5 +1,5 @@
 using ZenriRix.Cls;
-using ZnCfgl.Cls;
+using Configuration.Models;
 using BraraRen.MyContral;
 using WeifenLuo.WinFormsUI.Docking;
 using System.Windows.Forms;

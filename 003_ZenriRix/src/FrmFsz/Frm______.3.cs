@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using BraraRen.MyContral;
+using MyPanel = TorbeTro.MyControl.MyPanel;
+using MyButtonPelmenia = TorbeTro.MyControl.MyButtonPelmenia;
 
 namespace ZenriRix.FrmFsz
 {

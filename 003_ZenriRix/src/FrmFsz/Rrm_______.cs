@@ -1,7 +1,7 @@
 using System.Data;
 using System.Windows.Forms;
 using TorbeTro.SelteVia;
-using ZnCfgl.Cls;
+using Configuration.Models;
 
 namespace ZenriRix.FrmFsz
 {

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using valvalio.MyClass;
+using BraraRen.MyContral;
 using C1.Win.C1FlexGrid;
 
 namespace ZenriRix.FrmQuery

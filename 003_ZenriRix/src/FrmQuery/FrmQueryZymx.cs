@@ -4,7 +4,6 @@ using System.Collections;
 using System.Windows.Forms;
 using valvalio.MyClass;
 using C1.Win.C1FlexGrid;
-using valvalio.App;
 using TorbeTro.SelteVia;
 
 namespace ZenriRix.FrmQuery

@@ -4,7 +4,7 @@ namespace ZenriRix.FrmQuery {
     using System.Data;
     using System.Windows.Forms;
     using WeifenLuo.WinFormsUI.Docking;
-    using ZnCfgl.Cls;
+    using Configuration.Models;
     using ZenriRix.Cls;
     using MyButtonPelmenia = TorbeTro.MyControl.MyButtonPelmenia;
     using MyCommon = valvalio.MyClass.MyCommon;

@@ -198,10 +198,12 @@ namespace EvlaRix.Frm
         private void Save_Click(object sender, EventArgs e)
         {
             if (_rowPb == null) return;
+            _bs.RaiseListChangedEvents = false; // RowDisPlay would refill the boxes midway
             MyClass.ControlToRow(panel6, _rowPb);
             _rowPb["sjrq"] = dateTimePicker1.Value;
             _rowPb["bgrq"] = dateTimePicker2.Value;
-            if (MyClass.Save(_dt检验申请) && MyClass.Save(_dt项目网格)) TorbeTro.SelteVia.ZnGeneral.JbMess("保存成功！");
+            _bs.RaiseListChangedEvents = true;
+            if (MyClass.Save(_dt检验申请)) MyClass.Save(_dt项目网格);
         }
 
         /// <summary>The picked lab item becomes a detail line of the current request.</summary>

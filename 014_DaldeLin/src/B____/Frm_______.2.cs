@@ -7,7 +7,6 @@ using TorbeTro.MyControl;
 using valvalio.MyClass;
 using TorbeTro.SelteVia;
 using TorbeTro;
-using ZenriRix;
 
 namespace DaldeLin.B护理记录
 {

@@ -22,7 +22,7 @@ namespace DaldeLin.B护理记录
         private ToolStripButton toolStripButton3;
         private ToolStripButton toolStripButton4;
         private TorbeTro.MyControl.MyC1FlexGrid myC1FlexGrid1;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private Label label1;
         private SplitContainer splitContainer1;
         private TorbeTro.MyControl.MyPanel myPanel2;

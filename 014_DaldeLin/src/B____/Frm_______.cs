@@ -11,10 +11,6 @@ using C1.Win.C1FlexGrid.Util;
 using TorbeTro;
 using TorbeTro.SelteVia;
 using TorbeTro.MyControl;
-using TorbeTro.SelteVia.HlG;
-using ZenriRix.CA;
-using ZenriRix;
-using valvalio.MyDocking;
 
 namespace DaldeLin.B护理记录
 {
@@ -43,7 +39,7 @@ namespace DaldeLin.B护理记录
 
         private ToolStripButton btnHelp;
 
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
 
         private Label label1;
 
@@ -101,6 +97,26 @@ namespace DaldeLin.B护理记录
         {
             // Refresh reloads from the database, which drops any unsaved grid state.
             this.LoadData();
+        }
+
+        /// <summary>Fills the tree with the ward's patients (tb_blfzxx1) and the grid with the nursing records of the chosen one (all shown ones if none).</summary>
+        private void LoadData()
+        {
+            string zyh = this.treeView1.SelectedNode?.Tag?.ToString();
+            _dtPatient = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select xx_zyh,xx_xm from tb_blfzxx1 where isnull(xx_ks,'') like @ks order by xx_zyh",
+                new[] { new SqlParameter("@ks", "%" + this.cboxKs.Text.Trim() + "%") });
+            this.treeView1.Nodes.Clear();
+            foreach (DataRow dr in _dtPatient.Rows)
+            {
+                TreeNode tn = this.treeView1.Nodes.Add(dr["xx_zyh"] + " " + dr["xx_xm"]);
+                tn.Tag = dr["xx_zyh"];
+                if (tn.Tag.ToString() == zyh) this.treeView1.SelectedNode = tn;
+            }
+            _dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTable + " where zyh in (select xx_zyh from tb_blfzxx1 where isnull(xx_ks,'') like @ks) and (@zyh='' or zyh=@zyh) order by zyh,jlsj",
+                new[] { new SqlParameter("@ks", "%" + this.cboxKs.Text.Trim() + "%"), new SqlParameter("@zyh", this.treeView1.SelectedNode == null ? "" : zyh) });
+            _dt.TableName = _strTable;
+            _bs.DataSource = _dt;
+            this.c1FlexGrid1.DataSource = _bs;
         }
 
         private void btnHelp_Click(object sender, EventArgs e)

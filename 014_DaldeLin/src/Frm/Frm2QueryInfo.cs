@@ -26,10 +26,10 @@ namespace DaldeLin.Frm
         private Label label2;
         private Label label3;
         private BraraRen.MyContral.MyDataGridView myDataGridView1;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private BraraRen.MyContral.MyPanel myPanel3;
-        private BraraRen.MyContral.MyPanel myPanel4;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel4;
         private System.ComponentModel.IContainer components = null;
 
         public Frm2QueryInfo()

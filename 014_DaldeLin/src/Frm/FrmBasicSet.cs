@@ -12,7 +12,7 @@ namespace DaldeLin.Frm
          /// </summary>
          private DataTable _dataTable = new DataTable();
          readonly valvalio.MyClass.MyCommon _myCommon = new valvalio.MyClass.MyCommon();
-         private BraraRen.MyContral.MyPanel myPanel1;
+         private TorbeTro.MyControl.MyPanel myPanel1;
          private Button button1;
          private Button button2;
          private TorbeTro.MyControl.MyComboBox myComboBox1;
@@ -20,7 +20,7 @@ namespace DaldeLin.Frm
          private NumericUpDown numericUpDown1;
          private NumericUpDown numericUpDown2;
          private Label label2;
-         private BraraRen.MyContral.MyPanel myPanel2;
+         private TorbeTro.MyControl.MyPanel myPanel2;
          private System.ComponentModel.IContainer components = null;
 
          public FrmBasicSet()

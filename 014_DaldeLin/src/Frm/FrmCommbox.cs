@@ -7,7 +7,7 @@ namespace DaldeLin.Frm
         private TextBox textBox1;
         private Button button1;
         private Button button2;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private Panel panel1;
         private System.ComponentModel.IContainer components = null;
 

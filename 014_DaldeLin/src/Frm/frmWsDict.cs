@@ -13,8 +13,8 @@ namespace DaldeLin.Frm
          private TorbeTro.MyControl.MyTextBox myTextBox1;
          private Button button1;
          private Button button2;
-         private BraraRen.MyContral.MyPanel myPanel1;
-         private BraraRen.MyContral.MyPanel myPanel2;
+         private TorbeTro.MyControl.MyPanel myPanel1;
+         private TorbeTro.MyControl.MyPanel myPanel2;
          private System.ComponentModel.IContainer components = null;
 
          /// <summary>

@@ -29,7 +29,7 @@ namespace DaldeLin.Frm
         private Label label12;
         private Label label13;
         private Label label14;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private Label label15;
         private Label label16;
         private Label label17;
@@ -43,16 +43,16 @@ namespace DaldeLin.Frm
         private Label label25;
         private Label label26;
         private Label label27;
-        private BraraRen.MyContral.MyPanel myPanel2;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private ToolStrip toolStrip1;
         private ToolStripButton toolStripButton1;
         private ToolStripButton toolStripButton2;
         private ToolStripButton toolStripButton3;
         private ToolStripButton toolStripButton4;
         private ToolStripButton toolStripButton5;
-        private BraraRen.MyContral.MyPanel myPanel4;
-        private BraraRen.MyContral.MyPanel myPanel5;
+        private TorbeTro.MyControl.MyPanel myPanel4;
+        private TorbeTro.MyControl.MyPanel myPanel5;
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>

@@ -12,7 +12,6 @@ using TorbeTro.SelteVia;
 using C1.Framework;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1FlexGrid.Util;
-using ZenriRix;
 using WeifenLuo.WinFormsUI.Docking;
 
 namespace DaldeLin.FrmBagl

@@ -12,7 +12,6 @@ using TorbeTro.SelteVia;
 using C1.Framework;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1FlexGrid.Util;
-using ZenriRix;
 using WeifenLuo.WinFormsUI.Docking;
 
 namespace DaldeLin.FrmBagl
@@ -28,7 +27,7 @@ namespace DaldeLin.FrmBagl
 
         private Label label1;
 
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
 
         private Panel panel1;
 
@@ -95,6 +94,21 @@ namespace DaldeLin.FrmBagl
         private void btnClose_Click(object sender, EventArgs e)
         {
             base.Close();
+        }
+
+        /// <summary>Discharged patients whose 病案号, 住院号 or name holds the query text, with a select mark.</summary>
+        private void btnQuery_Click(object sender, EventArgs e)
+        {
+            _dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select 0 as xz,* from " + _strTable + " where xx_bah like @q or xx_zyh like @q or xx_xm like @q order by xx_bah",
+                new[] { new SqlParameter("@q", "%" + this.txtQuery.Text.Trim() + "%") });
+            _dt.TableName = _strTable;
+            _bs.DataSource = _dt;
+            this.c1FlexGrid1.DataSource = _bs;
+        }
+
+        private void SelectAll(bool b)
+        {
+            foreach (DataRow dr in _dt.Rows) dr["xz"] = b ? 1 : 0;
         }
 
         private void btnSelectAll_Click(object sender, EventArgs e)

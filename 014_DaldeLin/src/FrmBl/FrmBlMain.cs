@@ -23,8 +23,8 @@ namespace DaldeLin.FrmBl
         readonly BindingSource _bindingSource2=new BindingSource();
         private SplitContainer splitContainer1;
         private SplitContainer splitContainer2;
-        private BraraRen.MyContral.MyPanel myPanel1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private ImageList imageList1;
         private Label label1;
         private TorbeTro.MyControl.MyComboBox myComboBox1;
@@ -33,7 +33,7 @@ namespace DaldeLin.FrmBl
         private ToolStripButton toolStripButton2;
         private valvalio.MyWords.MyWord myWord1;
         private ToolStripButton toolStripButton3;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private Label label2;
         private ToolStripButton toolStripButton4;
         private ToolStripButton toolStripButton5;
@@ -46,7 +46,7 @@ namespace DaldeLin.FrmBl
         private ToolStripButton toolStripButton9;
         private Label label3;
         private Panel panel1;
-        private BraraRen.MyContral.MyPanel myPanel4;
+        private TorbeTro.MyControl.MyPanel myPanel4;
         private TextBox textBox1;
         private Label label4;
         private TorbeTro.MyControl.MyC1FlexGrid myC1FlexGrid1;

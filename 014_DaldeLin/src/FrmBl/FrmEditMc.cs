@@ -21,15 +21,15 @@ namespace DaldeLin.FrmBl
         /// </summary>
         public string _runMC { get; set; }
 
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
 
         private Label label1;
 
-        private valvalio.MyContral.MyButtonPelmenia btnOk;
+        private TorbeTro.MyControl.MyButtonPelmenia btnOk;
 
-        private valvalio.MyContral.MyButtonPelmenia btnCancel;
+        private TorbeTro.MyControl.MyButtonPelmenia btnCancel;
 
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel2;
 
         private TorbeTro.MyControl.MyNumericUpDown txtxh;
 

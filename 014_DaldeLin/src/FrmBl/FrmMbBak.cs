@@ -36,7 +36,7 @@ namespace DaldeLin.FrmBl
 
         private ToolStripButton btnClose;
 
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
 
         private SplitContainer splitContainer1;
 
@@ -50,11 +50,11 @@ namespace DaldeLin.FrmBl
 
         private RadioButton radioButton3;
 
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel2;
 
         private Label label1;
 
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel3;
 
         private Label label2;
 

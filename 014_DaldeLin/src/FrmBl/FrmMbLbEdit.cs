@@ -32,11 +32,11 @@ namespace DaldeLin.FrmBl
         /// </summary>
         private readonly string _strType;
 
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
 
-        private valvalio.MyContral.MyButtonPelmenia btnOk;
+        private TorbeTro.MyControl.MyButtonPelmenia btnOk;
 
-        private valvalio.MyContral.MyButtonPelmenia btnCancel;
+        private TorbeTro.MyControl.MyButtonPelmenia btnCancel;
 
         private Label label1;
 

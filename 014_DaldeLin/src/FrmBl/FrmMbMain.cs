@@ -2,21 +2,14 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using TorbeTro.McEventArgsClass;
-using valvalio.Forms;
 using TorbeTro;
-using valvalio.MyDocking;
-using MyDocking;
 using TorbeTro.MyControl;
-using valvalio.FrmInit;
 using BraraRen.MyContral;
 using TorbeTro.SelteVia;
-using ZenriRix.ReGuiDong;
 using System.Data.SqlClient;
 using C1.Win.C1FlexGrid.Util;
 using valvalio.MyWords;
 using valvalio.MyClass;
-using TorbeTro.SelteVia.BasicInfo;
 using WeifenLuo.WinFormsUI.Docking;
 
 namespace DaldeLin.FrmBl
@@ -46,11 +39,11 @@ namespace DaldeLin.FrmBl
 
         private TreeView treeView1;
 
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
 
         private Label label1;
 
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel2;
 
         private Label label2;
 

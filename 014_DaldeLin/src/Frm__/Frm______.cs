@@ -15,9 +15,9 @@ namespace DaldeLin.Frm查询
         private readonly string _kind;
         private TorbeTro.MyControl.MyTextBox myTextBox1;
         private Label label1;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private BraraRen.MyContral.MyDataGridView myDataGridView1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private Panel panel1;
         private ToolStrip toolStrip1;
         private Panel panel2;
@@ -78,9 +78,9 @@ namespace DaldeLin.Frm查询
         readonly valvalio.MyClass.MyCommon _myCommon=new valvalio.MyClass.MyCommon();
         private TorbeTro.MyControl.MyTextBox myTextBox1;
         private Label label1;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private BraraRen.MyContral.MyDataGridView myDataGridView1;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private RadioButton radioButton1;
         private RadioButton radioButton2;
         private Panel panel1;

@@ -13,16 +13,16 @@ namespace DaldeLin.Frm病历管理
         private System.Data.DataTable _dataTable;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.TreeView treeView1;
-        private BraraRen.MyContral.MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton toolStripButton1;
         private System.Windows.Forms.ToolStripButton toolStripButton2;
         private TorbeTro.MyControl.MyTextBox myTextBox1;
         private System.Windows.Forms.Label label2;
-        private BraraRen.MyContral.MyPanel myPanel2;
+        private TorbeTro.MyControl.MyPanel myPanel2;
         private System.Windows.Forms.ImageList imageList1;
-        private BraraRen.MyContral.MyPanel myPanel3;
+        private TorbeTro.MyControl.MyPanel myPanel3;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.ToolStripButton toolStripButton3;
         private TorbeTro.MyControl.ButtonFrame buttonFrame1;
@@ -54,6 +54,16 @@ namespace DaldeLin.Frm病历管理
         private void ToolStripButtonRefresh_Click(object sender, EventArgs e)
         {
             ButtonQuery_Click(sender, e);
+        }
+
+        /// <summary>Patients' record summaries (tb_blfzxx1) whose 住院号, 病案号 or name holds the query text.</summary>
+        private void ButtonQuery_Click(object sender, EventArgs e)
+        {
+            _dataTable = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _tableName + " where xx_zyh like @q or xx_bah like @q or xx_xm like @q order by xx_zyh",
+                new[] { new System.Data.SqlClient.SqlParameter("@q", "%" + myTextBox1.Text.Trim() + "%") });
+            _dataTable.TableName = _tableName;
+            _bindingSource.DataSource = _dataTable;
+            myC1FlexGrid1.DataSource = _bindingSource;
         }
 
         private void ToolStripButtonClose_Click(object sender, EventArgs e)

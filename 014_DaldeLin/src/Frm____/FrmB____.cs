@@ -688,6 +688,14 @@ namespace DaldeLin.Frm病历管理
 
         #endregion
 
+        /// <summary>Reads the patient's tb_blfzxx1 record (by the passed row's 住院号) into dt; bShow reports a missing one.</summary>
+        private void My查询(bool bShow)
+        {
+            dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from tb_blfzxx1 where xx_zyh=@zyh", new[] { new System.Data.SqlClient.SqlParameter("@zyh", Row == null ? "" : Row["xx_zyh"].ToString()) });
+            drB1 = dt.Rows.Count > 0 ? dt.Rows[0] : null;
+            if (drB1 == null && bShow) TorbeTro.SelteVia.ZnGeneral.JbMess("没有找到该病人的病案资料！");
+        }
+
         #region 关闭
         /// <summary>
         /// Toolbar handler for closing the form.

@@ -19,7 +19,7 @@ namespace DaldeLin.Frm病历管理
         public BindingSource BsSysicd10 = new BindingSource();
 
         private Label label1;
-        private MyDataGridView myDataGridView1;
+        private BraraRen.MyContral.MyDataGridView myDataGridView1;
         private ToolTip toolTip1;
         private RadioButton radioButton4;
         private Button button2;
@@ -65,6 +65,15 @@ namespace DaldeLin.Frm病历管理
             GetMyData();
         }
 
+
+        /// <summary>ICD-10 codes (tb_icd10mc) whose code, name or 助记码 holds the search text.</summary>
+        private void GetMyData()
+        {
+            DtSysicd10 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select BM,MC,zjm from tb_icd10mc where BM like @q or MC like @q or zjm like @q order by BM",
+                new[] { new System.Data.SqlClient.SqlParameter("@q", "%" + textBox_Mz_Sfzh.Text.Trim() + "%") });
+            BsSysicd10.DataSource = DtSysicd10;
+            myDataGridView1.DataSource = BsSysicd10;
+        }
 
         private void textBox_Mz_Sfzh_Click(object sender, EventArgs e)
         {

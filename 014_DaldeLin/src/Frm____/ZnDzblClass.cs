@@ -38,5 +38,13 @@ namespace DaldeLin.Frm病历管理
         {
             D_ysComBox(comboBox1, "13.医生");
         }
+
+        /// <summary>Fills the combo with the names of one dictionary type ("13.医生": JC_DICT type 13).</summary>
+        public void D_ysComBox(ComboBox comboBox1, string strType)
+        {
+            comboBox1.Items.Clear();
+            foreach (System.Data.DataRow dr in TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select JC_DICTMC from JC_DICT where JC_DICTYY=@yy order by JC_DICTBM",
+                new[] { new System.Data.SqlClient.SqlParameter("@yy", strType.Split('.')[0]) }).Rows) comboBox1.Items.Add(dr[0].ToString());
+        }
     }
 }

@@ -136,7 +136,7 @@ namespace SylaFen.ClsYb
         /// <param name="astr_jyyzm">交易验证码</param>
         /// <param name="astr_jysc_xml">返回参数XML</param>
         /// <returns></returns>
-        public bool Icall(string astr_jybh, string astr_jysr_xml, ref object astr_jylsh, ref object astr_jyyzm, ref object astr_jysc_xml,string strPrm_aac001)
+        public bool Icall(string astr_jybh, string astr_jysr_xml, ref object astr_jylsh, ref object astr_jyyzm, ref object astr_jysc_xml,string strPrm_aac001 = "")
         {
             var b = false;
             if (_inited)

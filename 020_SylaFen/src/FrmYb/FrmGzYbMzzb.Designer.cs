@@ -16,7 +16,7 @@ namespace SylaFen.FrmYb
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmGzYbMzzb));
-            this.panelEx1 = new BraraRen.MyContral.MyPanel();
+            this.panelEx1 = new TorbeTro.MyControl.MyPanel();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.B门诊结算 = new System.Windows.Forms.ToolStripButton();
             this.B门诊冲红 = new System.Windows.Forms.ToolStripButton();
@@ -78,7 +78,7 @@ namespace SylaFen.FrmYb
             this.prm_aac001 = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.myButtonPelmenia4 = new valvalio.MyContral.MyButtonPelmenia();
+            this.myButtonPelmenia4 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.T门诊类型 = new TorbeTro.MyControl.MyComboBox();
             this.label33 = new System.Windows.Forms.Label();
             this.T门诊诊断 = new System.Windows.Forms.Label();
@@ -848,7 +848,7 @@ namespace SylaFen.FrmYb
 
         }
 
-        private BraraRen.MyContral.MyPanel panelEx1;
+        private TorbeTro.MyControl.MyPanel panelEx1;
         private System.Windows.Forms.Label label1;
         private TorbeTro.MyControl.MyComboBox T门诊类型;
         private System.Windows.Forms.Label label12;
@@ -860,7 +860,7 @@ namespace SylaFen.FrmYb
         private System.Windows.Forms.GroupBox groupBox2;
         private TorbeTro.MyControl.MyTextBox prm_aac003;
         private System.Windows.Forms.Label label6;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
         private System.Windows.Forms.TextBox prm_aac001;
         private System.Windows.Forms.GroupBox groupBox3;
         private TorbeTro.MyControl.MyTextBox T疾病代码;

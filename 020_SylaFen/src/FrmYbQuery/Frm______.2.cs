@@ -10,7 +10,6 @@ using System.Xml;
 using WeifenLuo.WinFormsUI.Docking;
 using TorbeTro.MyControl;
 using TorbeTro.MyDataConnection;
-using TorbeTro.MyPrint;
 using TorbeTro.SelteVia;
 using SylaFen.ClsYb;
 

@@ -158,7 +158,7 @@ namespace SylaFen.FrmZy
                     MpBar.PtValue((int)(Convert.ToDecimal(i) / Convert.ToDecimal(AllH) * 100));
                 }
                 MpBar.PtValue(100);
-                Frm医保清单上传返回 frm = new Frm医保清单上传返回(dtXmDj);
+                FrmYb.Frm上传明细返回 frm = new FrmYb.Frm上传明细返回(dtXmDj);
                 frm.ShowDialog();
                 frm.Dispose();
             }

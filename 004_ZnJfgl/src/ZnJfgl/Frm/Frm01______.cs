@@ -118,7 +118,7 @@ namespace ZnJfgl.Frm
             dataSource = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTableName);
             if (dataSource.Rows.Count == 0) dataSource.Rows.Add(dataSource.NewRow());
             myCommon.FunDataRowToControl(this, dataSource.Rows[0]);
-            foreach (NumericUpDown n in Numbers()) n.Value = ZnGeneral.GetValueDecimal(dataSource.Rows[0][n.Name]);
+            foreach (NumericUpDown n in Numbers()) n.Value = ZnGeneral.GetValueDecimal(dataSource.Rows[0][n.Tag.ToString()]);
             _dtSet = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from sy_set");
             bindingSource.DataSource = _dtSet;
             flexGrid.DataSource = bindingSource;
@@ -133,8 +133,8 @@ namespace ZnJfgl.Frm
         {
             DataRow dr = dataSource.Rows[0];
             myCommon.FunControlToDataRow(dr, this);
-            foreach (NumericUpDown n in Numbers()) myCommon.FunColumnValue(dr, n.Name, n.Value);
-            if (myCommon.FunInsertUpdateAll(_strTableName, "保存", dataSource) && myCommon.FunInsertUpdateAll("sy_set", "保存", _dtSet)) ZnGeneral.JbMess("保存成功！");
+            foreach (NumericUpDown n in Numbers()) myCommon.FunColumnValue(dr, n.Tag.ToString(), n.Value);
+            if (myCommon.FunInsertUpdateAll(_strTableName, "保存", dataSource)) myCommon.FunInsertUpdateAll("sy_set", "保存", _dtSet);
         }
 
         /// <summary>Picks a data file into the box.</summary>

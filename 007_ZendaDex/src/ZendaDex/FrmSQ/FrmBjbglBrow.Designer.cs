@@ -1,3 +1,4 @@
+using System.Drawing;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -25,27 +26,27 @@ namespace ZendaDex.FrmSQ
             this.button5 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.dataGrid1.AllowUserToAddRows = false;
             this.dataGrid1.ReadOnly = true;
-            this.dataGrid1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGrid1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.myPanel1.Height = 40;
             this.myPanel2.AutoScroll = true;
             this.button1.Text = "新增";
-            this.button1.Location = new System.Drawing.Point(10, 6);
-            this.button1.Size = new System.Drawing.Size(85, 28);
+            this.button1.Location = new Point(10, 6);
+            this.button1.Size = new Size(85, 28);
             this.button2.Text = "修改";
-            this.button2.Location = new System.Drawing.Point(105, 6);
-            this.button2.Size = new System.Drawing.Size(85, 28);
+            this.button2.Location = new Point(105, 6);
+            this.button2.Size = new Size(85, 28);
             this.button3.Text = "删除";
-            this.button3.Location = new System.Drawing.Point(200, 6);
-            this.button3.Size = new System.Drawing.Size(85, 28);
+            this.button3.Location = new Point(200, 6);
+            this.button3.Size = new Size(85, 28);
             this.button4.Text = "刷新";
-            this.button4.Location = new System.Drawing.Point(295, 6);
-            this.button4.Size = new System.Drawing.Size(85, 28);
+            this.button4.Location = new Point(295, 6);
+            this.button4.Size = new Size(85, 28);
             this.button5.Text = "关闭";
-            this.button5.Location = new System.Drawing.Point(390, 6);
-            this.button5.Size = new System.Drawing.Size(85, 28);
-            this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.dataGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.myPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.button5.Location = new Point(390, 6);
+            this.button5.Size = new Size(85, 28);
+            this.myPanel1.Dock = DockStyle.Top;
+            this.dataGrid1.Dock = DockStyle.Fill;
+            this.myPanel2.Dock = DockStyle.Fill;
             this.myPanel2.Controls.Add(this.dataGrid1);
             this.Controls.Add(this.myPanel2);
             this.Controls.Add(this.myPanel1);
@@ -60,8 +61,8 @@ namespace ZendaDex.FrmSQ
             this.button4.Click += new System.EventHandler(this.RefreshClick);
             this.button5.Click += new System.EventHandler(this.btnExit_Click);
             this.Load += new System.EventHandler(this.FrmBjbglBrow_Load);
-            this.dataGrid1.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGrid1_CellMouseClick);
-            this.ClientSize = new System.Drawing.Size(700, 460);
+            this.dataGrid1.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.dataGrid1_CellMouseClick);
+            this.ClientSize = new Size(700, 460);
             this.Text = "主要问题";
         }
     }

@@ -1,3 +1,4 @@
+using System.Drawing;
     using BraraRen.MyContral;
     using System;
     using System.ComponentModel;
@@ -29,25 +30,25 @@ namespace ZendaDex.FrmSQ
             this.panel2.AutoScroll = true;
             this.dataGridView.AllowUserToAddRows = false;
             this.dataGridView.ReadOnly = true;
-            this.dataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.button1.Text = "新增";
-            this.button1.Location = new System.Drawing.Point(10, 6);
-            this.button1.Size = new System.Drawing.Size(85, 28);
+            this.button1.Location = new Point(10, 6);
+            this.button1.Size = new Size(85, 28);
             this.button2.Text = "修改";
-            this.button2.Location = new System.Drawing.Point(105, 6);
-            this.button2.Size = new System.Drawing.Size(85, 28);
+            this.button2.Location = new Point(105, 6);
+            this.button2.Size = new Size(85, 28);
             this.button3.Text = "删除";
-            this.button3.Location = new System.Drawing.Point(200, 6);
-            this.button3.Size = new System.Drawing.Size(85, 28);
+            this.button3.Location = new Point(200, 6);
+            this.button3.Size = new Size(85, 28);
             this.button4.Text = "刷新";
-            this.button4.Location = new System.Drawing.Point(295, 6);
-            this.button4.Size = new System.Drawing.Size(85, 28);
+            this.button4.Location = new Point(295, 6);
+            this.button4.Size = new Size(85, 28);
             this.button5.Text = "关闭";
-            this.button5.Location = new System.Drawing.Point(390, 6);
-            this.button5.Size = new System.Drawing.Size(85, 28);
-            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panel2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dataGridView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.button5.Location = new Point(390, 6);
+            this.button5.Size = new Size(85, 28);
+            this.panel1.Dock = DockStyle.Top;
+            this.panel2.Dock = DockStyle.Fill;
+            this.dataGridView.Dock = DockStyle.Fill;
             this.Controls.Add(this.panel2);
             this.panel2.Controls.Add(this.dataGridView);
             this.Controls.Add(this.panel1);
@@ -62,8 +63,8 @@ namespace ZendaDex.FrmSQ
             this.button4.Click += new System.EventHandler(this.ActionButton_Click);
             this.button5.Click += new System.EventHandler(this.CloseButton_Click);
             this.Load += new System.EventHandler(this.LoadData);
-            this.dataGridView.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DataGridView_CellEvent);
-            this.ClientSize = new System.Drawing.Size(700, 460);
+            this.dataGridView.CellDoubleClick += new DataGridViewCellEventHandler(this.DataGridView_CellEvent);
+            this.ClientSize = new Size(700, 460);
             this.Text = "双向转诊";
         }
     }

@@ -1,3 +1,4 @@
+using System.Drawing;
     using BraraRen.MyContral;
     using System.ComponentModel;
     using System.Data;
@@ -22,22 +23,22 @@ namespace ZendaDex.FrmSQ
             this.textBox1.Tag = "sq_swdd";
             this.label1.Text = "死亡地点";
             this.textBox2.Tag = "sq_swyy";
-            this.label1.Location = new System.Drawing.Point(10, 15);
-            this.label1.Size = new System.Drawing.Size(95, 20);
-            this.textBox1.Location = new System.Drawing.Point(110, 12);
-            this.textBox1.Size = new System.Drawing.Size(170, 24);
-            this.textBox2.Location = new System.Drawing.Point(110, 42);
-            this.textBox2.Size = new System.Drawing.Size(170, 24);
+            this.label1.Location = new Point(10, 15);
+            this.label1.Size = new Size(95, 20);
+            this.textBox1.Location = new Point(110, 12);
+            this.textBox1.Size = new Size(170, 24);
+            this.textBox2.Location = new Point(110, 42);
+            this.textBox2.Size = new Size(170, 24);
             this.panel1.AutoScroll = true;
             this.panel2.Height = 40;
             this.button1.Text = "确定";
-            this.button1.Location = new System.Drawing.Point(10, 6);
-            this.button1.Size = new System.Drawing.Size(85, 28);
+            this.button1.Location = new Point(10, 6);
+            this.button1.Size = new Size(85, 28);
             this.button2.Text = "取消";
-            this.button2.Location = new System.Drawing.Point(105, 6);
-            this.button2.Size = new System.Drawing.Size(85, 28);
-            this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panel2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.button2.Location = new Point(105, 6);
+            this.button2.Size = new Size(85, 28);
+            this.panel1.Dock = DockStyle.Fill;
+            this.panel2.Dock = DockStyle.Bottom;
             this.Controls.Add(this.panel1);
             this.panel1.Controls.Add(this.label1);
             this.panel1.Controls.Add(this.textBox1);
@@ -48,7 +49,7 @@ namespace ZendaDex.FrmSQ
             this.button1.Click += new System.EventHandler(this.OkClick);
             this.button2.Click += new System.EventHandler(this.CancelClick);
             this.Load += new System.EventHandler(this.LoadRecord);
-            this.ClientSize = new System.Drawing.Size(420, 150);
+            this.ClientSize = new Size(420, 150);
             this.Text = "死亡原因";
         }
     }

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -31,9 +32,9 @@ namespace ZendaDex.FrmSQ
             this.toolStripButton4.Text = "刷新";
             this.toolStripButton5.Text = "";
             this.toolStripButton6.Text = "退出";
-            this.toolStrip1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dataGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.toolStrip1.Dock = DockStyle.Top;
+            this.myPanel1.Dock = DockStyle.Fill;
+            this.dataGrid1.Dock = DockStyle.Fill;
             this.Controls.Add(this.myPanel1);
             this.myPanel1.Controls.Add(this.dataGrid1);
             this.Controls.Add(this.toolStrip1);
@@ -48,7 +49,7 @@ namespace ZendaDex.FrmSQ
             this.toolStripButton4.Click += new System.EventHandler(this.LoadData);
             this.toolStripButton6.Click += new System.EventHandler(this.btnExit_Click);
             this.Load += new System.EventHandler(this.LoadData);
-            this.ClientSize = new System.Drawing.Size(700, 460);
+            this.ClientSize = new Size(700, 460);
             this.Text = "用户管理";
         }
     }

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -58,15 +59,15 @@ namespace ZendaDex.FrmSQ
             this.toolStripSeparator10 = new System.Windows.Forms.ToolStripSeparator();
             this.dataGrid1.AllowUserToAddRows = false;
             this.dataGrid1.ReadOnly = true;
-            this.dataGrid1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGrid1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.myPanel1.Height = 40;
             this.myPanel2.AutoScroll = true;
             this.dataGrid2.AllowUserToAddRows = false;
             this.dataGrid2.ReadOnly = true;
-            this.dataGrid2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGrid2.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dataGrid3.AllowUserToAddRows = false;
             this.dataGrid3.ReadOnly = true;
-            this.dataGrid3.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGrid3.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.toolStripButton1.Text = "刷新";
             this.toolStripButton2.Text = "退出";
             this.toolStripLabel1.Text = "慢病登记";
@@ -91,16 +92,16 @@ namespace ZendaDex.FrmSQ
             this.toolStripDropDownButton2.Text = "";
             this.toolStripMenuItem9.Text = "";
             this.toolStripMenuItem10.Text = "";
-            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.toolStrip1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.toolStrip2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.toolStrip3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.dataGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.myPanel1.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.myPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dataGrid2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dataGrid3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.Dock = DockStyle.Fill;
+            this.splitContainer2.Dock = DockStyle.Fill;
+            this.toolStrip1.Dock = DockStyle.Top;
+            this.toolStrip2.Dock = DockStyle.Top;
+            this.toolStrip3.Dock = DockStyle.Top;
+            this.dataGrid1.Dock = DockStyle.Fill;
+            this.myPanel1.Dock = DockStyle.Bottom;
+            this.myPanel2.Dock = DockStyle.Fill;
+            this.dataGrid2.Dock = DockStyle.Fill;
+            this.dataGrid3.Dock = DockStyle.Fill;
             this.splitContainer1.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.splitContainer2.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.splitContainer1.Panel1.Controls.Add(this.dataGrid1);
@@ -155,10 +156,10 @@ namespace ZendaDex.FrmSQ
             this.toolStripButton6.Click += new System.EventHandler(this.FollowUpClick);
             this.toolStripButton7.Click += new System.EventHandler(this.AnnualClick);
             this.Load += new System.EventHandler(this.FrmZMxbglBrow_Load);
-            this.dataGrid1.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGrid1_CellMouseClick);
-            this.dataGrid2.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGrid2_CellMouseClick);
-            this.dataGrid2.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.DetailGrid_CellMouseClick);
-            this.ClientSize = new System.Drawing.Size(800, 560);
+            this.dataGrid1.CellMouseClick += new DataGridViewCellMouseEventHandler(this.dataGrid1_CellMouseClick);
+            this.dataGrid2.CellMouseClick += new DataGridViewCellMouseEventHandler(this.dataGrid2_CellMouseClick);
+            this.dataGrid2.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.DetailGrid_CellMouseClick);
+            this.ClientSize = new Size(800, 560);
             this.Text = "慢病管理";
         }
     }

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -20,25 +21,25 @@ namespace ZendaDex.FrmSQ
             this.myPanel2.AutoScroll = true;
             this.dGV.AllowUserToAddRows = false;
             this.dGV.ReadOnly = true;
-            this.dGV.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dGV.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.myButtonPelmenia1.Text = "新增";
-            this.myButtonPelmenia1.Location = new System.Drawing.Point(10, 6);
-            this.myButtonPelmenia1.Size = new System.Drawing.Size(85, 28);
+            this.myButtonPelmenia1.Location = new Point(10, 6);
+            this.myButtonPelmenia1.Size = new Size(85, 28);
             this.myButtonPelmenia2.Text = "修改";
-            this.myButtonPelmenia2.Location = new System.Drawing.Point(105, 6);
-            this.myButtonPelmenia2.Size = new System.Drawing.Size(85, 28);
+            this.myButtonPelmenia2.Location = new Point(105, 6);
+            this.myButtonPelmenia2.Size = new Size(85, 28);
             this.myButtonPelmenia3.Text = "删除";
-            this.myButtonPelmenia3.Location = new System.Drawing.Point(200, 6);
-            this.myButtonPelmenia3.Size = new System.Drawing.Size(85, 28);
+            this.myButtonPelmenia3.Location = new Point(200, 6);
+            this.myButtonPelmenia3.Size = new Size(85, 28);
             this.myButtonPelmenia4.Text = "刷新";
-            this.myButtonPelmenia4.Location = new System.Drawing.Point(295, 6);
-            this.myButtonPelmenia4.Size = new System.Drawing.Size(85, 28);
+            this.myButtonPelmenia4.Location = new Point(295, 6);
+            this.myButtonPelmenia4.Size = new Size(85, 28);
             this.myButtonPelmenia5.Text = "关闭";
-            this.myButtonPelmenia5.Location = new System.Drawing.Point(390, 6);
-            this.myButtonPelmenia5.Size = new System.Drawing.Size(85, 28);
-            this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dGV.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.myButtonPelmenia5.Location = new Point(390, 6);
+            this.myButtonPelmenia5.Size = new Size(85, 28);
+            this.myPanel1.Dock = DockStyle.Top;
+            this.myPanel2.Dock = DockStyle.Fill;
+            this.dGV.Dock = DockStyle.Fill;
             this.Controls.Add(this.myPanel2);
             this.myPanel2.Controls.Add(this.dGV);
             this.Controls.Add(this.myPanel1);
@@ -53,8 +54,8 @@ namespace ZendaDex.FrmSQ
             this.myButtonPelmenia4.Click += new System.EventHandler(this.RefreshClick);
             this.myButtonPelmenia5.Click += new System.EventHandler(this.bt_Exit_Click);
             this.Load += new System.EventHandler(this.InspectionBrowseForm_Load);
-            this.dGV.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dGV_MouseClick);
-            this.ClientSize = new System.Drawing.Size(700, 460);
+            this.dGV.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.dGV_MouseClick);
+            this.ClientSize = new Size(700, 460);
             this.Text = "用药情况";
         }
     }

@@ -1,0 +1,95 @@
+using System.Data;
+using System.Windows.Forms;
+using valvalio.MyClass;
+using System.Drawing;
+
+namespace ZenriRix.Frm
+{
+    partial class Frm住院诊断编辑
+    {
+        private void InitializeComponent()
+        {
+            this.myPanel1 = new TorbeTro.MyControl.MyPanel();
+            this.myPanel2 = new TorbeTro.MyControl.MyPanel();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripLabel1 = new System.Windows.Forms.ToolStripLabel();
+            this.toolStripComboBox1 = new System.Windows.Forms.ToolStripComboBox();
+            this.toolStripButton3 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.myTextBox1 = new TorbeTro.MyControl.MyTextBox();
+            this.myButtonPelmenia1 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.myTextBox2 = new TorbeTro.MyControl.MyTextBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.myTextBox3 = new TorbeTro.MyControl.MyTextBox();
+            this.myButtonPelmenia2 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.myTextBox4 = new TorbeTro.MyControl.MyTextBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.myTextBox5 = new TorbeTro.MyControl.MyTextBox();
+            this.myButtonPelmenia3 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.myTextBox6 = new TorbeTro.MyControl.MyTextBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.myTextBox7 = new TorbeTro.MyControl.MyTextBox();
+            this.myButtonPelmenia4 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.myTextBox8 = new TorbeTro.MyControl.MyTextBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.myComboBox1 = new TorbeTro.MyControl.MyComboBox();
+            this.myPanel1.Dock = DockStyle.Top;
+            this.myPanel1.Height = 34;
+            this.myTextBox1.Location = new Point(6, 6);
+            this.myButtonPelmenia1.Location = new Point(116, 6);
+            this.myTextBox2.Location = new Point(196, 6);
+            this.label1.Text = "myTextBox3";
+            this.label1.Location = new Point(306, 10);
+            this.myTextBox3.Location = new Point(406, 6);
+            this.myButtonPelmenia2.Location = new Point(516, 6);
+            this.myTextBox4.Location = new Point(596, 6);
+            this.label2.Text = "myTextBox5";
+            this.label2.Location = new Point(706, 10);
+            this.myTextBox5.Location = new Point(6, 34);
+            this.myButtonPelmenia3.Location = new Point(116, 34);
+            this.myTextBox6.Location = new Point(196, 34);
+            this.label3.Text = "label3";
+            this.label3.Location = new Point(306, 38);
+            this.myPanel2.Dock = DockStyle.Top;
+            this.myPanel2.Height = 64;
+            this.panel1.Dock = DockStyle.Fill;
+            this.myTextBox7.Location = new Point(6, 6);
+            this.myButtonPelmenia4.Location = new Point(116, 6);
+            this.myTextBox8.Location = new Point(196, 6);
+            this.label4.Text = "label4";
+            this.label4.Location = new Point(306, 10);
+            this.label5.Text = "myComboBox1";
+            this.label5.Location = new Point(406, 10);
+            this.myComboBox1.Location = new Point(506, 6);
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripLabel1, this.toolStripComboBox1, this.toolStripButton3, this.toolStripSeparator1 });
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.myPanel2);
+            this.Controls.Add(this.myPanel1);
+            this.Controls.Add(this.toolStrip1);
+            this.myPanel2.Controls.Add(this.myTextBox1);
+            this.myPanel2.Controls.Add(this.myButtonPelmenia1);
+            this.myPanel2.Controls.Add(this.myTextBox2);
+            this.myPanel2.Controls.Add(this.label1);
+            this.myPanel2.Controls.Add(this.myTextBox3);
+            this.myPanel2.Controls.Add(this.myButtonPelmenia2);
+            this.myPanel2.Controls.Add(this.myTextBox4);
+            this.myPanel2.Controls.Add(this.label2);
+            this.myPanel2.Controls.Add(this.myTextBox5);
+            this.myPanel2.Controls.Add(this.myButtonPelmenia3);
+            this.myPanel2.Controls.Add(this.myTextBox6);
+            this.myPanel2.Controls.Add(this.label3);
+            this.panel1.Controls.Add(this.myTextBox7);
+            this.panel1.Controls.Add(this.myButtonPelmenia4);
+            this.panel1.Controls.Add(this.myTextBox8);
+            this.panel1.Controls.Add(this.label4);
+            this.panel1.Controls.Add(this.label5);
+            this.panel1.Controls.Add(this.myComboBox1);
+            this.ClientSize = new Size(900, 200);
+            this.Text = "住院诊断编辑";
+        }
+    }
+}

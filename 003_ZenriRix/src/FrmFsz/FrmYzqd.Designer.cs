@@ -1,0 +1,110 @@
+using BraraRen.MyContral;
+using MyPanel = TorbeTro.MyControl.MyPanel;
+using MyButtonPelmenia = TorbeTro.MyControl.MyButtonPelmenia;
+using WeifenLuo.WinFormsUI.Docking;
+using System.Windows.Forms;
+using System;
+using System.Data;
+using TorbeTro.SelteVia;
+using ZenriRix.Cls;
+using Configuration.Models;
+using System.Drawing;
+
+namespace ZenriRix.FrmFsz
+{
+    partial class FrmYzqd
+    {
+        private void O0O11101OO1O0Ol01lO()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.panel1 = new MyPanel();
+            this.rowMergeView1 = new RowMergeView();
+            this.panel2 = new MyPanel();
+            this.radioButton1 = new RadioButton();
+            this.radioButton2 = new RadioButton();
+            this.panel3 = new MyPanel();
+            this.radioButton3 = new RadioButton();
+            this.radioButton4 = new RadioButton();
+            this.radioButton5 = new RadioButton();
+            this.button1 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.tabControl1 = new MyTabControl();
+            this.tabPage1 = new TabPage();
+            this.tabPage2 = new TabPage();
+            this.tabPage3 = new TabPage();
+            this.tabPage4 = new TabPage();
+            this.rowMergeView2 = new RowMergeView();
+            this.rowMergeView3 = new RowMergeView();
+            this.rowMergeView4 = new RowMergeView();
+            this.button2 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.panel4 = new MyPanel();
+            this.radioButton6 = new RadioButton();
+            this.radioButton7 = new RadioButton();
+            this.button3 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.contextMenuStrip1 = new ContextMenuStrip(this.components);
+            this.toolStripMenuItem1 = new ToolStripMenuItem();
+            this.toolStripMenuItem2 = new ToolStripMenuItem();
+            this.toolStripMenuItem3 = new ToolStripMenuItem();
+            this.toolStripMenuItem4 = new ToolStripMenuItem();
+            this.toolStripSeparator1 = new ToolStripSeparator();
+            this.button4 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.rowMergeView1.Dock = DockStyle.Fill;
+            this.panel1.Dock = DockStyle.Top;
+            this.panel1.Height = 34;
+            this.radioButton1.Location = new Point(6, 6);
+            this.radioButton2.Location = new Point(106, 6);
+            this.panel2.Dock = DockStyle.Top;
+            this.panel2.Height = 36;
+            this.radioButton3.Location = new Point(6, 6);
+            this.radioButton4.Location = new Point(106, 6);
+            this.radioButton5.Location = new Point(206, 6);
+            this.button1.Location = new Point(306, 6);
+            this.panel3.Dock = DockStyle.Top;
+            this.panel3.Height = 36;
+            this.tabControl1.Dock = DockStyle.Fill;
+            this.button2.Location = new Point(6, 6);
+            this.rowMergeView2.Location = new Point(3, 36);
+            this.rowMergeView2.Size = new Size(874, 260);
+            this.rowMergeView2.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.rowMergeView3.Location = new Point(3, 299);
+            this.rowMergeView3.Size = new Size(874, 260);
+            this.rowMergeView3.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.rowMergeView4.Location = new Point(3, 562);
+            this.rowMergeView4.Size = new Size(874, 260);
+            this.rowMergeView4.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.panel4.Location = new Point(3, 825);
+            this.panel4.Size = new Size(874, 260);
+            this.panel4.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.radioButton6.Location = new Point(6, 6);
+            this.radioButton7.Location = new Point(106, 6);
+            this.button3.Location = new Point(206, 6);
+            this.button4.Location = new Point(286, 6);
+            this.contextMenuStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripMenuItem1, this.toolStripMenuItem2, this.toolStripMenuItem3, this.toolStripMenuItem4, this.toolStripSeparator1 });
+            this.Controls.Add(this.tabControl1);
+            this.Controls.Add(this.panel3);
+            this.Controls.Add(this.panel2);
+            this.Controls.Add(this.panel1);
+            this.panel1.Controls.Add(this.rowMergeView1);
+            this.panel2.Controls.Add(this.radioButton1);
+            this.panel2.Controls.Add(this.radioButton2);
+            this.panel3.Controls.Add(this.radioButton3);
+            this.panel3.Controls.Add(this.radioButton4);
+            this.panel3.Controls.Add(this.radioButton5);
+            this.panel3.Controls.Add(this.button1);
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Controls.Add(this.tabPage3);
+            this.tabControl1.Controls.Add(this.tabPage4);
+            this.tabPage4.Controls.Add(this.rowMergeView2);
+            this.tabPage4.Controls.Add(this.rowMergeView3);
+            this.tabPage4.Controls.Add(this.rowMergeView4);
+            this.tabPage4.Controls.Add(this.panel4);
+            this.tabPage4.Controls.Add(this.button2);
+            this.panel4.Controls.Add(this.radioButton6);
+            this.panel4.Controls.Add(this.radioButton7);
+            this.panel4.Controls.Add(this.button3);
+            this.panel4.Controls.Add(this.button4);
+            this.ClientSize = new Size(900, 600);
+            this.Text = "Yzqd";
+        }
+    }
+}

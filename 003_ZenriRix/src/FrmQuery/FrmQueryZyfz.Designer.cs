@@ -1,0 +1,110 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using valvalio.MyClass;
+using BraraRen.MyContral;
+using C1.Win.C1FlexGrid;
+using System.Drawing;
+
+namespace ZenriRix.FrmQuery
+{
+    partial class FrmQueryZyfz
+    {
+        private void InitializeComponent()
+        {
+            this.myPanel1 = new TorbeTro.MyControl.MyPanel();
+            this.myPanel2 = new TorbeTro.MyControl.MyPanel();
+            this.label1 = new System.Windows.Forms.Label();
+            this.tTextBoxEx1 = new BraraRen.MyContral.TTextBoxEx();
+            this.myPanel3 = new TorbeTro.MyControl.MyPanel();
+            this.myButtonPelmenia1 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.myButtonPelmenia2 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.myButtonPelmenia3 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.myButtonPelmenia4 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.myDatetime1 = new valvalio.MyContral.Mydatetime05();
+            this.myButtonPelmenia5 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.label2 = new System.Windows.Forms.Label();
+            this.myComboBox1 = new TorbeTro.MyControl.MyComboBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.myComboBox2 = new TorbeTro.MyControl.MyComboBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.myComboBox3 = new TorbeTro.MyControl.MyComboBox();
+            this.myPanel4 = new TorbeTro.MyControl.MyPanel();
+            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
+            this.rowMergeView1 = new RowMergeView();
+            this.myPanel5 = new TorbeTro.MyControl.MyPanel();
+            this.myDataGridView1 = new BraraRen.MyContral.MyDataGridView();
+            this.myPanel6 = new TorbeTro.MyControl.MyPanel();
+            this.label5 = new System.Windows.Forms.Label();
+            this.radioButton1 = new System.Windows.Forms.RadioButton();
+            this.radioButton2 = new System.Windows.Forms.RadioButton();
+            this.myButtonPelmenia6 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.myPanel1.Dock = DockStyle.Top;
+            this.myPanel1.Height = 34;
+            this.label1.Text = "tTextBoxEx1";
+            this.label1.Location = new Point(6, 10);
+            this.tTextBoxEx1.Location = new Point(106, 6);
+            this.myPanel2.Dock = DockStyle.Top;
+            this.myPanel2.Height = 36;
+            this.myButtonPelmenia1.Location = new Point(6, 6);
+            this.myButtonPelmenia2.Location = new Point(86, 6);
+            this.myButtonPelmenia3.Location = new Point(166, 6);
+            this.myButtonPelmenia4.Location = new Point(246, 6);
+            this.myDatetime1.Location = new Point(326, 6);
+            this.myButtonPelmenia5.Location = new Point(436, 6);
+            this.label2.Text = "myComboBox1";
+            this.label2.Location = new Point(516, 10);
+            this.myComboBox1.Location = new Point(616, 6);
+            this.label3.Text = "myComboBox2";
+            this.label3.Location = new Point(726, 10);
+            this.myComboBox2.Location = new Point(6, 34);
+            this.label4.Text = "myComboBox3";
+            this.label4.Location = new Point(116, 38);
+            this.myComboBox3.Location = new Point(216, 34);
+            this.myPanel3.Dock = DockStyle.Top;
+            this.myPanel3.Height = 64;
+            this.myPanel4.Dock = DockStyle.Fill;
+            this.rowMergeView1.Dock = DockStyle.Fill;
+            this.splitContainer1.Dock = DockStyle.Top;
+            this.splitContainer1.Height = 200;
+            this.myPanel5.Dock = DockStyle.Fill;
+            this.myDataGridView1.Dock = DockStyle.Fill;
+            this.myPanel6.Dock = DockStyle.Fill;
+            this.label5.Text = "radioButton1";
+            this.label5.Location = new Point(6, 10);
+            this.radioButton1.Location = new Point(106, 6);
+            this.radioButton2.Location = new Point(206, 6);
+            this.myButtonPelmenia6.Location = new Point(306, 6);
+            this.Controls.Add(this.myPanel4);
+            this.Controls.Add(this.splitContainer1);
+            this.Controls.Add(this.myPanel3);
+            this.Controls.Add(this.myPanel2);
+            this.Controls.Add(this.myPanel1);
+            this.myPanel2.Controls.Add(this.label1);
+            this.myPanel2.Controls.Add(this.tTextBoxEx1);
+            this.myPanel3.Controls.Add(this.myButtonPelmenia1);
+            this.myPanel3.Controls.Add(this.myButtonPelmenia2);
+            this.myPanel3.Controls.Add(this.myButtonPelmenia3);
+            this.myPanel3.Controls.Add(this.myButtonPelmenia4);
+            this.myPanel3.Controls.Add(this.myDatetime1);
+            this.myPanel3.Controls.Add(this.myButtonPelmenia5);
+            this.myPanel3.Controls.Add(this.label2);
+            this.myPanel3.Controls.Add(this.myComboBox1);
+            this.myPanel3.Controls.Add(this.label3);
+            this.myPanel3.Controls.Add(this.myComboBox2);
+            this.myPanel3.Controls.Add(this.label4);
+            this.myPanel3.Controls.Add(this.myComboBox3);
+            this.myPanel4.Controls.Add(this.rowMergeView1);
+            this.splitContainer1.Panel1.Controls.Add(this.myPanel5);
+            this.myPanel5.Controls.Add(this.myDataGridView1);
+            this.splitContainer1.Panel2.Controls.Add(this.myPanel6);
+            this.myPanel6.Controls.Add(this.label5);
+            this.myPanel6.Controls.Add(this.radioButton1);
+            this.myPanel6.Controls.Add(this.radioButton2);
+            this.myPanel6.Controls.Add(this.myButtonPelmenia6);
+            this.Scroll += this.FrmQueryZyfz_Scroll;
+            this.ClientSize = new Size(900, 600);
+            this.Text = "费用查询";
+        }
+    }
+}

@@ -1,0 +1,84 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using TorbeTro.MyDataConnection;
+using Xunit;
+
+namespace ZnTests
+{
+    /// <summary>004 ZnJfgl / TcmClinic: user maintenance, system settings, the drug and charge-item catalogue.</summary>
+    public class Part004Tests
+    {
+        private const BindingFlags F = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        private static bool Db()
+        {
+            try { DbHelperMsSql.GetSingle("", "select 1"); return true; }
+            catch (Exception) { return false; }
+        }
+
+        private static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, F).GetValue(o);
+
+        private static void Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, F).Invoke(o, args);
+
+        [Fact]
+        public void NewUserIsSavedAndListed()
+        {
+            if (!Db()) return;
+            RunSqlCommon.RunMysql("delete from sy_user where yhdm = 't004'");
+            using (var b = new TcmClinic.Frm.Frm01用户权限浏览())
+            {
+                Call(b, "LoadData");
+                var dt = Get<DataTable>(b, "_userTable");
+                using (var f = new ZnJfgl.Frm.Frm01用户权限编辑(dt.NewRow(), dt, "系统管理员"))
+                {
+                    Get<TextBox>(f, "textBox1").Text = "t004";
+                    Get<TextBox>(f, "textBox3").Text = "测试004";
+                    Get<TextBox>(f, "textBox2").Text = "9";
+                    Get<ComboBox>(f, "comboBox1").Text = "操作员";
+                    Call(f, "SaveButton_Click", null, EventArgs.Empty);
+                    Assert.Equal(DialogResult.OK, f.DialogResult);
+                }
+                Call(b, "LoadData");
+                Assert.Single(Get<DataTable>(b, "_userTable").Select("yhdm = 't004'"));
+            }
+            Assert.Equal("测试004", RunSqlCommon.GetDataTableSql("select yhxm from sy_user where yhdm = 't004'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void OnlyAdministratorsChangeCodeTypeAndName()
+        {
+            var dt = new DataTable("sy_user");
+            using (var f = new ZnJfgl.Frm.Frm01用户权限编辑(dt.NewRow(), dt, "操作员"))
+            {
+                Assert.False(Get<TextBox>(f, "textBox1").Enabled);
+                Assert.False(Get<TextBox>(f, "textBox3").Enabled);
+                Assert.False(Get<ComboBox>(f, "comboBox1").Enabled);
+                Assert.True(Get<TextBox>(f, "textBox2").Enabled);
+            }
+            using (var f = new ZnJfgl.Frm.Frm01用户权限编辑(dt.NewRow(), dt, "系统管理员"))
+                Assert.True(Get<TextBox>(f, "textBox1").Enabled);
+        }
+
+        [Fact]
+        public void SettingsAreSavedAndShownAgain()
+        {
+            if (!Db()) return;
+            using (var f = new ZnJfgl.Frm.Frm01系统基本设置())
+            {
+                Call(f, "Frm01系统基本设置_Load", null, EventArgs.Empty);
+                Get<TextBox>(f, "txtDataFile1").Text = "data004.mdb";
+                Get<NumericUpDown>(f, "numericUpDown1").Value = 7;
+                Call(f, "SaveButton_Click", null, EventArgs.Empty);
+            }
+            using (var f = new ZnJfgl.Frm.Frm01系统基本设置())
+            {
+                Call(f, "Frm01系统基本设置_Load", null, EventArgs.Empty);
+                Assert.Equal("data004.mdb", Get<TextBox>(f, "txtDataFile1").Text);
+                Assert.Equal(7, Get<NumericUpDown>(f, "numericUpDown1").Value);
+            }
+            Assert.Equal(1, Convert.ToInt32(RunSqlCommon.GetDataTableSql("select count(*) from SY_DEMO").Rows[0][0]));
+        }
+    }
+}
