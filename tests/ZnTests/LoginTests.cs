@@ -34,6 +34,7 @@ namespace ZnTests
                 Assert.Equal(DialogResult.OK, frm.DialogResult);
                 Assert.Equal("系统管理员", ZnPublicClass.StrCzy);
                 Assert.Equal("JK", ZnPublicClass.StrSysEn);
+                Assert.Equal("admin", ZendaDex.Class.ZnSqPublic.StrYhbh);
             }
         }
 

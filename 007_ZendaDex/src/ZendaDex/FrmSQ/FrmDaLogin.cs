@@ -93,6 +93,8 @@ namespace ZendaDex.FrmSQ
             ZnPublicClass.StrKs = dr["ks"].ToString();
             ZnPublicClass.StrMenuQx = dr["qx"].ToString().Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             ZnPublicClass.StrSysEn = Mycommon.IniRead("dbconfig.ini", "SysNameYw", true);
+            ZendaDex.Class.ZnSqPublic.StrYhbh = dr["yhdm"].ToString();
+            ZendaDex.Class.ZnSqPublic.StrYhxm = dr["yhxm"].ToString();
             DialogResult = DialogResult.OK;
         }
 
