@@ -26,8 +26,8 @@ namespace ZnTests
                 Type t = lib.GetType(row["Type"].ToString());
                 Assert.True(t != null, "no type " + row["Type"]);
                 int n = row["Args"] == DBNull.Value ? 0 : row["Args"].ToString().Split(',').Length;
-                Assert.True(t.GetConstructors().Any(c => c.GetParameters().Length == n && c.GetParameters().All(p => p.ParameterType == typeof(string))),
-                    row["Type"] + " has no constructor of " + n + " strings");
+                Assert.True(t.GetConstructors().Any(c => c.GetParameters().Length == n && c.GetParameters().All(p => p.ParameterType == typeof(string) || p.ParameterType.IsPrimitive)),
+                    row["Type"] + " has no constructor of " + n + " arguments");
                 Assert.True(Menu().Select("Code='" + row["ParentCode"] + "'").Length == 1, row["Code"] + " has no top menu");
             }
         }

@@ -27,7 +27,7 @@ namespace ZnTests
             (T)o.GetType().GetField(f, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
 
         /// <summary>Runs a, answering Yes to each message box it shows; gives their texts.</summary>
-        private static List<string> Answer(Action a)
+        internal static List<string> Answer(Action a)
         {
             var seen = new List<string>();
             var t = new Timer { Interval = 150 };

@@ -38,7 +38,7 @@ namespace ZenriRix.Frm
         private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
-        private TorbeTro.MyControl.MyComboBox myComboBox1;
+        public TorbeTro.MyControl.MyComboBox myComboBox1;
         private System.Windows.Forms.Label label3;
         private TorbeTro.MyControl.MyComboBox myComboBox2;
         private System.Windows.Forms.Label label4;
@@ -53,7 +53,7 @@ namespace ZenriRix.Frm
         private System.Windows.Forms.Label label9;
         private TorbeTro.MyControl.MyComboBox myComboBox6;
         private System.Windows.Forms.Label label10;
-        private TorbeTro.MyControl.MyTextBox myTextBox2;
+        public TorbeTro.MyControl.MyTextBox myTextBox2;
         private System.Windows.Forms.Label label11;
         private TorbeTro.MyControl.MyTextBox myTextBox3;
         private System.Windows.Forms.Label label12;
@@ -152,6 +152,8 @@ namespace ZenriRix.Frm
             this._strJzlb = strJzlb;
 
             InitializeComponent();
+            _myCommon.FunDataRowToControl(this, _dr);
+            if (_dr["rysj"] is DateTime d) myDateTimePicker1.Value = d;
         }
 
         /// <summary>
@@ -174,6 +176,15 @@ namespace ZenriRix.Frm
 	    /// Entering the group box moves focus straight to the department combo so keyboard entry
 	    /// starts there.
 	    /// </summary>
+	    /// <summary>Saves the admission row (入院时间 from the first picker).</summary>
+	    private void Save_Click(object sender, EventArgs e)
+	    {
+		    _myCommon.FunControlToDataRow(_dr, this);
+		    _dr["rysj"] = myDateTimePicker1.Value;
+		    if (_dr.RowState == DataRowState.Detached) _dr.Table.Rows.Add(_dr);
+		    if (_myCommon.FunInsertUpdateAll("zy_rydj", "保存", _dr.Table)) DialogResult = DialogResult.OK;
+	    }
+
 	    private void gbxBah_Enter(object sender, EventArgs e)
 	    {
 		    cmbKs.Focus();

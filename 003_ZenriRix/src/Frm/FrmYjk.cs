@@ -48,6 +48,29 @@ namespace ZenriRix.Frm
 			InitializeComponent();
 		}
 
+		/// <summary>The patient's prepayments (zy_yjk).</summary>
+		private void LoadData()
+		{
+			label3.Text = _dr["xm"] + "  " + _dr["zyh"];
+			_dt医疗卡 = ZenriRix.Cls.ZyQuery.Query("zy_yjk", "rq", null, _dr["zyh"].ToString(), "rq");
+			_Bs医疗卡.DataSource = _dt医疗卡;
+			myDataGridView1.DataSource = _Bs医疗卡;
+		}
+
+		/// <summary>A new payment for the patient, entered in FrmYjkEdit.</summary>
+		private void Add_Click(object sender, System.EventArgs e)
+		{
+			DataRow dr = _dt医疗卡.NewRow();
+			dr["zyh"] = _dr["zyh"];
+			dr["xm"] = _dr["xm"];
+			using (var f = new FrmYjkEdit(dr))
+				if (f.ShowDialog(this) == DialogResult.OK)
+				{
+					_dt医疗卡.Rows.Add(dr);
+					if (_myCommon.FunInsertUpdateAll("zy_yjk", "交款", _dt医疗卡)) LoadData();
+				}
+		}
+
 		private void buttonCancel_Click(object sender, System.EventArgs e)
 		{
 			Close();

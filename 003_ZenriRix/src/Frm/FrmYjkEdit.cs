@@ -32,6 +32,15 @@ namespace ZenriRix.Frm
 		{
 			_drJkxx = drJkxx;
 			InitializeComponent();
+			_myCommon.FunDataRowToControl(this, _drJkxx);
+		}
+
+		private void Ok_Click(object sender, System.EventArgs e)
+		{
+			_myCommon.FunControlToDataRow(_drJkxx, this);
+			_drJkxx["rq"] = System.DateTime.Now;
+			_drJkxx["czy"] = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
+			DialogResult = DialogResult.OK;
 		}
 	}
 }

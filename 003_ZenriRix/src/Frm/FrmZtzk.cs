@@ -40,6 +40,14 @@ namespace ZenriRix.Frm
 		{
 			_drPatInfo = dr;
 			InitializeComponent();
+			_myCommon.FunDataRowToControl(this, _drPatInfo);
+		}
+
+		/// <summary>Saves the patient's condition (病情状态).</summary>
+		private void Ok_Click(object sender, System.EventArgs e)
+		{
+			_drPatInfo["bqzt"] = myComboBox1.Text;
+			if (_myCommon.FunInsertUpdateAll("zy_rydj", "保存", _drPatInfo.Table)) DialogResult = DialogResult.OK;
 		}
 	}
 }

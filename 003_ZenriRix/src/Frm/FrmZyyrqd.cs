@@ -119,5 +119,43 @@ namespace ZenriRix.Frm
 
         #endregion
 
+		private void LoadData()
+		{
+			_dt医保住院患者信息 = ZenriRix.Cls.ZyQuery.Query("zy_rydj", "rysj", null, "", "rysj");
+			_bs1.DataSource = _dt医保住院患者信息;
+			myDataGridView1.DataSource = _bs1;
+		}
+
+		/// <summary>A dialog on the current patient; the list is read again after it.</summary>
+		private void OpenPatient(Func<DataRow, Form> dlg)
+		{
+			if (!(_bs1.Current is DataRowView drv)) return;
+			using (Form f = dlg(drv.Row)) f.ShowDialog(this);
+			LoadData();
+		}
+
+		/// <summary>Guarantor and guarantee amount of the current patient, saved with the row.</summary>
+		private void Guarantee_Click(object sender, EventArgs e)
+		{
+			if (!(_bs1.Current is DataRowView drv)) return;
+			DataRow dr = drv.Row;
+			using (var f = new Frm担保金(ref dr))
+				if (f.ShowDialog(this) == DialogResult.OK) _myCommon.FunInsertUpdateAll("zy_rydj", "保存", _dt医保住院患者信息);
+		}
+
+		/// <summary>Admission of a new patient (入院登记).</summary>
+		private void 新增病人()
+		{
+			DataRow dr = _dt医保住院患者信息.NewRow();
+			dr["rysj"] = DateTime.Now;
+			EditPatient(dr);
+		}
+
+		private void EditPatient(DataRow dr)
+		{
+			if (dr == null) return;
+			using (var f = new FrmRydjEdit(null, dr, "住院"))
+				if (f.ShowDialog(this) == DialogResult.OK) LoadData();
+		}
     }
 }

@@ -25,6 +25,7 @@ namespace ZenriRix.Frm
 		{
 			_dr = dr;
 			InitializeComponent();
+			new valvalio.MyClass.MyCommon().FunDataRowToControl(this, _dr);
 		}
 
         #region 事件函数
@@ -36,6 +37,13 @@ namespace ZenriRix.Frm
         private void Frm担保金_Activated(object sender, EventArgs e)
         {
             txtName.Focus();
+        }
+
+        /// <summary>Guarantor and amount into the patient's row.</summary>
+        private void Ok_Click(object sender, EventArgs e)
+        {
+            new valvalio.MyClass.MyCommon().FunControlToDataRow(_dr, this);
+            DialogResult = DialogResult.OK;
         }
 
         private void buttonCancel_Click(object sender, System.EventArgs e)

@@ -42,17 +42,17 @@ namespace ZenriRix.Frm
             this.myTextBox1.Location = new Point(6, 6);
             this.myButtonPelmenia1.Location = new Point(116, 6);
             this.myTextBox2.Location = new Point(196, 6);
-            this.label1.Text = "myTextBox3";
+            this.label1.Text = "入院诊断";
             this.label1.Location = new Point(306, 10);
             this.myTextBox3.Location = new Point(406, 6);
             this.myButtonPelmenia2.Location = new Point(516, 6);
             this.myTextBox4.Location = new Point(596, 6);
-            this.label2.Text = "myTextBox5";
+            this.label2.Text = "出院诊断";
             this.label2.Location = new Point(706, 10);
             this.myTextBox5.Location = new Point(6, 34);
             this.myButtonPelmenia3.Location = new Point(116, 34);
             this.myTextBox6.Location = new Point(196, 34);
-            this.label3.Text = "label3";
+            this.label3.Text = "并发症";
             this.label3.Location = new Point(306, 38);
             this.myPanel2.Dock = DockStyle.Top;
             this.myPanel2.Height = 64;
@@ -60,7 +60,7 @@ namespace ZenriRix.Frm
             this.myTextBox7.Location = new Point(6, 6);
             this.myButtonPelmenia4.Location = new Point(116, 6);
             this.myTextBox8.Location = new Point(196, 6);
-            this.label4.Text = "label4";
+            this.label4.Text = "其他诊断";
             this.label4.Location = new Point(306, 10);
             this.label5.Text = "myComboBox1";
             this.label5.Location = new Point(406, 10);
@@ -88,6 +88,13 @@ namespace ZenriRix.Frm
             this.panel1.Controls.Add(this.label4);
             this.panel1.Controls.Add(this.label5);
             this.panel1.Controls.Add(this.myComboBox1);
+            this.toolStripButton1.Text = "确定";
+            this.toolStripButton2.Text = "清除";
+            this.toolStripButton3.Text = "关闭";
+            this.toolStripLabel1.Text = "诊断类别";
+            this.toolStripButton1.Click += (s, e) => this.DialogResult = DialogResult.OK;
+            this.toolStripButton2.Click += (s, e) => _mycommon.FunFormValueclear(this.myPanel2);
+            this.toolStripButton3.Click += (s, e) => this.Close();
             this.ClientSize = new Size(900, 200);
             this.Text = "住院诊断编辑";
         }

@@ -13,8 +13,9 @@ namespace ZenriRix.FrmFsz
             this.dgvList = new MyDataGridView();
             this.dgvList.Dock = DockStyle.Fill;
             this.Controls.Add(this.dgvList);
-            this.ClientSize = new Size(900, 200);
-            this.Text = "NoyzTs";
+            this.dgvList.DataSource = this._dtData;
+            this.ClientSize = new Size(600, 400);
+            this.Text = "无医嘱提示";
         }
     }
 }

@@ -32,6 +32,8 @@ namespace ZenriRix.FrmFsz {
         public FrmPrintSel(DataTable dataTable) {
             this._dtSource = dataTable;
             this.InitializeComponent();
+            this._bindingSource.DataSource = this._dtSource;
+            this.gridList.DataSource = this._bindingSource;
         }
 
         /// <summary>
@@ -45,5 +47,13 @@ namespace ZenriRix.FrmFsz {
         /// Null until something assigns it.
         /// </summary>
         public DataTable RunDtPrint { get; set; }
+
+        /// <summary>All rows, or the selected ones, become RunDtPrint.</summary>
+        private void ApplySelection() {
+            this.RunDtPrint = this._dtSource.Clone();
+            foreach (DataGridViewRow r in this.gridList.Rows)
+                if ((this.rbOption1.Checked || r.Selected) && r.DataBoundItem is DataRowView drv) this.RunDtPrint.ImportRow(drv.Row);
+            this.DialogResult = DialogResult.OK;
+        }
     }
 }

@@ -22,6 +22,12 @@ namespace ZenriRix.FrmFsz {
         /// Both values default to 0 until set. Nothing shown links them to the two numeric
         /// controls.
         /// </summary>
+        private void Ok_Click(object sender, System.EventArgs e) {
+            this.iCs = (int)this.numValue1.Value;
+            this.iFz = (int)this.numValue2.Value;
+            this.DialogResult = DialogResult.OK;
+        }
+
         public int iCs { get; set; }
 
         public int iFz { get; set; }

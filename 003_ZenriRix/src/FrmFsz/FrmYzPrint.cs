@@ -98,6 +98,41 @@ namespace ZenriRix.FrmFsz
             this.timer1.Enabled = false;
         }
 
+        /// <summary>Patients in hospital (of the chosen ward) and the orders of the first.</summary>
+        private void LoadData()
+        {
+            dtMaster = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from zy_rydj where cysj is null order by zyh");
+            if (cboBq.Items.Count == 0)
+                foreach (DataRow dr in dtMaster.DefaultView.ToTable(true, "bq").Rows) cboBq.Items.Add(dr["bq"].ToString());
+            bsMaster.DataSource = dtMaster;
+            bsMaster.Filter = cboBq.Text.Length > 0 ? "bq='" + cboBq.Text.Replace("'", "''") + "'" : "";
+            gridMaster.DataSource = bsMaster;
+            ShowDetail(gridMaster, null);
+        }
+
+        /// <summary>The current patient's orders.</summary>
+        private void ShowDetail(object sender, DataGridViewCellEventArgs e)
+        {
+            string zyh = bsMaster.Current is DataRowView drv ? drv["zyh"].ToString() : "-";
+            dtSlave = Cls.ZyQuery.Query("zy_yz", "kssj", null, zyh, "kssj");
+            bsSlave.DataSource = dtSlave;
+            gridSlave.DataSource = bsSlave;
+        }
+
+        /// <summary>The selected orders are printed (marked 已打印 and saved).</summary>
+        private void Print_Click(object sender, EventArgs e)
+        {
+            foreach (DataGridViewRow r in gridSlave.SelectedRows)
+                if (r.DataBoundItem is DataRowView drv) drv["dyzt"] = "已打印";
+            myCommon.FunInsertUpdateAll("zy_yz", "打印", dtSlave);
+        }
+
+        private void Execute_Click(object sender, EventArgs e)
+        {
+            if (bsMaster.Current is DataRowView drv)
+                using (var f = new FrmYzzx(drv.Row)) f.ShowDialog(this);
+        }
+
         private void tlbExit_Click(object sender, EventArgs e)
         {
             base.Close();

@@ -227,6 +227,53 @@ namespace ZenriRix.FrmFsz
             this.InitializeComponent();
         }
 
+        /// <summary>The tool items by sender; i = 1 loads the patients in hospital.</summary>
+        private void DoToolAction(object sender, EventArgs e, int i)
+        {
+            if (i == 1)
+            {
+                dtMaster = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from zy_rydj where cysj is null order by zyh");
+                bsMaster.DataSource = dtMaster;
+                gridMaster.DataSource = bsMaster;
+                this.ShowOrderDetail();
+                return;
+            }
+            if (drPatient == null) return;
+            if (sender == toolStripButton1)
+            {
+                DataRow dr = dtSlave.NewRow();
+                dr["zyh"] = drPatient["zyh"];
+                dr["xm"] = drPatient["xm"];
+                dr["ks"] = drPatient["ks"];
+                dr["yzlx"] = radioButton2.Checked ? "临时" : "长期";
+                dr["kssj"] = DateTime.Now;
+                dr["ys"] = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
+                dtSlave.Rows.Add(dr);
+                bsSlave.Position = bsSlave.Count - 1;
+            }
+            else if (sender == toolStripButton2 && bsSlave.Current is DataRowView stop)
+            {
+                stop["tzsj"] = DateTime.Now;
+                stop["zt"] = "停止";
+            }
+            else if (sender == toolStripButton3 && bsSlave.Current is DataRowView del) del.Delete();
+            else if (sender == toolStripButton4)
+            {
+                foreach (DataRow dr in dtSlave.Select("", "", DataViewRowState.Added | DataViewRowState.ModifiedCurrent))
+                    dr["je"] = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["sl"]) * TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["dj"]);
+                if (myCommon.FunInsertUpdateAll("zy_yz", "保存", dtSlave)) this.ShowOrderDetail();
+            }
+        }
+
+        /// <summary>The orders of the current patient (typed into the grid).</summary>
+        private void ShowOrderDetail()
+        {
+            drPatient = bsMaster.Current is DataRowView drv ? drv.Row : null;
+            dtSlave = Cls.ZyQuery.Query("zy_yz", "kssj", null, drPatient == null ? "-" : drPatient["zyh"].ToString(), "kssj");
+            bsSlave.DataSource = dtSlave;
+            myC1FlexGrid1.DataSource = bsSlave;
+        }
+
         private void HidePanel()
         {
             this.myPanel2.Visible = false;

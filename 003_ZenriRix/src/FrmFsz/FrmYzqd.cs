@@ -85,6 +85,21 @@ namespace ZenriRix.FrmFsz
 
         /*事件 */
         /*=====================*/
+        /// <summary>The orders: long-term, temporary, stopped, all.</summary>
+        private void LoadData()
+        {
+            _table5 = ZenriRix.Cls.ZyQuery.Query("zy_yz", "kssj", null, "", "zyh, kssj");
+            string[] f = { "yzlx='长期'", "yzlx='临时'", "tzsj is not null", "" };
+            RowMergeView[] g = { rowMergeView1, rowMergeView2, rowMergeView3, rowMergeView4 };
+            BindingSource[] b = { _bindingSource1, _bindingSource2, _bindingSource3, _bindingSource4 };
+            for (int i = 0; i < 4; i++)
+            {
+                b[i].DataSource = _table5;
+                b[i].Filter = f[i];
+                g[i].DataSource = b[i];
+            }
+        }
+
         private void Grid_CellClick(object sender, DataGridViewCellEventArgs e)
         {
         }

@@ -107,6 +107,16 @@ namespace ZenriRix.FrmFsz
         /// _bqinfo is stored before InitializeComponent so designer-raised events can already read
         /// it.
         /// </summary>
+        /// <summary>The patient's orders to execute, long-term or temporary.</summary>
+        private void Query_Click(object sender, EventArgs e)
+        {
+            dtMaster = Cls.ZyQuery.Query("zy_yz", "kssj", null, _dr["zyh"].ToString(), "kssj");
+            bsMaster.DataSource = dtMaster;
+            bsMaster.Filter = radioButton1.Checked ? "yzlx='长期'" : radioButton2.Checked ? "yzlx='临时'" : "";
+            gridMaster.DataSource = bsMaster;
+            toolStripStatusLabel1.Text = _dr["xm"] + " " + _dr["zyh"];
+        }
+
         public FrmYzzx(DataRow _bqinfo)
         {
             this._dr = _bqinfo;

@@ -146,6 +146,32 @@ namespace ZenriRix.FrmFsz
 
         /*功能函数*/
         /*================*/
+        /// <summary>Patients in hospital; prescriptions waiting to be charged (query_cfqxfy).</summary>
+        private void LoadData()
+        {
+            _table1 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from zy_rydj where cysj is null order by zyh");
+            _bindingSource1.DataSource = _table1;
+            dataGridView1.DataSource = _bindingSource1;
+            _table2 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTableCfq);
+            _bindingSource2.DataSource = _table2;
+            flexGrid1.DataSource = _bindingSource2;
+        }
+
+        /// <summary>Charges for the current patient, entered in FrmZysfEdit with the drug catalogue.</summary>
+        private void O11111010()
+        {
+            if (!(_bindingSource1.Current is DataRowView drv)) return;
+            _table3 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from yp_ypxxb");
+            using (var f = new FrmZysfEdit(drv.Row, _table3)) f.ShowDialog(this);
+        }
+
+        /// <summary>记账 opens the charge entry; the other entries reload.</summary>
+        private void Oll0Ol1OO0ll0(object sender, EventArgs e)
+        {
+            if (sender == toolStripMenuItem1 || sender == toolStripButton2) O11111010();
+            else LoadData();
+        }
+
         /*事件 */
         /*==============*/
 

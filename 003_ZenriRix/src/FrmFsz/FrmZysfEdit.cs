@@ -78,6 +78,47 @@ namespace ZenriRix.FrmFsz
         /// <summary>
         /// Forces panel1 to repaint, as some changes do not trigger a redraw by themselves.
         /// </summary>
+        /// <summary>The catalogue of the chosen kind and the patient's fee lines.</summary>
+        private void LoadDetail()
+        {
+            dtItems = tscLb.SelectedIndex == 1 ? TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from yp_sfxm") : _dtYpxxb;
+            bsMaster.DataSource = dtItems;
+            gridMaster.DataSource = bsMaster;
+            dtSlave = Cls.ZyQuery.Query("zy_fymx", "rq", null, drPatient["zyh"].ToString(), "rq");
+            bsSlave.DataSource = dtSlave;
+            gridSlave.DataSource = bsSlave;
+        }
+
+        /// <summary>The picked drug or item becomes a fee line of the patient (quantity 1, edited in the grid).</summary>
+        private void AddItem_Click(object sender, EventArgs e)
+        {
+            if (!(bsMaster.Current is DataRowView it)) return;
+            bool yp = tscLb.SelectedIndex != 1;
+            DataRow dr = dtSlave.NewRow();
+            dr["zyh"] = drPatient["zyh"];
+            dr["xm"] = drPatient["xm"];
+            dr["fym"] = it[yp ? "ypbm" : "xmbm"];
+            dr["xmmc"] = it[yp ? "ypmc" : "xmmc"];
+            if (yp) { dr["gg"] = it["gg"]; dr["dw"] = it["xdw"]; }
+            dr["dj"] = it[yp ? "lsj" : "dj"];
+            dr["sl"] = 1;
+            dr["je"] = dr["dj"];
+            dr["rq"] = DateTime.Now;
+            dr["ks"] = drPatient["ks"];
+            dr["czy"] = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
+            dtSlave.Rows.Add(dr);
+        }
+
+        /// <summary>Amounts follow the quantities, then the lines are saved.</summary>
+        private void Save_Click(object sender, EventArgs e)
+        {
+            gridSlave.EndEdit();
+            bsSlave.EndEdit();
+            foreach (DataRow dr in dtSlave.Select("", "", DataViewRowState.Added | DataViewRowState.ModifiedCurrent))
+                dr["je"] = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["sl"]) * TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["dj"]);
+            if (myCommon.FunInsertUpdateAll("zy_fymx", "收费", dtSlave)) LoadDetail();
+        }
+
         private void RefreshPanel(object sender, EventArgs e)
         {
             this.panel1.Refresh();

@@ -47,7 +47,17 @@ namespace ZenriRix.FrmFsz
             this._row = row;
             O00l10110O0lll0O0l0();
             ((ComboBox)comboBox1).Items.AddRange(usages);
+            textNumBox1.Text = _row["sl"].ToString();
+            comboBox1.Text = _row["yf"].ToString();
         }
+        /// <summary>The new quantity and usage for the caller.</summary>
+        private void Ok_Click(object sender, EventArgs e)
+        {
+            _iSl = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(textNumBox1.Text);
+            _sYh = comboBox1.Text;
+            DialogResult = DialogResult.OK;
+        }
+
         /*功能函数 */
         /*===========*/
 

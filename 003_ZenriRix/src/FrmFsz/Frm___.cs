@@ -60,6 +60,16 @@ namespace ZenriRix.FrmFsz
             // works from the empty original.
             _prescriptions = prescriptions;
             O0O0ll10O110OO11ll1();
+            _bindingSource.DataSource = _prescriptions;
+            flexGrid1.DataSource = _bindingSource;
+        }
+
+        /// <summary>The picked template prescription for the caller.</summary>
+        private void Ok_Click(object sender, System.EventArgs e)
+        {
+            if (!(_bindingSource.Current is DataRowView drv)) return;
+            _drRun = drv.Row;
+            DialogResult = DialogResult.OK;
         }
         /*功能函数 */
         /*===============*/

@@ -30,9 +30,24 @@ namespace ZenriRix.FrmFsz
             this.toolStripLabel2 = new ToolStripLabel();
             this.toolStripButton4 = new ToolStripButton();
             this.dataGridView1.Dock = DockStyle.Fill;
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripDropDownButton1, this.toolStripMenuItem1, this.toolStripSeparator1, this.toolStripMenuItem2, this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripComboBox1, this.toolStripLabel1, this.toolStripTextBox1, this.toolStripLabel2, this.toolStripButton4 });
             this.Controls.Add(this.dataGridView1);
+            this.toolStripLabel2.Text = "住院号";
+            this.toolStripLabel1.Text = "范围";
+            this.toolStripButton1.Text = "刷新";
+            this.toolStripButton1.Click += this.Refresh_Click;
+            this.toolStripButton2.Text = "冲减";
+            this.toolStripButton2.Click += (s, e) => this.OOlO0ll001ll0O01OO0(s, null);
+            this.toolStripButton4.Text = "关闭";
+            this.toolStripButton4.Click += this.Close_Click;
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripLabel2, this.toolStripTextBox1, this.toolStripLabel1, this.toolStripComboBox1, this.toolStripButton1, this.toolStripButton2, this.toolStripButton4 });
             this.Controls.Add(this.toolStrip1);
+            this.toolStripComboBox1.Items.AddRange(new object[] { "未冲减", "全部" });
+            this.toolStripComboBox1.SelectedIndex = 0;
+            this.toolStripComboBox1.SelectedIndexChanged += this.Filter_Changed;
+            this.toolStripTextBox1.TextChanged += this.Filter_Changed;
+            this.dataGridView1.CellMouseDoubleClick += this.Grid_CellMouseDoubleClick;
+            this.dataGridView1.ReadOnly = true;
+            this.Load += this.Refresh_Click;
             this.ClientSize = new Size(900, 600);
             this.Text = "医嘱冲减";
         }

@@ -50,6 +50,37 @@ namespace ZenriRix.FrmFsz
             O0OOlO1l1O1l1110O10();
         }
 
+        /// <summary>Fee lines of the patient typed (未冲减: the charges not yet written off).</summary>
+        private void O0O0l11()
+        {
+            _table4 = ZenriRix.Cls.ZyQuery.Query("zy_fymx", "rq", null, toolStripTextBox1.Text.Trim(), "rq");
+            _bindingSource.DataSource = _table4;
+            _bindingSource.Filter = toolStripComboBox1.SelectedIndex == 0 ? "zt is null or zt=''" : "";
+            dataGridView1.DataSource = _bindingSource;
+        }
+
+        /// <summary>Writes off the current line: a negative line with the reason (zt 冲减) is saved.</summary>
+        private void OOlO0ll001ll0O01OO0(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (!(_bindingSource.Current is DataRowView drv)) return;
+            using (var f = new Frm冲减原因(drv.Row, drv.Row))
+            {
+                if (f.ShowDialog(this) != DialogResult.OK) return;
+                DataRow dr = _table4.NewRow();
+                dr.ItemArray = drv.Row.ItemArray;
+                dr["id"] = DBNull.Value;
+                dr["sl"] = -TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(drv["sl"]);
+                dr["je"] = -TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(drv["je"]);
+                dr["rq"] = DateTime.Now;
+                dr["czy"] = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
+                dr["zt"] = "冲减";
+                dr["cjyy"] = f.RunStr;
+                drv["zt"] = "已冲减";
+                _table4.Rows.Add(dr);
+                if (_common.FunInsertUpdateAll("zy_fymx", "冲减", _table4)) O0O0l11();
+            }
+        }
+
         private void Close_Click(object sender, EventArgs e)
         {
             /*关闭窗口*/

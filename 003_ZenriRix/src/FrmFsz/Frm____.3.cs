@@ -52,6 +52,14 @@ namespace ZenriRix.FrmFsz
             _row1 = row1;
             _row2 = row2;
             O00llO0l00l00lOl1O1();
+            new valvalio.MyClass.MyCommon().FunDataRowToControl(this, _row1);
+        }
+
+        /// <summary>The reason for the caller (RunStr).</summary>
+        private void Ok_Click(object sender, System.EventArgs e)
+        {
+            RunStr = textBox9.Text;
+            DialogResult = DialogResult.OK;
         }
 
         /*功能函数 */

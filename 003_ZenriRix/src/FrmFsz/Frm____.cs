@@ -50,11 +50,19 @@ namespace ZenriRix.FrmFsz
             this.txtUsername.Text = userName;
             this.txtUseDept.Text = useDept;
             this.txtUserDate.Text = userDate;
+            new valvalio.MyClass.MyCommon().FunDataRowToControl(this, drV);
         }
 
         /// <summary>
         /// Moves focus to the balance date picker so the user can type the corrected time directly.
         /// </summary>
+        /// <summary>The new balance (discharge) date into the patient's row.</summary>
+        private void Ok_Click(object sender, EventArgs e)
+        {
+            drV["cysj"] = tdBalanceDate.Value;
+            DialogResult = DialogResult.OK;
+        }
+
         private void FocusDatePicker(object sender, EventArgs e)
         {
             this.tdBalanceDate.Focus();

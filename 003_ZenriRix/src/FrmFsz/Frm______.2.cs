@@ -35,6 +35,14 @@ namespace ZenriRix.FrmFsz
             // time.
             _row = row;
             Oll010O0lOlOOllO0l0();
+            new valvalio.MyClass.MyCommon().FunDataRowToControl(this, _row);
+        }
+
+        /// <summary>Saves the fee line with the new billing time.</summary>
+        private void Ok_Click(object sender, System.EventArgs e)
+        {
+            _row["rq"] = dateTimePicker1.Value;
+            if (new valvalio.MyClass.MyCommon().FunInsertUpdateAll("zy_fymx", "修改", _row.Table)) DialogResult = DialogResult.OK;
         }
         /*functions*/
         /*&&&&&&&&&&&*/

@@ -52,6 +52,17 @@ namespace ZenriRix.FrmFsz
             _tableName = table.TableName;
             // The initialisation runs last, after the fields it may read have been set.
             OOlOl01O011l0l1O101();
+            new valvalio.MyClass.MyCommon().FunDataRowToControl(this, _row);
+        }
+
+        /// <summary>The setting into its row (a new one, mode ADD, joins the table), then the table is saved.</summary>
+        private void Save_Click(object sender, EventArgs e)
+        {
+            var mc = new valvalio.MyClass.MyCommon();
+            mc.FunControlToDataRow(_row, this);
+            mc.FunColumnValue(_row, "xh", numericUpDown1.Value);
+            if (_mode == "ADD") _table.Rows.Add(_row);
+            if (mc.FunInsertUpdateAll(_tableName, "保存", _table)) DialogResult = DialogResult.OK;
         }
 
         /*事件 */

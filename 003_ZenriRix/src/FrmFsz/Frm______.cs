@@ -48,6 +48,23 @@ namespace ZenriRix.FrmFsz
             _where = where;
             _editCol = EditCol;
             this.InitializeComponent();
+            this.Reload();
+        }
+
+        private readonly valvalio.MyClass.MyCommon _myCommon = new valvalio.MyClass.MyCommon();
+
+        /// <summary>The orders of the caller's condition again; only the columns of editCol may be edited.</summary>
+        private void Reload()
+        {
+            if (!string.IsNullOrEmpty(_where))
+            {
+                _dtZy.Clear();
+                _dtZy.Merge(TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _dtZy.TableName + " where " + _where));
+            }
+            bsSource.DataSource = _dtZy;
+            gridMain.DataSource = bsSource;
+            for (int c = gridMain.Cols.Fixed; c < gridMain.Cols.Count; c++)
+                gridMain.Cols[c].AllowEditing = _editCol != null && _editCol.ContainsKey(gridMain.Cols[c].Name);
         }
     }
 }

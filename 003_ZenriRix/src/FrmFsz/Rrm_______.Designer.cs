@@ -12,13 +12,19 @@ namespace ZenriRix.FrmFsz
         {
             this.listBox1 = new ListBox();
             this.textBox1 = new TextBox();
-            this.textBox1.Location = new Point(6, 6);
-            this.listBox1.Location = new Point(3, 36);
-            this.listBox1.Size = new Size(874, 260);
-            this.listBox1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.listBox1.Location = new Point(12, 12);
+            this.listBox1.Width = 360;
             this.Controls.Add(this.listBox1);
+            this.textBox1.Location = new Point(12, 42);
+            this.textBox1.Width = 360;
             this.Controls.Add(this.textBox1);
-            this.ClientSize = new Size(900, 359);
+            this.listBox1.Height = 150;
+            this.textBox1.Location = new Point(12, 170);
+            this.textBox1.Multiline = true;
+            this.textBox1.Height = 120;
+            this.listBox1.SelectedIndexChanged += (s, e) => this.ShowOne();
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.ClientSize = new Size(390, 122);
             this.Text = "历史中处方查询";
         }
     }

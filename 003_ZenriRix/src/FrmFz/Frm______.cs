@@ -59,6 +59,35 @@ namespace ZenriRix.FrmFz {
         /// <summary>
         /// The query button only calls LoadData. Put load changes there.
         /// </summary>
+        /// <summary>Patients in hospital (not discharged), by number or name.</summary>
+        private void LoadData() {
+            this._dtZyZyq = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from zy_rydj where cysj is null order by zyh");
+            this._bindingSource1.DataSource = this._dtZyZyq;
+            this._myCommon.BsQuery(this.txtSearch.Text, new[] { "zyh", "xm" }, this._bindingSource1);
+            this.dgvPatients.DataSource = this._bindingSource1;
+            this.ShowItems();
+        }
+
+        /// <summary>The current patient's fee lines; new lines are typed into the grid.</summary>
+        private void ShowItems() {
+            string zyh = this._bindingSource1.Current is DataRowView drv ? drv["zyh"].ToString() : "";
+            this._dtItems = ZyQuery.Query("zy_fymx", "rq", null, zyh.Length > 0 ? zyh : "-", "rq");
+            this._bindingSource2.DataSource = this._dtItems;
+            this.gridItems.DataSource = this._bindingSource2;
+        }
+
+        private void Add_Click(object sender, EventArgs e) {
+            if (!(this._bindingSource1.Current is DataRowView drv)) return;
+            DataRow dr = this._dtItems.NewRow();
+            dr["zyh"] = drv["zyh"];
+            dr["xm"] = drv["xm"];
+            dr["ks"] = TorbeTro.SelteVia.ZnPublicClass.StrKs;
+            dr["rq"] = this.dtpDate.Value;
+            dr["czy"] = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
+            this._dtItems.Rows.Add(dr);
+            this._bindingSource2.Position = this._bindingSource2.Count - 1;
+        }
+
         private void btnQuery_Click(object sender, EventArgs e) {
             this.LoadData();
         }

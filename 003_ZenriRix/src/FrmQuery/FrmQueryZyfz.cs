@@ -63,6 +63,27 @@ namespace ZenriRix.FrmQuery
 		/// <summary>
 		/// 关闭
 		/// </summary>
+		/// <summary>Auxiliary-department fees in the range; left the departments with their totals.</summary>
+		private void Query_Click(object sender, EventArgs e)
+		{
+			_dtShow = ZenriRix.Cls.ZyQuery.Query("query_fzxm", "rq", myDatetime1.RunQzrq, "");
+			_bsShow.DataSource = _dtShow;
+			rowMergeView1.DataSource = _bsShow;
+			_dtFzlb = _dtShow.DefaultView.ToTable(true, "ks");
+			_dtFzlb.Columns.Add("je", typeof(decimal));
+			foreach (DataRow dr in _dtFzlb.Rows) dr["je"] = _dtShow.Compute("sum(je)", "ks='" + dr["ks"].ToString().Replace("'", "''") + "'");
+			_bsFzlb.DataSource = _dtFzlb;
+			myDataGridView1.DataSource = _bsFzlb;
+			FzlbFilter();
+		}
+
+		/// <summary>The fees of the chosen department, further by patient number or name.</summary>
+		private void FzlbFilter()
+		{
+			_myCommon.BsQuery(tTextBoxEx1.Text, new[] { "zyh", "xm" }, _bsShow);
+			if (_bsFzlb.Current is DataRowView drv) _bsShow.Filter = (string.IsNullOrEmpty(_bsShow.Filter) ? "" : "(" + _bsShow.Filter + ") and ") + "ks='" + drv["ks"].ToString().Replace("'", "''") + "'";
+		}
+
 		private void CloseToolStripButton_Click(object sender, System.EventArgs e)
 		{
 			Close();

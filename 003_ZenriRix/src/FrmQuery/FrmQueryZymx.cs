@@ -58,6 +58,14 @@ namespace ZenriRix.FrmQuery
 		/// <summary>
 		/// 关闭
 		/// </summary>
+		/// <summary>Fee lines in the range, of one patient when a number is given.</summary>
+		private void Query_Click(object sender, EventArgs e)
+		{
+			_dtShow = ZenriRix.Cls.ZyQuery.Query("zy_fymx", "rq", ZenriRix.Cls.ZyQuery.Qzrq(myDateTime1.dateTimePicker1, myDateTime1.dateTimePicker2), textBox1.Text.Trim(), "rq");
+			_bindingSource1.DataSource = _dtShow;
+			myC1FlexGrid1.DataSource = _bindingSource1;
+		}
+
 		private void CloseToolStripButton_Click(object sender, System.EventArgs e)
 		{
 			Close();

@@ -55,6 +55,12 @@ namespace ZenriRix.FrmQuery {
             this.InitializeComponent();
         }
 
+        /// <summary>The lines in the range, of the patient number typed (or given).</summary>
+        private void LoadData() {
+            this._bindingSource.DataSource = ZenriRix.Cls.ZyQuery.Query(_strTableName, "rq", this.dateRange.RunQzrq, this.txtInput.Text.Trim(), "rq");
+            this.grid.DataSource = this._bindingSource;
+        }
+
         private void btnClose_Click(object sender, EventArgs e) {
             base.Close();
         }

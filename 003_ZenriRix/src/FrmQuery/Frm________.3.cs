@@ -45,6 +45,13 @@ namespace ZenriRix.FrmQuery {
         /// <summary>
         /// Closing through the Form base still raises FormClosing and FormClosed as usual.
         /// </summary>
+        /// <summary>Each patient's ledger total against the sum of the fee lines; 不符: those that differ.</summary>
+        private void LoadData() {
+            this._bindingSource.DataSource = ZenriRix.Cls.ZyQuery.Query(_strTable, "rq", this.dateRange.RunQzrq, "");
+            this._bindingSource.Filter = this.rbOption2.Checked ? "zzje<>mxje" : "";
+            this.grid.DataSource = this._bindingSource;
+        }
+
         private void btnClose_Click(object sender, EventArgs e) {
             base.Close();
         }

@@ -59,6 +59,28 @@ namespace ZenriRix.FrmQuery {
         /// <summary>
         /// Closing through the Form base still raises FormClosing and FormClosed as usual.
         /// </summary>
+        /// <summary>Fees of the range summed per patient, per item and per department.</summary>
+        private void btnQuery_Click(object sender, EventArgs e) {
+            DataTable dt = ZyQuery.Query("zy_fymx", "rq", ZyQuery.Qzrq(this.dateRange.dateTimePicker1, this.dateRange.dateTimePicker2), "");
+            if (this.cboDepartment.Text.Length > 0) dt = new DataView(dt, "ks='" + this.cboDepartment.Text.Replace("'", "''") + "'", "", DataViewRowState.CurrentRows).ToTable();
+            this.dgvList1.DataSource = Sum(dt, "zyh", "xm");
+            this.dgvList2.DataSource = Sum(dt, "xmmc", "dw");
+            this.dgvList3.DataSource = Sum(dt, "ks");
+        }
+
+        private static DataTable Sum(DataTable dt, params string[] cols) {
+            string strKey = cols[0];
+            DataTable r = dt.DefaultView.ToTable(true, cols);
+            r.Columns.Add("sl", typeof(decimal));
+            r.Columns.Add("je", typeof(decimal));
+            foreach (DataRow dr in r.Rows) {
+                string f = strKey + "='" + dr[strKey].ToString().Replace("'", "''") + "'";
+                dr["sl"] = dt.Compute("sum(sl)", f);
+                dr["je"] = dt.Compute("sum(je)", f);
+            }
+            return r;
+        }
+
         private void btnClose_Click(object sender, EventArgs e) {
             base.Close();
         }

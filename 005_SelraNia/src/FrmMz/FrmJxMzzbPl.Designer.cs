@@ -27,7 +27,7 @@ namespace SelraNia.FrmMz
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmJxMzzb));
-            this.panelEx1 = new BraraRen.MyContral.MyPanel();
+            this.panelEx1 = new TorbeTro.MyControl.MyPanel();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.T姓名 = new TorbeTro.MyControl.MyTextBox();
             this.T年龄 = new TorbeTro.MyControl.MyTextBox();
@@ -52,8 +52,8 @@ namespace SelraNia.FrmMz
             this.T就诊时间 = new TorbeTro.MyControl.MyTextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.myButtonPelmenia6 = new valvalio.MyContral.MyButtonPelmenia();
-            this.myButtonPelmenia4 = new valvalio.MyContral.MyButtonPelmenia();
+            this.myButtonPelmenia6 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.myButtonPelmenia4 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.T来院状态 = new TorbeTro.MyControl.MyComboBox();
             this.label33 = new System.Windows.Forms.Label();
             this.T诊断信息 = new System.Windows.Forms.Label();
@@ -988,7 +988,7 @@ namespace SelraNia.FrmMz
         }
 
         #endregion
-        private BraraRen.MyContral.MyPanel panelEx1;
+        private TorbeTro.MyControl.MyPanel panelEx1;
         private System.Windows.Forms.Label label1;
         private TorbeTro.MyControl.MyComboBox T来院状态;
         private TorbeTro.MyControl.MyTextBox T就诊时间;
@@ -999,8 +999,8 @@ namespace SelraNia.FrmMz
         private System.Windows.Forms.Label lable111;
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.Label label6;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia4;
-        private valvalio.MyContral.MyButtonPelmenia myButtonPelmenia6;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
+        private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia6;
         private System.Windows.Forms.TextBox T医疗证号;
         private System.Windows.Forms.GroupBox groupBox3;
         private TorbeTro.MyControl.MyTextBox T疾病代码;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using TorbeTro.MyControl;
 using TorbeTro.MyDataConnection;
-using TorbeTro.MyPublicClass;
 using TorbeTro.SelteVia;
 using SelraNia.FrmMz;
 using WeifenLuo.WinFormsUI.Docking;

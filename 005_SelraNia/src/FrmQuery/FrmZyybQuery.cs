@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using TorbeTro.SelteVia;
 using valvalio.MyContral;
+using TorbeTro.MyControl;
 using valvalio.MyClass;
 using TorbeTro;
 using SelraNia.FpIjx;
@@ -26,11 +27,11 @@ namespace SelraNia.FrmQuery {
         private string _strPrt;
         private string[] _strSum;
 
-        private BraraRen.MyContral.MyPanel panelEx1;
-        private BraraRen.MyContral.MyPanel panelEx3;
+        private TorbeTro.MyControl.MyPanel panelEx1;
+        private TorbeTro.MyControl.MyPanel panelEx3;
         private Label label1;
         private BraraRen.MyContral.TTextBoxEx TxtQuery;
-        private BraraRen.MyContral.MyPanel panelEx2;
+        private TorbeTro.MyControl.MyPanel panelEx2;
         private MyButtonPelmenia ButExit;
         private MyButtonPelmenia ButPrint;
         private MyButtonPelmenia ButShowAll;
@@ -99,7 +100,7 @@ namespace SelraNia.FrmQuery {
             string strSjly = _strTable + ".JSRQ";
             string strWhere = ZnGeneral.GetQzrq(myDateTime191, strSjly, true);
             if (_strLx == "门诊") {
-                _dtQueryBlfzxxZyFzxx = MyDataConnection.MySql.GetDataTable("*", _strTable,
+                _dtQueryBlfzxxZyFzxx = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTable,
                     strWhere + " AND MZBM IS NOT NULL AND MZBM<>''");
                 // The total columns are set before the grid is bound, because binding raises
                 // AfterDataRefresh, which reads them to build the totals row.
@@ -212,10 +213,10 @@ namespace SelraNia.FrmQuery {
 
         private void InitializeComponent() {
             var resources = new ComponentResourceManager(typeof(FrmZyybQuery));
-            panelEx1 = new BraraRen.MyContral.MyPanel();
-            panelEx3 = new BraraRen.MyContral.MyPanel();
+            panelEx1 = new TorbeTro.MyControl.MyPanel();
+            panelEx3 = new TorbeTro.MyControl.MyPanel();
             myC1FlexGrid1 = new TorbeTro.MyControl.MyC1FlexGrid();
-            panelEx2 = new BraraRen.MyContral.MyPanel();
+            panelEx2 = new TorbeTro.MyControl.MyPanel();
             B打印发票 = new MyButtonPelmenia();
             B打印结算单 = new MyButtonPelmenia();
             label3 = new Label();

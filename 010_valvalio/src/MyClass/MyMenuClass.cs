@@ -62,7 +62,18 @@ public partial class MyMenuClass
             ZnGeneral.JbMess("没有找到模块：" + ocxho);
             return;
         }
-        Form frm = (Form)Activator.CreateInstance(type, args == null ? new object[0] : (object[])args);
+        // The string arguments are taken as the constructor's parameter types (e.g. "false" for a bool).
+        object[] values = args == null ? new object[0] : (object[])args;
+        foreach (var ctor in type.GetConstructors())
+        {
+            var ps = ctor.GetParameters();
+            if (ps.Length == values.Length)
+            {
+                values = Array.ConvertAll(ps, p => Convert.ChangeType(args[p.Position], p.ParameterType));
+                break;
+            }
+        }
+        Form frm = (Form)Activator.CreateInstance(type, values);
         frm.Tag = strCzm;
         if (frm is DockContent dc)
         {

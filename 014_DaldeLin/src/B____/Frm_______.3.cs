@@ -117,6 +117,17 @@ namespace DaldeLin.B护理记录
             tiWenDan1.Print2File();
         }
 
+        /// <summary>The temperature-chart headers (HL_TWD1) and readings (HL_TWD2) into the two grids.</summary>
+        private void RefreshData()
+        {
+            _dt1 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTable1 + " order by zyh");
+            _dt2 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTable2 + " order by zyh,rq,sj");
+            _bs1.DataSource = _dt1;
+            _bs2.DataSource = _dt2;
+            myC1FlexGrid1.DataSource = _bs1;
+            myC1FlexGrid2.DataSource = _bs2;
+        }
+
         private void btnHelp_Click(object sender, EventArgs e)
         {
             // The help topic is named by a fixed key string. The key must match an entry the help

@@ -12,7 +12,6 @@ using TorbeTro;
 using C1.Win.C1FlexGrid.Util;
 using System.Drawing.Drawing2D;
 using valvalio.MyClass;
-using valvalio.MyWords;
 using C1.Framework;
 using WeifenLuo.WinFormsUI.Docking;
 

@@ -7,7 +7,6 @@ using BraraRen.MyContral;
 using System.Data.SqlClient;
 using TorbeTro.MyControl;
 using valvalio.MyClass;
-using valvalio.MyWords;
 using TorbeTro.SelteVia;
 using C1.Framework;
 using C1.Win.C1FlexGrid;

@@ -79,6 +79,14 @@ namespace DaldeLin.FrmBl
             LoadTree();
         }
 
+        /// <summary>The template categories into the category grid.</summary>
+        private void LoadTree()
+        {
+            _dataTable1 = MyBlClass.GetKbType();
+            _bindingSource1.DataSource = _dataTable1;
+            myC1FlexGrid1.DataSource = _bindingSource1;
+        }
+
         private void FrmBlMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The word editor is disposed when the form closes, so it must not be used after

@@ -77,6 +77,12 @@ namespace DaldeLin.FrmBl
             this.LoadTree();
         }
 
+        private void LoadTree()
+        {
+            _dt = MyBlClass.GetKbType();
+            MyBlClass.FillTree(this.treeView1, _dt);
+        }
+
         private void FrmMbMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The embedded Word control is disposed when this window closes so it does not stay

@@ -51,7 +51,7 @@ namespace demo.Frm
             this.B表列 = new System.Windows.Forms.ToolStripButton();
             this.B返回系统 = new System.Windows.Forms.ToolStripButton();
             this.myDateTime191 = new TorbeTro.MyControl.MyDateTime19();
-            this.myPanel1 = new BraraRen.MyContral.MyPanel();
+            this.myPanel1 = new TorbeTro.MyControl.MyPanel();
             this.label1 = new System.Windows.Forms.Label();
             this.comboBox1 = new TorbeTro.MyControl.MyComboBox();
             this.label2 = new System.Windows.Forms.Label();

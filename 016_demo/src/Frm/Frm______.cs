@@ -12,13 +12,7 @@ using C1.Win.C1FlexGrid;
 using BraraRen.MyContral;
 using TorbeTro.MyControl;
 using valvalio.MyClass;
-using TorbeTro.ZnAccess;
-using TorbeTro.ZenriRix;
-using TorbeTro.IxleRen;
-using TorbeTro.ZnCfgl;
-using TorbeTro.IxleRen.Case;
 using TorbeTro;
-using TorbeTro.SelteVia.Case;
 
 namespace demo.Frm
 {

@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using TorbeTro.SelteVia;
-using ZnCfgl.Cls;
+using Configuration.Models;
 using IxleRen.YkClass;
 using demo.Class;
 using ZenriRix.Cls;

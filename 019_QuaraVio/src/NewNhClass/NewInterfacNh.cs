@@ -120,7 +120,7 @@ public class NewInterfacNh
         if (_webMethodInfo == null)
         {
             ZnybInterface.MainClass.WebService.MyLoadWebService.GetWebServiceDll(TorbeTro.SelteVia.ZnReadWriteIniFile.IniRead("ObleNor.ini", "WebService", ""), _strDllName);
-            _webObject = ZnybInterface.MainClass.WebService.MyLoadWebService.GetWebServiceObject(_strDllName, "NApiPipeService", "nh_pipe", ref _webMethodInfo);
+            _webObject = ZnybInterface.MainClass.WebService.MyLoadWebService.GetWebServiceObject(_strDllName, "NApiPipeService", "nh_pipe", out _webMethodInfo);
         }
         if (_webMethodInfo != null)
         {
@@ -191,12 +191,12 @@ public class NewInterfacNh
         if (myDict["stateCode"] == "0000000")
         {
             string strMess = string.Format("社保信息：\r\n\r\n{0}", myDict["describe"]);
-            TorbeTro.SelteVia.ZnGeneral.JbMess(strMess, msgIcon: 1);
+            TorbeTro.SelteVia.ZnGeneral.JbMess(strMess, 1);
         }
         else if (myDict["stateCode"] == "E151003" || myDict["stateCode"] == "E051003" || myDict["stateCode"] == "E041005")
         {//接口运行成功并有反馈！
             string strMess = string.Format("社保信息：\r\n\r\n{0}", myDict["describe"]);
-            TorbeTro.SelteVia.ZnGeneral.JbMess(strMess, msgIcon: 2);
+            TorbeTro.SelteVia.ZnGeneral.JbMess(strMess, 2);
         }
         else
         {

@@ -576,7 +576,8 @@ namespace QuaraVio.NhClass
                 // by the insert is kept in ID.
                 if (dtT_CON1.Rows.Count == 0)
                 {
-                    drT_CON1["ID"] = RunSqlCommon.RunDataAdd(drT_CON1);
+                    // RunDataAdd sets the new key into ID itself.
+                    RunSqlCommon.RunDataAdd(drT_CON1);
                 }
                 else
                 {

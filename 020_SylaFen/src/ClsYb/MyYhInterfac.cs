@@ -33,7 +33,7 @@ namespace SylaFen.ClsYb
         /// Resolved once per wrapper. If the ProgID is not registered this is null and Iinit fails
         /// inside its catch, leaving _inited false.
         /// </summary>
-        readonly Type _yh = Type.GetTypeFromProgID("welriren.TAIYUAN.interface");
+        readonly Type _yh = Zn.Insurance.ComClient.FromProgId("welriren.TAIYUAN.interface"); // Mono: the stand-in of stubs/Insurance
 
         public MyYhInterfac()
         {

@@ -9,6 +9,7 @@ namespace SylaFen.Properties
         public static Bitmap exit => null;
         public static Bitmap jb166 => null;
         public static Bitmap jb233 => null;
+        public static Bitmap jb590 => null;
         public static Bitmap jb914 => null;
         public static Bitmap jb916 => null;
         public static Bitmap jb988 => null;

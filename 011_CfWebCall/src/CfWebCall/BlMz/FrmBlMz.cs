@@ -84,6 +84,16 @@ namespace CfWebCall.BlMz
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
+        /// <summary>The templates kept here (QUERY_CFBLMB): in the grid and as tree nodes (key: ID).</summary>
+        private void LoadData()
+        {
+            _dtT1 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + StrTableName);
+            _bindingSource.DataSource = _dtT1;
+            flexGridComXmmc.DataSource = _bindingSource;
+            treeView1.Nodes.Clear();
+            foreach (DataRow dr in _dtT1.Rows) treeView1.Nodes.Add(new TreeNode(dr["MBMC"].ToString()) { Tag = dr["ID"].ToString() });
+        }
+
         private void BClose_Click(object sender, EventArgs e)
         {
             Close();

@@ -192,6 +192,7 @@ namespace CfWebCall.BlMz
             {
                 _CComm.FunFormValueclear(toolStripButton1);
                 DataRow drTemp = dtTemp.Rows[0];//获取当前记录
+                _dtBgColor = dtTemp;
                 _CComm.FunDataRowToControl(tableLayoutPanel1, drTemp);
             }
 

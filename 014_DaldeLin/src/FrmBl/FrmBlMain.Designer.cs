@@ -1,0 +1,89 @@
+namespace DaldeLin.FrmBl
+{
+    partial class FrmBlMain
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
+            this.splitContainer2 = new System.Windows.Forms.SplitContainer();
+            this.myPanel1 = new TorbeTro.MyControl.MyPanel();
+            this.myPanel2 = new TorbeTro.MyControl.MyPanel();
+            this.imageList1 = new System.Windows.Forms.ImageList(this.components);
+            this.label1 = new System.Windows.Forms.Label();
+            this.myComboBox1 = new TorbeTro.MyControl.MyComboBox();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
+            this.myWord1 = new valvalio.MyWords.MyWord();
+            this.toolStripButton3 = new System.Windows.Forms.ToolStripButton();
+            this.myPanel3 = new TorbeTro.MyControl.MyPanel();
+            this.label2 = new System.Windows.Forms.Label();
+            this.toolStripButton4 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton5 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton6 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton7 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripButton8 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripButton9 = new System.Windows.Forms.ToolStripButton();
+            this.label3 = new System.Windows.Forms.Label();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.myPanel4 = new TorbeTro.MyControl.MyPanel();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.myC1FlexGrid1 = new TorbeTro.MyControl.MyC1FlexGrid();
+            this.myButtonPelmenia1 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.myC1FlexGrid2 = new TorbeTro.MyControl.MyC1FlexGrid();
+            this.toolStripButton10 = new System.Windows.Forms.ToolStripButton();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.myButtonPelmenia2 = new TorbeTro.MyControl.MyButtonPelmenia();
+            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.myComboBox2 = new TorbeTro.MyControl.MyComboBox();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer2)).BeginInit();
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4, this.toolStripButton5, this.toolStripButton6, this.toolStripButton7, this.toolStripSeparator1, this.toolStripSeparator2, this.toolStripButton8, this.toolStripSeparator3, this.toolStripButton9, this.toolStripButton10 });
+            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer2.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.splitContainer2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.myPanel1.Height = 36;
+            this.label1.AutoSize = true;
+            this.label1.SetBounds(8, 8, 70, 21);
+            this.myComboBox1.SetBounds(84, 8, 120, 21);
+            this.toolStrip1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.myWord1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.label2.AutoSize = true;
+            this.label3.AutoSize = true;
+            this.label4.AutoSize = true;
+            this.myC1FlexGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.myC1FlexGrid2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.toolStripButton1.Text = "刷新";
+            this.toolStripButton2.Text = "新建";
+            this.toolStripButton3.Text = "保存";
+            this.toolStripButton4.Text = "删除";
+            this.toolStripButton5.Text = "打印";
+            this.toolStripButton6.Text = "预览";
+            this.toolStripButton7.Text = "插入";
+            this.toolStripButton8.Text = "模板";
+            this.toolStripButton9.Text = "帮助";
+            this.toolStripButton10.Text = "关闭";
+            this.label1.Text = "类别";
+            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.splitContainer1, this.toolStrip1 });
+            this.splitContainer1.Panel2.Controls.AddRange(new System.Windows.Forms.Control[] { this.splitContainer2 });
+            this.splitContainer1.Panel1.Controls.AddRange(new System.Windows.Forms.Control[] { this.myC1FlexGrid1, this.myPanel1 });
+            this.myPanel1.Controls.AddRange(new System.Windows.Forms.Control[] { this.label1, this.myComboBox1 });
+            this.splitContainer2.Panel1.Controls.AddRange(new System.Windows.Forms.Control[] { this.myWord1 });
+            this.splitContainer2.Panel2.Controls.AddRange(new System.Windows.Forms.Control[] { this.myC1FlexGrid2 });
+            this.toolStripButton10.Click += this.ToolStripButtonClose_Click;
+            this.toolStripButton1.Click += this.ToolStripButtonRefresh_Click;
+            this.FormClosing += this.FrmBlMain_FormClosing;
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer2)).EndInit();
+            this.ClientSize = new System.Drawing.Size(1000, 640);
+            this.Text = "病历书写";
+        }
+    }
+}

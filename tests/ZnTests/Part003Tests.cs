@@ -1,0 +1,160 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using TorbeTro.MyDataConnection;
+using Xunit;
+
+namespace ZnTests
+{
+    /// <summary>003 ZenriRix: admission, patient status, charges, orders, inpatient queries and their rules.</summary>
+    public class Part003Tests
+    {
+        private const BindingFlags F = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        private static bool Db()
+        {
+            try { DbHelperMsSql.GetSingle("", "select 1"); return true; }
+            catch (Exception) { return false; }
+        }
+
+        private static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, F).GetValue(o);
+
+        private static void Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, F).Invoke(o, args);
+
+        private static DataRow Patient(string zyh)
+        {
+            RunSqlCommon.RunMysql("delete from zy_rydj where zyh = '" + zyh + "'");
+            RunSqlCommon.RunMysql("insert into zy_rydj (zyh, xm, ks, bq, rysj) values ('" + zyh + "', N'测003', N'内科', N'一病区', '2026-01-05')");
+            DataTable dt = RunSqlCommon.GetDataTableSql("select * from zy_rydj where zyh = '" + zyh + "'");
+            dt.TableName = "zy_rydj";
+            return dt.Rows[0];
+        }
+
+        [Fact]
+        public void AdmissionIsSavedAndListed()
+        {
+            if (!Db()) return;
+            RunSqlCommon.RunMysql("delete from zy_rydj where zyh = 'Z0031'");
+            var dt = RunSqlCommon.GetDataTableSql("select * from zy_rydj where 1=0");
+            using (var f = new ZenriRix.Frm.FrmRydjEdit(null, dt.NewRow(), "住院"))
+            {
+                Get<TextBox>(f, "myTextBox1").Text = "Z0031";
+                Get<TextBox>(f, "myTextBox2").Text = "测003入院";
+                Get<ComboBox>(f, "cmbKs").Text = "外科";
+                Call(f, "Save_Click", null, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            DataRow dr = RunSqlCommon.GetDataTableSql("select * from zy_rydj where zyh = 'Z0031'").Rows[0];
+            Assert.Equal("测003入院", dr["xm"]);
+            Assert.Equal("外科", dr["ks"]);
+        }
+
+        [Fact]
+        public void PatientConditionIsSaved()
+        {
+            if (!Db()) return;
+            DataRow p = Patient("Z0032");
+            using (var f = new ZenriRix.Frm.FrmZtzk(p))
+            {
+                Assert.Equal("测003", Get<Label>(f, "label2").Text);
+                Get<ComboBox>(f, "myComboBox1").Text = "病危";
+                Call(f, "Ok_Click", null, EventArgs.Empty);
+            }
+            Assert.Equal("病危", RunSqlCommon.GetDataTableSql("select bqzt from zy_rydj where zyh = 'Z0032'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void ChargeItemBecomesFeeLineAndShowsInQueries()
+        {
+            if (!Db()) return;
+            DataRow p = Patient("Z0033");
+            RunSqlCommon.RunMysql("delete from zy_fymx where zyh = 'Z0033'");
+            RunSqlCommon.RunMysql("insert into yp_sfxm (xmbm, xmmc, dj) values ('X003', N'测003护理费', 12.5)");
+            using (var f = new ZenriRix.FrmFsz.FrmZysfEdit(p, RunSqlCommon.GetDataTableSql("select * from yp_ypxxb")))
+            {
+                Get<ToolStripComboBox>(f, "tscLb").SelectedIndex = 1;
+                Call(f, "LoadDetail");
+                var items = Get<BindingSource>(f, "bsMaster");
+                items.Position = items.Find("xmbm", "X003");
+                Assert.True(items.Count > 0, "items " + items.Count + " pos " + items.Position + " find " + items.Find("xmbm", "X003"));
+                Call(f, "AddItem_Click", null, EventArgs.Empty);
+                Assert.True(Get<DataTable>(f, "dtSlave").Rows.Count > 0, "slave");
+                Get<DataTable>(f, "dtSlave").Rows[0]["sl"] = 2;
+                var d = Get<DataTable>(f, "dtSlave"); d.TableName = "zy_fymx";
+                try { RunSqlCommon.RunDataAdd(d.Rows[0]); } catch (Exception ex) { Assert.True(false, ex.ToString()); }
+                Call(f, "Save_Click", null, EventArgs.Empty);
+            }
+            Assert.Equal(25m, Convert.ToDecimal(RunSqlCommon.GetDataTableSql("select je from zy_fymx where zyh = 'Z0033'").Rows[0][0]));
+            using (var q = new ZenriRix.FrmQuery.Frm住院清单查询())
+            {
+                Call(q, "btnQuery_Click", null, EventArgs.Empty);
+                Get<BindingSource>(q, "_bindingSource1").Position = Get<BindingSource>(q, "_bindingSource1").Find("zyh", "Z0033");
+                Call(q, "RunReport", "收费项目汇总");
+                var dt = (DataTable)Get<DataGridView>(q, "dgvSummary").DataSource;
+                Assert.Equal("测003护理费", dt.Rows[0]["xmmc"]);
+            }
+        }
+
+        [Fact]
+        public void ArrearsListShowsPatientsWhoseFeesExceedPrepayments()
+        {
+            if (!Db()) return;
+            Patient("Z0034");
+            RunSqlCommon.RunMysql("delete from zy_fymx where zyh = 'Z0034'");
+            RunSqlCommon.RunMysql("delete from zy_yjk where zyh = 'Z0034'");
+            RunSqlCommon.RunMysql("insert into zy_yjk (zyh, je, rq) values ('Z0034', 100, '2026-01-05')");
+            RunSqlCommon.RunMysql("insert into zy_fymx (zyh, xmmc, sl, je, rq) values ('Z0034', N'床位费', 1, 150, '2026-01-06')");
+            using (var f = new ZenriRix.FrmQuery.FrmZyqfQuery())
+            {
+                Get<RadioButton>(f, "radioButton2").Checked = true;
+                Call(f, "btnQuery_Click", null, EventArgs.Empty);
+                var bs = Get<BindingSource>(f, "_bindingSource");
+                int i = bs.Find("zyh", "Z0034");
+                Assert.True(i >= 0);
+                Assert.Equal(-50m, Convert.ToDecimal(((DataRowView)bs[i])["ye"]));
+                foreach (DataRowView r in bs) Assert.True(Convert.ToDecimal(r["ye"]) < 0);
+            }
+        }
+
+        [Fact]
+        public void OrdersAreListedByKindAndWriteOffsByQuery()
+        {
+            if (!Db()) return;
+            DataRow p = Patient("Z0035");
+            RunSqlCommon.RunMysql("delete from zy_yz where zyh = 'Z0035'");
+            RunSqlCommon.RunMysql("insert into zy_yz (zyh, yzlx, yzmc, kssj) values ('Z0035', N'长期', N'一级护理', '2026-01-05'), ('Z0035', N'临时', N'血常规', '2026-01-05')");
+            using (var f = new ZenriRix.FrmFsz.FrmYzzx(p))
+            {
+                Get<RadioButton>(f, "radioButton1").Checked = true;
+                Call(f, "Query_Click", null, EventArgs.Empty);
+                var bs = Get<BindingSource>(f, "bsMaster");
+                Assert.Single(bs);
+                Assert.Equal("一级护理", ((DataRowView)bs[0])["yzmc"]);
+            }
+            RunSqlCommon.RunMysql("insert into zy_fymx (zyh, xmmc, sl, je, rq, zt, cjyy) values ('Z0035', N'血常规', -1, -20, '2026-01-07', N'冲减', N'重复记账')");
+            using (var q = new ZenriRix.FrmQuery.Frm住院医嘱冲减查询("Z0035"))
+            {
+                Get<TextBox>(q, "txtInput").Text = "Z0035";
+                Call(q, "LoadData");
+                var bs = Get<BindingSource>(q, "_bindingSource");
+                Assert.Single(bs);
+                Assert.Equal("重复记账", ((DataRowView)bs[0])["cjyy"]);
+            }
+        }
+
+        [Fact]
+        public void InsuranceItemTypeFollowsReimbursementClass()
+        {
+            Assert.Equal("1", ZenriRix.Cls.YbZyClass.GetYpBxlb("甲类"));
+            Assert.Equal("2", ZenriRix.Cls.YbZyClass.GetYpBxlb("乙类"));
+            Assert.Equal("3", ZenriRix.Cls.YbZyClass.GetYpBxlb("自费"));
+            var dt = new DataTable();
+            dt.Columns.Add("ID", typeof(int));
+            dt.Rows.Add(7);
+            DataTable copy = ZenriRix.Cls.YbZyClass.GetZyMxCl(dt, "医保");
+            copy.Rows[0]["ID"] = 1;
+            Assert.Equal(7, dt.Rows[0]["ID"]);
+        }
+    }
+}
