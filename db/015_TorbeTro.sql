@@ -78,3 +78,12 @@ CREATE TABLE SY_SYSHELP (
   MC nvarchar(100) NULL,
   NR ntext NULL
 );
+
+-- report settings (FrmPrtSet/FrmPrtEdit; FrmTool1 reads PrtName/TableName/TU)
+CREATE TABLE SY_PRTZB (
+  id int IDENTITY(1,1) PRIMARY KEY,
+  PrtName nvarchar(50) NULL,
+  TableName nvarchar(50) NULL,
+  PrtMc nvarchar(100) NULL,
+  TU nvarchar(10) NULL
+);

@@ -5,6 +5,7 @@ using System.Collections;
 using TorbeTro.SelteVia;
 using System.Data;
 using ZnybInterface.MainClass;
+using demo.YsService;
 
 namespace TeltaVo.MyClass
 {
@@ -753,7 +754,8 @@ namespace TeltaVo.MyClass
                 // The filter value comes from the column with an empty name in drGrid; rows whose
                 // personal code differs are removed, and the outer query is built from this array,
                 // so the table can be changed while looping.
-                DataRow[] dr = dt.Select(string.Format("农合个人编码<>'{0}'", drGrid[""]));
+                // 个人编码 is the row's xx_ylzh (as in UpRybl/MyWriteQD1); the empty column name was a slip.
+                DataRow[] dr = dt.Select(string.Format("农合个人编码<>'{0}'", drGrid["xx_ylzh"]));
 
                 foreach (DataRow drO in dr)
                 {

@@ -77,17 +77,14 @@ namespace ZnTests
                 Call(f, "LoadDetail");
                 var items = Get<BindingSource>(f, "bsMaster");
                 items.Position = items.Find("xmbm", "X003");
-                Assert.True(items.Count > 0, "items " + items.Count + " pos " + items.Position + " find " + items.Find("xmbm", "X003"));
                 Call(f, "AddItem_Click", null, EventArgs.Empty);
-                Assert.True(Get<DataTable>(f, "dtSlave").Rows.Count > 0, "slave");
                 Get<DataTable>(f, "dtSlave").Rows[0]["sl"] = 2;
-                var d = Get<DataTable>(f, "dtSlave"); d.TableName = "zy_fymx";
-                try { RunSqlCommon.RunDataAdd(d.Rows[0]); } catch (Exception ex) { Assert.True(false, ex.ToString()); }
                 Call(f, "Save_Click", null, EventArgs.Empty);
             }
             Assert.Equal(25m, Convert.ToDecimal(RunSqlCommon.GetDataTableSql("select je from zy_fymx where zyh = 'Z0033'").Rows[0][0]));
             using (var q = new ZenriRix.FrmQuery.Frm住院清单查询())
             {
+                Get<valvalio.MyContral.Mydatetime01>(q, "dateRange").dateTimePicker1.Value = new DateTime(2026, 1, 1);
                 Call(q, "btnQuery_Click", null, EventArgs.Empty);
                 Get<BindingSource>(q, "_bindingSource1").Position = Get<BindingSource>(q, "_bindingSource1").Find("zyh", "Z0033");
                 Call(q, "RunReport", "收费项目汇总");

@@ -327,5 +327,85 @@ namespace ZnTests
                 Assert.Equal("B02", f._drRun["BM"]);
             }
         }
+
+        [Fact]
+        public void SelectionDialogsWriteBackTheChoice()
+        {
+            var target = new TextBox { Text = "乙" };
+            using (var f = new FrmCheckSelect("甲,乙,丙", "MC", target))
+            {
+                f.Show();
+                Get<MyButtonPelmenia>(f, "button4").PerformClick();
+                Get<MyButtonPelmenia>(f, "button1").PerformClick();
+                Assert.Equal("甲,丙", target.Text);
+            }
+            using (var f = new FrmZnValue1("数量", "3"))
+            {
+                f.Show();
+                Get<MyTextBox>(f, "my_Txt").Text = "5";
+                Get<Button>(f, "btnOK").PerformClick();
+                Assert.Equal("5", f.RunStr);
+            }
+            var dt = new DataTable("t"); dt.Columns.Add("BM"); dt.Columns.Add("MC");
+            dt.Rows.Add("01", "甲"); dt.Rows.Add("02", "乙");
+            using (var f = new FrmGridSel(0, 0, "选择", "BM,MC", dt))
+            {
+                f.Show();
+                Get<TextBox>(f, "txtCodeName").Text = "02";
+                Get<ButtonFrame>(f, "btnOk").PerformClick();
+                Assert.Equal("乙", f.RunDr["MC"]);
+            }
+        }
+
+        [Fact]
+        public void RegistrationNeverTakesACodeAndActivationShowsTheMachineCode()
+        {
+            using (var f = new FrmZc("AB_12"))
+            {
+                f.Show();
+                Get<TextBox>(f, "textBox1").Text = "123456";
+                Get<Button>(f, "button1").PerformClick();
+                Assert.Equal("注册码无效", Get<string>(f, "resultText"));
+            }
+            using (var f = new FrmJhts("AB_12_CD"))
+                Assert.Equal("AB12CD", Get<TextBox>(f, "textBoxCode").Text);
+        }
+
+        [Fact]
+        public void TemperatureChartAndShadowTextDraw()
+        {
+            var t = new TorbeTro.TiWenDan.TiWenDan { StrYeMeiCanshu = new[] { "张三", "内科" }, IntKssj = 0 };
+            Assert.Equal(new[] { "张三", "内科", "", "", "", "", "", "" }, Get<string[]>(t, "hereYeMeiCanshu"));
+            var d = new DataTable(); d.Columns.Add("rq", typeof(DateTime)); d.Columns.Add("sj", typeof(int)); d.Columns.Add("腋表", typeof(decimal));
+            d.Rows.Add(DateTime.Today, 8, 38.5m);
+            t.DtTwd = new[] { d };
+            using (var bmp = new System.Drawing.Bitmap(700, 900))
+            using (var g = System.Drawing.Graphics.FromImage(bmp))
+            {
+                g.Clear(System.Drawing.Color.White);
+                t.GetType().GetMethod("DrawTwd", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(t, new object[] { g, new System.Drawing.Rectangle(0, 0, 700, 900) });
+                var ts = new TextShadow();
+                ts.Draw(g, "医院", new System.Drawing.Font("宋体", 20f), new System.Drawing.RectangleF(300, 800, 200, 60), null);
+                bool dark = false;
+                for (int x = 300; x < 500 && !dark; x++) for (int y = 800; y < 860 && !dark; y++) dark = bmp.GetPixel(x, y).R < 200;
+                Assert.True(dark);
+            }
+        }
+
+        [Fact]
+        public void DictionaryBrowserListsTheTypesEntries()
+        {
+            if (!Db()) return;
+            RunSqlCommon.RunMysql("delete from JC_DICT where JC_DICTYY=916");
+            RunSqlCommon.RunMysql("insert into JC_DICT (JC_DICTYY,JC_DICTBM,JC_DICTMC,VC_XSDM) values (916,'01',N'甲','SHOW')");
+            using (var f = new FrmDictBrow())
+            {
+                var d0 = f.GetType().GetMethod("D0", BindingFlags.Instance | BindingFlags.NonPublic);
+                d0.Invoke(f, new object[] { null });
+                TreeNode n = Get<TreeView>(f, "treeView1").Nodes.Cast<TreeNode>().First(x => x.Text == "916");
+                d0.Invoke(f, new object[] { n });
+                Assert.Equal("编码：01  名称：甲", Get<Label>(f, "label1").Text);
+            }
+        }
     }
 }

@@ -6,8 +6,6 @@ using TorbeTro.MyControl;
 using TorbeTro.MyDataConnection;
 using TorbeTro.SelteVia;
 using ZenriRix.Frm;
-using ZnybInterface.MyClass;
-using ZnybInterface.MyInterface;
 namespace ZnybInterface.MainClass
 {
     /// <summary>
@@ -59,7 +57,7 @@ namespace ZnybInterface.MainClass
                     // including empty, falls through to the ObleNor settlement in the last else.
                     if (strZnYb == "GZ")    //判断是否走贵州统一
                     {
-                        SylaFen.Frm.FrmGzSel frmGzSel = new SylaFen.Frm.FrmGzSel();
+                        IxleRen.FrmXs.FrmGzSel frmGzSel = new IxleRen.FrmXs.FrmGzSel();
                         // Nothing is settled unless the selection dialog returns OK; on cancel
                         // dYbjsje keeps its incoming value.
                         if (frmGzSel.ShowDialog() == DialogResult.OK)

@@ -57,6 +57,7 @@ namespace ZenriRix.FrmFsz
             this.Controls.Add(this.toolStrip1);
             this.tscLb.SelectedIndexChanged += this.ReloadData;
             this.gridMaster.CellDoubleClick += (s, e) => this.AddItem_Click(s, e);
+            this.gridSlave.AllowUserToAddRows = false;
             this.Load += this.ReloadData;
             this.gridSlave.CellValueChanged += this.gridSlave_CellChanged;
             this.Resize += this.RefreshPanel;

@@ -26,6 +26,25 @@ namespace TorbeTro.FrmSys
         #endregion
 
         #region  ==方法==      
+        /// <summary>Shows the current row (code, name) under the grid.</summary>
+        private void H11()
+        {
+            if (bs.Current is DataRowView v) label1.Text = "编码：" + v["JC_DICTBM"] + "  名称：" + v["JC_DICTMC"];
+        }
+
+        /// <summary>null: fills the tree with the dictionary types; a node: lists that type's entries.</summary>
+        private void D0(TreeNode node)
+        {
+            if (node == null)
+            {
+                foreach (DataRow dr in MyDataConnection.RunSqlCommon.GetDataTableSql("select distinct JC_DICTYY from JC_DICT order by JC_DICTYY").Rows)
+                    treeView1.Nodes.Add(dr[0].ToString()).Tag = dr[0];
+                return;
+            }
+            menuTable = SelteVia.ZnGeneral.GetDictDt(SelteVia.ZnGeneral.GetValueInt(node.Tag));
+            bs.DataSource = menuTable;
+            H11();
+        }
         #endregion
 
         #region  ==事件==

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using TorbeTro.SelteVia;
-using TorbeTro.My.Resources;
 using TorbeTro.MyControl;
 namespace TorbeTro.FrmSys
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
-using TorbeTro.My.Resources;
 
 namespace TorbeTro.FrmSys
 {

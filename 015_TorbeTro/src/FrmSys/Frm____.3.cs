@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using TorbeTro.SelteVia;
-using TorbeTro.My.Resources;
 using TorbeTro.MyControl;
 namespace TorbeTro.FrmSys
 {

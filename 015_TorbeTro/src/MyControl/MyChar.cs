@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.ComponentModel;
+using System.Linq;
 using C1.Win.C1Chart;
 
 namespace TorbeTro.MyControl
@@ -68,6 +69,31 @@ namespace TorbeTro.MyControl
 
         private void MyChar_Load(object sender, EventArgs e)
         {
+        }
+
+        /// <summary>Draws CharData: the first column gives the X labels, every other column one series.</summary>
+        public void ShowChar()
+        {
+            _charData = CharData;
+            _charStyle = radioButton2.Checked;
+            myChart1.Header.Text = _charHeaderText = CharHeaderText;
+            myChart1.ChartArea.AxisX.Text = _charAxisXText = CharAxisXText;
+            myChart1.ChartArea.AxisY.Text = _charAxisYText = CharAxisYText;
+            myChart1.ChartGroups.Group0.ChartType = _charStyle ? Chart2DTypeEnum.XYPlot : Chart2DTypeEnum.Bar;
+            myCharDscs = myChart1.ChartGroups.Group0.ChartData.SeriesList;
+            myCharDscs.RemoveAll();
+            myChart1.ChartArea.AxisX.ValueLabels.Clear();
+            if (_charData == null) return;
+            myChart1.ChartArea.AxisX.AnnoMethod = AnnotationMethodEnum.ValueLabels;
+            var x = new double[_charData.Rows.Count];
+            for (int i = 0; i < x.Length; i++) { x[i] = i; myChart1.ChartArea.AxisX.ValueLabels.Add(i, _charData.Rows[i][0].ToString()); }
+            for (int c = 1; c < _charData.Columns.Count; c++)
+            {
+                ChartDataSeries s = myCharDscs.AddNewSeries();
+                s.Label = _charData.Columns[c].Caption;
+                s.X.CopyDataIn(x);
+                s.Y.CopyDataIn(_charData.Rows.Cast<DataRow>().Select(r => r[c]).ToArray());
+            }
         }
     }
 }

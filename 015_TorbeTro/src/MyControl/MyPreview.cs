@@ -75,6 +75,11 @@ namespace TorbeTro.MyControl
         private ToolStripButton toolStripButton5;
         private ToolStripSeparator toolStripSeparator3;
 
+        public MyPreview()
+        {
+            InitializeComponent();
+        }
+
         #region Methods
 
         /// <summary>
@@ -111,6 +116,23 @@ namespace TorbeTro.MyControl
             printViewer.ZoomIn();
         }
 
+        /// <summary>打印 prints the shown report; 缩小 zooms out.</summary>
+        private void ToolStripButton_Click(object sender, EventArgs e)
+        {
+            if (sender == toolStripButton5) printViewer.ZoomOut();
+            else printViewer.Print(true);
+        }
+
+        /// <summary>Loads the report file with the parameters and shows it (prints it at once when IsPrt).</summary>
+        private void ShowReport(string strFile)
+        {
+            if (!System.IO.File.Exists(strFile) || !_report.LoadFromFile(strFile)) return;
+            if (_hsParameter != null) foreach (DictionaryEntry de in _hsParameter)
+                if (_report.ParameterByName(de.Key.ToString()) != null) _report.ParameterByName(de.Key.ToString()).Value = de.Value;
+            printViewer.Report = _report;
+            printViewer.Start();
+            if (IsPrt) printViewer.Print(false);
+        }
         #endregion
     }
 }

@@ -113,6 +113,29 @@ namespace TorbeTro.MyControl
         #endregion
 
         #region ==方法==
+        /// <summary>Shows the picker (MyGridSel over bs) under the box, filtered by the typed text.</summary>
+        void OO()
+        {
+            if (bs.DataSource == null) return;
+            if (frm == null)
+            {
+                ctrMain = SelteVia.MyContClass.GetParentFrom(this);
+                frm = new MyGridSel(Width, 200, bs, MyGrid, myTextBox1, null);
+                ctrMain.Controls.Add(frm);
+            }
+            _mymh = myTextBox1.Text;
+            SelteVia.ZnGeneral.BsQuery(_mymh, MyQueryFiels, bs);
+            SelteVia.MyContClass.MyC1TextQueryLocationChanged(frm, this);
+            frm.Visible = true;
+            frm.BringToFront();
+        }
+
+        /// <summary>The button lists everything.</summary>
+        void OO001()
+        {
+            myTextBox1.Text = "";
+            OO();
+        }
 
         #endregion
     }

@@ -72,6 +72,17 @@ namespace TorbeTro.MyControl
             Draw(g, text, font, point, null);
         }
 
+        /// <summary>Draws the shadow through the shared valvalio TextShadow with this control's settings.</summary>
+        public void Draw(Graphics g, string text, Font font, RectangleF rect, StringFormat sf)
+        {
+            new valvalio.MyClass.TextShadow { Radius = _radius, Distance = _distance, Angle = _angle, Alpha = _alpha }.Draw(g, text, font, rect, sf);
+        }
+
+        public void Draw(Graphics g, string text, Font font, PointF point, StringFormat sf)
+        {
+            Draw(g, text, font, new RectangleF(point, g.MeasureString(text, font)), sf);
+        }
+
         private void label1_Click(object sender, EventArgs e)
         {
         }

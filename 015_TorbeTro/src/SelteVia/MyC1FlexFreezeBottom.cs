@@ -50,6 +50,49 @@ namespace TorbeTro.SelteVia
             AdjustLayout();
         }
 
+        /// <summary>The footer sits at the foot of the main grid, _rows rows high, as wide as the grid.</summary>
+        private void AdjustLayout()
+        {
+            Visible = _mainGrid.Visible;
+            int h = _rows * 20;
+            SetBounds(0, Math.Max(0, _mainGrid.ClientSize.Height - h), _mainGrid.ClientSize.Width, h);
+            _footerGrid.SetBounds(0, 0, Width, h);
+            SynchScrollPosition(false);
+        }
+
+        /// <summary>Keeps both grids at the same horizontal scroll; fromFooter: the footer leads.</summary>
+        private void SynchScrollPosition(bool fromFooter)
+        {
+            if (fromFooter) _mainGrid.ScrollPosition = new System.Drawing.Point(_footerGrid.ScrollPosition.X, _mainGrid.ScrollPosition.Y);
+            else _footerGrid.ScrollPosition = new System.Drawing.Point(_mainGrid.ScrollPosition.X, _footerGrid.ScrollPosition.Y);
+        }
+
+        /// <summary>Only the last _rows rows (the totals) are drawn in the footer.</summary>
+        private void FooterGrid_OwnerDrawCell(object sender, OwnerDrawCellEventArgs e)
+        {
+            if (e.Row >= _footerGrid.Rows.Fixed && e.Row < _footerGrid.Rows.Count - _rows) e.Handled = true;
+        }
+
+        private void FooterGrid_SetupEditor(object sender, RowColEventArgs e)
+        {
+            e.Cancel = true;
+        }
+
+        private void FooterGrid_AfterScroll(object sender, RangeEventArgs e)
+        {
+            SynchScrollPosition(true);
+        }
+
+        private void Grid_GridChanged(object sender, GridChangedEventArgs e)
+        {
+            _footerGrid.Invalidate();
+        }
+
+        private void MainGrid_SelChange(object sender, EventArgs e)
+        {
+            _footerGrid.Invalidate();
+        }
+
         private void MainGrid_AfterScroll(object sender, RangeEventArgs e)
         {
             SynchScrollPosition(false);

@@ -38,6 +38,12 @@ namespace TorbeTro.ZnForm
             this.Fun_Excel(sender, e);
         }
 
+        /// <summary>Exports the list to Excel.</summary>
+        private void Fun_Excel(object sender, EventArgs e)
+        {
+            TorbeTro.SelteVia.MyC1GridClass.C1GridToExcel(my_Grd);
+        }
+
         private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();

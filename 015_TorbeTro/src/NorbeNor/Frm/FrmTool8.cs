@@ -8,7 +8,6 @@ namespace TorbeTro.NorbeNor.Frm
     using System.Windows.Forms;
     using TorbeTro.MyControl;
     using TorbeTro.SelteVia;
-    using TorbeTro.ZnJsh.Frm;
     using TorbeTro.NorbeNor.PrtClass;
 
     public partial class FrmTool8 : Form

@@ -1,0 +1,18 @@
+-- 022 TeltaVo: Sichuan rural cooperative scheme catalogues downloaded by the plug-in (LB: 药品, 卫生材料, 诊疗项目).
+CREATE TABLE SC_NHML (
+  id int IDENTITY(1,1) PRIMARY KEY,
+  LB nvarchar(20) NULL,
+  NHID nvarchar(50) NULL,
+  COMMODITYNAME nvarchar(100) NULL,
+  USUALNAME nvarchar(100) NULL,
+  JIXING nvarchar(50) NULL,
+  GUIGE nvarchar(50) NULL,
+  DW nvarchar(20) NULL,
+  INPRICE decimal(18,4) NULL,
+  OUTPRICE decimal(18,4) NULL,
+  PRODUCER nvarchar(100) NULL,
+  BATCHNUM nvarchar(50) NULL,
+  CODES nvarchar(50) NULL,
+  SFLB nvarchar(20) NULL,
+  BL nvarchar(20) NULL
+);
