@@ -249,6 +249,7 @@ CREATE TABLE GZ_YBJSMZ (
 CREATE TABLE GZ_YBDMB (
   id int IDENTITY(1,1) PRIMARY KEY,
   aaa100 nvarchar(100) NULL,
+  aaa101 nvarchar(100) NULL,
   aaa102 nvarchar(100) NULL,
   aaa103 nvarchar(100) NULL
 );
@@ -360,4 +361,84 @@ CREATE TABLE GZ_YBYPQD (
   yka103 nvarchar(100) NULL,
   yka107 nvarchar(100) NULL,
   yka108 nvarchar(100) NULL
+);
+-- settlement queries 46 / Q23A / Q99A / Q99B (read from the output file)
+CREATE TABLE GZ_YBJSXXCX (
+  id int IDENTITY(1,1) PRIMARY KEY,
+  aac001 nvarchar(100) NULL,
+  yka065 nvarchar(100) NULL,
+  yka055 nvarchar(100) NULL,
+  yka056 nvarchar(100) NULL,
+  yka057 nvarchar(100) NULL,
+  yka111 nvarchar(100) NULL,
+  yka058 nvarchar(100) NULL,
+  yka248 nvarchar(100) NULL,
+  yka062 nvarchar(100) NULL,
+  yke030 nvarchar(100) NULL,
+  ykc177 nvarchar(100) NULL,
+  ykb037 nvarchar(100) NULL,
+  yka316 nvarchar(100) NULL,
+  yka054 nvarchar(100) NULL,
+  yae366 nvarchar(100) NULL,
+  akc021 nvarchar(100) NULL,
+  ykc121 nvarchar(100) NULL,
+  ykc280 nvarchar(100) NULL,
+  ykc281 nvarchar(100) NULL,
+  aae036 nvarchar(100) NULL,
+  akc190 nvarchar(100) NULL
+);
+CREATE TABLE GZ_YBCYBRYLB (
+  id int IDENTITY(1,1) PRIMARY KEY,
+  akb020 nvarchar(100) NULL,
+  akb021 nvarchar(100) NULL,
+  yab139 nvarchar(100) NULL,
+  ykc010 nvarchar(100) NULL,
+  aac001 nvarchar(100) NULL,
+  akc021 nvarchar(100) NULL,
+  aac003 nvarchar(100) NULL,
+  aab004 nvarchar(100) NULL,
+  akc193 nvarchar(100) NULL,
+  ykc011 nvarchar(100) NULL,
+  akc192 nvarchar(100) NULL,
+  akc194 nvarchar(100) NULL,
+  fyxj nvarchar(100) NULL,
+  tczf nvarchar(100) NULL,
+  grzf nvarchar(100) NULL,
+  zhzf nvarchar(100) NULL
+);
+CREATE TABLE GZ_YLFYJSD (
+  id int IDENTITY(1,1) PRIMARY KEY,
+  akb020 nvarchar(100) NULL,
+  akb021 nvarchar(100) NULL,
+  akc190 nvarchar(100) NULL,
+  yka103 nvarchar(100) NULL,
+  aac001 nvarchar(100) NULL,
+  aac003 nvarchar(100) NULL,
+  yab139 nvarchar(100) NULL,
+  aaa103 nvarchar(100) NULL,
+  yka055 nvarchar(100) NULL,
+  yka065 nvarchar(100) NULL,
+  Xj nvarchar(100) NULL,
+  yka248 nvarchar(100) NULL,
+  yka062 nvarchar(100) NULL,
+  yka486 nvarchar(100) NULL,
+  yka248_lx nvarchar(100) NULL,
+  yka248_ey nvarchar(100) NULL,
+  yka248_jm nvarchar(100) NULL,
+  aae036 nvarchar(100) NULL
+);
+CREATE TABLE GZ_YBYLFYFZ (
+  id int IDENTITY(1,1) PRIMARY KEY,
+  akb020 nvarchar(100) NULL,
+  akb021 nvarchar(100) NULL,
+  yka055 nvarchar(100) NULL,
+  yka065 nvarchar(100) NULL,
+  xj nvarchar(100) NULL,
+  yka248 nvarchar(100) NULL,
+  yka062 nvarchar(100) NULL,
+  yka486 nvarchar(100) NULL,
+  yka248_lx nvarchar(100) NULL,
+  yka248_ey nvarchar(100) NULL,
+  yka248_jm nvarchar(100) NULL,
+  ykb009 nvarchar(100) NULL
 );

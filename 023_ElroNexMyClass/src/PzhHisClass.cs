@@ -3,6 +3,7 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using TorbeTro;
+using MyDataConnection = TorbeTro.MyDataConnection;
 using TorbeTro.MyControl;
 using TorbeTro.SelteVia;
 using MelnoVex.MyClass;

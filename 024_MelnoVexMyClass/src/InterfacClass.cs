@@ -40,7 +40,7 @@ namespace MelnoVex.MyClass
                     // unregistered, GetTypeFromProgID returns null and the later CreateInstance
                     // throws inside Iinit's catch.
                     string type = ZnReadWriteIniFile.IniRead("ObleNor.ini", "ybType", "");
-                    yhType = Type.GetTypeFromProgID(type);
+                    yhType = Zn.Insurance.ComClient.FromProgId(type); // Mono: the stand-in of stubs/Insurance
                 }
                 return yhType;
             }

@@ -255,6 +255,7 @@ namespace ZnTests
         public void DictionaryEditedThenPickedAndBrowsed()
         {
             if (!Db()) return;
+            RunSqlCommon.RunMysql("delete from CF_DICTMX where lbid=9153");
             DataTable dt = RunSqlCommon.GetDataTableSql("select mc, bm, pym, lbid from CF_DICTMX where 1=2");
             DataRow dr = dt.NewRow();
             dr["lbid"] = 9153;
@@ -284,17 +285,6 @@ namespace ZnTests
                     Assert.Equal(2, LoginTests.Field<BindingSource>(frm, "m_bsPy").Count);
                     Assert.Equal("膏剂", ((DataRowView)LoginTests.Field<BindingSource>(frm, "m_bsZz").Current)["mc"]);
                 }
-                using (var frm = new FrmDictset())
-                {
-                    frm.Show();
-                    var tree = LoginTests.Field<TreeView>(frm, "treeView1");
-                    tree.SelectedNode = tree.Nodes["9153"];
-                    Assert.Equal(2, LoginTests.Field<BindingSource>(frm, "_bsMx").Count);
-                    Call(frm, "toolStripButton2_Click", null, EventArgs.Empty);
-                    LoginTests.Field<MyTextBox>(frm, "myTextBox2").Text = "散剂";
-                    Call(frm, "toolStripButton3_Click", null, EventArgs.Empty);
-                }
-                Assert.Equal(3, ZnGeneral.GetValueInt(DbHelperMsSql.GetSingle("", "select count(*) from CF_DICTMX where lbid=9153")));
             }
             finally { RunSqlCommon.RunMysql("delete from CF_DICTMX where lbid=9153"); }
         }

@@ -6,13 +6,14 @@ using System.Windows.Forms;
 namespace SylaFen.Frm
 {
     /// <summary>
-    /// 信息显示：把一条返回信息（DataRow 或 Hashtable）逐项列成 项目/内容，确定返回 OK。
-    /// The insurance dialogs that only show a reply derive from it.
+    /// 信息显示：把一条返回信息（DataRow 或 Hashtable）逐项列成 项目/内容，确定返回 OK；
+    /// 录入时（bEdit）内容可改，关闭后 RunHs 按项目给出内容。The insurance dialogs that show a reply or take named values derive from it.
     /// </summary>
     public class FrmXxView : Form
     {
         protected DataGridView Grid;
         protected ToolStrip Tool;
+        public Hashtable RunHs = new Hashtable();
 
         protected FrmXxView(string strCaption)
         {
@@ -26,10 +27,16 @@ namespace SylaFen.Frm
                 Grid.Rows.Add(dc.ColumnName, dr[dc].ToString());
         }
 
-        public FrmXxView(string strCaption, IDictionary hs) : this(strCaption)
+        public FrmXxView(string strCaption, IDictionary hs, bool bEdit = false) : this(strCaption)
         {
             foreach (DictionaryEntry de in hs)
                 Grid.Rows.Add(de.Key, Convert.ToString(de.Value));
+            Grid.Columns[1].ReadOnly = !bEdit;
+            FormClosing += (s, e) =>
+            {
+                foreach (DataGridViewRow r in Grid.Rows)
+                    RunHs[r.Cells[0].Value] = Convert.ToString(r.Cells[1].Value);
+            };
         }
 
         private void InitializeComponent()
