@@ -18,7 +18,7 @@ namespace ZenriRix.Frm
             this.myDataGridView1 = new BraraRen.MyContral.MyDataGridView();
             this.label1 = new System.Windows.Forms.Label();
             this.myComboBox1 = new TorbeTro.MyControl.MyComboBox();
-            this.tNumEditBox1 = new BraraRen.MyContral.TNumEditBox();
+            this.tNumEditBox1 = new TorbeTro.MyControl.MyTextNumBox();
             this.label2 = new System.Windows.Forms.Label();
             this.myButtonPelmenia4 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.myButtonPelmenia5 = new TorbeTro.MyControl.MyButtonPelmenia();

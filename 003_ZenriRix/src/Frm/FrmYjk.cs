@@ -30,7 +30,7 @@ namespace ZenriRix.Frm
 		private BraraRen.MyContral.MyDataGridView myDataGridView1;
 		private System.Windows.Forms.Label label1;
 		private TorbeTro.MyControl.MyComboBox myComboBox1;
-		private BraraRen.MyContral.TNumEditBox tNumEditBox1;
+		private TorbeTro.MyControl.MyTextNumBox tNumEditBox1;
 		private System.Windows.Forms.Label label2;
 		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
 		private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia5;

@@ -11,7 +11,7 @@ namespace ZenriRix.Frm
         {
             this.myPanel1 = new TorbeTro.MyControl.MyPanel();
             this.textBox1 = new System.Windows.Forms.TextBox();
-            this.tNumEditBox1 = new BraraRen.MyContral.TNumEditBox();
+            this.tNumEditBox1 = new TorbeTro.MyControl.MyTextNumBox();
             this.myComboBox1 = new TorbeTro.MyControl.MyComboBox();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();

@@ -12,7 +12,7 @@ namespace ZenriRix.Frm
 
 		private TorbeTro.MyControl.MyPanel myPanel1;
 		private System.Windows.Forms.TextBox textBox1;
-		private BraraRen.MyContral.TNumEditBox tNumEditBox1;
+		private TorbeTro.MyControl.MyTextNumBox tNumEditBox1;
 		private TorbeTro.MyControl.MyComboBox myComboBox1;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.Label label2;

@@ -118,7 +118,7 @@ namespace ZenriRix.FrmFsz
             this.radioButton1 = new RadioButton();
             this.radioButton2 = new RadioButton();
             this.radioButton3 = new RadioButton();
-            this.tNumEditBox1 = new BraraRen.MyContral.TNumEditBox();
+            this.tNumEditBox1 = new TorbeTro.MyControl.MyTextNumBox();
             this.toolStripButton4 = new ToolStripButton();
             this.myC1FlexGrid1 = new MyC1FlexGrid();
             this.checkBox2 = new CheckBox();

@@ -165,7 +165,7 @@ namespace ZenriRix.FrmFsz
         private RadioButton radioButton1;
         private RadioButton radioButton2;
         private RadioButton radioButton3;
-        private BraraRen.MyContral.TNumEditBox tNumEditBox1;
+        private TorbeTro.MyControl.MyTextNumBox tNumEditBox1;
         private ToolStripButton toolStripButton4;
         private MyC1FlexGrid myC1FlexGrid1;
         private CheckBox checkBox2;

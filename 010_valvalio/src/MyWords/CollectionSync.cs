@@ -1,3 +1,4 @@
+using TXTextControl.DocumentServer.Fields;
 using TXTextControl;
 
 
@@ -37,6 +38,14 @@ namespace valvalio.MyWords
             TextFieldEventArgs e)
         {
             SyncCollections();
+        }
+
+        /// <summary>The collection again holds the document's MERGEFIELD fields.</summary>
+        public void SyncCollections()
+        {
+            _merges.Clear();
+            foreach (ApplicationField field in MTx.ApplicationFields)
+                if (field.TypeName == "MERGEFIELD") _merges.Add(new MergeField(field));
         }
     }
 }

@@ -70,5 +70,14 @@ namespace valvalio.MyWords
         {
             UpdateMenu();
         }
+        /// <summary>The recent-files menu lists recentFiles, one item a file; it is off while empty.</summary>
+        private void UpdateMenu()
+        {
+            if (recentFilesMenuItem == null) return;
+            recentFilesMenuItem.DropDownItems.Clear();
+            if (recentFiles != null)
+                foreach (string file in recentFiles) recentFilesMenuItem.DropDownItems.Add(file);
+            recentFilesMenuItem.Enabled = recentFilesMenuItem.DropDownItems.Count > 0;
+        }
     }
 }

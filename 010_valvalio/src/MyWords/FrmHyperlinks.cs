@@ -11,7 +11,7 @@ namespace valvalio.MyWords
         /// on.
         /// </summary>
         public TextControl tx;
-        private MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
         private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         private TextBox textBox1;
@@ -31,6 +31,12 @@ namespace valvalio.MyWords
         private void FrmHyperlinks_Load(object sender, EventArgs e)
         {
             textBox1.Focus();
+        }
+        /// <summary>The selected text (or the address) becomes a link to the address.</summary>
+        private void myButtonPelmenia1_Click(object sender, EventArgs e)
+        {
+            tx.HypertextLinks.Add(new HypertextLink(tx.Selection.Text == "" ? textBox1.Text : tx.Selection.Text, textBox1.Text));
+            DialogResult = DialogResult.OK;
         }
     }
 }

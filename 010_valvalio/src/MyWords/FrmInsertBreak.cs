@@ -13,7 +13,7 @@ namespace valvalio.MyWords
         /// </summary>
         public TextControl tx;
         SectionBreakKind sectionBreakKind;
-        MyPanel myPanel1;
+        TorbeTro.MyControl.MyPanel myPanel1;
         TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
         TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         /// <summary>
@@ -36,6 +36,13 @@ namespace valvalio.MyWords
         private void FrmInsertBreak_Load(object sender, EventArgs e)
         {
             
+        }
+        private void myButtonPelmenia1_Click(object sender, EventArgs e)
+        {
+            // A page break always begins a new page; a section break begins where group 2 says.
+            sectionBreakKind = radioButton1.Checked || radioButton3.Checked ? SectionBreakKind.BeginAtNewPage : SectionBreakKind.BeginAtNewLine;
+            tx.Sections.Add(sectionBreakKind);
+            DialogResult = DialogResult.OK;
         }
     }
 }

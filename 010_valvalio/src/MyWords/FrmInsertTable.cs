@@ -4,7 +4,6 @@ using TXTextControl;
 using BraraRen.MyContral;
 using TXTextControl.DocumentServer.Fields;
 using TorbeTro.SelteVia;
-using TorbeTro.ZnControl.Ano;
 using TorbeTro;
 
 namespace valvalio.MyWords
@@ -16,7 +15,7 @@ namespace valvalio.MyWords
         /// table.
         /// </summary>
         public TextControl tx;
-        MyPanel myPanel1;
+        TorbeTro.MyControl.MyPanel myPanel1;
         TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
         TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         /// <summary>
@@ -40,6 +39,11 @@ namespace valvalio.MyWords
         }
         private void Option_Changed(object sender, EventArgs e)
         {
+        }
+        private void myButtonPelmenia1_Click(object sender, EventArgs e)
+        {
+            tx.Tables.Add((int)numericUpDown1.Value, (int)numericUpDown2.Value);
+            DialogResult = DialogResult.OK;
         }
     }
 }

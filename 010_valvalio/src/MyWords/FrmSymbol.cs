@@ -47,5 +47,18 @@ namespace valvalio.MyWords
         {
             InitializeComponent();
         }
+        /// <summary>One button per symbol, ten a row; a click picks it.</summary>
+        private void AddSymbols(TabPage page, TableLayoutPanel table, string symbols)
+        {
+            table.Dock = DockStyle.Fill;
+            table.ColumnCount = 10;
+            foreach (char c in symbols)
+            {
+                var b = new Button { Text = c.ToString(), Size = new System.Drawing.Size(36, 30), Font = new System.Drawing.Font("宋体", 12F) };
+                b.Click += (s, e) => label1.Text = StrInput = b.Text;
+                table.Controls.Add(b);
+            }
+            page.Controls.Add(table);
+        }
     }
 }

@@ -7,7 +7,7 @@ namespace valvalio.MyWords
 {
     public partial class InputBox : Form
     {
-        private MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
         private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
         /// <summary>

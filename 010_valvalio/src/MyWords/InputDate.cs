@@ -14,11 +14,11 @@ namespace valvalio.MyWords
 		/// </summary>
 		public string RunStr { get; set; }
 
-		private MyPanel myPanel1;
+		private TorbeTro.MyControl.MyPanel myPanel1;
 
-		private MyButtonPelmenia buttonOk;
+		private TorbeTro.MyControl.MyButtonPelmenia buttonOk;
 
-		private MyButtonPelmenia buttonCancel;
+		private TorbeTro.MyControl.MyButtonPelmenia buttonCancel;
 
 		private ListBox listBox1;
 
@@ -32,6 +32,13 @@ namespace valvalio.MyWords
 			// Double-clicking a list entry takes the same path as pressing OK, so both ways of
 			// confirming behave the same.
 			buttonOk_Click(sender, e);
+		}
+		/// <summary>The highlighted entry is the result.</summary>
+		private void buttonOk_Click(object sender, EventArgs e)
+		{
+			if (listBox1.SelectedItem == null) return;
+			RunStr = listBox1.SelectedItem.ToString();
+			DialogResult = DialogResult.OK;
 		}
 	}
 }

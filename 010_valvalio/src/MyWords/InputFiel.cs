@@ -14,11 +14,11 @@ namespace valvalio.MyWords
 
 		private readonly Hashtable fieldTable;
 
-		private MyPanel myPanel1;
+		private TorbeTro.MyControl.MyPanel myPanel1;
 
-		private MyButtonPelmenia buttonOk;
+		private TorbeTro.MyControl.MyButtonPelmenia buttonOk;
 
-		private MyButtonPelmenia buttonCancel;
+		private TorbeTro.MyControl.MyButtonPelmenia buttonCancel;
 
 		private ListBox listBox1;
 
@@ -35,6 +35,13 @@ namespace valvalio.MyWords
 			// A double-click confirms the highlighted entry through the same path as the OK
 			// button.
 			buttonOk_Click(sender, e);
+		}
+		/// <summary>The highlighted entry is the result.</summary>
+		private void buttonOk_Click(object sender, EventArgs e)
+		{
+			if (listBox1.SelectedItem == null) return;
+			RunStr = listBox1.SelectedItem.ToString();
+			DialogResult = DialogResult.OK;
 		}
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using TXTextControl.DocumentServer.Fields;
 
 namespace valvalio.MyWords
 {

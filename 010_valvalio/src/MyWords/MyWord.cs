@@ -1,18 +1,13 @@
 using System;
 using System.Collections;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
 using TXTextControl;
 using TXTextControl.DocumentServer.Fields;
 using TorbeTro;
 using BraraRen.MyContral;
-using TorbeTro.ZnControl.ZnCalendar;
-using TorbeTro.ZnControl.Pub;
-using TorbeTro.ZnControl.MyGame;
-using TorbeTro.ZnControl.Ano;
 using TorbeTro.SelteVia;
-using TorbeTro.ZnControl.WordHandles;
-using ZnCfgl.SelteVia;
 
 namespace valvalio.MyWords
 {
@@ -197,7 +192,7 @@ namespace valvalio.MyWords
         private ToolStripSeparator toolStripSeparator28;
         private ToolStripMenuItem toolStripMenuItem45;
         private IContainer components = null;
-        private MyPanel myPanel1;
+        private TorbeTro.MyControl.MyPanel myPanel1;
         private ToolStripMenuItem toolStripMenuItem46;
         /// <summary>
         /// This field is public so callers can work with the editor control directly.
@@ -319,6 +314,80 @@ namespace valvalio.MyWords
         }
         private void TextControl_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
+        }
+        private void Cut() => textControl1.Cut();
+        private void Copy() => textControl1.Copy();
+        private void Paste() => textControl1.Paste();
+        private void Undo() => textControl1.Undo();
+        private void Redo() => textControl1.Redo();
+        private void Find() => textControl1.Find();
+        /// <summary>The header is edited first, then the footer, then the text again.</summary>
+        private void SwitchBetweenHeaderAndFooter()
+        {
+            if (headerFooter?.Type == HeaderFooterType.Footer)
+            {
+                headerFooter.Deactivate();
+                headerFooter = null;
+                return;
+            }
+            var type = headerFooter == null ? HeaderFooterType.Header : HeaderFooterType.Footer;
+            textControl1.HeadersAndFooters.Add(type);
+            headerFooter = textControl1.HeadersAndFooters.GetItem(type);
+            headerFooter.Activate();
+        }
+        private void RemoveHeaderFooter()
+        {
+            textControl1.HeadersAndFooters.Remove(HeaderFooterType.Header);
+            textControl1.HeadersAndFooters.Remove(HeaderFooterType.Footer);
+            headerFooter = null;
+        }
+        /// <summary>The insert dialogs act on textControl1 themselves.</summary>
+        private void InsertDialog_Click(object sender, EventArgs e)
+        {
+            string cmd = ((ToolStripItem)sender).Text;
+            Form f = cmd.Contains("表格") ? new FrmInsertTable { tx = textControl1 } : cmd.Contains("分隔符") ? new FrmInsertBreak { tx = textControl1 }
+                : cmd.Contains("超链接") ? (Form)new FrmHyperlinks { tx = textControl1 } : null;
+            if (f != null) using (f) f.ShowDialog(this);
+        }
+        private void InsertSymbol_Click(object sender, EventArgs e)
+        {
+            using (var f = new FrmSymbol())
+                if (f.ShowDialog(this) == DialogResult.OK && !string.IsNullOrEmpty(f.StrInput)) textControl1.Selection.Text = f.StrInput;
+        }
+        private void InsertDate_Click(object sender, EventArgs e)
+        {
+            using (var f = new InputDate())
+                if (f.ShowDialog(this) == DialogResult.OK) textControl1.Selection.Text = f.RunStr;
+        }
+        /// <summary>A merge field named after the chosen entry of HsFiels; its text is that column of DrTable when there is one.</summary>
+        private void InsertMergeField_Click(object sender, EventArgs e)
+        {
+            using (var f = new InputFiel(hsFields ?? new Hashtable()))
+            {
+                if (f.ShowDialog(this) != DialogResult.OK) return;
+                string col = hsFields[f.RunStr]?.ToString() ?? f.RunStr;
+                var field = new MergeField { Name = col };
+                field.ApplicationField.Text = drTable != null && drTable.Table.Columns.Contains(col) ? drTable[col].ToString() : "«" + f.RunStr + "»";
+                textControl1.ApplicationFields.Add(field.ApplicationField);
+            }
+        }
+        private void InsertTextField_Click(object sender, EventArgs e)
+        {
+            using (var f = new InputBox("插入文本域"))
+                if (f.ShowDialog(this) == DialogResult.OK) textControl1.TextFields.Add(new TextField(f.textBox1.Text) { Name = f.textBox1.Text });
+        }
+        private void FontColor_Click(object sender, EventArgs e)
+        {
+            if (colorDialog1.ShowDialog(this) == DialogResult.OK) textControl1.Selection.ForeColor = colorDialog1.Color;
+        }
+        /// <summary>Font name, size (points) and alignment come from the item's Tag.</summary>
+        private void Format_Click(object sender, EventArgs e)
+        {
+            object tag = ((ToolStripItem)sender).Tag;
+            if (tag is TXTextControl.HorizontalAlignment a) textControl1.Selection.ParagraphFormat.Alignment = a;
+            else if (tag is int size) textControl1.Selection.FontSize = size;
+            else textControl1.Selection.FontName = (string)tag;
+            textControl1.Focus();
         }
     }
 }

@@ -19,7 +19,7 @@ namespace TorbeTro.MyControl
                 c.MouseLeave += new System.EventHandler(this.label1_MouseUp);
                 c.Click += (s, e) => UserClicked?.Invoke(this, e);
             }
-            this.panel1.Paint += (s, e) => { this.label1.Text = PanelText; this.pictureBox1.Image = PanelImage; if (PanelBackColor != Color.Empty) this.panel1.BackColor = PanelBackColor; };
+            this.panel1.Paint += (s, e) => { if (this.label1.Text != PanelText) this.label1.Text = PanelText; if (this.pictureBox1.Image != PanelImage) this.pictureBox1.Image = PanelImage; if (PanelBackColor != Color.Empty && this.panel1.BackColor != PanelBackColor) this.panel1.BackColor = PanelBackColor; };
             this.panel1.Controls.AddRange(new Control[] { this.pictureBox1, this.label1 });
             this.Controls.Add(this.panel1);
             this.Padding = new Padding(3);

@@ -32,7 +32,7 @@ namespace ZnJfgl.Frm
 
 		private string currentValue;
 
-		private TNumEditBox numEditBox1;
+		private TorbeTro.MyControl.MyTextNumBox numEditBox1;
 
 		private Label label1;
 
@@ -84,11 +84,11 @@ namespace ZnJfgl.Frm
 
 		private Label label16;
 
-		private TNumEditBox numEditBox2;
+		private TorbeTro.MyControl.MyTextNumBox numEditBox2;
 
 		private Label label17;
 
-		private TNumEditBox numEditBox3;
+		private TorbeTro.MyControl.MyTextNumBox numEditBox3;
 
 		private MyButtonPelmenia button1;
 
@@ -108,15 +108,15 @@ namespace ZnJfgl.Frm
 
 		private Label label22;
 
-		private TNumEditBox numEditBox4;
+		private TorbeTro.MyControl.MyTextNumBox numEditBox4;
 
 		private Label label23;
 
-		private TNumEditBox numEditBox5;
+		private TorbeTro.MyControl.MyTextNumBox numEditBox5;
 
 		private Label label24;
 
-		private TNumEditBox numEditBox6;
+		private TorbeTro.MyControl.MyTextNumBox numEditBox6;
 
 		private Label label25;
 
@@ -178,13 +178,13 @@ namespace ZnJfgl.Frm
 
 		private Label label33;
 
-		private TNumEditBox numEditBox7;
+		private TorbeTro.MyControl.MyTextNumBox numEditBox7;
 
 		private Label label34;
 
 		private MyComboBox comboBox10;
 
-		private TNumEditBox numEditBox8;
+		private TorbeTro.MyControl.MyTextNumBox numEditBox8;
 
 		private Label label35;
 
@@ -200,7 +200,7 @@ namespace ZnJfgl.Frm
 
 		private ToolStripButton toolStripButton3;
 
-		private TNumEditBox numEditBox9;
+		private TorbeTro.MyControl.MyTextNumBox numEditBox9;
 
 		private MyButtonPelmenia button7;
 
@@ -212,7 +212,7 @@ namespace ZnJfgl.Frm
 
 		private Label label38;
 
-		private TNumEditBox numEditBox10;
+		private TorbeTro.MyControl.MyTextNumBox numEditBox10;
 
 		private Label label39;
 

@@ -17,7 +17,7 @@ namespace ZnJfgl.Frm
             this.contextMenuStrip1 = new ContextMenuStrip(this.components);
             this.contextMenuStrip2 = new ContextMenuStrip(this.components);
             this.contextMenuStrip3 = new ContextMenuStrip(this.components);
-            this.numEditBox1 = new BraraRen.MyContral.TNumEditBox();
+            this.numEditBox1 = new TorbeTro.MyControl.MyTextNumBox();
             this.label1 = new Label();
             this.label2 = new Label();
             this.textBox1 = new TorbeTro.MyControl.MyTextBox();
@@ -51,10 +51,10 @@ namespace ZnJfgl.Frm
             this.label16 = new Label();
             this.comboBox3 = new TorbeTro.MyControl.MyComboBox();
             this.label17 = new Label();
-            this.numEditBox2 = new BraraRen.MyContral.TNumEditBox();
+            this.numEditBox2 = new TorbeTro.MyControl.MyTextNumBox();
             this.numEditBox2.Tag = "lsj";
             this.label18 = new Label();
-            this.numEditBox3 = new BraraRen.MyContral.TNumEditBox();
+            this.numEditBox3 = new TorbeTro.MyControl.MyTextNumBox();
             this.numEditBox3.Tag = "hyj";
             this.button1 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.label19 = new Label();
@@ -65,11 +65,11 @@ namespace ZnJfgl.Frm
             this.label22 = new Label();
             this.checkBox1 = new CheckBox();
             this.label23 = new Label();
-            this.numEditBox4 = new BraraRen.MyContral.TNumEditBox();
+            this.numEditBox4 = new TorbeTro.MyControl.MyTextNumBox();
             this.label24 = new Label();
-            this.numEditBox5 = new BraraRen.MyContral.TNumEditBox();
+            this.numEditBox5 = new TorbeTro.MyControl.MyTextNumBox();
             this.label25 = new Label();
-            this.numEditBox6 = new BraraRen.MyContral.TNumEditBox();
+            this.numEditBox6 = new TorbeTro.MyControl.MyTextNumBox();
             this.label26 = new Label();
             this.comboBox4 = new TorbeTro.MyControl.MyComboBox();
             this.comboBox5 = new TorbeTro.MyControl.MyComboBox();
@@ -93,7 +93,7 @@ namespace ZnJfgl.Frm
             this.label29 = new Label();
             this.textBox13 = new TorbeTro.MyControl.MyTextBox();
             this.label30 = new Label();
-            this.numEditBox7 = new BraraRen.MyContral.TNumEditBox();
+            this.numEditBox7 = new TorbeTro.MyControl.MyTextNumBox();
             this.label31 = new Label();
             this.label32 = new Label();
             this.label33 = new Label();
@@ -111,7 +111,7 @@ namespace ZnJfgl.Frm
             this.dateTimePicker2 = new TorbeTro.MyControl.MyDateTimePicker();
             this.panel2 = new TorbeTro.MyControl.MyPanel();
             this.label35 = new Label();
-            this.numEditBox8 = new BraraRen.MyContral.TNumEditBox();
+            this.numEditBox8 = new TorbeTro.MyControl.MyTextNumBox();
             this.label36 = new Label();
             this.radioButton1 = new RadioButton();
             this.radioButton2 = new RadioButton();

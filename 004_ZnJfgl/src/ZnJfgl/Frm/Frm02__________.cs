@@ -23,7 +23,7 @@ namespace ZnJfgl.Frm
         private ContextMenuStrip contextMenuStrip2;
         private ContextMenuStrip contextMenuStrip3;
         private DataTable lookupTable;
-        private BraraRen.MyContral.TNumEditBox numEditBox1;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox1;
         private Label label1;
         private Label label2;
         private TorbeTro.MyControl.MyTextBox textBox1;
@@ -51,9 +51,9 @@ namespace ZnJfgl.Frm
         private Label label16;
         private TorbeTro.MyControl.MyComboBox comboBox3;
         private Label label17;
-        private BraraRen.MyContral.TNumEditBox numEditBox2;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox2;
         private Label label18;
-        private BraraRen.MyContral.TNumEditBox numEditBox3;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox3;
         private TorbeTro.MyControl.MyButtonPelmenia button1;
         private Label label19;
         private TorbeTro.MyControl.MyTextBox textBox8;
@@ -63,11 +63,11 @@ namespace ZnJfgl.Frm
         private Label label22;
         private CheckBox checkBox1;
         private Label label23;
-        private BraraRen.MyContral.TNumEditBox numEditBox4;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox4;
         private Label label24;
-        private BraraRen.MyContral.TNumEditBox numEditBox5;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox5;
         private Label label25;
-        private BraraRen.MyContral.TNumEditBox numEditBox6;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox6;
         private Label label26;
         private TorbeTro.MyControl.MyComboBox comboBox4;
         private TorbeTro.MyControl.MyComboBox comboBox5;
@@ -91,7 +91,7 @@ namespace ZnJfgl.Frm
         private Label label29;
         private TorbeTro.MyControl.MyTextBox textBox13;
         private Label label30;
-        private BraraRen.MyContral.TNumEditBox numEditBox7;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox7;
         private Label label31;
         private Label label32;
         private Label label33;
@@ -106,7 +106,7 @@ namespace ZnJfgl.Frm
         private TorbeTro.MyControl.MyDateTimePicker dateTimePicker2;
         private TorbeTro.MyControl.MyPanel panel2;
         private Label label35;
-        private BraraRen.MyContral.TNumEditBox numEditBox8;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox8;
         private Label label36;
         private RadioButton radioButton1;
         private RadioButton radioButton2;

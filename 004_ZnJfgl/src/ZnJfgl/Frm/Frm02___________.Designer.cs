@@ -27,10 +27,10 @@ namespace ZnJfgl.Frm
             this.label6 = new Label();
             this.comboBox1 = new TorbeTro.MyControl.MyComboBox();
             this.label7 = new Label();
-            this.numEditBox1 = new BraraRen.MyContral.TNumEditBox();
+            this.numEditBox1 = new TorbeTro.MyControl.MyTextNumBox();
             this.numEditBox1.Tag = "dj";
             this.label8 = new Label();
-            this.numEditBox2 = new BraraRen.MyContral.TNumEditBox();
+            this.numEditBox2 = new TorbeTro.MyControl.MyTextNumBox();
             this.checkBox1 = new CheckBox();
             this.comboBox2 = new TorbeTro.MyControl.MyComboBox();
             this.toolTip = new ToolTip(this.components);

@@ -37,9 +37,9 @@ namespace ZnJfgl.Frm
         private Label label6;
         private TorbeTro.MyControl.MyComboBox comboBox1;
         private Label label7;
-        private BraraRen.MyContral.TNumEditBox numEditBox1;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox1;
         private Label label8;
-        private BraraRen.MyContral.TNumEditBox numEditBox2;
+        private TorbeTro.MyControl.MyTextNumBox numEditBox2;
         private CheckBox checkBox1;
         private TorbeTro.MyControl.MyComboBox comboBox2;
         private ToolTip toolTip;
