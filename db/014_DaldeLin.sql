@@ -39,3 +39,22 @@ CREATE TABLE HL_HLJLD (
   nr nvarchar(500) NULL,
   hs nvarchar(50) NULL            -- nurse
 );
+
+-- temperature chart: one header per inpatient (HL_TWD1) and its readings by day and hour (HL_TWD2; the chart's rq, sj)
+CREATE TABLE HL_TWD1 (
+  id int IDENTITY(1,1) PRIMARY KEY,
+  zyh nvarchar(20) NOT NULL,
+  xm nvarchar(50) NULL,
+  ks nvarchar(50) NULL,
+  cwh nvarchar(20) NULL,
+  ryrq datetime NULL
+);
+CREATE TABLE HL_TWD2 (
+  id int IDENTITY(1,1) PRIMARY KEY,
+  zyh nvarchar(20) NOT NULL,
+  rq datetime NOT NULL,
+  sj int NULL,
+  tw decimal(4,1) NULL,
+  mb int NULL,
+  hx int NULL
+);
