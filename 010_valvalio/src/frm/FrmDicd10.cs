@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
 using valvalio.MyClass;
 using valvalio.MyContral;
@@ -17,17 +18,17 @@ public partial class FrmDicd10 : Form
 
 	private System.Windows.Forms.ToolTip toolTip1;
 
-	private MyButtonPelmenia myButtonPelmenia1;
+	private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia1;
 
-	private MyButtonPelmenia myButtonPelmenia2;
+	private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia2;
 
 	private TorbeTro.MyControl.MyPanel myPanel1;
 
 	private System.Windows.Forms.TextBox textBox1;
 
-	private MyButtonPelmenia myButtonPelmenia3;
+	private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia3;
 
-	private MyButtonPelmenia myButtonPelmenia4;
+	private TorbeTro.MyControl.MyButtonPelmenia myButtonPelmenia4;
 
 	private IContainer components = null;
 
@@ -53,5 +54,21 @@ public partial class FrmDicd10 : Form
 	private void myDataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
 	{
 		SelectValue();
+	}
+
+	/// <summary>The ICD-10 dictionary (tb_icd10mc); the text box filters it by code, name or mnemonic.</summary>
+	private void Query()
+	{
+		if (_bs.DataSource == null) _bs.DataSource = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select BM,MC,zjm from tb_icd10mc order by BM");
+		_mycommon.BsQuery(textBox1.Text, new[] { "BM", "MC", "zjm" }, _bs);
+	}
+
+	/// <summary>RunStrA is the chosen code and name.</summary>
+	private void SelectValue()
+	{
+		if (_bs.Current == null) return;
+		DataRow row = ((DataRowView)_bs.Current).Row;
+		RunStrA = new[] { row["BM"].ToString(), row["MC"].ToString() };
+		DialogResult = DialogResult.OK;
 	}
 }
