@@ -12,7 +12,7 @@ namespace TorbeTro.NorbeNor.PrtClass
         /// iMode 0 preview, 1 print, 2 Excel, 3 PDF. False when the report file is missing.</summary>
         public bool PrtRun(GridppReport report, string strName, Hashtable hs, DataTable dt, int iMode)
         {
-            string path = Path.Combine(Path.Combine(Application.StartupPath, "prt_use"), strName + ".grf");
+            string path = Path.Combine(TorbeTro.SelteVia.ZnGeneral.IniPath("prt_use"), strName + ".grf");
             if (!File.Exists(path) || !report.LoadFromFile(path))
             {
                 ShowReportMissing(strName);
