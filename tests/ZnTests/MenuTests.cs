@@ -58,7 +58,8 @@ namespace ZnTests
                         failed.Add(row["Type"] + ": " + (ex.InnerException ?? ex).GetType().Name + " " + (ex.InnerException ?? ex).Message);
                     }
                     foreach (var c in dock.Contents.ToArray()) c.DockHandler.Close();
-                    foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f != host).ToArray()) f.Close();
+                    // Plain windows are hidden, not closed: closing a part's own main window ends the program, as its code says.
+                    foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f != host).ToArray()) f.Hide();
                 }
                 answer.Cancel();
             }
