@@ -126,6 +126,8 @@ namespace TorbeTro.ZnDataBare
         public void RestoreDataBase(string strFile)
         {
             this.RunMaster("RESTORE DATABASE [" + this.databaseName + "] FROM DISK=@f WITH REPLACE", strFile);
+            // The restored database ends the connections that were open on it, as the server does.
+            SqlConnection.ClearAllPools();
         }
 
         public void SaveBackupSettings()
