@@ -95,7 +95,7 @@ namespace valvalio.frm
             bindingSource.DataSource = dt;
             Grid1.DataSource = bindingSource;
             if (dtqx.Rows.Count > 0) return;
-            dtqx = MyFunction.GetDllXmlToDataTable(Application.StartupPath + "\\ZnResources.dll", "SystemMenu");
+            dtqx = MyFunction.GetDllXmlToDataTable(ZnGeneral.IniPath("ZnResources.dll"), "SystemMenu");
             foreach (DataRow dr in dtqx.Rows)
             {
                 TreeNode[] p = treeView1.Nodes.Find(dr["ParentCode"].ToString(), true);

@@ -27,7 +27,7 @@ namespace TorbeTro.SelteVia
         /// <summary>Full path of a settings file kept beside the program.</summary>
         public static string IniPath(string strFile)
         {
-            return Path.IsPathRooted(strFile) ? strFile : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, strFile);
+            return Path.IsPathRooted(strFile) ? strFile : Path.Combine(Path.GetDirectoryName(typeof(ZnGeneral).Assembly.Location), strFile);
         }
 
         /// <summary>Reads key=value from the settings file; a missing file or key gives "".</summary>
