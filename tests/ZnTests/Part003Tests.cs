@@ -34,7 +34,7 @@ namespace ZnTests
         [Fact]
         public void AdmissionIsSavedAndListed()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from zy_rydj where zyh = 'Z0031'");
             var dt = RunSqlCommon.GetDataTableSql("select * from zy_rydj where 1=0");
             using (var f = new ZenriRix.Frm.FrmRydjEdit(null, dt.NewRow(), "住院"))
@@ -53,7 +53,7 @@ namespace ZnTests
         [Fact]
         public void PatientConditionIsSaved()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DataRow p = Patient("Z0032");
             using (var f = new ZenriRix.Frm.FrmZtzk(p))
             {
@@ -67,7 +67,7 @@ namespace ZnTests
         [Fact]
         public void ChargeItemBecomesFeeLineAndShowsInQueries()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DataRow p = Patient("Z0033");
             RunSqlCommon.RunMysql("delete from zy_fymx where zyh = 'Z0033'");
             RunSqlCommon.RunMysql("insert into yp_sfxm (xmbm, xmmc, dj) values ('X003', N'测003护理费', 12.5)");
@@ -96,7 +96,7 @@ namespace ZnTests
         [Fact]
         public void ArrearsListShowsPatientsWhoseFeesExceedPrepayments()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             Patient("Z0034");
             RunSqlCommon.RunMysql("delete from zy_fymx where zyh = 'Z0034'");
             RunSqlCommon.RunMysql("delete from zy_yjk where zyh = 'Z0034'");
@@ -117,7 +117,7 @@ namespace ZnTests
         [Fact]
         public void OrdersAreListedByKindAndWriteOffsByQuery()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DataRow p = Patient("Z0035");
             RunSqlCommon.RunMysql("delete from zy_yz where zyh = 'Z0035'");
             RunSqlCommon.RunMysql("insert into zy_yz (zyh, yzlx, yzmc, kssj) values ('Z0035', N'长期', N'一级护理', '2026-01-05'), ('Z0035', N'临时', N'血常规', '2026-01-05')");

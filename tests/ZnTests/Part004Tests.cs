@@ -25,7 +25,7 @@ namespace ZnTests
         [Fact]
         public void NewUserIsSavedAndListed()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from sy_user where yhdm = 't004'");
             using (var b = new TcmClinic.Frm.Frm01用户权限浏览())
             {
@@ -64,7 +64,7 @@ namespace ZnTests
         [Fact]
         public void SettingsAreSavedAndShownAgain()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             using (var f = new ZnJfgl.Frm.Frm01系统基本设置())
             {
                 Call(f, "Frm01系统基本设置_Load", null, EventArgs.Empty);

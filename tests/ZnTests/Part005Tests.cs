@@ -26,7 +26,7 @@ namespace ZnTests
         [Fact]
         public void InvoiceItemAddedThroughEditDialog()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DataTable dt = MySql.GetDataTable("*", "JX_FPI", "1=2");
             using (var f = new SelraNia.FrmMz.Frm发票费用设置Edit("A", null, dt))
             {
@@ -43,7 +43,7 @@ namespace ZnTests
         [Fact]
         public void DischargeSettlementSavesDischargeDataThenInterfaceRefuses()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DbHelperMsSql.ExecuteSql("insert into JX_NHMAIN (ZYH, GRBH, ZYDJBH) values ('ZY005', 'G1', 'DJ1')");
             DataTable dt = MySql.GetDataTable("*", "JX_NHMAIN", "ZYH='ZY005'");
             using (var f = new SelraNia.FrmZy.FrmJxZyjsAdd(dt.Rows[0], 1))
@@ -62,7 +62,7 @@ namespace ZnTests
         [Fact]
         public void OutpatientSettlementQueryListsTodaysSettlements()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DbHelperMsSql.ExecuteSql("insert into JX_MZTCJS (CFH, MZBM, xx_xm, JSRQ, ZFY) values ('CF005', 'MZ1', @x, @d, 12.5)",
                 new SqlParameter("@x", "门诊测试"), new SqlParameter("@d", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")));
             using (var f = new SelraNia.FrmQuery.FrmZyybQuery("门诊"))

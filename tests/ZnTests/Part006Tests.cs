@@ -43,7 +43,7 @@ namespace ZnTests
         [Fact]
         public void MaterialReceivedIssuedReturnedAndQueried()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             string bm = "T" + DateTime.Now.Ticks % 100000000;
             using (var frm = new FrmWzxxEdit("新增", RunSqlCommon.GetDataTableSql("select * from WZ_XX where 1=2"), null, null, new BindingSource()))
             {
@@ -107,7 +107,7 @@ namespace ZnTests
         [Fact]
         public void AdjustmentStocktakeAndDeleteMoveStock()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             string bm = "A" + DateTime.Now.Ticks % 100000000;
             RunSqlCommon.RunMysql("insert into WZ_XX (bm, mc, dj, kcsl) values ('" + bm + "', N'测试手套', 1, 20)");
             DataTable zb = RunSqlCommon.GetDataTableSql("select * from QUERY_WZ_KCTZ where 1=2");

@@ -58,7 +58,7 @@ namespace ZnTests
         [Fact]
         public void DalAddUpdateGetDeleteThroughLogic()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             var dal = (DalBase<PersonalArchive>)Dal(new RecordManager());
             var model = new PersonalArchive { sq_jtbh = "T007", sq_xm = "张三", sq_sg = 170.5m, isdel = "0" };
             int id = dal.Add(model);

@@ -69,7 +69,7 @@ namespace ZnTests
         [Fact]
         public void ReferralIsSavedEditedAndListedForThePerson()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DataRow person = Person("R" + DateTime.Now.Ticks);
             using (var edit = new FrmIzzEdit(null, null, person["sq_sfdm"].ToString(), person, "add"))
             {
@@ -99,7 +99,7 @@ namespace ZnTests
         [Fact]
         public void HomeBedRecordsAreListedPerPerson()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DataRow person = Person("L" + DateTime.Now.Ticks);
             using (var edit = new FrmLbcsEdit(null, null, "add", person, "家庭病床"))
             {
@@ -116,7 +116,7 @@ namespace ZnTests
         [Fact]
         public void ChronicRegisterCardShowsUnderItsDisease()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DataRow person = Person("M" + DateTime.Now.Ticks);
             new SqMbglmain().Add(new App.Model.SqMbglmain { sq_sfdm = person["sq_sfdm"].ToString(), jbmc = "冠心病" });
             using (var card = new FrmBjbglEditGxb(person["sq_sfdm"].ToString(), person, null, "add"))
@@ -139,7 +139,7 @@ namespace ZnTests
         [Fact]
         public void FamilyArchiveIsSavedAndFoundByItsNumber()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DataRow person = Person("F" + DateTime.Now.Ticks);
             using (var edit = new FrmAjkJtdaEdita(null, person, "add"))
             {
@@ -159,7 +159,7 @@ namespace ZnTests
         [Fact]
         public void FollowUpVisitIsAddedThenEditedFromTheList()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DataRow person = Person("S" + DateTime.Now.Ticks);
             using (var form = new ListQueryForm(person["sq_sfdm"].ToString(), person, 0, "高血压"))
             {
@@ -179,7 +179,7 @@ namespace ZnTests
         [Fact]
         public void DeathRegistrationIsListed()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             string name = "赵" + DateTime.Now.Ticks;
             using (var edit = new FrmSqSwdjbEdit(null, null, "add"))
             {
@@ -196,7 +196,7 @@ namespace ZnTests
         [Fact]
         public void ArchivePasswordChangesOnlyWithTheOldOne()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             int id = new RecordManager().Add(new App.Model.PersonalArchive { sq_sfdm = "P" + DateTime.Now.Ticks, sq_xm = "钱七", sq_mm = "111" });
             DataRow row = new RecordManager().GetTable("id=" + id).Rows[0];
             using (var form = new FrmAjkGrPassEdit(row))

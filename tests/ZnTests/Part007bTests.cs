@@ -54,7 +54,7 @@ namespace ZnTests
         [Fact]
         public void VaccinationCardDoseAndQuery()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             string name = Key("童");
             using (var card = new ZendaDex.EditForms.JtgrkmyjzbEditForm(null, null, "新增"))
             {
@@ -82,7 +82,7 @@ namespace ZnTests
         [Fact]
         public void NewbornVisitIsSavedAndListedForTheChild()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DataRow child = Person(Key("C"));
             using (var edit = new ZendaDex.Frm3Rtgl.FrmSqRtsfjl0Edit("新增", child, null, "", null))
             {
@@ -101,7 +101,7 @@ namespace ZnTests
         [Fact]
         public void PrenatalVisitIsSavedEditedAndListed()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DataRow woman = Person(Key("W"));
             using (var edit = new ZendaDex.FnbjForms.FrmSqFncqsf1Edit("新增", woman, null, "", null))
             {
@@ -127,7 +127,7 @@ namespace ZnTests
         [Fact]
         public void HealthEducationActivityIsListed()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             string topic = Key("控烟");
             using (var edit = new ZendaDex.InspectionForms.ReviewEditForm(null, null, "新增"))
             {
@@ -144,7 +144,7 @@ namespace ZnTests
         [Fact]
         public void SupervisionRegistrationIsFoundByItsText()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             string text = Key("餐饮");
             using (var edit = new ZendaDex.ReportForms.RegistrationEditForm(null, null, "管理员"))
             {
@@ -163,7 +163,7 @@ namespace ZnTests
         [Fact]
         public void ChronicBrowserShowsTheRegisterAndFollowUpsOfThePerson()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             string sfdm = Key("T");
             var m = new App.Model.SqMbglmain { sq_sfdm = sfdm, jbmc = "糖尿病" };
             new ZendaDex.Logic.SqMbglmain().Add(m);

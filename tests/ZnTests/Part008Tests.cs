@@ -32,7 +32,7 @@ namespace ZnTests
         [Fact]
         public void CategoryAndItemAreSavedAndItemsFollowTheCategory()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from JL_XMLB where lbmc like N'测008%'");
             using (var b = new Frm检验项目Brow())
             {
@@ -67,7 +67,7 @@ namespace ZnTests
         [Fact]
         public void AdviceIsKeptUnderItsCategory()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("insert into JL_XMLB (lbmc) values (N'测008建议类')");
             using (var b = new Frm检验建议Brow())
             {
@@ -90,7 +90,7 @@ namespace ZnTests
         [Fact]
         public void RequestGetsItemsWithResultsAndIsFoundByTheQuery()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("insert into JL_XMMX (xmmc, dw, ckz) values (N'测008白细胞', N'10^9/L', N'4-10')");
             string lsh;
             using (var f = new Frm检验管理())
@@ -119,7 +119,7 @@ namespace ZnTests
         [Fact]
         public void ReceivedSpecimenLeavesTheList()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("insert into JL_JLZB (lsh, xm) values ('R008', N'测008标本')");
             using (var f = new Frm接收标本())
             {

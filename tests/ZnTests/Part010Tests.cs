@@ -121,7 +121,7 @@ namespace ZnTests
         [Fact]
         public void OperatorAddedThroughEditDialog()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DataTable dt = RunSqlCommon.GetDataTableSql("select * from sy_user where 1=2");
             string code = "t" + DateTime.Now.Ticks % 100000000;
             using (var frm = new FrmUserEdit(null, dt, "系统管理员"))
@@ -143,7 +143,7 @@ namespace ZnTests
         [Fact]
         public void LockScreenAndPasswordDialogWantOperatorPassword()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             string czy = ZnPublicClass.StrCzy;
             ZnPublicClass.StrCzy = "系统管理员";
             try
@@ -175,7 +175,7 @@ namespace ZnTests
         [Fact]
         public void DictionaryItemsFillComboBox()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("insert into CF_DICTMX (lbid, lbmc, mc, xh) values (9152, N'科室', N'内科', 2)");
             RunSqlCommon.RunMysql("insert into CF_DICTMX (lbid, lbmc, mc, xh) values (9152, N'科室', N'外科', 1)");
             try
@@ -217,7 +217,7 @@ namespace ZnTests
         [Fact]
         public void LoginDialogChecksPasswordAndFillsSession()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             string czy = ZnPublicClass.StrCzy, lx = ZnPublicClass.StrUsLx;
             try
             {
@@ -254,7 +254,7 @@ namespace ZnTests
         [Fact]
         public void DictionaryEditedThenPickedAndBrowsed()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from CF_DICTMX where lbid=9153");
             DataTable dt = RunSqlCommon.GetDataTableSql("select mc, bm, pym, lbid from CF_DICTMX where 1=2");
             DataRow dr = dt.NewRow();
@@ -292,7 +292,7 @@ namespace ZnTests
         [Fact]
         public void DosageFormAndUsageFrequencyAddedAndListed()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             using (var brow = new valvalio.FrmCf.FrmDict2Brow())
             {
                 brow.Show();
@@ -329,7 +329,7 @@ namespace ZnTests
         [Fact]
         public void AddressBookSavesContactInGroup()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             using (var frm = new FrmTxl())
             {
                 frm.Show();
@@ -347,7 +347,7 @@ namespace ZnTests
         [Fact]
         public void LedgerSubjectEntryAndTotals()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DataTable km = RunSqlCommon.GetDataTableSql("select * from HZ_ZWMAIN where 1=2");
             using (var frm = new FrmZwkm(new[] { "收入", "测试收入", "", "" }, km, "科目"))
             {
@@ -386,7 +386,7 @@ namespace ZnTests
         [Fact]
         public void HelpTopicWrittenAndShown()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DataTable dt = RunSqlCommon.GetDataTableSql("select * from sy_help where 1=2");
             using (var frm = new FrmHelpEdit(dt.NewRow(), "ADD"))
             {

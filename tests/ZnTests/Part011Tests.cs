@@ -26,7 +26,7 @@ namespace ZnTests
         [Fact]
         public void TemplatesAreListedAndLocatedById()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("insert into QUERY_CFBLMB (MBMC, ZD) values (N'测011感冒', N'上呼吸道感染')");
             string id = RunSqlCommon.GetDataTableSql("select max(ID) from QUERY_CFBLMB").Rows[0][0].ToString();
             using (var f = new CfWebCall.BlMz.FrmBlMz())

@@ -25,7 +25,7 @@ namespace ZnTests
         [Fact]
         public void PendingRegistrationIsFoundByNameAndMarkedWaiting()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from yy_ghb where xm like N'测012%'");
             RunSqlCommon.RunMysql("insert into yy_ghb (xm, zt) values (N'测012甲', N''), (N'测012乙', N'')");
             using (var f = new ZnCfgl.Forms.RegistrationForm())
@@ -45,7 +45,7 @@ namespace ZnTests
         [Fact]
         public void MemberQueryMatchesCardNumberOrName()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from da_hyinfo where hykh like 'T012%'");
             RunSqlCommon.RunMysql("insert into da_hyinfo (hykh, xm) values ('T0121', N'会员一'), ('T0122', N'会员二')");
             using (var f = new ZnCfgl.FrmHy.FrmMemberCX())
@@ -63,7 +63,7 @@ namespace ZnTests
         [Fact]
         public void ChildDoseFormulasAreListedOnRefresh()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from CF_RTJLGS where mc = N'T012'");
             RunSqlCommon.RunMysql("insert into CF_RTJLGS (mc, gs) values (N'T012', N'成人量*体重/70')");
             using (var f = new ZnCfgl.Forms.Frm儿童剂量计算公式管理())

@@ -27,7 +27,7 @@ namespace ZnTests
         [Fact]
         public void SupplierScreenRestoreDefaultListsSuppliers()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DbHelperMsSql.ExecuteSql("insert into yp_ghs (dwmc) values (@m)", new SqlParameter("@m", "测试供货商"));
             using (var f = new IxleRen.Frm.FrmWldwGhs())
             {
@@ -41,7 +41,7 @@ namespace ZnTests
         [Fact]
         public void DrugCatalogueFindsDuplicatesByKey()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             foreach (string cd in new[] { "甲厂", "乙厂" })
                 DbHelperMsSql.ExecuteSql("insert into yp_ypxxb (ypmc, gg, xdw, ph, cd, lsj) values (@m, '0.25g', N'粒', 'P1', @cd, 1)", new SqlParameter("@m", "重复测试药"), new SqlParameter("@cd", cd));
             using (var f = new IxleRen.Frm.FrmYpinfoBrow("1"))
@@ -59,7 +59,7 @@ namespace ZnTests
         [Fact]
         public void PriceAdjustmentWritesRetailPrice()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DbHelperMsSql.ExecuteSql("insert into yp_ypxxb (ypmc, lsj, hyj) values (@m, 2, 2)", new SqlParameter("@m", "调价测试药"));
             using (var f = new IxleRen.FrmYf.FrmYpTjd("k"))
             {
@@ -77,7 +77,7 @@ namespace ZnTests
         [Fact]
         public void ArrearsQueryFillsGrid()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DbHelperMsSql.ExecuteSql("insert into query_cf_cfmxbx (cfh, xm, je) values ('C1', @x, 5)", new SqlParameter("@x", "欠费病人"));
             using (var f = new IxleRen.FrmXs.FrmQtqfGl())
             {
@@ -93,7 +93,7 @@ namespace ZnTests
             dt.Columns.Add("a");
             Assert.Equal("前错", ZnYkClass.AddRow(dt, "前错", "a", "x"));
             Assert.Empty(dt.Rows);
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DataTable gs = MySql.GetDataTable("*", "gs_kfwsdjlb", "1=2");
             Assert.Equal("", ZnYkClass.AddRow(gs, "", "person", "记录人", "time", DateTime.Today));
             Assert.True(Convert.ToInt32(gs.Rows[0]["id"]) > 0);

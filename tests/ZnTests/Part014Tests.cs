@@ -32,7 +32,7 @@ namespace ZnTests
         [Fact]
         public void RecordListFindsPatientsByNumberOrName()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             Patients();
             using (var f = new DaldeLin.Frm病历管理.FrmA电子病历管理())
             {
@@ -47,7 +47,7 @@ namespace ZnTests
         [Fact]
         public void CabinetNumberScreenQueriesAndMarksAllRows()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             Patients();
             using (var f = new DaldeLin.FrmBagl.Frm病案上柜号管理())
             {
@@ -65,7 +65,7 @@ namespace ZnTests
         [Fact]
         public void Icd10PickerSearchesCodeNameAndMnemonic()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from tb_icd10mc where BM like 'T014%'");
             RunSqlCommon.RunMysql("insert into tb_icd10mc (BM, MC, zjm) values ('T014.1', N'测试肺炎', 'CSFY'), ('T014.2', N'测试胃炎', 'CSWY')");
             using (var f = new DaldeLin.Frm病历管理.FrmDicd10("1"))
@@ -80,7 +80,7 @@ namespace ZnTests
         [Fact]
         public void DictionaryPickerListsOneTypeAndReturnsThePick()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from JC_DICT where JC_DICTYY=13 and JC_DICTBM like 'T014%'");
             RunSqlCommon.RunMysql("insert into JC_DICT (JC_DICTYY, JC_DICTBM, JC_DICTMC) values (13, 'T0141', N'测试医生'), (12, 'T0142', N'别类')");
             using (var f = new DaldeLin.Frm.Frm_D_dict("13.医生", null))
@@ -101,7 +101,7 @@ namespace ZnTests
         [Fact]
         public void NursingRecordsFollowWardAndChosenPatient()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             Patients();
             RunSqlCommon.RunMysql("delete from HL_HLJLD where zyh like 'T014%'");
             RunSqlCommon.RunMysql("insert into HL_HLJLD (zyh, jlsj, nr) values ('T0141', '2026-01-01 08:00', N'一'), ('T0142', '2026-01-01 09:00', N'二'), ('T0142', '2026-01-01 10:00', N'三')");
@@ -121,7 +121,7 @@ namespace ZnTests
         [Fact]
         public void CaseFrontPageReadsThePatientsRecord()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             Patients();
             DataRow row = RunSqlCommon.GetDataTableSql("select * from tb_blfzxx1 where xx_zyh='T0141'").Rows[0];
             using (var f = new DaldeLin.Frm病历管理.FrmB病案首页("", row))

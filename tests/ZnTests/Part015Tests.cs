@@ -51,7 +51,7 @@ namespace ZnTests
         [Fact]
         public void GridColumnSettingsAreSavedAndAppliedToTheTablesGrid()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from SY_SYSGRIDSE where TABLENAME='T015'");
             var grid = new MyC1FlexGrid();
             var bs = new BindingSource { DataSource = Fees() };
@@ -136,7 +136,7 @@ namespace ZnTests
             [Fact]
         public void OperatorsAreListedAddedAndOnlyAnAdministratorMayChangeCodeAndType()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from sy_user where yhdm='t015'");
             ZnPublicClass.StrUsLx = "系统管理员";
             using (var f = new FrmUserBrow())
@@ -167,7 +167,7 @@ namespace ZnTests
         [Fact]
         public void DictionaryOfATypeIsListedAndEntriesAreAddedAndChanged()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from JC_DICT where JC_DICTYY=915");
             RunSqlCommon.RunMysql("insert into JC_DICT (JC_DICTYY,JC_DICTBM,JC_DICTMC,VC_XSDM) values (915,'01',N'甲','SHOW'),(915,'02',N'乙','DEL')");
             using (var f = new FrmDictBaseBrow("915", "", "jc_dict"))
@@ -201,7 +201,7 @@ namespace ZnTests
         [Fact]
         public void DatabaseIsBackedUpAndRestoredFromTheFile()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from SY_LOG where CZY='t015'");
             var br = new DataBr();
             string file = br.BackupDataBase("znsoftbak");
@@ -213,7 +213,7 @@ namespace ZnTests
         [Fact]
         public void FixedAssetsAreSavedWithTheirCodesAndShownByCategory()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from QT_GDZC; delete from QT_GDZCLB");
             RunSqlCommon.RunMysql("insert into QT_GDZCLB (BM,MC,XH) values ('01',N'设备',1),('0101',N'医疗设备',2),('02',N'家具',3)");
             using (var f = new FrmGdzcBrow())
@@ -244,7 +244,7 @@ namespace ZnTests
         [Fact]
         public void PinyinCodesAreAddedAndTheLogIsListedByDate()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from SY_PYWB where HZ=N'鑫'; delete from SY_LOG where CZY='t015'");
             RunSqlCommon.RunMysql("insert into SY_LOG (RQ,CZY,CZNR) values (getdate(),'t015',N'登录'),('2000-01-01','t015',N'旧')");
             using (var f = new FrmPyWbBrow())
@@ -271,7 +271,7 @@ namespace ZnTests
         [Fact]
         public void LockScreenOpensOnlyWithTheOperatorsPasswordAndHelpListsTopics()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             ZnPublicClass.StrCzy = "系统管理员";
             using (var f = new FrmLock())
             {
@@ -395,7 +395,7 @@ namespace ZnTests
         [Fact]
         public void DictionaryBrowserListsTheTypesEntries()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from JC_DICT where JC_DICTYY=916");
             RunSqlCommon.RunMysql("insert into JC_DICT (JC_DICTYY,JC_DICTBM,JC_DICTMC,VC_XSDM) values (916,'01',N'甲','SHOW')");
             using (var f = new FrmDictBrow())

@@ -26,7 +26,7 @@ namespace ZnTests
         [Fact]
         public void CatalogueScreenReplacesLocalTableOfChosenKind()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DbHelperMsSql.ExecuteSql("insert into SC_SW (NHID, NAME) values ('old', @n)", new SqlParameter("@n", "旧材料"));
             using (var f = new demo.Frm.Frm四川农合下载信息())
             {
@@ -50,7 +50,7 @@ namespace ZnTests
         [Fact]
         public void SettlementQueryListsLocalUnauditedRecords()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DbHelperMsSql.ExecuteSql("insert into SC_QUERY0 (personcode, personname) values ('P016', @n)", new SqlParameter("@n", "结算测试"));
             using (var f = new demo.Frm.Frm农合结算查询())
             {

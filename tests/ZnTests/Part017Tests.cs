@@ -40,7 +40,7 @@ namespace ZnTests
         [Fact]
         public void GranulesGoToTheQianxiMachineWithEvenDoses()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from FY_MZMXB where CF_CFH='T017'");
             FyjClass._strIfyj = "黔西";
             try

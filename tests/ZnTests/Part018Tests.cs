@@ -46,7 +46,7 @@ namespace ZnTests
         [Fact]
         public void SerialNumbersOfAVisitAreLookedUpAndSaved()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from SB_HIS where HISZYH='T0181'");
             RunSqlCommon.RunMysql("delete from tb_blfzxx1 where xx_zyh='T0181'");
             RunSqlCommon.RunMysql("insert into SB_HIS (HISZYH, PSCODE, HPZCD, STTLTRXNO) values ('T0181', 'P1', 'JY1', 'JS1')");
@@ -75,7 +75,7 @@ namespace ZnTests
         [Fact]
         public void ParameterCodesReadAsNames()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from SB_SYSCSB where ZDM='T018'");
             RunSqlCommon.RunMysql("insert into SB_SYSCSB (ZDM, CSDM, CSMC) values ('T018', '1', N'男')");
             typeof(ObleNor.MyClass.MyIClass).GetField("_dtSbSyscsb", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);

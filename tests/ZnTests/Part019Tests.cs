@@ -29,7 +29,7 @@ namespace ZnTests
         [Fact]
         public void OtherDictionaryScreenShowsTheChosenLocalDictionary()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from GG_OTHERDICTISSUE where LB in (N'性别', N'民族')");
             RunSqlCommon.RunMysql("insert into GG_OTHERDICTISSUE (LB, DM, MC) values (N'性别', '1', N'男'), (N'性别', '2', N'女'), (N'民族', '01', N'汉族')");
             using (var f = new QuaraVio.NhFrm.Frm其它字典下发())
@@ -45,7 +45,7 @@ namespace ZnTests
         [Fact]
         public void SettlementDialogShowsFeesAndVisitKindsAndHandsBackTheAmount()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from GG_A040001 where D911_01='25'");
             RunSqlCommon.RunMysql("insert into GG_A040001 (D911_01, D911_02, D911_03) values ('25', '11', N'普通门诊'), ('25', '21', N'住院')");
             var cfq = new DataTable();

@@ -50,7 +50,7 @@ namespace ZnTests
         [Fact]
         public void DictionaryDownloadRefusedKeepsLocalRows()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DbHelperMsSql.ExecuteSql("insert into GZ_DICTSS (BM, MC) values (@b, @m)", new SqlParameter("@b", "SS01"), new SqlParameter("@m", "阑尾切除术"));
             int n = MySql.GetDataTable("*", "GZ_DICTSS", "").Rows.Count;
             List<string> said = null;
@@ -63,7 +63,7 @@ namespace ZnTests
         [Fact]
         public void HisOutpatientSettlementQueryListsTodaysRecords()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DbHelperMsSql.ExecuteSql("insert into GZ_YBJSMZ (zyh, prm_aac003, prm_aae036, js) values ('MZ020', @m, @d, '1')",
                 new SqlParameter("@m", "门诊结算测试"), new SqlParameter("@d", DateTime.Now.ToString("yyyy-MM-dd 10:00:00")));
             Answer(() =>
@@ -81,7 +81,7 @@ namespace ZnTests
         [Fact]
         public void DeleteUploadRefusedByCentreShowsItsMessage()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             DbHelperMsSql.ExecuteSql("insert into GZ_RETURN (BM, MC) values ('SYSTEM_9999', @m)", new SqlParameter("@m", "农合中心拒绝"));
             List<string> said = null;
             using (var f = new SylaFen.Frm.Frm删除上传记录("Z"))
@@ -96,7 +96,7 @@ namespace ZnTests
         [Fact]
         public void MainWindowShowsSettingsAndOpensScreensDocked()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             Answer(() =>
             {
                 using (var f = new SylaFen.FrmIgzMain())
@@ -136,7 +136,7 @@ namespace ZnTests
         [Fact]
         public void CentreRepliesAndCodeMapping()
         {
-            if (!Db()) return;
+            Assert.True(Db(), "the SQL Server replacement answers");
             Assert.True(SylaFenClass.GetErr("SYSTEM_0000"));
             Assert.True(SylaFenClass.GetErr("P12345"));
             Assert.False(Answer(() => Assert.False(SylaFenClass.GetErr("system_1234"))).Count == 0);
