@@ -107,6 +107,7 @@ CREATE TEMP VIEW information_schema_columns AS SELECT '%DB%' AS TABLE_CATALOG, '
         {
             if (Trace) Console.Error.WriteLine(x);
             var (n, m) = Map(x);
+            Console.Error.WriteLine($"refused: {m} | {sql.Replace('\n', ' ')}");
             o.Msg(n, m, 16); o.Done(3, 0, 0);
             return false;
         }
