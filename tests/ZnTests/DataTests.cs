@@ -10,12 +10,12 @@ namespace ZnTests
     public class DataTests
     {
         [Fact]
-        public void QueryNamesTableAfterFromAndFailedQueryGivesNull()
+        public void QueryNamesTableAfterFromAndFailedQueryReachesTheCaller()
         {
             DataTable dt = RunSqlCommon.GetDataTableSql("select count(id) as num from sy_user");
             Assert.Equal("sy_user", dt.TableName);
             Assert.True(ZnGeneral.GetValueInt(dt.Rows[0]["num"]) >= 1);
-            Assert.Null(RunSqlCommon.GetDataTableSql("select * from no_such_table"));
+            Assert.Contains("no_such_table", Assert.Throws<System.Data.SqlClient.SqlException>(() => RunSqlCommon.GetDataTableSql("select * from no_such_table")).Message);
         }
 
         [Fact]
@@ -34,6 +34,45 @@ namespace ZnTests
             Assert.Equal("新值", MySql.GetDataTable("itemvalue", "sy_set", "id=" + id).Rows[0][0]);
             RunSqlCommon.RunDataDel(dr);
             Assert.Equal(0, MySql.GetDataTable("*", "sy_set", "id=" + id).Rows.Count);
+        }
+
+        [Fact]
+        public void DictionaryUpdateReplacesTheLocalRowsOfTheChosenDictionary()
+        {
+            // 019 其它字典下发: the downloaded rows of 性别, then 更新本地数据库 (RunDataDel(table, where, "") and RunDataAdd)
+            RunSqlCommon.RunMysql("delete from GG_OTHERDICTISSUE where LB=N'性别'");
+            RunSqlCommon.RunMysql("insert into GG_OTHERDICTISSUE (LB, DM, MC) values (N'性别', '9', N'旧')");
+            var f = new QuaraVio.NhFrm.Frm其它字典下发();
+            using (f)
+            {
+                const System.Reflection.BindingFlags nf = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                f.GetType().GetMethod("Frm获取疾病信息_Load", nf).Invoke(f, new object[] { null, EventArgs.Empty });
+                var dt = (DataTable)f.GetType().GetField("_dtGG_OTHERDICTISSUE", nf).GetValue(f);
+                dt.Rows.Clear();
+                dt.Rows.Add(null, "性别", "1", "1", "男", null, "1");
+                dt.Rows.Add(null, "性别", "1", "2", "女", null, "1");
+                Part018Tests.Answer(() => f.GetType().GetMethod("B更新本地数据库_Click", nf).Invoke(f, new object[] { null, EventArgs.Empty }));
+            }
+            DataTable local = RunSqlCommon.GetDataTableSql("select id, DM, MC from GG_OTHERDICTISSUE where LB=N'性别' order by DM");
+            Assert.Equal(new object[] { "1", "2" }, new[] { local.Rows[0]["DM"], local.Rows[1]["DM"] });
+            Assert.Equal(2, local.Rows.Count);
+        }
+
+        [Fact]
+        public void InsertLeavesOnlyTheIdentityToTheDatabaseAndFieldListsTakeAliases()
+        {
+            // 017's prescription number ID is kept; AUTOID, the identity, is read back
+            RunSqlCommon.RunMysql("delete from DATA_PRESCRIPTION where ID='CF011'");
+            DataTable dt = RunSqlCommon.GetDataTableSql("select * from DATA_PRESCRIPTION where 1=2");
+            DataRow dr = dt.NewRow();
+            dr["ID"] = "CF011";
+            dt.Rows.Add(dr);
+            RunSqlCommon.RunDataAdd(dr, true);
+            Assert.Equal(dr["AUTOID"], RunSqlCommon.GetDataTableSql("select AUTOID from DATA_PRESCRIPTION where ID='CF011'").Rows[0][0]);
+            // 005 GetZyjs passes "table,alias"
+            string fields = MySql.GetFiels(new[] { "JX_NHMAIN,B", "JX_ZYJS" });
+            Assert.StartsWith("B.ID,B.ZYH,", fields);
+            Assert.Contains(",JX_ZYJS.ZYBSBM,", fields);
         }
 
         [Fact]

@@ -143,7 +143,7 @@ namespace valvalio.frm
         {
             TreeNode tn = treeView1.SelectedNode;
             if (tn == null || tn.Parent == null || !ZnGeneral.JbMess("确定要删除科目【" + tn.Text + "】吗？", "yesno")) return;
-            TorbeTro.MyDataConnection.RunSqlCommon.RunDataDel(_strTableZb, "id", tn.Name);
+            TorbeTro.MyDataConnection.RunSqlCommon.RunDataDel(dtkem.Select("id=" + tn.Name)[0]);
             LoadKm();
         }
 

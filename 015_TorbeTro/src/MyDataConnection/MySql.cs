@@ -68,15 +68,15 @@ namespace TorbeTro.MyDataConnection
             return string.Format("{0}({1},{2},{3})", IsAccess ? "mid" : "substring", strField, iStart, iLen);
         }
 
-        /// <summary>All columns of the tables as table.column, comma separated.</summary>
+        /// <summary>All columns of the tables as table.column (an entry "table,alias": alias.column), comma separated.</summary>
         public static string GetFiels(string[] strTables)
         {
             var list = new List<string>();
             foreach (string t in strTables)
             {
-                DataTable dt = RunSqlCommon.GetDataTableSql(string.Format("select * from {0} where 1=2", t));
-                if (dt == null) continue;
-                foreach (DataColumn dc in dt.Columns) list.Add(t + "." + dc.ColumnName);
+                string[] ta = t.Split(',');
+                DataTable dt = RunSqlCommon.GetDataTableSql(string.Format("select * from {0} where 1=2", ta[0].Trim()));
+                foreach (DataColumn dc in dt.Columns) list.Add(ta[ta.Length - 1].Trim() + "." + dc.ColumnName);
             }
             return string.Join(",", list.ToArray());
         }

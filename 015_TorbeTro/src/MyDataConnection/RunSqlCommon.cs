@@ -30,21 +30,13 @@ namespace TorbeTro.MyDataConnection
             return GetDataTableSql(strSql, parms, "");
         }
 
-        /// <summary>Runs a query (on strConn when given) and returns its table, named after the first table after FROM; null when it fails.</summary>
+        /// <summary>Runs a query (on strConn when given) and returns its table, named after the first table after FROM; an error reaches the caller.</summary>
         public static DataTable GetDataTableSql(string strSql, SqlParameter[] parms, string strConn)
         {
-            try
-            {
-                DataTable dt = IsAccess && string.IsNullOrEmpty(strConn) ? DbHelperOleDb.Query(strSql) : DbHelperMsSql.Query(strConn, strSql, parms ?? new SqlParameter[0]);
-                Match m = Regex.Match(strSql, @"\bfrom\s+\[?(\w+)", RegexOptions.IgnoreCase);
-                if (m.Success) dt.TableName = m.Groups[1].Value;
-                return dt;
-            }
-            catch (Exception ex)
-            {
-                Console.Error.WriteLine(ex.Message);
-                return null;
-            }
+            DataTable dt = IsAccess && string.IsNullOrEmpty(strConn) ? DbHelperOleDb.Query(strSql) : DbHelperMsSql.Query(strConn, strSql, parms ?? new SqlParameter[0]);
+            Match m = Regex.Match(strSql, @"\bfrom\s+\[?(\w+)", RegexOptions.IgnoreCase);
+            if (m.Success) dt.TableName = m.Groups[1].Value;
+            return dt;
         }
 
         public static int RunMysql(string strSql)
@@ -79,15 +71,38 @@ namespace TorbeTro.MyDataConnection
             RunDataAdd(dr, bKeyId, "");
         }
 
-        /// <summary>Inserts the row into the table it came from; with bKeyId the ID column is left to the database and read back.</summary>
+        private static readonly Dictionary<string, string> Identities = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>The table's identity column in the database ("" when it has none), asked once a table.</summary>
+        private static string IdentityColumn(string strTable, string strConn)
+        {
+            string conn = string.IsNullOrEmpty(strConn) ? DbHelperMsSql.ConnectionString : strConn, name;
+            lock (Identities)
+            {
+                if (Identities.TryGetValue(conn + "|" + strTable, out name)) return name;
+                name = "";
+                using (var cn = new SqlConnection(conn))
+                using (var cmd = new SqlCommand(string.Format("select * from [{0}] where 1=2", strTable), cn))
+                {
+                    cn.Open();
+                    using (SqlDataReader r = cmd.ExecuteReader(CommandBehavior.SchemaOnly | CommandBehavior.KeyInfo))
+                        foreach (DataRow c in r.GetSchemaTable().Rows)
+                            if (true.Equals(c["IsAutoIncrement"])) name = c["ColumnName"].ToString();
+                }
+                return Identities[conn + "|" + strTable] = name;
+            }
+        }
+
+        /// <summary>Inserts the row into the table it came from; with bKeyId the table's identity column is left to the database and read back.</summary>
         public static void RunDataAdd(DataRow dr, bool bKeyId, string strConn)
         {
             var names = new List<string>();
             var parms = new List<SqlParameter>();
             DataColumn key = null;
+            string ident = bKeyId ? IdentityColumn(dr.Table.TableName, strConn) : "";
             foreach (DataColumn dc in dr.Table.Columns)
             {
-                if (bKeyId && IsKey(dc)) { key = dc; continue; }
+                if (string.Equals(dc.ColumnName, ident, StringComparison.OrdinalIgnoreCase)) { key = dc; continue; }
                 if (dr.IsNull(dc) && dc.ReadOnly || dc.ColumnMapping == MappingType.Hidden) continue;
                 names.Add("[" + dc.ColumnName + "]");
                 parms.Add(Parm(dc, dr[dc]));
@@ -137,12 +152,13 @@ namespace TorbeTro.MyDataConnection
 
         public static void RunDataDel(string strTable, string strWhere)
         {
-            RunMysql(string.Format("delete from [{0}] where {1}", strTable, strWhere));
+            RunDataDel(strTable, strWhere, "");
         }
 
-        public static void RunDataDel(string strTable, string strField, string strValue)
+        /// <summary>Deletes the table's rows that match the condition (on strConn when given).</summary>
+        public static void RunDataDel(string strTable, string strWhere, string strConn)
         {
-            DbHelperMsSql.ExecuteSql("", string.Format("delete from [{0}] where [{1}]=@v", strTable, strField), new SqlParameter("@v", strValue));
+            RunMysql(string.Format("delete from [{0}] where {1}", strTable, strWhere), strConn);
         }
 
         /// <summary>Changes a key value in the column's table through the OleDb connection.</summary>
