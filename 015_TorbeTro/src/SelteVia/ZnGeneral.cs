@@ -169,7 +169,7 @@ namespace TorbeTro.SelteVia
             SysExit();
         }
 
-        /// <summary>Opens the help page of the given number (HELP\&lt;n&gt;.htm beside the program).</summary>
+        /// <summary>Shows the help topic of the given number (SY_SYSHELP, BM = the number).</summary>
         public static void GetHelp(int iHelp)
         {
             ShowHelp(iHelp.ToString());
@@ -180,11 +180,16 @@ namespace TorbeTro.SelteVia
             ShowHelp("");
         }
 
+        /// <summary>Opens 系统帮助 on the topic whose BM is strHelp (all topics when empty).</summary>
         public static void ShowHelp(string strHelp)
         {
-            string path = Path.Combine(Path.Combine(Application.StartupPath, "HELP"), strHelp.Length == 0 ? "index.htm" : strHelp + ".htm");
-            if (File.Exists(path)) RunFile(path);
-            else JbMess("没有找到帮助文件：" + path);
+            DataTable dt = MyDataConnection.RunSqlCommon.GetDataTableSql("select MC from SY_SYSHELP where BM=@bm", new[] { new System.Data.SqlClient.SqlParameter("@bm", strHelp) });
+            if (strHelp.Length > 0 && dt.Rows.Count == 0)
+            {
+                JbMess("没有找到帮助：" + strHelp);
+                return;
+            }
+            using (Form f = strHelp.Length == 0 ? new ZnForm.FrmSysHelp() : new ZnForm.FrmSysHelp("", dt.Rows[0]["MC"].ToString())) f.ShowDialog();
         }
 
         /// <summary>Opens the web address of dbconfig.ini WebUrl in the browser.</summary>
