@@ -17,7 +17,7 @@ namespace TorbeTro.NorbeNor.Frm
             this.myComboBox1.Items.AddRange(new object[] { "T", "F" });
             this.label5.Text = "报表参数编辑"; this.label5.AutoSize = true; this.label5.Location = new Point(16, 150);
             this.buttonFrame1.Text = "确定"; this.buttonFrame1.Location = new Point(170, 144);
-            this.buttonFrame1.Click += (s, e) => { TorbeTro.ZnForm.ZnControl.MyUpdText(this, this.dataRow); this.DialogResult = DialogResult.OK; };
+            this.buttonFrame1.Click += (s, e) => { TorbeTro.ZnForm.ZnControl.MyUpdText(this, this.dataRow); TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(this.dataRow); this.DialogResult = DialogResult.OK; };
             this.buttonFrame2.Text = "关闭"; this.buttonFrame2.Location = new Point(255, 144); this.buttonFrame2.Click += new System.EventHandler(this.BtnClose_Click);
             this.ClientSize = new Size(350, 184);
             this.Controls.AddRange(new Control[] { this.label1, this.label2, this.label3, this.label4, this.label5, this.myTextBox1, this.myTextBox2, this.myTextBox3, this.myComboBox1, this.buttonFrame1, this.buttonFrame2 });
