@@ -10,6 +10,8 @@ CREATE TABLE CF_DICTMX (
   bz nvarchar(200) NULL,
   xh int NULL
 );
+-- The dictionary types the program reads (DictCommbox(152): departments), with the seeded operator's department.
+INSERT INTO CF_DICTMX (lbid, lbmc, bm, mc, pym, xh) VALUES (152, N'科室', '01', N'信息科', 'XXK', 1);
 -- 中药药剂字典 (FrmDict2Brow/Edit).
 CREATE TABLE CF_DICT2 (
   id int IDENTITY(1,1) PRIMARY KEY,

@@ -149,6 +149,8 @@ public partial class FrmDictset : Form
 		drv["lbid"] = treeView1.SelectedNode.Name;
 		drv["lbmc"] = _dtTree.Rows[treeView1.SelectedNode.Index]["lbmc"];
 		drv.EndEdit();
+		// The list is rebuilt on EndEdit: the new row is found again by its DataRow and made current.
+		for (int i = 0; i < _bsMx.Count; i++) if (((DataRowView)_bsMx[i]).Row == drv.Row) _bsMx.Position = i;
 		ShowDetail();
 		myTextBox2.Focus();
 	}
