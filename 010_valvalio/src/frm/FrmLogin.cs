@@ -96,7 +96,12 @@ namespace valvalio.frm
             ZnPublicClass.StrKs = drs[0]["ks"].ToString();
             ZnPublicClass.StrMenuQx = drs[0]["qx"].ToString().Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             ZnPublicClass.StrSysEn = myCommon.IniRead("dbconfig.ini", "SysNameYw", true);
+            ZendaDex.Class.ZnSqPublic.StrYhbh = drs[0]["yhdm"].ToString();
+            ZendaDex.Class.ZnSqPublic.StrYhxm = drs[0]["yhxm"].ToString();
+            // The main window that opened it (切换用户, 重新登录) shows the new operator and his menus.
+            (Owner as FrmZnMain)?.InitializeSys();
             DialogResult = DialogResult.OK;
+            if (!Modal) Close();
         }
 
         private void pnlTop_MouseDown(object sender, MouseEventArgs e)

@@ -2,6 +2,7 @@ namespace valvalio.frm
 {
     using System.Drawing;
     using System.Windows.Forms;
+    using TorbeTro.SelteVia;
 
     partial class FrmZnMain
     {
@@ -38,9 +39,13 @@ namespace valvalio.frm
             this.ToolStripMenuItem2.Text = "重新登录"; this.ToolStripMenuItem3.Text = "锁定系统"; this.ToolStripMenuItem4.Text = "修改密码";
             this.ToolStripMenuItem5.Text = "数据备份"; this.ToolStripMenuItem6.Text = "数据恢复"; this.ToolStripMenuItem7.Text = "系统设置"; this.ToolStripMenuItem8.Text = "退出系统";
             this.ToolStripMenuItem8.Click += (s, e) => this.Close();
+            this.ToolStripMenuItem2.Click += new System.EventHandler(this.MenuRelogin_Click); this.ToolStripMenuItem3.Click += new System.EventHandler(this.MenuLock_Click);
+            this.ToolStripMenuItem4.Click += new System.EventHandler(this.MenuPassword_Click);
+            foreach (ToolStripMenuItem i in new[] { this.ToolStripMenuItem5, this.ToolStripMenuItem6, this.ToolStripMenuItem7, this.ToolStripMenuItem20, this.ToolStripMenuItem21 }) i.Click += new System.EventHandler(this.MenuDialog_Click);
             this.ToolStripMenuItem9.Text = "窗口(&W)";
             this.ToolStripMenuItem9.DropDownItems.AddRange(new ToolStripItem[] { this.ToolStripMenuItem10, this.ToolStripMenuItem11, this.ToolStripSeparator4, this.ToolStripMenuItem12, this.ToolStripMenuItem13 });
             this.ToolStripMenuItem10.Text = "层叠"; this.ToolStripMenuItem11.Text = "平铺"; this.ToolStripMenuItem12.Text = "关闭当前窗口"; this.ToolStripMenuItem13.Text = "关闭所有窗口";
+            foreach (ToolStripMenuItem i in new[] { this.ToolStripMenuItem10, this.ToolStripMenuItem11, this.ToolStripMenuItem12, this.ToolStripMenuItem13 }) i.Click += new System.EventHandler(this.MenuWindow_Click);
             this.ToolStripMenuItem14.Text = "帮助(&H)";
             this.ToolStripMenuItem14.DropDownItems.AddRange(new ToolStripItem[] { this.ToolStripMenuItem15, this.ToolStripSeparator5, this.ToolStripMenuItem16, this.ToolStripSeparator6,
                 this.ToolStripMenuItem17, this.ToolStripSeparator7, this.ToolStripMenuItem18, this.ToolStripMenuItem19, this.ToolStripSeparator8, this.ToolStripMenuItem20,
@@ -48,7 +53,10 @@ namespace valvalio.frm
             this.ToolStripMenuItem15.Text = "帮助"; this.ToolStripMenuItem15.Click += new System.EventHandler(this.BtnHelp_Click);
             this.ToolStripMenuItem16.Text = "访问网站"; this.ToolStripMenuItem16.Click += new System.EventHandler(this.ToolStripMenuItem64_Click);
             this.ToolStripMenuItem17.Text = "记事本"; this.ToolStripMenuItem18.Text = "写字板"; this.ToolStripMenuItem19.Text = "计算器";
+            this.ToolStripMenuItem17.Click += (s, e) => ZnGeneral.RunFile("notepad.exe"); this.ToolStripMenuItem18.Click += (s, e) => ZnGeneral.RunFile("write.exe");
+            this.ToolStripMenuItem19.Click += (s, e) => ZnGeneral.RunFile("calc.exe");
             this.ToolStripMenuItem20.Text = "万年历"; this.ToolStripMenuItem21.Text = "软件激活"; this.ToolStripMenuItem22.Text = "关于";
+            this.ToolStripMenuItem22.Click += (s, e) => valvalio.MyClass.MyMenuClass.SysAbout();
             this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.ToolStripMenuItem1, this.ToolStripMenuItem9, this.ToolStripMenuItem14 });
             this.SysMainLeft.Dock = DockStyle.Left; this.SysMainLeft.Width = 180;
             this.dockPanel1.Dock = DockStyle.Fill;

@@ -116,20 +116,25 @@ namespace valvalio.frm
         /// <summary>
         /// Title, status bar and clock for the logged-in operator; the menu bar and the left panel from the SystemMenu XML
         /// of ZnResources.dll (Code, ParentCode, Text, Assembly, Type, Args), the entries the operator has rights to.
+        /// A new login (重新登录, 切换用户) runs it again: the previous operator's menus and tree are replaced.
         /// </summary>
-        private void InitializeSys()
+        internal void InitializeSys()
         {
             Text = ZnPublicClass.StrSysCn.Length > 0 ? ZnPublicClass.StrSysCn : "医学软件";
             StatusLabel2.Text = ZnPublicClass.StrCzy;
             StatusLabel4.Text = ZnPublicClass.StrKs;
+            ApplySySet();
             dtg = MyFunction.GetDllXmlToDataTable(Application.StartupPath + "\\ZnResources.dll", "SystemMenu");
+            foreach (ToolStripItem old in new System.Collections.ArrayList(menuStrip1.Items))
+                if (old.Tag is DataRow) menuStrip1.Items.Remove(old);
+            SysMainLeft.Controls.Clear();
             var tree = new TreeView { Dock = DockStyle.Fill };
             tree.NodeMouseDoubleClick += (s, e) => OpenMenu(e.Node.Tag as DataRow);
             SysMainLeft.Controls.Add(tree);
             int at = 0;
             foreach (DataRow top in dtg.Select("ParentCode='' or ParentCode is null"))
             {
-                var item = new ToolStripMenuItem(top["Text"].ToString());
+                var item = new ToolStripMenuItem(top["Text"].ToString()) { Tag = top };
                 var node = new TreeNode(item.Text);
                 foreach (DataRow row in dtg.Select("ParentCode='" + top["Code"] + "'"))
                 {
@@ -145,6 +150,60 @@ namespace valvalio.frm
             }
             tree.ExpandAll();
             timer1.Start();
+        }
+
+        /// <summary>
+        /// The sy_set settings the main window shows: the unit's name (医院单位设置) in the status bar and as
+        /// ZnPublicClass.StrDw, the background picture (界面背景设置) behind the documents.
+        /// </summary>
+        private void ApplySySet()
+        {
+            var set = new MyCommon();
+            ZnPublicClass.StrDw = StatusLabel6.Text = set.GetSY_SET(null, "单位名称", "itemvalue");
+            string bj = set.GetSY_SET(null, "软件背景设置", "itemvalue");
+            dockPanel1.BackgroundImage = bj.Length > 0 && System.IO.File.Exists(bj) ? System.Drawing.Image.FromFile(bj) : null;
+            dockPanel1.BackgroundImageLayout = ImageLayout.Stretch;
+        }
+
+        /// <summary>系统 > 重新登录: the login; FrmLogin hands the new operator to this window.</summary>
+        private void MenuRelogin_Click(object sender, EventArgs e)
+        {
+            using (var frm = new FrmLogin("重新登录")) frm.ShowDialog(this);
+        }
+
+        /// <summary>系统 > 锁定系统: the screen stays locked until the operator's password is typed.</summary>
+        private void MenuLock_Click(object sender, EventArgs e)
+        {
+            using (var frm = new TorbeTro.ZnForm.FrmLock()) frm.ShowDialog(this);
+        }
+
+        /// <summary>系统 > 修改密码: the operator's own row in FrmUserEdit, where only an administrator may change more.</summary>
+        private void MenuPassword_Click(object sender, EventArgs e)
+        {
+            DataTable dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from sy_user where yhxm=@n", new[] { new System.Data.SqlClient.SqlParameter("@n", ZnPublicClass.StrCzy) });
+            if (dt == null || dt.Rows.Count == 0) return;
+            dt.TableName = "sy_user";
+            using (var frm = new FrmUserEdit(dt.Rows[0], dt, ZnPublicClass.StrUsLx)) frm.ShowDialog(this);
+        }
+
+        /// <summary>The fixed menus' dialogs, by the entry clicked.</summary>
+        private void MenuDialog_Click(object sender, EventArgs e)
+        {
+            Form frm = sender == ToolStripMenuItem5 ? new TorbeTro.ZnDataBare.FrmBackup()
+                : sender == ToolStripMenuItem6 ? new TorbeTro.ZnDataBare.FrmResume()
+                : sender == ToolStripMenuItem7 ? new FrmUnitsSet()
+                : sender == ToolStripMenuItem21 ? new TorbeTro.ZnForm.FrmJhts(Environment.MachineName)
+                : (Form)new FrmWnl();
+            using (frm) frm.ShowDialog(this);
+        }
+
+        /// <summary>窗口 > 层叠, 平铺, 关闭当前窗口, 关闭所有窗口.</summary>
+        private void MenuWindow_Click(object sender, EventArgs e)
+        {
+            if (sender == ToolStripMenuItem10) LayoutMdi(MdiLayout.Cascade);
+            else if (sender == ToolStripMenuItem11) LayoutMdi(MdiLayout.TileHorizontal);
+            else if (sender == ToolStripMenuItem12) dockPanel1.ActiveDocument?.DockHandler.Close();
+            else foreach (IDockContent d in new System.Collections.ArrayList(dockPanel1.DocumentsToArray())) d.DockHandler.Close();
         }
 
         /// <summary>The system administrator has every right; other operators the menu codes of their rights.</summary>
