@@ -51,6 +51,11 @@ namespace TorbeTro.MyControl
 
         private void ButSel_Click(object sender, EventArgs e)
         {
+            // The tree of the table MyLbCs to choose from; the chosen code goes into the text box.
+            using (var frm = new ZnForm.FrmTreeViewBrow(_tableName, "选择", true))
+            {
+                if (frm.ShowDialog(this) == DialogResult.OK) myTextBox1.Text = frm.RunStrBmMc[0];
+            }
             // Returns focus to the text box after the button is clicked.
             myTextBox1.Focus();
         }

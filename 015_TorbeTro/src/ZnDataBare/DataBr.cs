@@ -112,12 +112,38 @@ namespace TorbeTro.ZnDataBare
             }
             this._iTime = ZnGeneral.GetValueInt(ZnGeneral.IniRead("tempconfig.ini", "backuptime"));
             this._iFile = ZnGeneral.GetValueInt(ZnGeneral.IniRead("tempconfig.ini", "backupfile"));
+            // The automatic backup looks every ten minutes whether a backup is due.
+            if (this.backupTimer == null) this.backupTimer = new System.Threading.Timer(s => this.AutoBackup(), null, 600000, 600000);
+        }
+
+        /// <summary>
+        /// Automatic backup on the server's machine, with the settings FrmBackup saved: a new backup once the newest in
+        /// the folder is _iTime hours old (0: none), keeping the newest _iFile files (0: all).
+        /// </summary>
+        public void AutoBackup()
+        {
+            try
+            {
+                this._filepath = ZnGeneral.IniRead("tempconfig.ini", "backup");
+                this.LoadBackupSettings();
+                if (!this._isServer || this._iTime <= 0) return;
+                System.IO.Directory.CreateDirectory(this._filepath);
+                var files = new System.Collections.Generic.List<string>(System.IO.Directory.GetFiles(this._filepath, this.databaseName + "_*.bak"));
+                files.Sort();
+                if (files.Count > 0 && System.IO.File.GetLastWriteTime(files[files.Count - 1]) > System.DateTime.Now.AddHours(-this._iTime)) return;
+                files.Add(this.BackupDataBase(this._filepath));
+                for (int i = 0; this._iFile > 0 && i < files.Count - this._iFile; i++) System.IO.File.Delete(files[i]);
+            }
+            catch (System.Exception ex)
+            {
+                System.Console.Error.WriteLine("自动备份失败：" + ex.Message);
+            }
         }
 
         /// <summary>BACKUP DATABASE into the folder, named after the database and the time; the file written.</summary>
         public string BackupDataBase(string strPath)
         {
-            this.currentFile = strPath.TrimEnd('\\') + "\\" + this.databaseName + "_" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".bak";
+            this.currentFile = System.IO.Path.Combine(strPath, this.databaseName + "_" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".bak");
             this.RunMaster("BACKUP DATABASE [" + this.databaseName + "] TO DISK=@f WITH INIT", this.currentFile);
             return this.currentFile;
         }

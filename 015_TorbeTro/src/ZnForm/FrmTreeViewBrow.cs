@@ -80,8 +80,14 @@ namespace TorbeTro.ZnForm
             myTreeViewEx1.IsSel = true;
         }
 
+        /// <summary>确定: the selected node's code and name.</summary>
         private void ButtonFrame1_Click(object sender, EventArgs e)
         {
+            DataRow dr = myTreeViewEx1.MySelRow();
+            if (dr == null) return;
+            string[] fields = myTreeViewEx1.RunStrBmMc ?? new[] { "BM", "MC" };
+            RunStrBmMc = new[] { dr[fields[0]].ToString(), dr[fields[1]].ToString() };
+            DialogResult = DialogResult.OK;
         }
 
         /// <summary>
