@@ -31,6 +31,13 @@ namespace TorbeTro.FrmSys
 			//
 			InitializeComponent();
 		}
+		/// <summary>保存: the chosen picture (none chosen: the default) as sy_set 软件背景设置, shown by the main window.</summary>
+		void tsbSave_Click(object sender,EventArgs e)
+		{
+			if (MyDataConnection.DbHelperMsSql.ExecuteSql("update sy_set set itemvalue=@v where itemname=N'软件背景设置'", new[] { new System.Data.SqlClient.SqlParameter("@v", _strFileName) }) == 0)
+				MyDataConnection.DbHelperMsSql.ExecuteSql("insert into sy_set (itemname, itemvalue) values (N'软件背景设置', @v)", new[] { new System.Data.SqlClient.SqlParameter("@v", _strFileName) });
+			ZnGeneral.JbMess("保存成功！");
+		}
 		void tsbClose_Click(object sender,EventArgs e)
 		{
 			Close ();

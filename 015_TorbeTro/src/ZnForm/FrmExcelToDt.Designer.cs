@@ -14,7 +14,7 @@ namespace TorbeTro.ZnForm
             this.myComboBox1 = new MyComboBox(); this.myC1FlexGrid1 = new MyC1FlexGrid(); this.toolStrip1 = new ToolStrip();
             this.toolStripButton1 = new ToolStripButton("导入"); this.toolStripButton2 = new ToolStripButton("导出Excel"); this.toolStripButton3 = new ToolStripButton("关闭");
             this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3 });
-            this.toolStripButton1.Click += (s, e) => { if (this._dt2 == null) return; if (!this._bHbw) MySql.DtCopyDt(this._dt2, ref this._dt3, true); this.DialogResult = DialogResult.OK; };
+            this.toolStripButton1.Click += (s, e) => { if (this._bHbw) { this.ImportTable(); return; } if (this._dt2 == null) return; MySql.DtCopyDt(this._dt2, ref this._dt3, true); this.DialogResult = DialogResult.OK; };
             this.toolStripButton2.Click += (s, e) => MyC1GridClass.C1GridToExcel(this.myC1FlexGrid1);
             this.toolStripButton3.Click += (s, e) => this.Close();
             this.label1.Text = "文件"; this.label1.AutoSize = true; this.label1.Location = new Point(8, 11);
@@ -28,6 +28,7 @@ namespace TorbeTro.ZnForm
             };
             this.label2.Text = "表"; this.label2.AutoSize = true; this.label2.Location = new Point(460, 11); this.myComboBox1.Location = new Point(484, 8);
             if (this._dt1 != null) foreach (System.Data.DataRow dr in this._dt1.Rows) this.myComboBox1.Items.Add(dr[0].ToString());
+            if (this._bHbw) this.LoadTables();
             this.label3.Text = this._strHbw; this.label3.AutoSize = true; this.label3.Location = new Point(8, 40);
             this.panel1.Dock = DockStyle.Top; this.panel1.Height = 62; this.panel1.Controls.AddRange(new Control[] { this.label1, this.textBox1, this.button1, this.label2, this.myComboBox1, this.label3 });
             this.myC1FlexGrid1.Dock = DockStyle.Fill;

@@ -48,5 +48,34 @@ namespace TorbeTro.ZnForm
             _bHbw = false;
             InitializeComponent();
         }
+
+        /// <summary>The database's tables to import into (opened from the menu).</summary>
+        private void LoadTables()
+        {
+            DataTable dt = MyDataConnection.RunSqlCommon.GetDataTableSql("select name from sysobjects where xtype='U' order by name");
+            if (dt != null) foreach (DataRow dr in dt.Rows) myComboBox1.Items.Add(dr["name"].ToString());
+        }
+
+        /// <summary>导入 (opened from the menu): the file's rows into the chosen table, by the columns of the same names.</summary>
+        private void ImportTable()
+        {
+            if (_dt2 == null || myComboBox1.Items.IndexOf(myComboBox1.Text) < 0)
+            {
+                ZnGeneral.JbMess("请选择文件和要导入的表！");
+                return;
+            }
+            DataTable dt = MyDataConnection.RunSqlCommon.GetDataTableSql("select * from [" + myComboBox1.Text + "] where 1=0");
+            dt.TableName = myComboBox1.Text;
+            try
+            {
+                MyDataConnection.MySql.DtCopyDt(_dt2, ref dt, true);
+                foreach (DataRow dr in dt.Rows) MyDataConnection.RunSqlCommon.RunDataAdd(dr);
+                ZnGeneral.JbMess("导入完成：" + dt.Rows.Count + " 条记录导入 " + dt.TableName);
+            }
+            catch (System.Exception ex)
+            {
+                ZnGeneral.JbMess("导入失败：" + ex.Message);
+            }
+        }
     }
 }
