@@ -164,11 +164,18 @@ namespace TXTextControl
         public new void Cut()
         {
             Copy();
-            SelectedText = "";
+            StepOf(() => SelectedText = "");
         }
         public new void Paste()
         {
-            if (Clipboard.ContainsText()) SelectedText = Clipboard.GetText().Replace("\r\n", "\n");
+            if (Clipboard.ContainsText()) StepOf(() => SelectedText = Clipboard.GetText().Replace("\r\n", "\n"));
+        }
+        /// <summary>A cut or paste is an undo step of its own: the typing before it ends its step, and so does the change.</summary>
+        void StepOf(Action change)
+        {
+            if (pause.Enabled) Capture();
+            change();
+            if (pause.Enabled) Capture();
         }
         public new bool CanPaste => Clipboard.ContainsText();
 
