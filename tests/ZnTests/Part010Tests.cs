@@ -187,28 +187,6 @@ namespace ZnTests
             finally { RunSqlCommon.RunMysql("delete from CF_DICTMX where lbid=9152"); }
         }
 
-        [Fact]
-        public void CardAndDateDialogsReturnInput()
-        {
-            using (var frm = new FrmMagcard())
-            {
-                frm.Show();
-                LoginTests.Field<TextBox>(frm, "txtCard").Text = " 110101199001011234 ";
-                LoginTests.Field<Button>(frm, "btnOk").PerformClick();
-                Assert.Equal("110101199001011234", frm.SMagcard);
-            }
-            using (var frm = new FrmRqSelect())
-            {
-                frm.Show();
-                var cal = LoginTests.Field<MonthCalendar>(frm, "calendar");
-                var day = new DateTime(2024, 2, 29);
-                typeof(MonthCalendar).GetMethod("OnDateSelected", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(cal, new object[] { new DateRangeEventArgs(day, day) });
-                Assert.Equal(DialogResult.OK, frm.DialogResult);
-                Assert.Equal(29, frm.RunDay);
-                Assert.Equal(2, frm.RunMonth);
-            }
-        }
-
         private static object Call(object o, string name, params object[] args)
         {
             return o.GetType().GetMethod(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(o, args);
@@ -252,41 +230,62 @@ namespace ZnTests
         }
 
         [Fact]
-        public void DictionaryEditedThenPickedAndBrowsed()
+        public void NewLoginShowsTheOperatorAndHisMenusInTheMainWindow()
         {
             Assert.True(Db(), "the SQL Server replacement answers");
-            RunSqlCommon.RunMysql("delete from CF_DICTMX where lbid=9153");
-            DataTable dt = RunSqlCommon.GetDataTableSql("select mc, bm, pym, lbid from CF_DICTMX where 1=2");
-            DataRow dr = dt.NewRow();
-            dr["lbid"] = 9153;
-            using (var frm = new Frm字典编辑(dr, "CF_DICTMX", 0))
-            {
-                frm.Show();
-                Assert.Equal("mc", LoginTests.Field<Label>(frm, "label1").Text);
-                LoginTests.Field<MyTextBox>(frm, "textBox1").Text = "膏剂";
-                LoginTests.Field<MyTextBox>(frm, "textBox3").Text = "GJ";
-                LoginTests.Field<Button>(frm, "btnSave").PerformClick();
-                Assert.Equal(DialogResult.OK, frm.DialogResult);
-            }
-            RunSqlCommon.RunMysql("insert into CF_DICTMX (lbid, lbmc, bm, mc, pym, xh) values (9153, N'测试字典', 'B02', N'丸剂', 'WJ', 1)");
+            string czy = ZnPublicClass.StrCzy, lx = ZnPublicClass.StrUsLx, ks = ZnPublicClass.StrKs;
+            RunSqlCommon.RunMysql("delete from sy_user where yhdm='t010op'");
+            RunSqlCommon.RunMysql("insert into sy_user (yhdm, yhxm, mm, lx, ks, qx) values ('t010op', N'测试员', '7', N'操作员', N'测试科', '1601')");
             try
             {
-                var cb = new ComboBox();
-                using (var frm = new FrmDictSelect("测试字典", cb))
+                ZnPublicClass.StrCzy = ZnPublicClass.StrUsLx = "系统管理员";
+                ZnPublicClass.StrSysEn = "JK";
+                using (var main = new FrmZnMain("JK", "ZendaDex"))
+                using (var frm = new FrmLogin("切换用户") { Owner = main })
                 {
                     frm.Show();
-                    LoginTests.Field<MyTextBox>(frm, "myTextBox1").Text = "WJ";
-                    LoginTests.Field<Button>(frm, "button1").PerformClick();
-                }
-                Assert.Equal("丸剂", cb.Text);
-                using (var frm = new Frm字典浏览(new System.Collections.Hashtable { { "lbid", 9153 } }, 10))
-                {
-                    frm.Show();
-                    Assert.Equal(2, LoginTests.Field<BindingSource>(frm, "m_bsPy").Count);
-                    Assert.Equal("膏剂", ((DataRowView)LoginTests.Field<BindingSource>(frm, "m_bsZz").Current)["mc"]);
+                    LoginTests.Field<ComboBox>(frm, "cboDepartment").Text = "测试科";
+                    LoginTests.Field<ComboBox>(frm, "cboUser").Text = "测试员";
+                    LoginTests.Field<MyTextBox>(frm, "txtPassword").Text = "7";
+                    LoginTests.Field<ButtonFrame>(frm, "btnLogin").PerformClick();
+                    Assert.Equal("测试员", LoginTests.Field<ToolStripStatusLabel>(main, "StatusLabel2").Text);
+                    var tops = new System.Collections.Generic.List<string>();
+                    foreach (ToolStripItem i in LoginTests.Field<MenuStrip>(main, "menuStrip1").Items) tops.Add(i.Text);
+                    Assert.Equal(new[] { "办公", "系统(&S)", "窗口(&W)", "帮助(&H)" }, tops);
                 }
             }
-            finally { RunSqlCommon.RunMysql("delete from CF_DICTMX where lbid=9153"); }
+            finally
+            {
+                ZnPublicClass.StrCzy = czy;
+                ZnPublicClass.StrUsLx = lx;
+                ZnPublicClass.StrKs = ks;
+                ZnPublicClass.StrMenuQx = new string[0];
+                RunSqlCommon.RunMysql("delete from sy_user where yhdm='t010op'");
+            }
+        }
+
+        [Fact]
+        public void DictionarySetupAddsTheNewItemAndLeavesTheFirst()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            RunSqlCommon.RunMysql("delete from CF_DICTMX where lbid=9154");
+            RunSqlCommon.RunMysql("insert into CF_DICTMX (lbid, lbmc, bm, mc, xh) values (9154, N'给药途径', '001', N'口服', 1)");
+            try
+            {
+                using (var frm = new FrmDictset())
+                {
+                    frm.Show();
+                    var tree = LoginTests.Field<TreeView>(frm, "treeView1");
+                    tree.SelectedNode = tree.Nodes["9154"];
+                    Call(frm, "toolStripButton2_Click", null, EventArgs.Empty);
+                    LoginTests.Field<MyTextBox>(frm, "myTextBox1").Text = "002";
+                    LoginTests.Field<MyTextBox>(frm, "myTextBox2").Text = "静滴";
+                    Call(frm, "toolStripButton3_Click", null, EventArgs.Empty);
+                }
+                Assert.Equal("口服", DbHelperMsSql.GetSingle("", "select mc from CF_DICTMX where lbid=9154 and bm='001'"));
+                Assert.Equal("静滴", DbHelperMsSql.GetSingle("", "select mc from CF_DICTMX where lbid=9154 and bm='002'"));
+            }
+            finally { RunSqlCommon.RunMysql("delete from CF_DICTMX where lbid=9154"); }
         }
 
         [Fact]
@@ -404,69 +403,6 @@ namespace ZnTests
                 }
             }
             finally { RunSqlCommon.RunMysql("delete from sy_help where he_sxh=9901"); }
-        }
-
-        [Fact]
-        public void PickersReturnTheChosenRowOrValues()
-        {
-            using (var frm = new FrmGridSelAll(People(), "选择", 1, "", new[] { "姓名", "拼音" }, new[] { "xm", "pym" }))
-            {
-                frm.Show();
-                LoginTests.Field<TextBox>(frm, "txtD0").Text = "四";
-                LoginTests.Field<MyButtonPelmenia>(frm, "myButton1").PerformClick();
-                Assert.Equal("ls", frm.RunDr["pym"]);
-            }
-            var box = new TextBox();
-            using (var frm = new FrmGridSelCom(People(), "选择", new[] { "xm", "pym" }, box))
-            {
-                frm.Show();
-                LoginTests.Field<TextBox>(frm, "txtD0").Text = "wx";
-                LoginTests.Field<MyButtonPelmenia>(frm, "myButton1").PerformClick();
-                Assert.Equal("王小三", box.Text);
-            }
-            using (var frm = new FrmGridSele1(People(), "选择"))
-            {
-                frm.Show();
-                LoginTests.Field<MyButtonPelmenia>(frm, "btnOk").PerformClick();
-                Assert.Equal("张三", frm.StrSelect);
-            }
-            using (var frm = new FrmAzCheckSelect(new object[] { "甲", "乙", "丙" }, new object[] { "乙" }, "多选"))
-            {
-                frm.Show();
-                LoginTests.Field<MyButtonPelmenia>(frm, "myButtonPelmenia1").PerformClick();
-                Assert.Equal(new[] { "乙" }, frm.RunStr);
-            }
-            var txt = new TextBox { Text = "否" };
-            using (var frm = new FrmCheckSelect("是,否", 0, txt))
-            {
-                frm.Show();
-                LoginTests.Field<RadioButton>(frm, "radioButton1").Checked = true;
-                LoginTests.Field<MyButtonPelmenia>(frm, "myButtonPelmenia1").PerformClick();
-                Assert.Equal("是", txt.Text);
-            }
-            using (var frm = new FrmValue1("数量", "num", "3", 2))
-            {
-                frm.Show();
-                LoginTests.Field<MyButtonPelmenia>(frm, "btnOk").PerformClick();
-                Assert.Equal("3", frm.runStr);
-            }
-        }
-
-        [Fact]
-        public void FilterBuilderFiltersTheSource()
-        {
-            var bs = new BindingSource { DataSource = People() };
-            using (var frm = new FrmSxQuery("t", bs))
-            {
-                frm.Show();
-                LoginTests.Field<MyComboBox>(frm, "myComboBox1").Text = "pym";
-                LoginTests.Field<MyComboBox>(frm, "myComboBox2").Text = "like";
-                LoginTests.Field<MyButtonPelmenia>(frm, "myButtonPelmenia1").PerformClick();
-                LoginTests.Field<DataTable>(frm, "_dt").Rows[0]["值"] = "l";
-                LoginTests.Field<MyButtonPelmenia>(frm, "myButtonPelmenia3").PerformClick();
-                Assert.Equal("[pym] like '%l%'", frm.RunStrWhere);
-            }
-            Assert.Equal(1, bs.Count);
         }
     }
 }

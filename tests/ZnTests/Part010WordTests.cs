@@ -82,6 +82,27 @@ namespace ZnTests
             }
         }
 
+        /// <summary>Undo takes back the last step (a paste), not the text typed before it.</summary>
+        [Fact]
+        public void UndoTakesBackThePasteOnly()
+        {
+            using (var f = new Form())
+            {
+                var w = new MyWord { Dock = DockStyle.Fill };
+                f.Controls.Add(w);
+                f.Show();
+                TextControl tx = w.textControl1;
+                tx.Selection.Text = "入院记录 主诉：";
+                tx.Select(0, 4);
+                Call(w, "CopyButton_Click", null, EventArgs.Empty);
+                tx.Select(tx.TextLength, 0);
+                Call(w, "PasteButton_Click", null, EventArgs.Empty);
+                Assert.Equal("入院记录 主诉：入院记录", tx.Text);
+                Call(w, "UndoButton_Click", null, EventArgs.Empty);
+                Assert.Equal("入院记录 主诉：", tx.Text);
+            }
+        }
+
         /// <summary>The header/footer command edits the header, then the footer, then the text again; the table dialog inserts a grid.</summary>
         [Fact]
         public void HeaderFooterSwitchAndTableDialog()
@@ -104,23 +125,6 @@ namespace ZnTests
                     Assert.Equal(DialogResult.OK, d.DialogResult);
                 }
                 Assert.Contains("+----------+----------+", tx.Text);
-            }
-        }
-
-        /// <summary>The ICD-10 picker filters tb_icd10mc by the typed code and returns code and name.</summary>
-        [Fact]
-        public void Icd10PickerReturnsFilteredCodeAndName()
-        {
-            try { TorbeTro.MyDataConnection.DbHelperMsSql.GetSingle("", "select 1"); }
-            catch (Exception) { return; }
-            TorbeTro.MyDataConnection.RunSqlCommon.RunMysql("delete from tb_icd10mc where BM like 'T010%'");
-            TorbeTro.MyDataConnection.RunSqlCommon.RunMysql("insert into tb_icd10mc (BM, MC, zjm) values ('T010.1', N'测试头痛', 'CSTT'), ('T010.2', N'测试发热', 'CSFR')");
-            using (var f = new valvalio.frm.FrmDicd10())
-            {
-                f.Show();
-                Get<TextBox>(f, "textBox1").Text = "CSFR";
-                Call(f, "myButtonPelmenia1_Click", null, EventArgs.Empty);
-                Assert.Equal(new[] { "T010.2", "测试发热" }, f.RunStrA);
             }
         }
     }

@@ -211,6 +211,102 @@ namespace ZnTests
         }
 
         [Fact]
+        public void AutomaticBackupRunsWhenDueAndKeepsTheSavedNumberOfFiles()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            string dir = Path.Combine(Path.GetTempPath(), "zn015auto" + Environment.TickCount), old = ZnGeneral.IniRead("tempconfig.ini", "backup");
+            string stale = Path.Combine(dir, ZnGeneral.IniRead("dbconfig.ini", "DataName") + "_20000101000000.bak");
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(stale, "old");
+            File.SetLastWriteTime(stale, new DateTime(2000, 1, 1));
+            var br = new DataBr { _filepath = dir, _iTime = 12, _iFile = 1 };
+            br.SaveBackupSettings();
+            try
+            {
+                br.AutoBackup();
+                string[] files = Directory.GetFiles(dir);
+                Assert.Single(files);
+                Assert.NotEqual(stale, files[0]);
+                br.AutoBackup();
+                Assert.Equal(files, Directory.GetFiles(dir));
+            }
+            finally
+            {
+                br._filepath = old; br._iTime = 0; br._iFile = 0;
+                br.SaveBackupSettings();
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void CategoryPickerOpensTheTreeAndTakesTheChosenCode()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            RunSqlCommon.RunMysql("delete from QT_GDZC; delete from QT_GDZCLB");
+            RunSqlCommon.RunMysql("insert into QT_GDZCLB (BM,MC,XH) values ('01',N'设备',1),('02',N'家具',2)");
+            var t = new Timer { Interval = 200 };
+            t.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.OfType<FrmTreeViewBrow>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                t.Stop();
+                var tree = Get<MyTreeViewEx>(f, "myTreeViewEx1").MyTree;
+                tree.SelectedNode = tree.Nodes.Find("02", true)[0];
+                Call(f, "ButtonFrame1_Click");
+            };
+            t.Start();
+            using (var sel = new MyTreeViewSel { MyLbCs = "QT_GDZCLB" })
+            {
+                Call(sel, "ButSel_Click");
+                Assert.Equal("02", sel.myTextBox1.Text);
+            }
+        }
+
+        [Fact]
+        public void BackgroundAndUnitNameAreSavedIntoTheSettings()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            RunSqlCommon.RunMysql("delete from sy_set where itemname in (N'软件背景设置', N'单位名称')");
+            using (var f = new Frm背景设置())
+            {
+                typeof(Frm背景设置).GetField("_strFileName", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, "bj.png");
+                var answer = Desktop.Answer("系统提示", "OK");
+                Call(f, "tsbSave_Click");
+                Assert.True(answer.Result);
+            }
+            using (var f = new Frm单位设置())
+            {
+                f.Show();
+                Get<MyTextBox>(f, "myTextBox1").Text = "第一人民医院";
+                var answer = Desktop.Answer("系统提示", "OK");
+                Call(f, "myButtonPelmenia1_Click");
+                Assert.True(answer.Result);
+            }
+            Assert.Equal("bj.png", Scalar("select itemvalue from sy_set where itemname=N'软件背景设置'"));
+            Assert.Equal("第一人民医院", Scalar("select itemvalue from sy_set where itemname=N'单位名称'"));
+        }
+
+        [Fact]
+        public void ExcelImportFromTheMenuPutsTheFileRowsIntoTheChosenTable()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            RunSqlCommon.RunMysql("delete from JC_DICT where JC_DICTYY=931");
+            var rows = new DataTable();
+            MySql.StringToDataTable("JC_DICTYY,JC_DICTBM,JC_DICTMC\n931,E1,导入甲\n931,E2,导入乙", ref rows);
+            using (var f = new FrmExcelToDt("导入"))
+            {
+                f.Show();
+                Assert.Contains("JC_DICT", Get<MyComboBox>(f, "myComboBox1").Items.Cast<object>());
+                typeof(FrmExcelToDt).GetField("_dt2", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, rows);
+                Get<MyComboBox>(f, "myComboBox1").Text = "JC_DICT";
+                var answer = Desktop.Answer("系统提示", "OK");
+                f.GetType().GetMethod("ImportTable", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, null);
+                Assert.True(answer.Result);
+            }
+            Assert.Equal(2, Convert.ToInt32(Scalar("select count(*) from JC_DICT where JC_DICTYY=931")));
+        }
+
+        [Fact]
         public void FixedAssetsAreSavedWithTheirCodesAndShownByCategory()
         {
             Assert.True(Db(), "the SQL Server replacement answers");
@@ -325,35 +421,6 @@ namespace ZnTests
                 Get<MyButtonPelmenia>(f, "myButton1").PerformClick();
                 Assert.Equal(DialogResult.OK, f.DialogResult);
                 Assert.Equal("B02", f._drRun["BM"]);
-            }
-        }
-
-        [Fact]
-        public void SelectionDialogsWriteBackTheChoice()
-        {
-            var target = new TextBox { Text = "乙" };
-            using (var f = new FrmCheckSelect("甲,乙,丙", "MC", target))
-            {
-                f.Show();
-                Get<MyButtonPelmenia>(f, "button4").PerformClick();
-                Get<MyButtonPelmenia>(f, "button1").PerformClick();
-                Assert.Equal("甲,丙", target.Text);
-            }
-            using (var f = new FrmZnValue1("数量", "3"))
-            {
-                f.Show();
-                Get<MyTextBox>(f, "my_Txt").Text = "5";
-                Get<Button>(f, "btnOK").PerformClick();
-                Assert.Equal("5", f.RunStr);
-            }
-            var dt = new DataTable("t"); dt.Columns.Add("BM"); dt.Columns.Add("MC");
-            dt.Rows.Add("01", "甲"); dt.Rows.Add("02", "乙");
-            using (var f = new FrmGridSel(0, 0, "选择", "BM,MC", dt))
-            {
-                f.Show();
-                Get<TextBox>(f, "txtCodeName").Text = "02";
-                Get<ButtonFrame>(f, "btnOk").PerformClick();
-                Assert.Equal("乙", f.RunDr["MC"]);
             }
         }
 

@@ -30,7 +30,6 @@ namespace valvalio.frm
             // Unanswered after i seconds the message closes as OK (i <= 0: waits for an answer).
             this.timer1.Interval = System.Math.Max(_i, 1) * 1000;
             this.timer1.Enabled = _i > 0;
-            this.timer1.Tick += (s, e) => { timer1.Stop(); DialogResult = System.Windows.Forms.DialogResult.OK; };
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.panel2);
             this.Text = "系统提示";

@@ -15,7 +15,6 @@ partial class FrmAzCheckSelect
 		this.myPanel1.Controls.Add(this.panel1);
 		this.myButtonPelmenia1.Text = "确定";
 		this.myButtonPelmenia1.SetBounds(240, 6, 70, 27);
-		this.myButtonPelmenia1.Click += new System.EventHandler(this.myButtonPelmenia1_Click);
 		this.myButtonPelmenia2.Text = "取消";
 		this.myButtonPelmenia2.SetBounds(320, 6, 70, 27);
 		this.myButtonPelmenia2.DialogResult = System.Windows.Forms.DialogResult.Cancel;
@@ -28,6 +27,5 @@ partial class FrmAzCheckSelect
 		this.CancelButton = this.myButtonPelmenia2;
 		this.ClientSize = new System.Drawing.Size(410, 260);
 		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-		this.Load += new System.EventHandler(this.FrmAzCheckSelect_Load);
 	}
 }

@@ -20,7 +20,6 @@ partial class FrmCheckSelect
 		this.myPanel2.Controls.AddRange(new System.Windows.Forms.Control[] { this.radioButton1, this.radioButton2, this.radioButton3 });
 		this.myButtonPelmenia1.Text = "确定";
 		this.myButtonPelmenia1.SetBounds(70, 6, 70, 27);
-		this.myButtonPelmenia1.Click += new System.EventHandler(this.myButtonPelmenia1_Click);
 		this.myButtonPelmenia2.Text = "取消";
 		this.myButtonPelmenia2.SetBounds(150, 6, 70, 27);
 		this.myButtonPelmenia2.Click += new System.EventHandler(this.myButtonPelmenia2_Click);
@@ -33,6 +32,5 @@ partial class FrmCheckSelect
 		this.Text = "选择";
 		this.ClientSize = new System.Drawing.Size(240, 150);
 		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-		this.Load += new System.EventHandler(this.FrmCheckSelect_Load);
 	}
 }

@@ -55,25 +55,4 @@ public partial class FrmCheckSelect : Form
 	{
 		this.Refresh();
 	}
-
-	/// <summary>The options of _strValue (comma-separated) as radio buttons; the box's text checked.</summary>
-	private void FrmCheckSelect_Load(object sender, EventArgs e)
-	{
-		string[] s = _strValue.Split(',');
-		RadioButton[] rb = { radioButton1, radioButton2, radioButton3 };
-		for (int i = 0; i < rb.Length; i++)
-		{
-			rb[i].Visible = i < s.Length;
-			rb[i].Text = i < s.Length ? s[i] : "";
-			rb[i].Checked = rb[i].Visible && rb[i].Text == _textBox.Text;
-		}
-	}
-
-	/// <summary>The chosen option into the box (_intLx 1: added to its text).</summary>
-	private void myButtonPelmenia1_Click(object sender, EventArgs e)
-	{
-		foreach (RadioButton r in new[] { radioButton1, radioButton2, radioButton3 })
-			if (r.Checked) _textBox.Text = _intLx == 1 ? _textBox.Text + r.Text : r.Text;
-		DialogResult = DialogResult.OK;
-	}
 }

@@ -18,10 +18,8 @@ partial class FrmDicd10
 		this.label1.SetBounds(10, 12, 40, 18);
 		this.textBox1.SetBounds(52, 8, 160, 21);
 		this.toolTip1.SetToolTip(this.textBox1, "输入编码、名称或助记码");
-		this.textBox1.TextChanged += (s, e) => Query();
 		this.myButtonPelmenia3.Text = "查询";
 		this.myButtonPelmenia3.SetBounds(220, 6, 60, 26);
-		this.myButtonPelmenia3.Click += (s, e) => Query();
 		this.myButtonPelmenia4.Text = "全部";
 		this.myButtonPelmenia4.SetBounds(284, 6, 60, 26);
 		this.myButtonPelmenia4.Click += (s, e) => textBox1.Text = "";
@@ -51,6 +49,5 @@ partial class FrmDicd10
 		this.CancelButton = this.myButtonPelmenia2;
 		this.ClientSize = new System.Drawing.Size(530, 420);
 		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-		this.Load += (s, e) => Query();
 	}
 }

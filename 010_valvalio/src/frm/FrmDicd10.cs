@@ -56,13 +56,6 @@ public partial class FrmDicd10 : Form
 		SelectValue();
 	}
 
-	/// <summary>The ICD-10 dictionary (tb_icd10mc); the text box filters it by code, name or mnemonic.</summary>
-	private void Query()
-	{
-		if (_bs.DataSource == null) _bs.DataSource = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select BM,MC,zjm from tb_icd10mc order by BM");
-		_mycommon.BsQuery(textBox1.Text, new[] { "BM", "MC", "zjm" }, _bs);
-	}
-
 	/// <summary>RunStrA is the chosen code and name.</summary>
 	private void SelectValue()
 	{

@@ -15,16 +15,13 @@ partial class FrmDictSelect
 		this.myDataGridView1.ReadOnly = true;
 		this.myDataGridView1.AllowUserToAddRows = false;
 		this.myDataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-		this.myDataGridView1.CellDoubleClick += (s, e) => button1_Click(s, e);
 		this.myPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
 		this.myPanel1.Controls.Add(this.myDataGridView1);
 		this.label1.Text = "查找";
 		this.label1.SetBounds(8, 12, 40, 18);
 		this.myTextBox1.SetBounds(50, 9, 140, 21);
-		this.myTextBox1.TextChanged += new System.EventHandler(this.myTextBox1_TextChanged);
 		this.button1.Text = "确定";
 		this.button1.SetBounds(200, 7, 70, 25);
-		this.button1.Click += new System.EventHandler(this.button1_Click);
 		this.button2.Text = "取消";
 		this.button2.SetBounds(275, 7, 70, 25);
 		this.button2.Click += new System.EventHandler(this.button2_Click);
@@ -36,6 +33,5 @@ partial class FrmDictSelect
 		this.AcceptButton = this.button1;
 		this.ClientSize = new System.Drawing.Size(360, 400);
 		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-		this.Load += new System.EventHandler(this.FrmDictSelect_Load);
 	}
 }

@@ -50,27 +50,4 @@ public partial class FrmDictSelect : Form
 	{
 		Close();
 	}
-
-	/// <summary>Items of the dictionary named _strDictName (CF_DICTMX lbmc).</summary>
-	private void FrmDictSelect_Load(object sender, EventArgs e)
-	{
-		_dtDict = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select bm, mc, pym from CF_DICTMX where lbmc=@lb order by xh", new[] { new System.Data.SqlClient.SqlParameter("@lb", _strDictName) });
-		_dt.Merge(_dtDict);
-		_bs.DataSource = _dt;
-		myDataGridView1.DataSource = _bs;
-		Text = _strDictName;
-	}
-
-	private void myTextBox1_TextChanged(object sender, EventArgs e)
-	{
-		_mycommon.BsQuery(myTextBox1.Text, new[] { "mc", "pym", "bm" }, _bs, false);
-	}
-
-	/// <summary>The chosen item's name into the caller's combo box.</summary>
-	private void button1_Click(object sender, EventArgs e)
-	{
-		if (!(_bs.Current is DataRowView drv)) return;
-		_comboBox.Text = drv["mc"].ToString();
-		DialogResult = DialogResult.OK;
-	}
 }

@@ -32,12 +32,7 @@ namespace valvalio.frm
                 b[i].SetBounds(5 + i * 72, 5, 68, 27);
             }
             this.myButton1.Click += new System.EventHandler(this.BtnFind_Click);
-            this.myButton2.Click += (s, e) => { TxtKey.Text = ""; BtnSearch_Click(s, e); };
-            this.myButton3.Click += (s, e) => { myCommon.GridSet(_strBla, 1); BtnSearch_Click(s, e); };
-            this.myButton4.Click += (s, e) => myCommon.GridSave(Grid1, _strBla, 1);
-            this.myButton5.Click += (s, e) => BtnSearch_Click(s, e);
             this.myButton6.Click += new System.EventHandler(this.BtnHelp_Click);
-            this.myButton8.Click += (s, e) => myDgTree1.ExpandAll();
             this.myButton9.Click += new System.EventHandler(this.BtnClose_Click);
             this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.myPanel1.Height = 38;
@@ -45,7 +40,6 @@ namespace valvalio.frm
             this.label1.Text = "关键字";
             this.label1.SetBounds(5, 11, 50, 18);
             this.TxtKey.SetBounds(58, 8, 160, 21);
-            this.TxtKey.KeyDown += (s, e) => { if (e.KeyCode == System.Windows.Forms.Keys.Enter) BtnSearch_Click(s, e); };
             this.myButton7.Text = "查找";
             this.myButton7.SetBounds(222, 5, 60, 27);
             this.myButton7.Click += new System.EventHandler(this.BtnFind_Click);
@@ -56,7 +50,6 @@ namespace valvalio.frm
             this.myPanel2.Height = 36;
             this.myPanel2.Controls.AddRange(new System.Windows.Forms.Control[] { this.label1, this.TxtKey, this.myButton7, this.label2, this.label3 });
             this.myDgTree1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.myDgTree1.AfterSelect += (s, e) => { if (e.Node.Parent != null) { TxtKey.Text = e.Node.Text; BtnSearch_Click(s, e); } };
             this.myPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.myPanel3.Controls.Add(this.myDgTree1);
             this.Grid1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -74,7 +67,6 @@ namespace valvalio.frm
             this.Controls.Add(this.myPanel1);
             this.Text = "浏览";
             this.ClientSize = new System.Drawing.Size(800, 480);
-            this.Load += new System.EventHandler(this.FrmEditBrow_Load);
         }
     }
 }

@@ -98,20 +98,6 @@ namespace valvalio.frm
             foreach (DataColumn dc in DtFileList.Columns) if (dc.DataType == typeof(string)) l.Add(dc.ColumnName);
             myCommon.BsQuery(TxtKey.Text, l.ToArray(), bindingSource);
         }
-
-        /// <summary>Contacts and states as tree nodes; a chosen one becomes the search text.</summary>
-        private void FrmEditBrow_Load(object sender, EventArgs e)
-        {
-            label2.Text = "负责人：" + _strClFzr;
-            foreach (string[] s in new[] { new[] { "联系人", _strLxrList }, new[] { "状态", _strClztList } })
-            {
-                _strAryAttr = s[1].Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-                TreeNode tn = myDgTree1.Nodes.Add(s[0]);
-                foreach (string a in _strAryAttr) tn.Nodes.Add(a);
-            }
-            myDgTree1.ExpandAll();
-            BtnSearch_Click(sender, e);
-        }
         #endregion
     }
 }

@@ -21,12 +21,10 @@ namespace valvalio.frm
             this.txtFile.ReadOnly = true;
             this.btnBrowse.Text = "浏览";
             this.btnBrowse.SetBounds(335, 6, 60, 27);
-            this.btnBrowse.Click += new System.EventHandler(this.btnBrowse_Click);
             this.lblTable.Text = "数据表";
             this.lblTable.SetBounds(405, 12, 50, 18);
             this.cboTable.SetBounds(458, 9, 150, 21);
             this.cboTable.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboTable.SelectedIndexChanged += (s, e) => ShowRows();
             this.pnlTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlTop.Height = 40;
             this.pnlTop.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblFile, this.txtFile, this.btnBrowse, this.lblTable, this.cboTable });
@@ -40,8 +38,6 @@ namespace valvalio.frm
                 b[i].Text = t[i];
                 b[i].SetBounds(380 + i * 78, 5, 72, 27);
             }
-            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
-            this.btnSaveAs.Click += new System.EventHandler(this.btnSaveAs_Click);
             this.btnExit.Click += (s, e) => Close();
             this.pnlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnlBottom.Height = 38;
@@ -52,7 +48,6 @@ namespace valvalio.frm
             this.Text = "Excel数据导入";
             this.ClientSize = new System.Drawing.Size(620, 420);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Load += new System.EventHandler(this.FrmExcelToDt_Load);
         }
     }
 }

@@ -72,58 +72,6 @@ namespace valvalio.frm
         {
 
         }
-
-        /// <summary>The tables to import into: first column of the list.</summary>
-        private void FrmExcelToDt_Load(object sender, System.EventArgs e)
-        {
-            foreach (DataRow dr in _mDtBase.Rows) cboTable.Items.Add(dr[0].ToString());
-            if (cboTable.Items.Count > 0) cboTable.SelectedIndex = 0;
-        }
-
-        /// <summary>Reads the file (text saved from Excel, comma or tab separated, first line the column names).</summary>
-        private void btnBrowse_Click(object sender, System.EventArgs e)
-        {
-            using (var f = new OpenFileDialog { Filter = "Excel文本文件|*.csv;*.txt|所有文件|*.*" })
-            {
-                if (f.ShowDialog() != DialogResult.OK) return;
-                txtFile.Text = f.FileName;
-            }
-            TorbeTro.MyDataConnection.MySql.StringToDataTable(txtFile.Text, ref _mDt, true, null);
-            ShowRows();
-        }
-
-        /// <summary>The file's rows in the columns of the chosen table; BH fills its bh column.</summary>
-        private void ShowRows()
-        {
-            TableName = cboTable.Text;
-            if (_mDt == null || TableName.Length == 0) return;
-            _mDtBasez = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + TableName + " where 1=0");
-            _mDtBasez.TableName = TableName;
-            TorbeTro.MyDataConnection.MySql.DtCopyDt(_mDt, ref _mDtBasez, true);
-            if (_mDtBasez.Columns.Contains("bh")) foreach (DataRow dr in _mDtBasez.Rows) dr["bh"] = BH;
-            gridData.DataSource = _mDtBasez;
-        }
-
-        private void btnSave_Click(object sender, System.EventArgs e)
-        {
-            if (_mDtBasez == null || _mDtBasez.Rows.Count == 0) return;
-            foreach (DataRow dr in _mDtBasez.Rows) TorbeTro.MyDataConnection.RunSqlCommon.RunDataAdd(dr);
-            _mDtBasez.AcceptChanges();
-            TorbeTro.SelteVia.ZnGeneral.JbMess("导入 " + _mDtBasez.Rows.Count + " 条记录！");
-        }
-
-        /// <summary>Saves the shown rows as a comma-separated file.</summary>
-        private void btnSaveAs_Click(object sender, System.EventArgs e)
-        {
-            if (_mDtBasez == null) return;
-            using (var f = new SaveFileDialog { Filter = "CSV|*.csv" })
-            {
-                if (f.ShowDialog() != DialogResult.OK) return;
-                var lines = new System.Collections.Generic.List<string> { string.Join(",", System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<DataColumn>(_mDtBasez.Columns), c => c.ColumnName)) };
-                foreach (DataRow dr in _mDtBasez.Rows) lines.Add(string.Join(",", dr.ItemArray));
-                System.IO.File.WriteAllLines(f.FileName, lines.ToArray(), System.Text.Encoding.UTF8);
-            }
-        }
         #endregion
     }
 }

@@ -22,7 +22,6 @@ namespace valvalio.frm
             this.label1.Text = "查找";
             this.label1.SetBounds(8, 12, 40, 18);
             this.txtD0.SetBounds(50, 9, 140, 21);
-            this.txtD0.TextChanged += new System.EventHandler(this.txtD0_TextChanged);
             this.myButton1.Text = "确定";
             this.myButton1.SetBounds(200, 7, 65, 27);
             this.myButton1.Click += new System.EventHandler(this.BtnOk_Click);
@@ -47,7 +46,6 @@ namespace valvalio.frm
             this.CancelButton = this.myButton2;
             this.ClientSize = new System.Drawing.Size(480, 400);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Load += new System.EventHandler(this.FrmGridSelAll_Load);
             this.Shown += new System.EventHandler(this.FrmGridSelAll_Shown);
         }
     }

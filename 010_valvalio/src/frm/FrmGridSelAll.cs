@@ -72,25 +72,6 @@ namespace valvalio.frm
             txtD0.Focus();
         }
 
-        /// <summary>The grid shows _sprField under the titles _sprName; _strKey is the starting filter.</summary>
-        private void FrmGridSelAll_Load(object sender, EventArgs e)
-        {
-            Text = _strTitle;
-            Grid1.AutoGenerateColumns = false;
-            for (int k = 0; k < _sprField.Length; k++) myCommon.GetColumns(Grid1, true, _sprField[k], _sprName[k], k == _sprField.Length - 1 ? 0 : 100);
-            bindingSource.DataSource = dt;
-            Grid1.DataSource = bindingSource;
-            txtD0.Text = _strKey;
-            toolStripStatusLabel1.Text = "共 " + dt.Rows.Count + " 条";
-        }
-
-        /// <summary>Filters on the shown fields (_i 1: anywhere in the text, else from its start).</summary>
-        private void txtD0_TextChanged(object sender, EventArgs e)
-        {
-            myCommon.BsQuery(txtD0.Text, _sprField, bindingSource, _i == 1);
-            toolStripStatusLabel1.Text = "共 " + bindingSource.Count + " 条";
-        }
-
         private void Xz()
         {
             if (!(bindingSource.Current is DataRowView drv)) return;

@@ -74,25 +74,6 @@ namespace valvalio.frm
             txtD0.Focus();
         }
 
-        /// <summary>The grid shows the columns _sprName; the dialog opens under the control it picks for.</summary>
-        private void FrmGridSelCom_Load(object sender, EventArgs e)
-        {
-            Grid1.AutoGenerateColumns = false;
-            foreach (string s in _sprName) myCommon.GetColumns(Grid1, true, s, s, 100);
-            bindingSource.DataSource = dt;
-            Grid1.DataSource = bindingSource;
-            toolStripStatusLabel1.Text = "共 " + dt.Rows.Count + " 条";
-            if (_boxCt == null) return;
-            StartPosition = FormStartPosition.Manual;
-            Location = _boxCt.PointToScreen(new System.Drawing.Point(0, _boxCt.Height));
-        }
-
-        private void txtD0_TextChanged(object sender, EventArgs e)
-        {
-            myCommon.BsQuery(txtD0.Text, _sprName, bindingSource, true);
-            toolStripStatusLabel1.Text = "共 " + bindingSource.Count + " 条";
-        }
-
         /// <summary>The chosen row; its first shown column goes into the control.</summary>
         private void Xz()
         {

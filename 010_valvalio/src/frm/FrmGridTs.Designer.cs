@@ -11,7 +11,6 @@ partial class FrmGridTs
 		this.myDataGridView1 = new BraraRen.MyContral.MyDataGridView();
 		this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3 });
 		this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
-		this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click);
 		this.toolStripButton3.Click += new System.EventHandler(this.toolStripButton3_Click);
 		this.myDataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
 		this.myDataGridView1.ReadOnly = true;
@@ -22,6 +21,5 @@ partial class FrmGridTs
 		this.Controls.Add(this.toolStrip1);
 		this.ClientSize = new System.Drawing.Size(520, 380);
 		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-		this.Load += new System.EventHandler(this.FrmGridTs_Load);
 	}
 }

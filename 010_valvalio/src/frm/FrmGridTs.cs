@@ -61,22 +61,6 @@ public partial class FrmGridTs : Form
 		Close();
 	}
 
-	/// <summary>The rows to choose from.</summary>
-	private void FrmGridTs_Load(object sender, EventArgs e)
-	{
-		Text = _strTitle;
-		_bs.DataSource = _dt;
-		myDataGridView1.DataSource = _bs;
-	}
-
-	/// <summary>Keeps the rows whose _strField matches the current row's (_intLx 1: contains it).</summary>
-	private void toolStripButton2_Click(object sender, EventArgs e)
-	{
-		if (_bs.Current is DataRowView drv && _dt.Columns.Contains(_strField))
-			_mycommon.BsQuery(drv[_strField].ToString(), new[] { _strField }, _bs, _intLx == 1);
-		else _bs.RemoveFilter();
-	}
-
 	private void SelectRow()
 	{
 		if (!(_bs.Current is DataRowView drv)) return;

@@ -16,7 +16,6 @@ namespace valvalio.frm
             this.txtCard.SetBounds(70, 36, 200, 21);
             this.btnOk.Text = "确定";
             this.btnOk.SetBounds(114, 72, 75, 25);
-            this.btnOk.Click += (s, e) => { SMagcard = txtCard.Text.Trim(); DialogResult = System.Windows.Forms.DialogResult.OK; };
             this.btnCancel.Text = "取消";
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.SetBounds(195, 72, 75, 25);

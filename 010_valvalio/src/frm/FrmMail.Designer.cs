@@ -17,7 +17,6 @@ namespace valvalio.frm
             this.lblContent = new System.Windows.Forms.Label();
             this.txtContent = new System.Windows.Forms.TextBox();
             this.toolMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.tsbSend, this.tsbExit });
-            this.tsbSend.Click += new System.EventHandler(this.tsbSend_Click);
             this.tsbExit.Click += new System.EventHandler(this.tsbExit_Click);
             this.lblEmail.Text = "收件人";
             this.lblSubject.Text = "主题";
@@ -29,7 +28,6 @@ namespace valvalio.frm
                 c[i].SetBounds(10, 13 + i * 14, 55, 18);
                 c[i + 1].SetBounds(70, 10 + i * 14, 400, 21);
             }
-            this.txtAttachment.DoubleClick += (s, e) => { using (var f = new System.Windows.Forms.OpenFileDialog()) if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK) txtAttachment.Text = f.FileName; };
             this.txtContent.Multiline = true;
             this.txtContent.Height = 220;
             this.txtContent.Text = fMsg;

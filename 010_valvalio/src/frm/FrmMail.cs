@@ -70,30 +70,5 @@ namespace valvalio.frm
         {
             this.Close();
         }
-
-        /// <summary>Sends through the server of ZnFjrName.ini (Smtp, Port, Email, User, Password).</summary>
-        private void tsbSend_Click(object sender, EventArgs e)
-        {
-            string[] keys = { "Smtp", "Port", "Email", "User", "Password" };
-            for (int i = 0; i < keys.Length; i++) _Zlcz[i] = myzl.IniRead(fFileName, keys[i], false);
-            try
-            {
-                using (var mail = new System.Net.Mail.MailMessage(new System.Net.Mail.MailAddress(_Zlcz[2], fPerson), new System.Net.Mail.MailAddress(txtEmail.Text.Trim())))
-                using (var smtp = new System.Net.Mail.SmtpClient(_Zlcz[0], TorbeTro.SelteVia.ZnGeneral.GetValueInt(_Zlcz[1]) > 0 ? TorbeTro.SelteVia.ZnGeneral.GetValueInt(_Zlcz[1]) : 25))
-                {
-                    mail.Subject = txtSubject.Text;
-                    mail.Body = txtContent.Text;
-                    if (txtAttachment.Text.Trim().Length > 0) mail.Attachments.Add(new System.Net.Mail.Attachment(txtAttachment.Text.Trim()));
-                    smtp.Credentials = new System.Net.NetworkCredential(_Zlcz[3], _Zlcz[4]);
-                    smtp.Send(mail);
-                }
-                TorbeTro.SelteVia.ZnGeneral.JbMess("邮件发送成功！");
-                Close();
-            }
-            catch (Exception ex)
-            {
-                TorbeTro.SelteVia.ZnGeneral.JbMess("邮件发送失败：" + ex.Message);
-            }
-        }
     }
 }

@@ -16,7 +16,6 @@ namespace valvalio.frm
             this.gridMain.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.gridMain.DataSource = this.bs;
             this.gridMain.CellDoubleClick += (s, e) => { txtDh.Text = ""; ConfirmStockIn(); };
-            this.gridMain.DataBindingComplete += (s, e) => gridMain.Columns[0].HeaderText = _qfieldz;
             this.lblDh.Text = "入库单号";
             this.lblDh.SetBounds(8, 12, 60, 18);
             this.txtDh.SetBounds(70, 9, 150, 21);

@@ -8,15 +8,6 @@ namespace valvalio.frm
             this.calendar = new System.Windows.Forms.MonthCalendar();
             this.calendar.MaxSelectionCount = 1;
             this.calendar.Location = new System.Drawing.Point(6, 6);
-            // A chosen day is returned with its year, month and day.
-            this.calendar.DateSelected += (s, e) =>
-            {
-                RunDatetime = e.Start;
-                RunYear = e.Start.Year;
-                RunMonth = e.Start.Month;
-                RunDay = e.Start.Day;
-                DialogResult = System.Windows.Forms.DialogResult.OK;
-            };
             this.pnlMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlMain.Controls.Add(this.calendar);
             this.Controls.Add(this.pnlMain);

@@ -25,9 +25,6 @@ partial class FrmSxQuery
 			b[i].Text = t[i];
 			b[i].SetBounds(270 + i * 60, 6, 55, 27);
 		}
-		this.myButtonPelmenia1.Click += new System.EventHandler(this.myButtonPelmenia1_Click);
-		this.myButtonPelmenia2.Click += (s, e) => { if (_bs.Current != null) _bs.RemoveCurrent(); };
-		this.myButtonPelmenia3.Click += new System.EventHandler(this.myButtonPelmenia3_Click);
 		this.myButtonPelmenia4.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 		this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
 		this.myPanel1.Height = 40;
@@ -39,6 +36,5 @@ partial class FrmSxQuery
 		this.CancelButton = this.myButtonPelmenia4;
 		this.ClientSize = new System.Drawing.Size(520, 300);
 		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-		this.Load += new System.EventHandler(this.FrmSxQuery_Load);
 	}
 }

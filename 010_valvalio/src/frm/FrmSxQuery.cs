@@ -53,42 +53,4 @@ public partial class FrmSxQuery : Form
 		_bsSource = bsSource;
 		InitializeComponent();
 	}
-
-	/// <summary>The fields of the source's rows into the field box; the conditions into the grid.</summary>
-	private void FrmSxQuery_Load(object sender, System.EventArgs e)
-	{
-		Text = "筛选 " + _strTableName;
-		foreach (PropertyDescriptor pd in _bsSource.GetItemProperties(null)) myComboBox1.Items.Add(pd.Name);
-		myComboBox2.Items.AddRange(new object[] { "=", "<>", ">", ">=", "<", "<=", "like" });
-		myComboBox2.SelectedIndex = 0;
-		myComboBox3.Items.AddRange(new object[] { "and", "or" });
-		myComboBox3.SelectedIndex = 0;
-		_dt.Columns.Add("字段");
-		_dt.Columns.Add("条件");
-		_dt.Columns.Add("值");
-		_dt.Columns.Add("关系");
-		_bs.DataSource = _dt;
-		editDataGridView1.DataSource = _bs;
-	}
-
-	private void myButtonPelmenia1_Click(object sender, System.EventArgs e)
-	{
-		if (myComboBox1.Text.Length > 0) _dt.Rows.Add(myComboBox1.Text, myComboBox2.Text, "", myComboBox3.Text);
-	}
-
-	/// <summary>The conditions as one where text, applied to the source as its filter.</summary>
-	private void myButtonPelmenia3_Click(object sender, System.EventArgs e)
-	{
-		editDataGridView1.EndEdit();
-		_bs.EndEdit();
-		string w = "";
-		foreach (DataRow dr in _dt.Rows)
-		{
-			string v = dr["值"].ToString().Replace("'", "''");
-			w += (w.Length > 0 ? " " + dr["关系"] + " " : "") + "[" + dr["字段"] + "] " + dr["条件"] + " '" + (dr["条件"].ToString() == "like" ? "%" + v + "%" : v) + "'";
-		}
-		RunStrWhere = w;
-		_bsSource.Filter = w;
-		DialogResult = DialogResult.OK;
-	}
 }

@@ -22,7 +22,6 @@ namespace valvalio.frm
             this.pnlMain.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblTitle, this.txtValue, this.numValue, this.dtpValue });
             this.btnOk.Text = "确定";
             this.btnOk.SetBounds(135, 5, 75, 27);
-            this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
             this.btnCancel.Text = "取消";
             this.btnCancel.SetBounds(215, 5, 75, 27);
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;

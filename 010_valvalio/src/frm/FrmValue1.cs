@@ -67,12 +67,5 @@ namespace valvalio.frm
                 dtpValue.Focus();
             }
         }
-
-        /// <summary>The entry of the shown input becomes runStr.</summary>
-        private void btnOk_Click(object sender, EventArgs e)
-        {
-            runStr = txtValue.Visible ? txtValue.Text : numValue.Visible ? numValue.Text : dtpValue.Value.ToString(dtpValue.CustomFormat);
-            DialogResult = DialogResult.OK;
-        }
     }
 }

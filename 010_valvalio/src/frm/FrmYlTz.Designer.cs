@@ -19,8 +19,6 @@ namespace valvalio.frm
             this.Grid1 = new BraraRen.MyContral.MyDataGridView();
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4 });
             this.toolStripButton1.Click += new System.EventHandler(this.btnQ_Click);
-            this.toolStripButton2.Click += (s, e) => bindingSource.MovePrevious();
-            this.toolStripButton3.Click += (s, e) => bindingSource.MoveNext();
             this.toolStripButton4.Click += new System.EventHandler(this.btnClose_Click);
             this.label1.Text = "通知日期";
             this.label1.SetBounds(8, 12, 60, 18);

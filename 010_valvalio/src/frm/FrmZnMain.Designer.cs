@@ -38,7 +38,7 @@ namespace valvalio.frm
                 this.ToolStripSeparator2, this.ToolStripMenuItem5, this.ToolStripMenuItem6, this.ToolStripMenuItem7, this.ToolStripSeparator3, this.ToolStripMenuItem8 });
             this.ToolStripMenuItem2.Text = "重新登录"; this.ToolStripMenuItem3.Text = "锁定系统"; this.ToolStripMenuItem4.Text = "修改密码";
             this.ToolStripMenuItem5.Text = "数据备份"; this.ToolStripMenuItem6.Text = "数据恢复"; this.ToolStripMenuItem7.Text = "系统设置"; this.ToolStripMenuItem8.Text = "退出系统";
-            this.ToolStripMenuItem8.Click += (s, e) => this.Close();
+            this.ToolStripMenuItem8.Click += (s, e) => { using (var frm = new TorbeTro.ZnForm.FrmExit()) frm.ShowDialog(this); };
             this.ToolStripMenuItem2.Click += new System.EventHandler(this.MenuRelogin_Click); this.ToolStripMenuItem3.Click += new System.EventHandler(this.MenuLock_Click);
             this.ToolStripMenuItem4.Click += new System.EventHandler(this.MenuPassword_Click);
             foreach (ToolStripMenuItem i in new[] { this.ToolStripMenuItem5, this.ToolStripMenuItem6, this.ToolStripMenuItem7, this.ToolStripMenuItem20, this.ToolStripMenuItem21 }) i.Click += new System.EventHandler(this.MenuDialog_Click);

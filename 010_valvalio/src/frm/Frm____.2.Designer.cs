@@ -23,7 +23,6 @@ namespace valvalio.frm
             }
             this.btnSave.Text = "保存";
             this.btnSave.SetBounds(130, 140, 75, 25);
-            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             this.btnExit.Text = "退出";
             this.btnExit.SetBounds(210, 140, 75, 25);
             this.btnExit.Click += new System.EventHandler(this.barbtnExit_Click);
@@ -34,7 +33,6 @@ namespace valvalio.frm
             this.AcceptButton = this.btnSave;
             this.ClientSize = new System.Drawing.Size(300, 180);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Load += new System.EventHandler(this.Frm字典编辑_Load);
         }
     }
 }

@@ -54,31 +54,5 @@ namespace valvalio.frm
         {
             this.Close();
         }
-
-        /// <summary>The row's first three columns (after id) into the boxes; labels name them.</summary>
-        private void Frm字典编辑_Load(object sender, EventArgs e)
-        {
-            dtable = dr.Table;
-            label4.Text = runtable + (editMode == 0 ? " 新增" : " 修改");
-            Label[] labels = { label1, label2, label3 };
-            TextBox[] boxes = { textBox1, textBox2, textBox3 };
-            int i = 0;
-            foreach (DataColumn dc in dtable.Columns)
-            {
-                if (dc.ColumnName.ToLower() == "id" || i > 2) continue;
-                labels[i].Text = dc.ColumnName;
-                boxes[i].Tag = dc.ColumnName;
-                boxes[i++].Text = dr[dc].ToString();
-            }
-        }
-
-        /// <summary>Saves the row into runtable (editMode 0: a new row).</summary>
-        private void btnSave_Click(object sender, EventArgs e)
-        {
-            foreach (TextBox t in new TextBox[] { textBox1, textBox2, textBox3 })
-                if (t.Tag != null) dr[t.Tag.ToString()] = t.Text.Trim();
-            if (editMode == 0) dtable.Rows.Add(dr);
-            if (new valvalio.MyClass.MyCommon().FunInsertUpdateAll(runtable, "保存", dtable)) DialogResult = DialogResult.OK;
-        }
     }
 }

@@ -21,14 +21,10 @@ namespace valvalio.frm
 			this.panel2 = new System.Windows.Forms.Panel();
 			this.mygridviewZz = new BraraRen.MyContral.MyDataGridView();
 			this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4 });
-			this.toolStripButton1.Click += (s, e) => { m_txtPyStart.Text = ""; LoadPy(); };
-			this.toolStripButton2.Click += new System.EventHandler(this.btnNext_Click);
-			this.toolStripButton3.Click += (s, e) => LoadPy();
 			this.toolStripButton4.Click += new System.EventHandler(this.btnClose_Click);
 			this.label1.Text = "拼音码/起始/每页";
 			this.label1.SetBounds(5, 10, 110, 18);
 			this.m_txtInput.SetBounds(120, 7, 100, 21);
-			this.m_txtInput.TextChanged += new System.EventHandler(this.m_txtInput_TextChanged);
 			this.m_txtPyStart.SetBounds(225, 7, 80, 21);
 			this.m_txtPyStart.ReadOnly = true;
 			this.m_numPyCount.SetBounds(310, 7, 50, 21);
@@ -42,7 +38,6 @@ namespace valvalio.frm
 				g.AllowUserToAddRows = false;
 				g.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			}
-			this.mygridviewPy.SelectionChanged += (s, e) => LoadZz();
 			this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.panel1.Controls.Add(this.mygridviewPy);
 			this.panel2.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -57,7 +52,6 @@ namespace valvalio.frm
 			this.Text = "字典浏览";
 			this.ClientSize = new System.Drawing.Size(600, 420);
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-			this.Load += (s, e) => LoadPy();
 		}
 	}
 }

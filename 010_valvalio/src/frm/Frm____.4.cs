@@ -77,53 +77,6 @@ namespace valvalio.frm
 		{
 			this.Close();
 		}
-
-		/// <summary>Each key of the parameters a CF_DICTMX column, its value the required value.</summary>
-		private string Where(System.Collections.Generic.List<System.Data.SqlClient.SqlParameter> ps)
-		{
-			string w = "1=1";
-			foreach (DictionaryEntry de in m_htbCha)
-			{
-				w += " and [" + de.Key + "]=@p" + ps.Count;
-				ps.Add(new System.Data.SqlClient.SqlParameter("@p" + ps.Count, de.Value));
-			}
-			return w;
-		}
-
-		/// <summary>One page of pinyin codes from m_txtPyStart on (m_numPyCount a page, m_intPyEnd when empty).</summary>
-		private void LoadPy()
-		{
-			var ps = new System.Collections.Generic.List<System.Data.SqlClient.SqlParameter> { new System.Data.SqlClient.SqlParameter("@py", m_txtPyStart.Text.Trim()) };
-			int n = TorbeTro.SelteVia.ZnGeneral.GetValueInt(m_numPyCount.Text) > 0 ? TorbeTro.SelteVia.ZnGeneral.GetValueInt(m_numPyCount.Text) : m_intPyEnd;
-			m_tabPy = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select top " + n + " pym, count(*) as sl from CF_DICTMX where pym>=@py and " + Where(ps) + " group by pym order by pym", ps.ToArray());
-			m_bsPy.DataSource = m_tabPy;
-			mygridviewPy.DataSource = m_bsPy;
-			LoadZz();
-		}
-
-		/// <summary>The entries of the current pinyin code.</summary>
-		private void LoadZz()
-		{
-			var ps = new System.Collections.Generic.List<System.Data.SqlClient.SqlParameter> { new System.Data.SqlClient.SqlParameter("@py", m_bsPy.Current is DataRowView drv ? drv["pym"].ToString() : "") };
-			m_tabZz = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select bm, mc, pym, bz from CF_DICTMX where pym=@py and " + Where(ps) + " order by xh", ps.ToArray());
-			m_bsZz.DataSource = m_tabZz;
-			mygridviewZz.DataSource = m_bsZz;
-		}
-
-		/// <summary>Next page: starts after the last code shown.</summary>
-		private void btnNext_Click(object sender, EventArgs e)
-		{
-			if (m_tabPy.Rows.Count == 0) return;
-			m_txtPyStart.Text = m_tabPy.Rows[m_tabPy.Rows.Count - 1]["pym"] + "0";
-			LoadPy();
-		}
-
-		/// <summary>Jumps to the code typed in the input box.</summary>
-		private void m_txtInput_TextChanged(object sender, EventArgs e)
-		{
-			m_txtPyStart.Text = m_txtInput.Text.Trim().ToUpper();
-			LoadPy();
-		}
 		#endregion
 	}
 }

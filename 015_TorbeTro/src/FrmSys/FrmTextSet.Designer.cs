@@ -23,8 +23,6 @@ namespace TorbeTro.FrmSys
             this.AcceptButton = this.button1; this.CancelButton = this.button2;
             this.FormBorderStyle = FormBorderStyle.FixedDialog; this.MaximizeBox = false; this.MinimizeBox = false; this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "字典";
-            this.Load += (s, e) => { this.label1.Text = this._strTs; this.textBox1.Text = this._strDict; };
-            this.FormClosing += (s, e) => this._strDict = this.textBox1.Text;
         }
     }
 }

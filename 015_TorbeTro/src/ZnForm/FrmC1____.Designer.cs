@@ -13,11 +13,6 @@ namespace TorbeTro.ZnForm
             this.toolStripButton1 = new ToolStripButton("确定"); this.toolStripButton2 = new ToolStripButton("查询"); this.toolStripButton3 = new ToolStripButton("列设置");
             this.toolStripButton4 = new ToolStripButton("导出Excel"); this.toolStripButton5 = new ToolStripButton("关闭");
             this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4, this.toolStripButton5 });
-            System.EventHandler ok = (s, e) => { if (this.bindingSource.Current is System.Data.DataRowView v) { this.RunDr = v.Row; this.DialogResult = DialogResult.OK; } };
-            this.toolStripButton1.Click += ok; this.grid.DoubleClick += ok;
-            this.toolStripButton2.Click += (s, e) => MyC1GridClass.C1GridQueryCs(this.bindingSource, this.grid);
-            this.toolStripButton3.Click += (s, e) => MyC1GridClass.ButGridColSet(this.tableName, this.grid);
-            this.toolStripButton4.Click += (s, e) => MyC1GridClass.C1GridToExcel(this.grid);
             this.toolStripButton5.Click += (s, e) => this.Close();
             this.bindingSource.DataSource = this.dataTable;
             this.grid.Dock = DockStyle.Fill; MyC1GridClass.GetC1FlexGrid(this.grid, this.bindingSource, this.tableName);

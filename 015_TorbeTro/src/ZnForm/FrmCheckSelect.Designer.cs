@@ -13,11 +13,6 @@ namespace TorbeTro.ZnForm
             this.button1 = new MyButtonPelmenia(); this.button2 = new MyButtonPelmenia(); this.button3 = new MyButtonPelmenia(); this.button4 = new MyButtonPelmenia(); this.button5 = new MyButtonPelmenia();
             MyButtonPelmenia[] b = { this.button1, this.button2, this.button3, this.button4, this.button5 }; string[] t = { "确定", "全选", "全清", "反选", "关闭" };
             for (int i = 0; i < b.Length; i++) { b[i].Text = t[i]; b[i].Size = new Size(60, 26); b[i].Location = new Point(6 + i * 64, 6); }
-            System.Func<System.Collections.Generic.IEnumerable<CheckBox>> boxes = () => this.panel1.Controls.OfType<CheckBox>();
-            this.button1.Click += (s, e) => { this.targetControl.Text = string.Join(",", boxes().Where(c => c.Checked).Select(c => c.Text)); this.DialogResult = DialogResult.OK; };
-            this.button2.Click += (s, e) => { foreach (var c in boxes()) c.Checked = true; };
-            this.button3.Click += (s, e) => { foreach (var c in boxes()) c.Checked = false; };
-            this.button4.Click += (s, e) => { foreach (var c in boxes()) c.Checked = !c.Checked; };
             this.button5.Click += new System.EventHandler(this.ButtonClose_Click);
             string[] cur = this.targetControl.Text.Split(',');
             string[] items = this.source.Split(new[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);

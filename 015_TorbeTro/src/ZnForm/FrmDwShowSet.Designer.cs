@@ -36,7 +36,6 @@ namespace TorbeTro.ZnForm
             for (int i = 0; i < 4; i++) { b[i].Text = bt[i]; b[i].Location = new Point(40 + i * 82, 366); }
             this.button1.Click += new System.EventHandler(this.ButApply_Click);
             this.button2.Click += new System.EventHandler(this.ButOk_Click);
-            this.button3.Click += (s, e) => this.comboBox1.SelectedIndex = 0;
             this.button4.Click += new System.EventHandler(this.ButCance_Click);
             this.myPanel1.Dock = DockStyle.Fill; this.myPanel1.Controls.AddRange(new Control[] { this.groupBox1, this.groupBox2, this.groupBox3, this.button1, this.button2, this.button3, this.button4 });
             this.ClientSize = new Size(376, 400);

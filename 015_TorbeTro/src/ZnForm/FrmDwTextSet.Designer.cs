@@ -15,9 +15,8 @@ namespace TorbeTro.ZnForm
             this.label2.Text = "间距"; this.label2.AutoSize = true; this.label2.Location = new Point(170, 18); this.numericUpDown2.Location = new Point(218, 14);
             this.label3.Text = "字体"; this.label3.AutoSize = true; this.label3.Location = new Point(12, 50); this.textBox1.Location = new Point(60, 46); this.textBox1.Width = 200; this.textBox1.Text = this._l1.Font.Name;
             this.button3.Text = "..."; this.button3.Location = new Point(266, 45); this.button3.Width = 32;
-            this.button3.Click += (s, e) => { using (var d = new FontDialog { Font = this._l1.Font }) if (d.ShowDialog() == DialogResult.OK) { this.textBox1.Text = d.Font.Name; this.numericUpDown1.Value = (decimal)d.Font.Size; } };
             this.label4.Text = "示例：" + this._l1.Text; this.label4.AutoSize = true; this.label4.Location = new Point(12, 82);
-            this.button1.Text = "确定"; this.button1.Location = new Point(140, 112); this.button1.Click += (s, e) => this.Tag = this.textBox1.Text + "," + (int)this.numericUpDown1.Value;
+            this.button1.Text = "确定"; this.button1.Location = new Point(140, 112);
             this.button1.Click += new System.EventHandler(this.ButOk_Click);
             this.button2.Text = "取消"; this.button2.Location = new Point(222, 112); this.button2.Click += new System.EventHandler(this.ButCance_Click);
             this.button4.Visible = false;

@@ -13,7 +13,6 @@ namespace TorbeTro.ZnForm
             this.myC1FlexGrid1 = new MyC1FlexGrid();
             this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3 });
             this.toolStripButton1.Click += new System.EventHandler(this.ButToExcel_Click);
-            this.toolStripButton2.Click += (s, e) => SelteVia.ZnGeneral.MyPrint(this.myC1FlexGrid1, 1, base.Text);
             this.toolStripButton3.Click += new System.EventHandler(this.ButOutExit_Click);
             this.label1.Text = "查询"; this.label1.AutoSize = true; this.label1.Location = new Point(8, 9);
             this.textBox1.Location = new Point(50, 5); this.textBox1.Width = 160;

@@ -12,7 +12,6 @@ namespace TorbeTro.ZnForm
             this.label1.SetBounds(12, 12, 300, 20);
             this.my_Txt.SetBounds(12, 36, 300, 21);
             this.btnOK.Text = "确定"; this.btnOK.Location = new Point(156, 68);
-            this.btnOK.Click += (s, e) => { this.RunStr = this.my_Txt.Text; this.DialogResult = DialogResult.OK; };
             this.btnCancel.Text = "取消"; this.btnCancel.Location = new Point(237, 68); this.btnCancel.DialogResult = DialogResult.Cancel;
             this.panel1.Dock = DockStyle.Fill; this.panel1.Controls.AddRange(new Control[] { this.label1, this.my_Txt, this.btnOK, this.btnCancel });
             this.ClientSize = new Size(324, 104);

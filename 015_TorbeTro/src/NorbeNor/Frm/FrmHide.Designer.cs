@@ -14,9 +14,6 @@ namespace TorbeTro.NorbeNor.Frm
             MyButtonPelmenia[] b = { this.myButtonPelmenia1, this.myButtonPelmenia2, this.myButtonPelmenia3, this.myButtonPelmenia4, this.myButtonPelmenia5, this.myButtonPelmenia6, this.myButtonPelmenia7 };
             string[] t = { "预览", "打印", "导出Excel", "导出PDF", "设计", "帮助", "退出" };
             for (int i = 0; i < b.Length; i++) { b[i].Text = t[i]; b[i].Size = new Size(80, 28); b[i].Location = new Point(12 + i * 86, 10); }
-            for (int i = 0; i < 4; i++) { int mode = i; b[i].Click += (s, e) => this.printClass.PrtRun(this.report, this.prtName, this.parameters, this.dataTable, mode); }
-            this.myButtonPelmenia5.Click += (s, e) => { using (var f = new FrmReportDesigner(this.report, this.prtName)) f.ShowDialog(this); };
-            this.myButtonPelmenia6.Click += (s, e) => TorbeTro.SelteVia.ZnGeneral.GetHelp(90);
             this.myButtonPelmenia7.Click += new System.EventHandler(this.BtnExit_Click);
             this.myPanel1.Dock = DockStyle.Fill; this.myPanel1.Controls.AddRange(b);
             this.ClientSize = new Size(620, 48);

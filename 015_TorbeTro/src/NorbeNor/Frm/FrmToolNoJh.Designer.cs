@@ -14,9 +14,7 @@ namespace TorbeTro.NorbeNor.Frm
             MyButtonPelmenia[] b = { this.button1, this.button2, this.button3, this.button4, this.button6, this.button7 };
             string[] t = { "预览", "打印", "导出Excel", "导出PDF", "帮助", "退出" };
             for (int i = 0; i < b.Length; i++) { b[i].Text = t[i]; b[i].Size = new Size(80, 28); b[i].Location = new Point(12 + i * 86, 10); }
-            for (int i = 0; i < 4; i++) { int mode = i; b[i].Click += (s, e) => this.printClass.PrtRun(this.report, this.reportFile, this.parameters, this.sourceTable, mode); }
             this.button5.Visible = false;
-            this.button6.Click += (s, e) => TorbeTro.SelteVia.ZnGeneral.GetHelp(90);
             this.button7.Click += new System.EventHandler(this.ButtonClose_Click);
             this.panelButtons.Dock = DockStyle.Fill; this.panelButtons.Controls.AddRange(b);
             this.ClientSize = new Size(534, 48);
