@@ -36,8 +36,18 @@ CREATE TABLE HL_HLJLD (
   zyh varchar(20) NULL,
   jlsj datetime NULL,
   lx nvarchar(20) NULL,
+  tw decimal(4,1) NULL,           -- temperature, pulse, breathing, blood pressure, oxygen saturation
+  mb int NULL,
+  hx int NULL,
+  ssy int NULL,
+  szy int NULL,
+  xybhd int NULL,
+  rl int NULL,                    -- intake / output (ml)
+  cl int NULL,
+  ys nvarchar(20) NULL,           -- consciousness
   nr nvarchar(500) NULL,
-  hs nvarchar(50) NULL            -- nurse
+  hs nvarchar(50) NULL,           -- nurse
+  qmsj datetime NULL              -- signed at
 );
 
 -- temperature chart: one header per inpatient (HL_TWD1) and its readings by day and hour (HL_TWD2; the chart's rq, sj)
@@ -57,4 +67,46 @@ CREATE TABLE HL_TWD2 (
   tw decimal(4,1) NULL,
   mb int NULL,
   hx int NULL
+);
+
+-- case-file lending (病案借阅) and copying (病案复印)
+CREATE TABLE tb_bajyjlb (
+  id int IDENTITY(1,1) PRIMARY KEY,
+  bah varchar(20) NULL,
+  xm nvarchar(50) NULL,
+  jyr nvarchar(50) NULL,          -- borrower
+  dw nvarchar(50) NULL,           -- borrower's department
+  jyrq datetime NULL,
+  yhrq datetime NULL,             -- due back
+  ghbz bit NULL,                  -- returned
+  ghrq datetime NULL,
+  bz nvarchar(200) NULL,
+  czy nvarchar(20) NULL
+);
+CREATE TABLE tb_bafyjlb (
+  id int IDENTITY(1,1) PRIMARY KEY,
+  bah varchar(20) NULL,
+  fyr nvarchar(50) NULL,          -- who had it copied
+  fyrq datetime NULL,
+  fyxm nvarchar(200) NULL,        -- the copied parts (record categories)
+  bz nvarchar(200) NULL,
+  czy nvarchar(20) NULL
+);
+
+-- record templates of a category (病历模板维护) and the patients' written records (病历书写, 调用病历); nr: the RTF text
+CREATE TABLE TB_BLMB (
+  id int IDENTITY(1,1) PRIMARY KEY,
+  kbid int NULL,                  -- TB_KBTYPE.id
+  mc nvarchar(50) NULL,
+  xh int NULL,
+  nr ntext NULL
+);
+CREATE TABLE TB_BLNR (
+  id int IDENTITY(1,1) PRIMARY KEY,
+  zyh varchar(20) NULL,
+  kbid int NULL,                  -- TB_KBTYPE.id
+  mc nvarchar(50) NULL,
+  nr ntext NULL,
+  czy nvarchar(20) NULL,          -- doctor
+  rq datetime NULL
 );

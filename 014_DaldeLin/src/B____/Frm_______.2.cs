@@ -13,7 +13,7 @@ namespace DaldeLin.B护理记录
     public partial class Frm护理记录单编辑 : Form
     {
         /// <summary>
-        /// Null when adding a new entry. Otherwise it is the row being edited.
+        /// A new (detached) row of the patient when adding an entry. Otherwise it is the row being edited.
         /// </summary>
         private DataRow _vrow;
 
@@ -164,6 +164,52 @@ namespace DaldeLin.B护理记录
             // Focus starts on the type combo because the type is chosen before any other field is
             // filled in.
             this.cboxDbLx.Focus();
+        }
+
+        /// <summary>The record's fields in the boxes (number fields, type, consciousness, text, nurse).</summary>
+        private readonly string[] _numFields = { "tw", "mb", "hx", "ssy", "szy", "xybhd", "rl", "cl" };
+
+        private TorbeTro.MyControl.MyTextNumBox[] NumBoxes => new[] { this.txtNum1, this.txtNum2, this.txtNum3, this.txtNum4, this.txtNum5, this.txtNum6, this.txtNum7, this.txtNum8 };
+
+        /// <summary>The record's values into the fields; a new one is written now by the operator.</summary>
+        private void Frm护理记录单编辑_Load(object sender, EventArgs e)
+        {
+            bool isNew = this._vrow.RowState == DataRowState.Detached;
+            this.dtpJlsj.Value = isNew ? DateTime.Now : ZnGeneral.GetValueDateTime(this._vrow["jlsj"]);
+            this.cboxDbLx.Text = isNew ? "一般" : this._vrow["lx"].ToString();
+            this.myComboBox1.Text = this._vrow["ys"].ToString();
+            this.myTextBox1.Text = this._vrow["nr"].ToString();
+            this.myTextBox2.Text = isNew ? ZnPublicClass.StrCzy : this._vrow["hs"].ToString();
+            for (int i = 0; i < this._numFields.Length; i++) this.NumBoxes[i].Text = this._vrow[this._numFields[i]].ToString();
+        }
+
+        /// <summary>The symbols handed in, offered in a menu; the chosen one goes into the text at the caret.</summary>
+        private void btnSymbol_Click(object sender, EventArgs e)
+        {
+            ContextMenuStrip menu = new ContextMenuStrip();
+            foreach (string s in this._symbolArray ?? new string[0])
+                if (!string.IsNullOrEmpty(s)) menu.Items.Add(s, null, (o, a) => this.myTextBox1.SelectedText = ((ToolStripItem)o).Text);
+            menu.Show(this.btnSymbol, 0, this.btnSymbol.Height);
+        }
+
+        /// <summary>Writes the fields to the row and saves it in the caller's table (a new row is added); 病情观察 is needed.</summary>
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            if (this.myTextBox1.Text.Trim().Length == 0)
+            {
+                ZnGeneral.JbMess("请输入病情观察及护理措施！");
+                return;
+            }
+            this._vrow["jlsj"] = this.dtpJlsj.Value;
+            this._vrow["lx"] = this.cboxDbLx.Text.Trim();
+            this._vrow["ys"] = this.myComboBox1.Text.Trim();
+            this._vrow["nr"] = this.myTextBox1.Text.Trim();
+            this._vrow["hs"] = this.myTextBox2.Text.Trim();
+            for (int i = 0; i < this._numFields.Length; i++)
+                this._vrow[this._numFields[i]] = this.NumBoxes[i].Text.Trim().Length == 0 ? DBNull.Value : (object)ZnGeneral.GetValueDecimal(this.NumBoxes[i].Text);
+            this._vrow.Table.TableName = this._runTable;
+            DaldeLin.FrmBl.MyBlClass.Save(this._vrow, this._vrow.RowState == DataRowState.Detached);
+            this.DialogResult = DialogResult.OK;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

@@ -117,15 +117,50 @@ namespace DaldeLin.B护理记录
             tiWenDan1.Print2File();
         }
 
-        /// <summary>The temperature-chart headers (HL_TWD1) and readings (HL_TWD2) into the two grids.</summary>
+        /// <summary>The temperature-chart headers (HL_TWD1) of the ward into the tree and the first grid; the chosen
+        /// patient's (else the first one's) readings into the second grid and the chart.</summary>
         private void RefreshData()
         {
-            _dt1 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTable1 + " order by zyh");
-            _dt2 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTable2 + " order by zyh,rq,sj");
+            string zyh = treeView1.SelectedNode?.Tag?.ToString();
+            _dt1 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTable1 + " where isnull(ks,'') like @ks order by zyh",
+                new[] { new System.Data.SqlClient.SqlParameter("@ks", "%" + myComboBox1.Text.Trim() + "%") });
             _bs1.DataSource = _dt1;
-            _bs2.DataSource = _dt2;
             myC1FlexGrid1.DataSource = _bs1;
+            treeView1.AfterSelect -= treeView1_AfterSelect;
+            treeView1.Nodes.Clear();
+            foreach (DataRow dr in _dt1.Rows)
+            {
+                TreeNode tn = treeView1.Nodes.Add(dr["zyh"] + " " + dr["xm"]);
+                tn.Tag = dr["zyh"];
+                if (tn.Tag.ToString() == zyh) treeView1.SelectedNode = tn;
+            }
+            treeView1.AfterSelect += treeView1_AfterSelect;
+            ShowPatient(treeView1.SelectedNode ?? (treeView1.Nodes.Count > 0 ? treeView1.Nodes[0] : null));
+        }
+
+        private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            ShowPatient(e.Node);
+        }
+
+        /// <summary>The patient's readings into the second grid; the chart gets them (temperature as 腋表, pulse as 脉搏),
+        /// its header (name, ward, bed, number, admission) and starts at the admission day.</summary>
+        private void ShowPatient(TreeNode tn)
+        {
+            DataRow dr = tn == null ? null : _dt1.Select("zyh='" + tn.Tag.ToString().Replace("'", "''") + "'")[0];
+            _dt2 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTable2 + " where zyh=@zyh order by rq,sj",
+                new[] { new System.Data.SqlClient.SqlParameter("@zyh", dr == null ? "" : dr["zyh"].ToString()) });
+            _bs2.DataSource = _dt2;
             myC1FlexGrid2.DataSource = _bs2;
+            _strArr = dr == null ? new string[8] : new[] { "姓名：" + dr["xm"], "科室：" + dr["ks"], "床号：" + dr["cwh"], "住院号：" + dr["zyh"],
+                "入院日期：" + TorbeTro.SelteVia.ZnGeneral.GetDateTimeToString(dr["ryrq"], 10), "", "", "" };
+            tiWenDan1.StrYeMeiCanshu = _strArr;
+            tiWenDan1.IntKssj = dr == null || dr["ryrq"] == DBNull.Value ? 0 : (Convert.ToDateTime(dr["ryrq"]).Date - DateTime.Today).Days;
+            DataTable dt = _dt2.Copy();
+            dt.Columns["tw"].ColumnName = "腋表";
+            dt.Columns["mb"].ColumnName = "脉搏";
+            tiWenDan1.DtTwd = new[] { dt };
+            tiWenDan1.Invalidate();
         }
 
         private void btnHelp_Click(object sender, EventArgs e)

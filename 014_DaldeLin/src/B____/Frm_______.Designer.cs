@@ -54,6 +54,14 @@ namespace DaldeLin.B护理记录
             this.btnClose.Click += this.btnClose_Click;
             this.btnRefresh.Click += this.btnRefresh_Click;
             this.btnHelp.Click += this.btnHelp_Click;
+            this.btnAdd.Click += this.btnAdd_Click;
+            this.btnEdit.Click += this.btnEdit_Click;
+            this.c1FlexGrid1.DoubleClick += this.btnEdit_Click;
+            this.btnDelete.Click += this.btnDelete_Click;
+            this.btnSign.Click += this.btnSign_Click;
+            this.btnPrint.Click += this.btnPrint_Click;
+            this.btnExport.Click += this.btnExport_Click;
+            this.treeView1.AfterSelect += this.treeView1_AfterSelect;
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).EndInit();
             this.ClientSize = new System.Drawing.Size(900, 560);
             this.Text = "护理记录单";

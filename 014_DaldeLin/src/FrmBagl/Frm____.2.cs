@@ -77,5 +77,51 @@ namespace DaldeLin.FrmBagl
         {
             this.Close();
         }
+
+        /// <summary>The loans (tb_bajyjlb) lent within the chosen days.</summary>
+        private void btnQuery_Click(object sender, EventArgs e)
+        {
+            _dt = DaldeLin.FrmBl.MyBlClass.GetByDate(_strTable, "jyrq", this.dtpDate);
+            _bs.DataSource = _dt;
+            DaldeLin.FrmBl.MyBlClass.ShowGrid(this.c1FlexGrid1, _bs, "bah:病案号,xm:姓名,jyr:借阅人,dw:单位,jyrq:借阅日期,yhrq:应还日期,ghbz:已归还,ghrq:归还日期,bz:备注,czy:操作员");
+        }
+
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            this.Edit(null);
+        }
+
+        private void btnEdit_Click(object sender, EventArgs e)
+        {
+            DataRow dr = this.c1FlexGrid1.MySelRowEvent();
+            if (dr != null) this.Edit(dr);
+        }
+
+        /// <summary>The editor on the row (null: a new one) for the operator; the list is read again after a save.</summary>
+        private void Edit(DataRow dr)
+        {
+            using (Frm档案借阅Edit f = new Frm档案借阅Edit(dr, ZnPublicClass.StrCzy))
+                if (f.ShowDialog(this) == DialogResult.OK) this.btnQuery_Click(null, null);
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            if (this.c1FlexGrid1.MyDeleteBeforeTrue(1)) this.c1FlexGrid1.MyDeleteDtRow();
+        }
+
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            ZnGeneral.MyPrint(this.c1FlexGrid1, 1, this.Text);
+        }
+
+        private void menuItem1_Click(object sender, EventArgs e)
+        {
+            MyC1GridClass.C1GridToExcel(this.c1FlexGrid1);
+        }
+
+        private void menuItem2_Click(object sender, EventArgs e)
+        {
+            DaldeLin.FrmBl.MyBlClass.GridToText(this.c1FlexGrid1);
+        }
     }
 }

@@ -28,7 +28,7 @@ namespace DaldeLin.FrmBagl
             this.panel1.Height = 36;
             this.label1.AutoSize = true;
             this.label1.SetBounds(8, 8, 70, 21);
-            this.dtpDate.SetBounds(84, 8, 120, 21);
+            this.dtpDate.SetBounds(84, 5, 310, 26);
             this.btnAdd.Text = "复印";
             this.btnEdit.Text = "修改";
             this.btnDelete.Text = "删除";
@@ -42,6 +42,14 @@ namespace DaldeLin.FrmBagl
             this.Controls.AddRange(new System.Windows.Forms.Control[] { this.c1FlexGrid1, this.toolStrip1, this.panel1 });
             this.panel1.Controls.AddRange(new System.Windows.Forms.Control[] { this.label1, this.dtpDate });
             this.btnClose.Click += this.btnClose_Click;
+            this.btnQuery.Click += this.btnQuery_Click;
+            this.btnAdd.Click += this.btnAdd_Click;
+            this.btnEdit.Click += this.btnEdit_Click;
+            this.c1FlexGrid1.DoubleClick += this.btnEdit_Click;
+            this.btnDelete.Click += this.btnDelete_Click;
+            this.btnPrint.Click += this.btnPrint_Click;
+            this.menuItem1.Click += this.menuItem1_Click;
+            this.menuItem2.Click += this.menuItem2_Click;
             this.ClientSize = new System.Drawing.Size(900, 560);
             this.Text = "病案复印";
         }

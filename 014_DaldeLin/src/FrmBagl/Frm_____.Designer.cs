@@ -46,6 +46,8 @@ namespace DaldeLin.FrmBagl
             this.btnCancel.Text = "取消";
             this.Controls.AddRange(new System.Windows.Forms.Control[] { this.label1, this.label2, this.label3, this.label4, this.label5, this.label6, this.label7, this.label8, this.label9, this.txtSgh, this.btnOk, this.btnCancel });
             this.btnCancel.Click += this.btnCancel_Click;
+            this.btnOk.Click += this.btnOk_Click;
+            this.Load += this.Frm修改上柜号_Load;
             this.ClientSize = new System.Drawing.Size(340, 150);
             this.Text = "修改上柜号";
         }

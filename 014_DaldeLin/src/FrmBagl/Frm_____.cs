@@ -61,6 +61,24 @@ namespace DaldeLin.FrmBagl
             this.InitializeComponent();
         }
 
+        /// <summary>The record's 病案号, name, 住院号 and present cabinet number.</summary>
+        private void Frm修改上柜号_Load(object sender, EventArgs e)
+        {
+            this.label2.Text = this._VrowSelected["xx_bah"].ToString();
+            this.label4.Text = this._VrowSelected["xx_xm"].ToString();
+            this.label6.Text = this._VrowSelected["xx_zyh"].ToString();
+            this.label8.Text = this.txtSgh.Text = this._VrowSelected["xx_sgh"].ToString();
+        }
+
+        /// <summary>Saves the new cabinet number (xx_sgh) of the record.</summary>
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            TorbeTro.MyDataConnection.DbHelperMsSql.ExecuteSql("", "update tb_blfzxx1 set xx_sgh=@sgh where id=@id",
+                new SqlParameter("@sgh", this.txtSgh.Text.Trim()), new SqlParameter("@id", this._VrowSelected["id"]));
+            this._VrowSelected["xx_sgh"] = this.txtSgh.Text.Trim();
+            this.DialogResult = DialogResult.OK;
+        }
+
         private void btnCancel_Click(object sender, EventArgs e)
         {
             // Closes without touching the row, so cancelling leaves the cabinet number as it was.

@@ -54,6 +54,10 @@ namespace DaldeLin.FrmBagl
             this.buttonFrame1.Click += this.btnQuery_Click;
             this.btnSelectAll.Click += this.btnSelectAll_Click;
             this.btnUnselectAll.Click += this.btnUnselectAll_Click;
+            this.btnEdit.Click += this.btnEdit_Click;
+            this.c1FlexGrid1.DoubleClick += this.btnEdit_Click;
+            this.btnPrint.Click += this.btnPrint_Click;
+            this.btnExport.Click += this.btnExport_Click;
             this.ClientSize = new System.Drawing.Size(900, 560);
             this.Text = "病案上柜号管理";
         }

@@ -102,7 +102,29 @@ namespace DaldeLin.FrmBagl
                 new[] { new SqlParameter("@q", "%" + this.txtQuery.Text.Trim() + "%") });
             _dt.TableName = _strTable;
             _bs.DataSource = _dt;
-            this.c1FlexGrid1.DataSource = _bs;
+            DaldeLin.FrmBl.MyBlClass.ShowGrid(this.c1FlexGrid1, _bs, "xz:选择,xx_bah:病案号,xx_zyh:住院号,xx_xm:姓名,xx_ks:科室,xx_ryrq:入院日期,xx_cyrq:出院日期,xx_sgh:上柜号");
+        }
+
+        /// <summary>The chosen record's cabinet number in the editor.</summary>
+        private void btnEdit_Click(object sender, EventArgs e)
+        {
+            DataRow dr = this.c1FlexGrid1.MySelRowEvent();
+            if (dr == null)
+            {
+                ZnGeneral.JbMess("请先选择病案！");
+                return;
+            }
+            using (Frm修改上柜号 f = new Frm修改上柜号(dr)) f.ShowDialog(this);
+        }
+
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            ZnGeneral.MyPrint(this.c1FlexGrid1, 1, this.Text);
+        }
+
+        private void btnExport_Click(object sender, EventArgs e)
+        {
+            MyC1GridClass.C1GridToExcel(this.c1FlexGrid1);
         }
 
         private void SelectAll(bool b)

@@ -34,6 +34,15 @@ namespace DaldeLin.FrmBl
             this.myButtonPelmenia2.Text = "取消";
             this.label1.Text = "查询";
             this.myButtonPelmenia2.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.label1.SetBounds(170, 11, 40, 21);
+            this.textBox1.SetBounds(212, 8, 140, 21);
+            this.splitContainer1.SplitterDistance = 120;
+            this.myDataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.Load += this.FrmAddBl_Load;
+            this.treeView1.AfterSelect += (s, e) => this.Filter(s, e);
+            this.textBox1.TextChanged += this.Filter;
+            this.myButtonPelmenia1.Click += this.myButtonPelmenia1_Click;
+            this.myDataGridView1.DoubleClick += this.myButtonPelmenia1_Click;
             this.Controls.AddRange(new System.Windows.Forms.Control[] { this.splitContainer1, this.myPanel1 });
             this.splitContainer1.Panel1.Controls.AddRange(new System.Windows.Forms.Control[] { this.treeView1 });
             this.myPanel1.Controls.AddRange(new System.Windows.Forms.Control[] { this.myButtonPelmenia1, this.myButtonPelmenia2, this.textBox1, this.label1 });

@@ -41,5 +41,39 @@ namespace DaldeLin.FrmBl
             _dataTable = dataTable;
             InitializeComponent();
         }
+
+        /// <summary>The templates' categories (lbmc) in the tree, the templates in the grid.</summary>
+        private void FrmAddBl_Load(object sender, System.EventArgs e)
+        {
+            foreach (DataRow dr in _dataTable.Rows)
+                if (!treeView1.Nodes.ContainsKey(dr["lbmc"].ToString())) treeView1.Nodes.Add(dr["lbmc"].ToString(), dr["lbmc"].ToString());
+            _bindingSource.DataSource = _dataTable;
+            myDataGridView1.DataSource = _bindingSource;
+            foreach (DataGridViewColumn c in myDataGridView1.Columns) c.Visible = c.Name == "mc" || c.Name == "lbmc";
+            myDataGridView1.Columns["lbmc"].HeaderText = "类别";
+            myDataGridView1.Columns["mc"].HeaderText = "模板";
+        }
+
+        /// <summary>The templates of the chosen category whose name holds the query text.</summary>
+        private void Filter(object sender, System.EventArgs e)
+        {
+            _bindingSource.Filter = (treeView1.SelectedNode == null ? "" : "lbmc='" + treeView1.SelectedNode.Text.Replace("'", "''") + "' and ")
+                + "mc like '%" + textBox1.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]") + "%'";
+        }
+
+        /// <summary>The selected templates (else the current one) for the caller.</summary>
+        private void myButtonPelmenia1_Click(object sender, System.EventArgs e)
+        {
+            var rows = new System.Collections.Generic.List<DataRow>();
+            foreach (DataGridViewRow r in myDataGridView1.SelectedRows) rows.Add(((DataRowView)r.DataBoundItem).Row);
+            if (rows.Count == 0 && _bindingSource.Current != null) rows.Add(((DataRowView)_bindingSource.Current).Row);
+            if (rows.Count == 0)
+            {
+                ZnGeneral.JbMess("请选择模板！");
+                return;
+            }
+            DrMb = rows.ToArray();
+            DialogResult = DialogResult.OK;
+        }
     }
 }

@@ -52,6 +52,19 @@ namespace DaldeLin.FrmBl
             this.txtxh.Value = intxh;
         }
 
+        /// <summary>The name and number for the caller; a name is needed.</summary>
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            if (this.txtmc.Text.Trim().Length == 0)
+            {
+                TorbeTro.SelteVia.ZnGeneral.JbMess("请输入名称！");
+                return;
+            }
+            this._runMC = this.txtmc.Text.Trim();
+            this._runXh = (int)this.txtxh.Value;
+            this.DialogResult = DialogResult.OK;
+        }
+
         private void label1_Click(object sender, EventArgs e)
         {
         }

@@ -91,6 +91,47 @@ namespace DaldeLin.FrmBl
             this.cboxType00.Focus();
         }
 
+        /// <summary>The types (门诊, 住院 and those of the table) in the type list; the row's values, or the given type and its next number.</summary>
+        private void FrmMbLbEdit_Load(object sender, EventArgs e)
+        {
+            this.cboxType00.Items.AddRange(new object[] { "门诊", "住院" });
+            foreach (DataRow dr in this._vdtTypeMain.Rows)
+                if (!this.cboxType00.Items.Contains(dr["lx"].ToString())) this.cboxType00.Items.Add(dr["lx"].ToString());
+            if (this._vrowSelected == null)
+            {
+                this.cboxType00.Text = this._strType;
+                this.btnLabelXh_Click(null, null);
+                return;
+            }
+            this.cboxType00.Text = this._vrowSelected["lx"].ToString();
+            this.txtmc.Text = this._vrowSelected["mc"].ToString();
+            this.txtqz.Text = this._vrowSelected["qz"].ToString();
+            this.txtxh.Value = ZnGeneral.GetValueInt(this._vrowSelected["xh"]);
+        }
+
+        /// <summary>The next number of the chosen type.</summary>
+        private void btnLabelXh_Click(object sender, EventArgs e)
+        {
+            this.txtxh.Value = ZnGeneral.GetValueInt(this._vdtTypeMain.Compute("max(xh)", "lx='" + this.cboxType00.Text.Replace("'", "''") + "'")) + 1;
+        }
+
+        /// <summary>Saves the category into TB_KBTYPE (a new one is added); 类型 and 名称 are needed.</summary>
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            if (this.cboxType00.Text.Trim().Length == 0 || this.txtmc.Text.Trim().Length == 0)
+            {
+                ZnGeneral.JbMess("请输入类型和名称！");
+                return;
+            }
+            DataRow dr = this._vrowSelected ?? this._vdtTypeMain.NewRow();
+            dr["lx"] = this.cboxType00.Text.Trim();
+            dr["mc"] = this.txtmc.Text.Trim();
+            dr["qz"] = this.txtqz.Text.Trim();
+            dr["xh"] = (int)this.txtxh.Value;
+            MyBlClass.Save(dr, this._vrowSelected == null);
+            this.DialogResult = DialogResult.OK;
+        }
+
         /// <summary>
         /// Fills the list only when it drops down, so the query runs only when it is needed.
         /// </summary>

@@ -33,6 +33,58 @@ namespace DaldeLin.FrmBl
             tv.ExpandAll();
         }
 
+        /// <summary>A new, detached row of the table (its columns read from the database).</summary>
+        public static DataRow NewRow(string strTable)
+        {
+            DataTable dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + strTable + " where 1=0");
+            dt.TableName = strTable;
+            return dt.NewRow();
+        }
+
+        /// <summary>Writes the row to its table: inserted when new, else updated by its id.</summary>
+        public static void Save(DataRow dr, bool bNew)
+        {
+            if (bNew) TorbeTro.MyDataConnection.RunSqlCommon.RunDataAdd(dr);
+            else TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(dr);
+        }
+
+        /// <summary>The rows of the table whose date field lies within the picker's days.</summary>
+        public static DataTable GetByDate(string strTable, string strField, TorbeTro.MyControl.MyDateTime10 dtp)
+        {
+            DataTable dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + strTable + " where " + strField + ">=@d1 and " + strField + "<@d2 order by " + strField,
+                new[] { new System.Data.SqlClient.SqlParameter("@d1", dtp.dateTimePicker1.Value.Date), new System.Data.SqlClient.SqlParameter("@d2", dtp.dateTimePicker2.Value.Date.AddDays(1)) });
+            dt.TableName = strTable;
+            return dt;
+        }
+
+        /// <summary>Saves the grid's shown cells as a tab-separated text file chosen by the user.</summary>
+        public static void GridToText(TorbeTro.MyControl.MyC1FlexGrid grid)
+        {
+            using (var d = new SaveFileDialog { Filter = "文本文件|*.txt", FileName = "导出.txt" })
+            {
+                if (d.ShowDialog() != DialogResult.OK) return;
+                grid.SaveGrid(d.FileName, C1.Win.C1FlexGrid.FileFormatEnum.TextTab, C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells | C1.Win.C1FlexGrid.FileFlags.VisibleOnly);
+                TorbeTro.SelteVia.ZnGeneral.JbMess("导出成功：" + d.FileName);
+            }
+        }
+
+        /// <summary>Binds the grid; the columns of strCols ("field:caption,...") show in that order under their captions, the others are hidden.</summary>
+        public static void ShowGrid(TorbeTro.MyControl.MyC1FlexGrid grid, BindingSource bs, string strCols)
+        {
+            grid.DataSource = bs;
+            for (int c = grid.Cols.Fixed; c < grid.Cols.Count; c++) grid.Cols[c].Visible = false;
+            int at = grid.Cols.Fixed;
+            foreach (string s in strCols.Split(','))
+            {
+                string[] p = s.Split(':');
+                int c = grid.Cols.IndexOf(p[0]);
+                if (c < 0) continue;
+                grid.Cols[c].Caption = p[1];
+                grid.Cols[c].Visible = true;
+                grid.Cols.Move(c, at++);
+            }
+        }
+
         /// <summary>Lays a container's undocked fields out in rows (the long forms' designers use it instead of one position a field).</summary>
         public static void Flow(Control p, int iWidth)
         {

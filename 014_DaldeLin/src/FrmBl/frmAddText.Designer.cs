@@ -17,6 +17,8 @@ namespace DaldeLin.FrmBl
             this.textBox1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.AddRange(new System.Windows.Forms.Control[] { this.toolStrip1, this.textBox1 });
             this.Load += this.FrmAddText_Load;
+            this.toolStripButton1.Click += this.toolStripButton1_Click;
+            this.toolStripButton2.Click += this.toolStripButton2_Click;
             this.ClientSize = new System.Drawing.Size(480, 320);
             this.Text = "添加文字";
         }

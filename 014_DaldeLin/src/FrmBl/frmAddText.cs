@@ -21,5 +21,17 @@ namespace DaldeLin.FrmBl
         private void FrmAddText_Load(object sender, EventArgs e)
         {
         }
+
+        /// <summary>The typed text for the caller.</summary>
+        private void toolStripButton1_Click(object sender, EventArgs e)
+        {
+            RunStr = textBox1.Text;
+            DialogResult = DialogResult.OK;
+        }
+
+        private void toolStripButton2_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
     }
 }
