@@ -10,7 +10,10 @@ CREATE TABLE tb_blfzxx1 (
   xx_ylzh varchar(30) NULL,       -- insurance number
   xx_ryrq datetime NULL,
   xx_cyrq datetime NULL,
-  xx_sgh varchar(20) NULL         -- cabinet number (上柜号)
+  xx_sgh varchar(20) NULL,        -- cabinet number (上柜号)
+  xx_fcbz bit NULL,               -- sealed (病历封存), when, by whom
+  xx_fcrq datetime NULL,
+  xx_fcr nvarchar(20) NULL
 );
 
 IF OBJECT_ID('tb_icd10mc') IS NULL
@@ -27,7 +30,8 @@ CREATE TABLE TB_KBTYPE (
   lx nvarchar(20) NULL,           -- type (门诊 / 住院)
   mc nvarchar(50) NULL,
   qz nvarchar(20) NULL,           -- prefix
-  xh int NULL
+  xh int NULL,
+  fy decimal(10,2) NULL           -- fee of a record of the category (病历费用设置)
 );
 
 -- nursing record sheet (护理记录单)

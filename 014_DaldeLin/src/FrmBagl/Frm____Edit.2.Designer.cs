@@ -44,6 +44,8 @@ namespace DaldeLin.FrmBagl
             this.Controls.AddRange(new System.Windows.Forms.Control[] { this.myPanel1, this.label1, this.txtBah, this.label2, this.txtXm, this.label3, this.txtJyr, this.btnLabelDz, this.txtdzm, this.label4, this.dtpJyrq, this.label5, this.dtpYhrq, this.chkGh, this.label6, this.dtpGhrq, this.label8, this.txtBz });
             this.myPanel1.Controls.AddRange(new System.Windows.Forms.Control[] { this.btnOk, this.btnCancel });
             DaldeLin.FrmBl.MyBlClass.Flow(this, 400);
+            this.label8.Location = new System.Drawing.Point(8, this.txtBz.Top);
+            this.txtBz.SetBounds(82, this.txtBz.Top, 300, 21);
             this.dtpJyrq.Format = this.dtpYhrq.Format = this.dtpGhrq.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.Load += this.Frm档案借阅Edit_Load;
             this.Shown += this.Frm档案借阅Edit_Shown;

@@ -202,8 +202,12 @@ namespace DaldeLin.FrmBl
             {
                 if (f.ShowDialog(this) != DialogResult.OK) return;
                 foreach (DataRow dr in f.DrMb)
+                {
+                    int at = myWord1.textControl1.SelectionStart, rest = myWord1.textControl1.TextLength - myWord1.textControl1.SelectionLength;
                     if (dr["nr"].ToString().StartsWith(@"{\rtf")) myWord1.textControl1.SelectedRtf = dr["nr"].ToString();
                     else myWord1.textControl1.Selection.Text = dr["nr"].ToString();
+                    myWord1.textControl1.Select(at + myWord1.textControl1.TextLength - rest, 0);
+                }
             }
         }
 

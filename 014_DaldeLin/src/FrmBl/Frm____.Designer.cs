@@ -15,6 +15,9 @@ namespace DaldeLin.FrmBl
             this.btnClose.Text = "关闭";
             this.Controls.AddRange(new System.Windows.Forms.Control[] { this.dataGridView1, this.toolStrip1 });
             this.btnClose.Click += this.btnClose_Click;
+            this.btnSave.Click += this.btnSave_Click;
+            this.Load += this.Frm费用设置_Load;
+            this.dataGridView1.AllowUserToAddRows = false;
             this.ClientSize = new System.Drawing.Size(640, 420);
             this.Text = "病历费用设置";
         }

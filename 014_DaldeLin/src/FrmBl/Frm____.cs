@@ -52,5 +52,25 @@ namespace DaldeLin.FrmBl
         {
             this.Close();
         }
+
+        /// <summary>The record categories (TB_KBTYPE) with their fees; only the fee is edited.</summary>
+        private void Frm费用设置_Load(object sender, EventArgs e)
+        {
+            _dt = MyBlClass.GetKbType();
+            _bs.DataSource = _dt;
+            MyBlClass.ShowGrid(this.dataGridView1, _bs, "lx:类型,mc:病历类别,fy:费用(元)");
+            foreach (DataGridViewColumn c in this.dataGridView1.Columns) c.ReadOnly = c.Name != "fy";
+        }
+
+        /// <summary>Saves the changed fees.</summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            this.dataGridView1.EndEdit();
+            _bs.EndEdit();
+            foreach (DataRow dr in _dt.Rows)
+                if (dr.RowState == DataRowState.Modified) MyBlClass.Save(dr, false);
+            _dt.AcceptChanges();
+            ZnGeneral.JbMess("保存成功！");
+        }
     }
 }

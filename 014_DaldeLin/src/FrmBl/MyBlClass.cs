@@ -85,6 +85,33 @@ namespace DaldeLin.FrmBl
             }
         }
 
+        /// <summary>Binds the grid; the columns of strCols ("field:caption,...") show in that order under their captions, the others are hidden.</summary>
+        public static void ShowGrid(DataGridView grid, BindingSource bs, string strCols)
+        {
+            grid.DataSource = bs;
+            foreach (DataGridViewColumn c in grid.Columns) c.Visible = false;
+            int at = 0;
+            foreach (string s in strCols.Split(','))
+            {
+                string[] p = s.Split(':');
+                DataGridViewColumn c = grid.Columns[p[0]];
+                if (c == null) continue;
+                c.HeaderText = p[1];
+                c.Visible = true;
+                c.DisplayIndex = at++;
+            }
+        }
+
+        /// <summary>Records (tb_blfzxx1) whose 住院号, 病案号 or name holds the text, discharged within the picker's days, and meeting strAnd.</summary>
+        public static DataTable QueryRecords(string strText, TorbeTro.MyControl.MyDateTime10 dtp, string strAnd, System.Data.SqlClient.SqlParameter parm)
+        {
+            DataTable dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from tb_blfzxx1 where (xx_zyh like @q or xx_bah like @q or xx_xm like @q) and xx_cyrq>=@d1 and xx_cyrq<@d2" + strAnd + " order by xx_cyrq,xx_zyh",
+                new[] { new System.Data.SqlClient.SqlParameter("@q", "%" + strText.Trim() + "%"), new System.Data.SqlClient.SqlParameter("@d1", dtp.dateTimePicker1.Value.Date),
+                    new System.Data.SqlClient.SqlParameter("@d2", dtp.dateTimePicker2.Value.Date.AddDays(1)), parm });
+            dt.TableName = "tb_blfzxx1";
+            return dt;
+        }
+
         /// <summary>Lays a container's undocked fields out in rows (the long forms' designers use it instead of one position a field).</summary>
         public static void Flow(Control p, int iWidth)
         {
@@ -94,7 +121,7 @@ namespace DaldeLin.FrmBl
                 if (c.Dock != DockStyle.None) continue;
                 int w = c is Label ? 70 : c is ButtonBase ? (c.Text.Length > 0 ? 75 : 30) : 110;
                 if (x + w > iWidth) { x = 8; y += 27; }
-                c.SetBounds(x, y, w, 21);
+                c.SetBounds(x, y - (c is Button ? 2 : 0), w, c is Button ? 25 : 21);
                 x += w + 4;
             }
         }

@@ -60,6 +60,16 @@ namespace DaldeLin.Frm查询
             Close();
         }
 
+        /// <summary>Records (tb_blfzxx1) whose 住院号, 病案号 or name holds the query text, discharged within the days, whose
+        /// column named by the menu's Kind holds the chosen entry of the list (所有: any).</summary>
+        private void Query(object sender, EventArgs e)
+        {
+            bool all = myComboBox1.Text == "所有";
+            _dataTable = DaldeLin.FrmBl.MyBlClass.QueryRecords(myTextBox1.Text, myDateTime101, all ? "" : " and " + _kind + "=@lb", new System.Data.SqlClient.SqlParameter("@lb", myComboBox1.Text));
+            _bindingSource.DataSource = _dataTable;
+            DaldeLin.FrmBl.MyBlClass.ShowGrid(myDataGridView1, _bindingSource, "xx_bah:病案号,xx_zyh:住院号,xx_xm:姓名,xx_xb:性别,xx_ks:科室,xx_ryrq:入院日期,xx_cyrq:出院日期");
+        }
+
         private void ToolStripMenuItemHelp_Click(object sender, EventArgs e)
         {
             // The help topic key is fixed for this form; the sealing form uses its own key.
@@ -108,6 +118,34 @@ namespace DaldeLin.Frm查询
         private void ToolStripButtonClose_Click(object sender, EventArgs e)
         {
             Close();
+        }
+
+        /// <summary>Unsealed or sealed records (as chosen) whose 住院号, 病案号 or name holds the query text, discharged within the days.</summary>
+        private void Query(object sender, EventArgs e)
+        {
+            _dataTable = DaldeLin.FrmBl.MyBlClass.QueryRecords(myTextBox1.Text, myDateTime101, " and isnull(xx_fcbz,0)=@fc", new System.Data.SqlClient.SqlParameter("@fc", radioButton2.Checked ? 1 : 0));
+            _bindingSource.DataSource = _dataTable;
+            DaldeLin.FrmBl.MyBlClass.ShowGrid(myDataGridView1, _bindingSource, "xx_bah:病案号,xx_zyh:住院号,xx_xm:姓名,xx_xb:性别,xx_ks:科室,xx_ryrq:入院日期,xx_cyrq:出院日期,xx_fcrq:封存日期,xx_fcr:封存人");
+        }
+
+        /// <summary>Seals the chosen record (operator and time); a sealed one stays as it is.</summary>
+        private void Seal(object sender, EventArgs e)
+        {
+            if (!(_bindingSource.Current is DataRowView v))
+            {
+                TorbeTro.SelteVia.ZnGeneral.JbMess("请先选择要封存的病历！");
+                return;
+            }
+            if (TorbeTro.SelteVia.ZnGeneral.GetValueBool(v["xx_fcbz"]))
+            {
+                TorbeTro.SelteVia.ZnGeneral.JbMess("该病历已封存！");
+                return;
+            }
+            if (!TorbeTro.SelteVia.ZnGeneral.JbMess("确定要封存" + v["xx_xm"] + "的病历吗？", "yesno")) return;
+            TorbeTro.MyDataConnection.DbHelperMsSql.ExecuteSql("", "update " + strTable + " set xx_fcbz=1,xx_fcrq=@rq,xx_fcr=@czy where id=@id",
+                new System.Data.SqlClient.SqlParameter("@rq", DateTime.Now), new System.Data.SqlClient.SqlParameter("@czy", TorbeTro.SelteVia.ZnPublicClass.StrCzy), new System.Data.SqlClient.SqlParameter("@id", v["id"]));
+            Query(null, null);
+            TorbeTro.SelteVia.ZnGeneral.JbMess("病历已封存！");
         }
 
         private void ToolStripMenuItemHelp_Click(object sender, EventArgs e)

@@ -39,6 +39,10 @@ namespace DaldeLin.Frm病历管理
             this.panel1.Controls.AddRange(new System.Windows.Forms.Control[] { this.label1, this.radioButton4, this.button2, this.button1, this.textBox_Mz_Sfzh, this.button3, this.button, this.button4 });
             this.Controls.AddRange(new System.Windows.Forms.Control[] { this.myDataGridView1, this.panel1 });
             this.button.Click += this.button_Click;
+            this.button1.Click += this.button1_Click;
+            this.myDataGridView1.DoubleClick += this.button1_Click;
+            this.button3.Click += this.button3_Click;
+            this.button4.Click += this.button3_Click;
             this.radioButton4.Click += this.radioButton4_Click;
             this.textBox_Mz_Sfzh.Click += this.textBox_Mz_Sfzh_Click;
             this.ClientSize = new System.Drawing.Size(560, 440);

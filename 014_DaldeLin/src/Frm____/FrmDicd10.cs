@@ -75,6 +75,23 @@ namespace DaldeLin.Frm病历管理
             myDataGridView1.DataSource = BsSysicd10;
         }
 
+        /// <summary>The chosen code and name for the caller.</summary>
+        private void button1_Click(object sender, EventArgs e)
+        {
+            if (!(BsSysicd10.Current is DataRowView v)) return;
+            _strBmMc = new[] { v["BM"].ToString(), v["MC"].ToString() };
+            DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>A new code (button3) or the chosen one (button4) in the code editor; the list is read again after.</summary>
+        private void button3_Click(object sender, EventArgs e)
+        {
+            DataRow dr = sender == button4 && BsSysicd10.Current is DataRowView v ? v.Row : null;
+            if (sender == button4 && dr == null) return;
+            using (FrmA02IcdEdit f = new FrmA02IcdEdit(Slb, dr)) f.ShowDialog(this);
+            GetMyData();
+        }
+
         private void textBox_Mz_Sfzh_Click(object sender, EventArgs e)
         {
             textBox_Mz_Sfzh.Focus();
