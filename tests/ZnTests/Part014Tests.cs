@@ -196,6 +196,15 @@ namespace ZnTests
                 tv.SelectedNode = tv.Nodes[1];
                 Assert.Equal(new[] { 70, 80 }, chart.DtTwd[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["脉搏"])));
                 Assert.Equal("姓名：病历乙", Get<string[]>(chart, "hereYeMeiCanshu")[0]);
+                Answer(() => Call(f, "Edit", null, EventArgs.Empty), d =>
+                {
+                    Get<DateTimePicker>(d, "myDateTimePicker1").Value = new DateTime(2026, 1, 2);
+                    Get<TextBox>(d, "myTextNumBox2").Text = "39";
+                    Get<TextBox>(d, "myTextNumBox8").Text = Get<TextBox>(d, "myTextNumBox9").Text = "";
+                    Call(d, "button1_Click", null, EventArgs.Empty);
+                });
+                Assert.Equal(new[] { 2, 16 }, chart.DtTwd[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["sj"])));
+                Assert.Equal(39m, Convert.ToDecimal(DbHelperMsSql.GetSingle("", "select tw from HL_TWD2 where zyh='T0142' and sj=2")));
             }
         }
 

@@ -129,19 +129,42 @@ namespace DaldeLin.B护理记录
             this.myComboBox10 = new TorbeTro.MyControl.MyComboBox();
             this.myComboBox11 = new TorbeTro.MyControl.MyComboBox();
             this.myTextBox5 = new TorbeTro.MyControl.MyTextBox();
-            this.myPanel1.Dock = DockStyle.Top;
-            this.myPanel2.Dock = DockStyle.Top;
-            this.groupBox1.Dock = DockStyle.Top;
-            this.myPanel3.Dock = DockStyle.Top;
-            this.groupBox2.Dock = DockStyle.Top;
-            this.groupBox3.Dock = DockStyle.Top;
+            this.myPanel1.Dock = DockStyle.Bottom;
+            this.myPanel1.Height = 36;
+            this.button1.SetBounds(8, 6, 75, 25);
+            this.button2.SetBounds(89, 6, 75, 25);
             this.button1.Text = "确定";
             this.button2.Text = "取消";
             this.button2.DialogResult = DialogResult.Cancel;
-            this.Controls.AddRange(new Control[] { this.myPanel1, this.button1, this.button2, this.label1, this.label2, this.label3, this.myComboBox1, this.label4, this.myTextNumBox1, this.myTextNumBox2, this.label5, this.label6, this.myComboBox2, this.label7, this.label8, this.myDateTimePicker1, this.myTextBox1, this.myPanel2, this.label9, this.label10, this.label11, this.myTextNumBox3, this.myTextNumBox4, this.groupBox1, this.myTextNumBox5, this.label12, this.label13, this.label14, this.myTextNumBox6, this.label15, this.label16, this.label17, this.label18, this.myComboBox3, this.label19, this.myTextNumBox7, this.myTextNumBox8, this.myTextNumBox9, this.myTextNumBox10, this.myTextNumBox11, this.myTextNumBox12, this.label20, this.label21, this.label22, this.label23, this.label24, this.label25, this.label26, this.label27, this.label28, this.label29, this.myTextNumBox13, this.myTextNumBox14, this.label30, this.myTextNumBox15, this.label31, this.myTextNumBox16, this.myTextNumBox17, this.myTextNumBox18, this.myTextNumBox19, this.myTextNumBox20, this.myTextNumBox21, this.myTextNumBox22, this.myTextNumBox23, this.myTextNumBox24, this.myTextNumBox25, this.myTextNumBox26, this.myTextNumBox27, this.myTextNumBox28, this.myTextNumBox29, this.myTextNumBox30, this.myTextNumBox31, this.myTextNumBox32, this.myTextNumBox33, this.myTextNumBox34, this.myTextNumBox35, this.myTextNumBox36, this.label32, this.label33, this.label34, this.label35, this.label36, this.label37, this.label38, this.label39, this.label40, this.label41, this.myPanel3, this.groupBox2, this.myTextNumBox37, this.myTextNumBox38, this.label42, this.myTextNumBox39, this.myTextNumBox40, this.myTextNumBox41, this.myTextNumBox42, this.groupBox3, this.myComboBox4, this.label43, this.label44, this.label45, this.label46, this.label47, this.label48, this.label49, this.label50, this.myComboBox5, this.label51, this.label52, this.myTextBox2, this.myTextBox3, this.label53, this.myTextBox4, this.label54, this.label55, this.label56, this.label57, this.myComboBox6, this.myComboBox7, this.myComboBox8, this.myComboBox9, this.myComboBox10, this.myComboBox11, this.myTextBox5 });
-            DaldeLin.FrmBl.MyBlClass.Flow(this, 780);
+            this.label8.Text = "日期";
+            this.label15.Text = "体温(℃)";
+            this.label16.Text = "脉搏";
+            this.label17.Text = "呼吸";
+            this.myDateTimePicker1.Format = DateTimePickerFormat.Short;
+            this.label8.SetBounds(8, 11, 50, 21);
+            this.myDateTimePicker1.SetBounds(60, 8, 120, 21);
+            this.label15.Location = new System.Drawing.Point(60, 42);
+            this.label16.Location = new System.Drawing.Point(160, 42);
+            this.label17.Location = new System.Drawing.Point(260, 42);
+            this.myPanel1.Controls.AddRange(new Control[] { this.button1, this.button2 });
+            this.Controls.AddRange(new Control[] { this.myPanel1, this.label8, this.myDateTimePicker1, this.label15, this.label16, this.label17 });
+            for (int i = 0; i < 6; i++)
+            {
+                Label t = new[] { this.label9, this.label10, this.label11, this.label12, this.label13, this.label14 }[i];
+                t.Text = (2 + 4 * i).ToString("00") + "时";
+                t.SetBounds(8, 65 + 27 * i, 50, 21);
+                this.Controls.Add(t);
+                for (int k = 0; k < 3; k++)
+                {
+                    this.Boxes[i * 3 + k].SetBounds(60 + 100 * k, 62 + 27 * i, 90, 21);
+                    this.Controls.Add(this.Boxes[i * 3 + k]);
+                }
+            }
+            this.Load += this.Form_Load;
             this.Shown += this.Form_Shown;
-            this.ClientSize = new System.Drawing.Size(800, 420);
+            this.myDateTimePicker1.ValueChanged += this.Form_Load;
+            this.button1.Click += this.button1_Click;
+            this.ClientSize = new System.Drawing.Size(370, 270);
             this.Text = "护理体温单编辑";
         }
     }

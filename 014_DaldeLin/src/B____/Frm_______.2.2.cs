@@ -174,5 +174,57 @@ namespace DaldeLin.B护理记录
         {
             myTextNumBox2.Focus();
         }
+
+        /// <summary>The boxes of the six times of a day (02, 06 ... 22时): 体温, 脉搏, 呼吸 each.</summary>
+        private TorbeTro.MyControl.MyTextNumBox[] Boxes => new[] { myTextNumBox2, myTextNumBox3, myTextNumBox4, myTextNumBox5, myTextNumBox6, myTextNumBox7,
+            myTextNumBox8, myTextNumBox9, myTextNumBox10, myTextNumBox11, myTextNumBox12, myTextNumBox13, myTextNumBox14, myTextNumBox15, myTextNumBox16,
+            myTextNumBox17, myTextNumBox18, myTextNumBox19 };
+
+        private static readonly string[] Fields = { "tw", "mb", "hx" };
+
+        /// <summary>The patient's (dt1) reading (dt2) of the chosen day at the i-th time; its hour (sj) falls in that time's place of the chart.</summary>
+        private DataRow Reading(int i)
+        {
+            foreach (DataRow dr in _dt2.Rows)
+                if (dr.RowState != DataRowState.Deleted && Convert.ToDateTime(dr["rq"]).Date == myDateTimePicker1.Value.Date && TorbeTro.SelteVia.ZnGeneral.GetValueInt(dr["sj"]) / 4 % 6 == i) return dr;
+            return null;
+        }
+
+        /// <summary>The chosen day's readings in the boxes (the day starts as today).</summary>
+        private void Form_Load(object sender, EventArgs e)
+        {
+            for (int i = 0; i < 6; i++)
+                for (int k = 0; k < 3; k++) Boxes[i * 3 + k].Text = Reading(i)?[Fields[k]].ToString() ?? "";
+        }
+
+        /// <summary>Saves the day's readings into the caller's table and HL_TWD2: a time with values is added or changed, an emptied one deleted.</summary>
+        private void button1_Click(object sender, EventArgs e)
+        {
+            for (int i = 0; i < 6; i++)
+            {
+                DataRow dr = Reading(i);
+                bool empty = Boxes[i * 3].Text.Trim() == "" && Boxes[i * 3 + 1].Text.Trim() == "" && Boxes[i * 3 + 2].Text.Trim() == "";
+                if (empty)
+                {
+                    if (dr != null) { TorbeTro.MyDataConnection.RunSqlCommon.RunDataDel(dr); dr.Delete(); }
+                    continue;
+                }
+                bool isNew = dr == null;
+                if (isNew)
+                {
+                    dr = _dt2.NewRow();
+                    dr["zyh"] = _dt1.Rows[0]["zyh"];
+                    dr["rq"] = myDateTimePicker1.Value.Date;
+                    dr["sj"] = 2 + 4 * i;
+                }
+                for (int k = 0; k < 3; k++)
+                    dr[Fields[k]] = Boxes[i * 3 + k].Text.Trim() == "" ? DBNull.Value : (object)TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(Boxes[i * 3 + k].Text);
+                _dt2.TableName = "HL_TWD2";
+                DaldeLin.FrmBl.MyBlClass.Save(dr, isNew);
+                if (isNew) _dt2.Rows.Add(dr);
+            }
+            _dt2.AcceptChanges();
+            DialogResult = DialogResult.OK;
+        }
     }
 }

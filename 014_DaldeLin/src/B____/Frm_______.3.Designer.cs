@@ -85,6 +85,8 @@ namespace DaldeLin.B护理记录
             this.toolStripButton3.Click += this.btnPrint_Click;
             this.toolStripButton4.Click += this.btnPrintToFile_Click;
             this.toolStripButton5.Click += this.btnHelp_Click;
+            this.tiWenDan1.DoubleClick += this.Edit;
+            this.myC1FlexGrid2.DoubleClick += this.Edit;
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer2)).EndInit();
             this.ClientSize = new System.Drawing.Size(1000, 640);

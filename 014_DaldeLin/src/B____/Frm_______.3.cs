@@ -143,6 +143,17 @@ namespace DaldeLin.B护理记录
             ShowPatient(e.Node);
         }
 
+        /// <summary>The chosen patient's readings of a day in the editor; the grid and the chart show them after a save.</summary>
+        private void Edit(object sender, EventArgs e)
+        {
+            if (treeView1.Nodes.Count == 0) return;
+            TreeNode tn = treeView1.SelectedNode ?? treeView1.Nodes[0];
+            DataTable dt = _dt1.Clone();
+            dt.ImportRow(_dt1.Select("zyh='" + tn.Tag.ToString().Replace("'", "''") + "'")[0]);
+            using (Frm护理体温单编辑 f = new Frm护理体温单编辑(dt, _dt2, _strArr))
+                if (f.ShowDialog(this) == DialogResult.OK) ShowPatient(tn);
+        }
+
         /// <summary>The patient's readings into the second grid; the chart gets them (temperature as 腋表, pulse as 脉搏),
         /// its header (name, ward, bed, number, admission) and starts at the admission day.</summary>
         private void ShowPatient(TreeNode tn)
