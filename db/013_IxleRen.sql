@@ -94,7 +94,7 @@ CREATE VIEW query_ypxxb AS SELECT y.id, y.ypbm, y.ypmc, y.gg, y.dw, y.lb, y.cd, 
   FROM yp_ypxxb y;
 GO
 CREATE VIEW query_rcfzcx AS
-  SELECT m.rq, N'入库' AS lx, m.rkdh AS dh, m.ghs AS dwmc, s.ypbm, s.ypmc, s.gg, s.dw, s.ph, s.sl AS rksl, 0 AS cksl, s.jj, s.je
+  SELECT m.rq, N'入库' AS lx, m.rkdh AS djh, m.ghs AS dwmc, s.ypbm, s.ypmc, s.gg, s.dw, s.ph, s.sl AS rksl, 0 AS cksl, s.jj, s.je
     FROM yk_rkmain m JOIN yk_rkschedule s ON s.rkdh = m.rkdh WHERE m.zt = N'已审核'
   UNION ALL
   SELECT m.rq, N'出库', m.ckdh, m.ks, s.ypbm, s.ypmc, s.gg, s.dw, s.ph, 0, s.sl, s.jj, s.je

@@ -47,6 +47,16 @@ namespace IxleRen.FrmCx
         {
             this.Close();
         }
+
+        /// <summary>查询: every movement of the warehouse stock (入库, 出库, adjustments; queryType 2: issues only, 3: receipts only) in the date range, by date.</summary>
+        private void QueryData(object sender, EventArgs e)
+        {
+            DateTime[] r = IxleRen.YkClass.YkStock.Range(mydatetime);
+            _condition = "rq>=@a and rq<@b" + (_queryType == "2" ? " and lx=N'出库'" : _queryType == "3" ? " and lx=N'入库'" : "");
+            _dataTable = IxleRen.YkClass.YkStock.Query("query_rcfzcx", "select * from query_rcfzcx where " + _condition + " order by rq, djh",
+                IxleRen.YkClass.YkStock.P("@a", r[0]), IxleRen.YkClass.YkStock.P("@b", r[1]));
+            _bindingSource.DataSource = _dataTable;
+        }
         static FrmCXDateCharge()
         {
             obvozo.Startup();

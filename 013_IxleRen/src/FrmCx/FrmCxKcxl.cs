@@ -72,6 +72,24 @@ namespace IxleRen.FrmCx
         {
             ZnGeneral.ShowHelp("100608");
         }
+
+        /// <summary>
+        /// 查询: for each drug whose code or name hold the text, the balance of the month (or year) chosen from the
+        /// movements of query_rcfzcx: 期初 (before it), 入库 and 出库 in it, 结存 at its end.
+        /// </summary>
+        private void QueryData(object sender, EventArgs e)
+        {
+            int y = ZnGeneral.GetValueInt(comboBox1.Text), m = comboBox2.SelectedIndex;
+            DateTime a = new DateTime(y < 2000 ? DateTime.Today.Year : y, m < 1 ? 1 : m, 1), b = m < 1 ? a.AddYears(1) : a.AddMonths(1);
+            _strWhere = "(ypbm like @t or ypmc like @t)";
+            _strSql = "select ypbm, max(ypmc) as ypmc, max(gg) as gg, max(dw) as dw, sum(case when rq<@a then rksl-cksl else 0 end) as qcsl, " +
+                "sum(case when rq>=@a and rq<@b then rksl else 0 end) as rksl, sum(case when rq>=@a and rq<@b then cksl else 0 end) as cksl, " +
+                "sum(case when rq<@b then rksl-cksl else 0 end) as jcsl from " + _strTableName + " where " + _strWhere + " group by ypbm order by 2";
+            _dataTable1 = IxleRen.YkClass.YkStock.Query(_strTableName, _strSql, IxleRen.YkClass.YkStock.P("@t", "%" + txtSearch.Text.Trim() + "%"), IxleRen.YkClass.YkStock.P("@a", a), IxleRen.YkClass.YkStock.P("@b", b));
+            _rowCount = _dataTable1.Rows.Count;
+            _bindingSource.DataSource = _dataTable1;
+            label2.Text = a.ToString("yyyy-MM-dd") + " 至 " + b.AddDays(-1).ToString("yyyy-MM-dd") + "　共 " + _rowCount + " 种";
+        }
         static FrmCxKcxl()
         {
             obvozo.Startup();

@@ -74,6 +74,15 @@ namespace IxleRen.FrmCx
         }
 
 
+        /// <summary>查询: the batches in stock whose code or name hold the text (_param "all": also the empty ones), with their total.</summary>
+        private void QueryData(object sender, EventArgs e)
+        {
+            _queryTable = IxleRen.YkClass.YkStock.Query(_strTable, "select * from " + _strTable + " where (ypbm like @t or ypmc like @t)" + (_param == "all" ? "" : " and kcsl<>0") + " order by ypmc, yxq",
+                IxleRen.YkClass.YkStock.P("@t", "%" + txtSearch.Text.Trim() + "%"));
+            _bindingSource.DataSource = _queryTable;
+            label2.Text = "批次 " + _queryTable.Rows.Count + "　库存金额 " + System.Linq.Enumerable.Sum(_queryTable.Select(), r => ZnGeneral.GetValueDecimal(r["kcsl"]) * ZnGeneral.GetValueDecimal(r["jj"])).ToString("0.00");
+        }
+
         /// <summary>双击: the stock row's detail.</summary>
         private void ShowDetail(object sender, DataGridViewCellEventArgs e)
         {

@@ -62,6 +62,22 @@ namespace IxleRen.FrmCx
             this.Close();
         }
 
+        /// <summary>查询: the receipt lines (验收) whose receipt date (radioButton1) or expiry (radioButton2, 养护) falls in the range, of the supplier chosen, whose drug holds the text.</summary>
+        private void QueryData(object sender, EventArgs e)
+        {
+            DateTime[] r = IxleRen.YkClass.YkStock.Range(mydatetime);
+            _condition = (radioButton2.Checked ? "yxq" : "rq") + ">=@a and " + (radioButton2.Checked ? "yxq" : "rq") + "<@b and (ypbm like @t or ypmc like @t)" + (comboBox1.Text == "" || comboBox1.Text == "全部" ? "" : " and ghs=@g");
+            _resultTable = IxleRen.YkClass.YkStock.Query(_strTable, "select * from " + _strTable + " where " + _condition + " order by rq, rkdh",
+                IxleRen.YkClass.YkStock.P("@a", r[0]), IxleRen.YkClass.YkStock.P("@b", r[1]), IxleRen.YkClass.YkStock.P("@t", "%" + textBox1.Text.Trim() + "%"), IxleRen.YkClass.YkStock.P("@g", comboBox1.Text));
+            _bindingSource.DataSource = _resultTable;
+        }
+
+        /// <summary>A row double-clicked: the drug's rows in FrmYfCxMx.</summary>
+        private void ShowDetail(object sender, EventArgs e)
+        {
+            if (_bindingSource.Current is DataRowView v) using (var f = new FrmYfCxMx(v.Row, _resultTable)) f.ShowDialog(this);
+        }
+
        
         static FrmCxYsflQuery()
         {

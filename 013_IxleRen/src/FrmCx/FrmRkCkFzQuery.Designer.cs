@@ -1,12 +1,4 @@
-using System;
 using System.Windows.Forms;
-using System.ComponentModel;
-using System.Data;
-using BraraRen.MyContral;
-using WeifenLuo.WinFormsUI.Docking;
-using TorbeTro.MyControl;
-using TorbeTro.SelteVia;
-using valvalio.MyClass;
 
 namespace IxleRen.FrmCx
 {
@@ -14,48 +6,35 @@ namespace IxleRen.FrmCx
     {
         private void InitializeComponent()
         {
-            this.button1 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.button2 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.button3 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.myPanel1 = new TorbeTro.MyControl.MyPanel();
-            this.myPanel2 = new TorbeTro.MyControl.MyPanel();
-            this.comboBox1 = new TorbeTro.MyControl.MyComboBox();
-            this.label1 = new Label();
-            this.mydatetime = new valvalio.MyContral.Mydatetime01();
-            this.rowMergeView = new RowMergeView();
-            this.button4 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.rowMergeView.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.comboBox1.SetBounds(8, 4, 110, 23);
-            this.myPanel1.Controls.Add(this.comboBox1);
-            this.label1.SetBounds(124, 4, 60, 23);
-            this.label1.Text = "label1";
-            this.myPanel1.Controls.Add(this.label1);
-            this.mydatetime.SetBounds(190, 4, 110, 23);
-            this.myPanel1.Controls.Add(this.mydatetime);
-            this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel1.Height = 36;
-            this.button1.SetBounds(8, 4, 80, 23);
-            this.button1.Text = "关闭";
-            this.myPanel2.Controls.Add(this.button1);
-            this.button2.SetBounds(94, 4, 80, 23);
-            this.button2.Text = "帮助";
-            this.myPanel2.Controls.Add(this.button2);
-            this.button3.SetBounds(180, 4, 80, 23);
-            this.button3.Text = "button3";
-            this.myPanel2.Controls.Add(this.button3);
-            this.button4.SetBounds(266, 4, 80, 23);
-            this.button4.Text = "button4";
-            this.myPanel2.Controls.Add(this.button4);
-            this.myPanel2.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.myPanel2.Height = 36;
+            IxleRen.YkClass.YkStock.Create(this);
+            this.mydatetime.Location = new System.Drawing.Point(8, 4);
+            this.comboBox1.SetBounds(410, 6, 100, 23);
+            this.comboBox1.DropDownStyle = ComboBoxStyle.DropDownList;
+            var buttons = new[] { this.button1, this.button2, this.button3, this.button4 };
+            string[] texts = { "查询", "帮助", "明细", "关闭" };
+            for (int i = 0; i < 4; i++)
+            {
+                buttons[i].SetBounds(520 + i * 86, 4, 80, 26);
+                buttons[i].Text = texts[i];
+            }
+            this.myPanel1.Controls.AddRange(new Control[] { this.mydatetime, this.comboBox1, this.button1, this.button2, this.button3, this.button4 });
+            this.myPanel1.Dock = DockStyle.Top;
+            this.myPanel1.Height = 34;
+            this.label1.SetBounds(8, 8, 600, 20);
+            this.myPanel2.Controls.Add(this.label1);
+            this.myPanel2.Dock = DockStyle.Bottom;
+            this.myPanel2.Height = 34;
+            IxleRen.YkClass.YkStock.Grid(this.rowMergeView, this._bindingSource);
             this.Text = "分账汇总查询——入账/出账";
-            this.ClientSize = new System.Drawing.Size(900, 600);
+            this.ClientSize = new System.Drawing.Size(960, 600);
             this.Controls.Add(this.rowMergeView);
             this.Controls.Add(this.myPanel2);
             this.Controls.Add(this.myPanel1);
-            this.rowMergeView.Scroll += rowMergeView_Scroll;
-            this.button1.Click += btnClose_Click;
+            this.button1.Click += QueryData;
             this.button2.Click += btnHelp_Click;
+            this.button4.Click += btnClose_Click;
+            this.rowMergeView.Scroll += rowMergeView_Scroll;
+            this.Load += FrmRkCkFzQuery_Load;
         }
     }
 }

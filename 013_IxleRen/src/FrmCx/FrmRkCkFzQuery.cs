@@ -100,6 +100,32 @@ namespace IxleRen.FrmCx
         }
 
 
+        /// <summary>入账汇总 (queryType 1) or 出账汇总 (2).</summary>
+        private void FrmRkCkFzQuery_Load(object sender, EventArgs e)
+        {
+            if (_queryType == "2") ShowOutSummary();
+            else ShowInSummary();
+            comboBox1.Items.AddRange(new object[] { _queryType == "2" ? "按科室" : "按供货商", "按药品" });
+            comboBox1.SelectedIndex = 0;
+            IxleRen.YkClass.YkStock.From(mydatetime, DateTime.Today.AddDays(1 - DateTime.Today.Day));
+            QueryData(sender, e);
+        }
+
+        /// <summary>查询: the approved receipts (by supplier) or issues (by department), or either by drug, of the date range: number of drugs, quantity, amount.</summary>
+        private void QueryData(object sender, EventArgs e)
+        {
+            DateTime[] r = IxleRen.YkClass.YkStock.Range(mydatetime);
+            bool byDw = comboBox1.SelectedIndex < 1;
+            _value1 = _queryType == "2" ? "出库" : "入库";
+            _value2 = _queryType == "2" ? "cksl" : "rksl";
+            _value3 = byDw ? "dwmc" : "ypbm, ypmc, gg, dw";
+            _dataTable = IxleRen.YkClass.YkStock.Query("query_rcfzcx", "select " + _value3 + ", count(distinct ypbm) as pzs, sum(" + _value2 + ") as sl, sum(je) as je from query_rcfzcx where lx=@lx and rq>=@a and rq<@b group by " + _value3 + " order by 1",
+                IxleRen.YkClass.YkStock.P("@lx", _value1), IxleRen.YkClass.YkStock.P("@a", r[0]), IxleRen.YkClass.YkStock.P("@b", r[1]));
+            _bindingSource.DataSource = _dataTable;
+            _value4 = ZnGeneral.GetValueDecimal(_dataTable.Compute("sum(je)", "")).ToString("0.00");
+            label1.Text = (_queryType == "2" ? "出账汇总" : "入账汇总") + "　合计金额 " + _value4;
+        }
+
         /// <summary>The title label of the summary.</summary>
         private Label BK01007()
         {

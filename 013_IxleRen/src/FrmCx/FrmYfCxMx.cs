@@ -39,6 +39,18 @@ namespace IxleRen.FrmCx
             InitializeComponent();
         }
         #endregion
+
+        /// <summary>The row's drug in the labels; the table's rows of that drug in the grid.</summary>
+        private void FrmYfCxMx_Load(object sender, System.EventArgs e)
+        {
+            _title = _row["ypmc"] + " " + _row["gg"];
+            label2.Text = _row["ypbm"].ToString();
+            label4.Text = _title;
+            label6.Text = IxleRen.YkClass.YkStock.Stock("k", _row["ypbm"], null).ToString("0.##");
+            _bindingSource.DataSource = new DataView(_table, "ypbm='" + _row["ypbm"].ToString().Replace("'", "''") + "'", "", DataViewRowState.CurrentRows);
+            Text = "明细：" + _title;
+        }
+
         static FrmYfCxMx()
         {
             obvozo.Startup();

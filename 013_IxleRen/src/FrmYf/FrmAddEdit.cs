@@ -125,12 +125,37 @@ namespace IxleRen.FrmYf
 
 
 
-    /// <summary>选择药品: the drug catalogue to pick receipt lines from.</summary>
+    /// <summary>选择药品: the catalogue's drugs whose code, name or pinyin holds the find text.</summary>
     private void SelectData()
     {
-        _ypxxTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", "yp_ypxxb", "", "id") ?? new DataTable();
+        _ypxxTable = IxleRen.YkClass.YkStock.Query("yp_ypxxb", "select * from yp_ypxxb where ypbm like @t or ypmc like @t or pym like @t order by id",
+            IxleRen.YkClass.YkStock.P("@t", "%" + textBox1.Text.Trim() + "%"));
         bindingSourceGrid1.DataSource = _ypxxTable;
-        myDataGridView1.DataSource = bindingSourceGrid1;
+    }
+
+    /// <summary>添加: the picked drug with the batch, expiry, quantity and price typed becomes a line of the caller's table.</summary>
+    private void AddLine(object sender, EventArgs e)
+    {
+        if (!(bindingSourceGrid1.Current is DataRowView yp)) { TorbeTro.SelteVia.ZnGeneral.JbMess("请先选择药品！"); return; }
+        decimal sl = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(myTextNumBox1.Text);
+        if (sl <= 0) { TorbeTro.SelteVia.ZnGeneral.JbMess("数量必须大于零！"); myTextNumBox1.Focus(); return; }
+        string yxq = myMaskedTextBox1.Text.Trim(' ', '-');
+        if (yxq != "" && !DateTime.TryParse(myMaskedTextBox1.Text, out _)) { TorbeTro.SelteVia.ZnGeneral.JbMess("有效期不是日期！"); myMaskedTextBox1.Focus(); return; }
+        _drAdd = _rkdmxTable.NewRow();
+        foreach (string c in new[] { "ypbm", "ypmc", "gg", "cd", "jj", "lsj" })
+            if (_rkdmxTable.Columns.Contains(c)) _drAdd[c] = yp[c];
+        if (_rkdmxTable.Columns.Contains("dw")) _drAdd["dw"] = yp["dw"].ToString() != "" ? yp["dw"] : yp["xdw"];
+        _drAdd["sl"] = sl;
+        if (_rkdmxTable.Columns.Contains("ph")) _drAdd["ph"] = myTextBox1.Text.Trim();
+        if (_rkdmxTable.Columns.Contains("yxq") && yxq != "") _drAdd["yxq"] = DateTime.Parse(myMaskedTextBox1.Text);
+        if (myTextBox2.Text.Trim() != "" && _rkdmxTable.Columns.Contains("jj")) _drAdd["jj"] = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(myTextBox2.Text);
+        if (myComboBox1.Text.Trim() != "" && _rkdmxTable.Columns.Contains("cd")) _drAdd["cd"] = myComboBox1.Text.Trim();
+        if (_rkdmxTable.Columns.Contains("je")) _drAdd["je"] = Math.Round(sl * TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(_drAdd["jj"]), 2);
+        _rkdmxTable.Rows.Add(_drAdd);
+        label2.Text = "已添加 " + yp["ypmc"] + " " + sl;
+        myTextNumBox1.Text = myTextBox1.Text = myTextBox2.Text = "";
+        if (!checkBox1.Checked) DialogResult = DialogResult.OK;
+        else SetInputFocus(sender, e);
     }
 }
 }

@@ -1,12 +1,4 @@
-using System.Data;
-using System.ComponentModel;
-using System.Diagnostics;
 using System.Windows.Forms;
-using valvalio.MyClass;
-using TorbeTro.SelteVia;
-using TorbeTro.MyControl;
-using Configuration.Models;
-using TorbeTro;
 
 namespace IxleRen.FrmYf
 {
@@ -14,36 +6,25 @@ namespace IxleRen.FrmYf
     {
         private void InitializeComponent()
         {
-            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
-            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
-            this.myPanel1 = new TorbeTro.MyControl.MyPanel();
-            this.label1 = new System.Windows.Forms.Label();
-            this.checkBox1 = new System.Windows.Forms.CheckBox();
-            this.myComboBox1 = new TorbeTro.MyControl.MyComboBox();
-            this.myComboBox2 = new TorbeTro.MyControl.MyComboBox();
-            this.label2 = new System.Windows.Forms.Label();
-            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripButton1, this.toolStripButton2 });
-            this.toolStripButton1.Text = "toolStripButton1";
-            this.toolStripButton2.Text = "toolStripButton2";
-            this.label1.SetBounds(8, 4, 60, 23);
-            this.label1.Text = "label1";
-            this.myPanel1.Controls.Add(this.label1);
-            this.checkBox1.SetBounds(74, 4, 80, 23);
-            this.checkBox1.Text = "checkBox1";
+            IxleRen.YkClass.YkStock.Create(this);
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2 });
+            this.toolStripButton1.Text = "确定";
+            this.toolStripButton2.Text = "取消";
+            IxleRen.YkClass.YkStock.Fields(this.myPanel1, 4, 10, 1, new[] { this.label2, this.label1 }, "供货商,采购单号", new Control[] { this.myComboBox2, this.myComboBox1 }, null);
+            this.checkBox1.SetBounds(84, 66, 150, 22);
+            this.checkBox1.Text = "含已入库的采购单";
             this.myPanel1.Controls.Add(this.checkBox1);
-            this.myComboBox1.SetBounds(160, 4, 110, 23);
-            this.myPanel1.Controls.Add(this.myComboBox1);
-            this.myComboBox2.SetBounds(276, 4, 110, 23);
-            this.myPanel1.Controls.Add(this.myComboBox2);
-            this.label2.SetBounds(392, 4, 60, 23);
-            this.label2.Text = "label2";
-            this.myPanel1.Controls.Add(this.label2);
-            this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel1.Height = 36;
-            this.ClientSize = new System.Drawing.Size(560, 200);
+            this.myPanel1.Dock = DockStyle.Fill;
+            this.Text = "选择采购单";
+            this.ClientSize = new System.Drawing.Size(300, 130);
+            this.StartPosition = FormStartPosition.CenterParent;
             this.Controls.Add(this.myPanel1);
             this.Controls.Add(this.toolStrip1);
+            this.toolStripButton1.Click += btnOk_Click;
+            this.toolStripButton2.Click += (s, e) => Close();
+            this.checkBox1.CheckedChanged += LoadOrders;
+            this.myComboBox2.SelectedIndexChanged += LoadOrders;
+            this.Load += (s, e) => { IxleRen.YkClass.YkStock.Items(this.myComboBox2, "select dwmc from yp_ghs order by id"); this.myComboBox2.Text = this._strNoGH; LoadOrders(s, e); };
         }
     }
 }

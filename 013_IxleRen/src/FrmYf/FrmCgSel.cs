@@ -58,5 +58,25 @@ namespace IxleRen.FrmYf
             //
             InitializeComponent();
         }
+
+        /// <summary>The purchase orders of this source (of the supplier chosen; with checkBox1 also those already received).</summary>
+        private void LoadOrders(object sender, System.EventArgs e)
+        {
+            string sql = "select cgdh from yp_cgmain where ly=@ly" + (checkBox1.Checked ? "" : " and isnull(zt,'')<>N'已入库'") + (myComboBox2.Text == "" ? "" : " and ghs=@g") + " order by id desc";
+            _strSel = myComboBox1.Text;
+            myComboBox1.Items.Clear();
+            foreach (DataRow dr in IxleRen.YkClass.YkStock.Query("yp_cgmain", sql, IxleRen.YkClass.YkStock.P("@ly", _strCHR), IxleRen.YkClass.YkStock.P("@g", myComboBox2.Text)).Rows)
+                myComboBox1.Items.Add(dr["cgdh"].ToString());
+            myComboBox1.Text = myComboBox1.Items.Contains(_strSel) ? _strSel : myComboBox1.Items.Count > 0 ? myComboBox1.Items[0].ToString() : "";
+        }
+
+        /// <summary>确定: the lines of the chosen order.</summary>
+        private void btnOk_Click(object sender, System.EventArgs e)
+        {
+            _strSel = myComboBox1.Text.Trim();
+            _dtSel = IxleRen.YkClass.YkStock.Lines("yp_cgschedule", "cgdh", _strSel);
+            if (_dtSel.Rows.Count == 0) ZnGeneral.JbMess("采购单" + _strSel + "没有药品！");
+            else DialogResult = DialogResult.OK;
+        }
     }
 }

@@ -13,6 +13,7 @@ using TorbeTro.MyControl;
 using BraraRen.MyContral;
 using TorbeTro;
 using System.Data.SqlClient;
+using IxleRen.YkClass;
 
 namespace IxleRen.FrmYf
 {
@@ -213,7 +214,94 @@ namespace IxleRen.FrmYf
         /// <summary>打印摆药单: prints the issue lines.</summary>
         private void mbdulDYBYD()
         {
-            myC1FlexGrid1.PrintGrid("摆药单");
+            myC1FlexGrid1.PrintGrid("摆药单 " + _mDr出库单["ckdh"] + " " + _mDr出库单["ks"]);
+        }
+
+        /// <summary>Prints the slip of this issue (the browse's 打印).</summary>
+        public void PrintSlip() => mbdulDYBYD();
+
+        private string Sys => _strCRLB.ToLower();
+
+        /// <summary>A new issue gets its number, today's date and the operator; the stock of the source (y{src}_kcxxb) to pick from; its lines.</summary>
+        private void FrmCk_Load(object sender, EventArgs e)
+        {
+            if (_mDr出库单.RowState == DataRowState.Detached)
+            {
+                _mDr出库单["ckdh"] = YkStock.NewDh("CK", _mDr出库单.Table.TableName, "ckdh");
+                _mDr出库单["rq"] = DateTime.Now;
+                _mDr出库单["lx"] = "科室领用";
+                _mDr出库单["czy"] = ZnPublicClass.StrCzy;
+                _mDr出库单["zt"] = YkStock.Draft;
+            }
+            YkStock.Items(myComboBox2, "select yfmc from di_YKYF order by id");
+            _mycommon.FunDataRowToControl(myPanel1, _mDr出库单);
+            myDateTimePicker1.Value = ZnGeneral.GetValueDateTime(_mDr出库单["rq"]);
+            _dt = YkStock.Lines("y" + Sys + "_ckschedule", "ckdh", _mDr出库单["ckdh"]);
+            _bindingSource.DataSource = _dt;
+            myButtonPelmenia2.Enabled = toolStrip1.Enabled = _mDr出库单["zt"].ToString() != YkStock.Done;
+            FindStock(sender, e);
+            Total();
+        }
+
+        /// <summary>The batches in stock whose drug code or name holds the find text.</summary>
+        private void FindStock(object sender, EventArgs e)
+        {
+            dtSong = YkStock.Query("y" + Sys + "_kcxxb", "select * from y" + Sys + "_kcxxb where kcsl>0 and (ypbm like @t or ypmc like @t) order by ypmc, yxq",
+                YkStock.P("@t", "%" + textBox1.Text.Trim() + "%"));
+            _bindingSourceCF.DataSource = dtSong;
+        }
+
+        private void Total()
+        {
+            foreach (DataRow r in _dt.Select()) r["je"] = Math.Round(ZnGeneral.GetValueDecimal(r["sl"]) * ZnGeneral.GetValueDecimal(r["jj"]), 2);
+            toolStripStatusLabel1.Text = "品种 " + _dt.Select().Length + "　合计金额 " + ZnGeneral.GetValueDecimal(_dt.Compute("sum(je)", "")).ToString("0.00");
+        }
+
+        /// <summary>添加: the picked batch with the quantity typed becomes a line; no more than the batch holds.</summary>
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            if (!(_bindingSourceCF.Current is DataRowView k)) { ZnGeneral.JbMess("请先选择库存药品！"); return; }
+            decimal sl = ZnGeneral.GetValueDecimal(tNumEditBox1.Text);
+            decimal have = ZnGeneral.GetValueDecimal(k["kcsl"]) - ZnGeneral.GetValueDecimal(_dt.Compute("sum(sl)", "ypbm='" + k["ypbm"].ToString().Replace("'", "''") + "' and ph='" + k["ph"].ToString().Replace("'", "''") + "'"));
+            if (sl <= 0) { ZnGeneral.JbMess("数量必须大于零！"); tNumEditBox1.Focus(); return; }
+            if (sl > have) { ZnGeneral.JbMess(k["ypmc"] + " 批号 " + k["ph"] + " 库存不足（可出 " + have.ToString("0.##") + "）！"); return; }
+            DataRow r = _dt.NewRow();
+            foreach (string c in new[] { "ypbm", "ypmc", "gg", "dw", "ph", "yxq", "cd", "jj", "lsj" }) r[c] = k[c];
+            r["sl"] = sl;
+            _dt.Rows.Add(r);
+            tNumEditBox1.Text = "";
+            Total();
+        }
+
+        private void btnDelLine_Click(object sender, EventArgs e)
+        {
+            if (_bindingSource.Current is DataRowView v) v.Row.Delete();
+            Total();
+        }
+
+        /// <summary>A line double-clicked: its quantity and prices in FrmDjEdit.</summary>
+        private void EditLine(object sender, EventArgs e)
+        {
+            if (!(_bindingSource.Current is DataRowView v) || !toolStrip1.Enabled) return;
+            using (var f = new FrmDjEdit(v, Sys, "出库")) f.ShowDialog(this);
+            Total();
+        }
+
+        /// <summary>明细: the batches and the movements of the picked drug.</summary>
+        private void btnMx_Click(object sender, EventArgs e)
+        {
+            if (_bindingSourceCF.Current is DataRowView k) using (var f = new FrmMx(k.Row, Sys)) f.ShowDialog(this);
+        }
+
+        /// <summary>保存: the head and its lines; the stock moves when the browse approves it.</summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            Total();
+            if (_dt.Select().Length == 0) { ZnGeneral.JbMess("请添加出库药品！"); return; }
+            if (myComboBox2.Text.Trim() == "") { ZnGeneral.JbMess("请输入领用科室！"); myComboBox2.Focus(); return; }
+            _mycommon.FunControlToDataRow(_mDr出库单, myPanel1);
+            _mDr出库单["rq"] = myDateTimePicker1.Value;
+            if (YkStock.SaveDoc(_mDr出库单, _dt, "ckdh")) DialogResult = DialogResult.OK;
         }
     }
 }

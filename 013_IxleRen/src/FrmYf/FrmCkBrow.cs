@@ -132,4 +132,46 @@ public partial class FrmCkBrow : DockContent
 	private void dgvMain_CellClick(object sender, DataGridViewCellEventArgs e)
 	{
 	}
+
+	private IxleRen.YkClass.YkBrowse browse;
+
+	/// <summary>Heads of y{BizId}_ckmain, lines in y{BizId}_ckschedule; FrmCk adds and edits them.</summary>
+	private IxleRen.YkClass.YkBrowse Browse
+	{
+		get
+		{
+			if (browse != null) return browse;
+			browse = new IxleRen.YkClass.YkBrowse(FormId, FmId, "y" + FormId + "_ckschedule", "ckdh", bsMain, null, dr => new FrmCk(dr, "", FormId));
+			IxleRen.YkClass.YkStock.Grid(dgvMain, bsMain);
+			return browse;
+		}
+	}
+
+	/// <summary>查询: the issues whose number, operator, state or remark hold the text.</summary>
+	private void btnFind_Click(object sender, EventArgs e)
+	{
+		Browse.Query(txtFind.Text.Trim());
+		dtMain = Browse.Table;
+	}
+
+	private void btnAdd_Click(object sender, EventArgs e)
+	{
+		Browse.Add();
+	}
+
+	private void btnEdit_Click(object sender, EventArgs e)
+	{
+		Browse.Edit();
+	}
+
+	private void btnDel_Click(object sender, EventArgs e)
+	{
+		Browse.Del();
+	}
+
+	/// <summary>审核: the issue's lines leave the stock (each must be in stock).</summary>
+	private void btnApprove_Click(object sender, EventArgs e)
+	{
+		Browse.Approve(-1);
+	}
 }

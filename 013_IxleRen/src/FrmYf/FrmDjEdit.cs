@@ -99,4 +99,29 @@ public partial class FrmDjEdit : Form
 	{
 		numEdit4.Focus();
 	}
+
+	/// <summary>The line's drug, its prices and stock, its quantity to edit.</summary>
+	private void FrmDjEdit_Load(object sender, EventArgs e)
+	{
+		label2.Text = modeRow["ypmc"] + "　" + modeRow["gg"] + "　批号 " + modeRow["ph"];
+		numEdit1.Text = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(modeRow["jj"]).ToString("0.####");
+		numEdit2.Text = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(modeRow["lsj"]).ToString("0.####");
+		numEdit3.Text = IxleRen.YkClass.YkStock.Stock(bizSysName, modeRow["ypbm"], modeRow["ph"]).ToString("0.##");
+		numEdit4.Text = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(modeRow["sl"]).ToString("0.##");
+		GoToNumEdit4(sender, e);
+	}
+
+	/// <summary>确定: the quantity (more than zero, for an issue no more than the batch holds) and the retail price go into the line.</summary>
+	private void btnOk_Click(object sender, EventArgs e)
+	{
+		decimal sl = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(numEdit4.Text);
+		if (sl <= 0) TorbeTro.SelteVia.ZnGeneral.JbMess("数量必须大于零！");
+		else if (bizName == "出库" && sl > TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(numEdit3.Text)) TorbeTro.SelteVia.ZnGeneral.JbMess("库存不足（库存 " + numEdit3.Text + "）！");
+		else
+		{
+			modeRow["sl"] = sl;
+			modeRow["lsj"] = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(numEdit2.Text);
+			DialogResult = DialogResult.OK;
+		}
+	}
 }

@@ -61,4 +61,16 @@ public partial class FrmMx : Form
 		bizName = BizName;
 		InitializeComponent();
 	}
+
+	/// <summary>The drug's batches in the stock of bizName (y{bizName}_kcxxb) and its receipts, issues and adjustments.</summary>
+	private void FrmMx_Load(object sender, System.EventArgs e)
+	{
+		string[] c = { "ypbm", "ypmc", "gg", "dw", "cd" };
+		var v = new[] { label2, label4, label6, label8, label10 };
+		for (int i = 0; i < c.Length; i++) v[i].Text = modeRow.Table.Columns.Contains(c[i]) ? modeRow[c[i]].ToString() : "";
+		var bm = IxleRen.YkClass.YkStock.P("@bm", modeRow["ypbm"].ToString());
+		dgvDetail1.DataSource = IxleRen.YkClass.YkStock.Query("", "select * from y" + bizName + "_kcxxb where ypbm=@bm order by yxq", bm);
+		dgvDetail2.DataSource = IxleRen.YkClass.YkStock.Query("", "select * from query_rcfzcx where ypbm=@bm order by rq", IxleRen.YkClass.YkStock.P("@bm", modeRow["ypbm"].ToString()));
+		label12.Text = "库存 " + IxleRen.YkClass.YkStock.Stock(bizName, modeRow["ypbm"], null).ToString("0.##");
+	}
 }

@@ -40,4 +40,20 @@ public partial class FrmPdSelect : Form
 		this.sysName = sysName.ToLower();
 		InitializeComponent();
 	}
+
+	/// <summary>The values of keyName among the drugs (全部: every drug).</summary>
+	private void FrmPdSelect_Load(object sender, System.EventArgs e)
+	{
+		IxleRen.YkClass.YkStock.Items(cmbDw, "select distinct " + keyName + " from yp_ypxxb where isnull(" + keyName + ",'')<>'' order by 1");
+		cmbDw.Items.Insert(0, "全部");
+		cmbDw.SelectedIndex = 0;
+	}
+
+	/// <summary>确定: the drugs of the chosen value (StrDw; the condition on the stock in StrWhere, its value as @dw).</summary>
+	private void btnOk_Click(object sender, System.EventArgs e)
+	{
+		StrDw = cmbDw.Text == "全部" ? "" : cmbDw.Text.Trim();
+		StrWhere = StrDw == "" ? "" : " and ypbm in (select ypbm from yp_ypxxb where " + keyName + "=@dw)";
+		DialogResult = DialogResult.OK;
+	}
 }

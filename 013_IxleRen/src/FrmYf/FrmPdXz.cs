@@ -106,4 +106,24 @@ public partial class FrmPdXz : Form
 		Dr = mode;
 		InitializeComponent();
 	}
+
+	/// <summary>The sheet row: the drug, its batch and book quantity, its counted quantity to edit.</summary>
+	private void FrmPdXz_Load(object sender, System.EventArgs e)
+	{
+		var t = new[] { textBox1, textBox2, textBox3, textBox4, textBox5 };
+		string[] c = { "ypbm", "ypmc", "gg", "dw", "ph" };
+		for (int i = 0; i < t.Length; i++) { t[i].Text = dr[c[i]].ToString(); t[i].ReadOnly = true; }
+		numEdit1.Text = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["kcsl"]).ToString("0.##");
+		numEdit2.Text = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["pdsl"]).ToString("0.##");
+		numEdit2.Focus();
+	}
+
+	/// <summary>确定: the counted quantity (not negative) into the row.</summary>
+	private void btnOk_Click(object sender, System.EventArgs e)
+	{
+		decimal n = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(numEdit2.Text);
+		if (n < 0 || !decimal.TryParse(numEdit2.Text, out _)) { TorbeTro.SelteVia.ZnGeneral.JbMess("数据录入错误，请录入数字!"); return; }
+		dr["pdsl"] = n;
+		DialogResult = DialogResult.OK;
+	}
 }

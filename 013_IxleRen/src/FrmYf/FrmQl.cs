@@ -245,12 +245,84 @@ public partial class FrmQl : Form
 	}
 
 
-    /// <summary>请领明细 of the current request.</summary>
+    private string Sys => fromName.ToLower();
+
+    /// <summary>A new requisition gets its number, today's date and the operator; the drugs to pick from; its lines.</summary>
+    private void FrmQl_Load(object sender, EventArgs e)
+    {
+    	if (masterRow.RowState == DataRowState.Detached)
+    	{
+    		masterRow["qldh"] = IxleRen.YkClass.YkStock.NewDh("QL", masterRow.Table.TableName, "qldh");
+    		masterRow["rq"] = DateTime.Now;
+    		masterRow["czy"] = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
+    		masterRow["zt"] = "未发药";
+    	}
+    	IxleRen.YkClass.YkStock.Items(cmbDept, "select yfmc from di_YKYF order by id");
+    	label2.Text = masterRow["qldh"].ToString();
+    	cmbDept.Text = masterRow["ks"].ToString();
+    	txtNote.Text = masterRow["bz"].ToString();
+    	dtpDate.Value = ZnGeneral.GetValueDateTime(masterRow["rq"]);
+    	dtDetail = IxleRen.YkClass.YkStock.Lines("y" + Sys + "_qlschedule", "qldh", masterRow["qldh"]);
+    	bsDetail.DataSource = dtDetail;
+    	btnOk.Enabled = toolStrip1.Enabled = masterRow["zt"].ToString() != "已发药";
+    	LoadData();
+    }
+
+    /// <summary>The drugs to request (radioButton2: only those the warehouse holds), found by code or name, with the warehouse stock.</summary>
     private void LoadData()
     {
-    	if (!(bsMaster.Current is DataRowView drv)) return;
-    	dtDetail = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from yk_qlschedule where qldh=@dh", new[] { new System.Data.SqlClient.SqlParameter("@dh", drv["qldh"].ToString()) }) ?? new DataTable();
-    	bsDetail.DataSource = dtDetail;
-    	dgvDetail.DataSource = bsDetail;
+    	dtSelect = IxleRen.YkClass.YkStock.Query("query_ypxxb", "select * from query_ypxxb where (ypbm like @t or ypmc like @t)" + (radioButton2.Checked ? " and kcsl>0" : "") + " order by ypmc",
+    		IxleRen.YkClass.YkStock.P("@t", "%" + txtFind.Text.Trim() + "%"));
+    	bsMaster.DataSource = dtSelect;
+    }
+
+    /// <summary>添加: the picked drug with the quantity typed; a drug already requested gets the quantity added.</summary>
+    private void btnAdd_Click(object sender, EventArgs e)
+    {
+    	if (!(bsMaster.Current is DataRowView yp)) { ZnGeneral.JbMess("请先选择药品！"); return; }
+    	decimal sl = ZnGeneral.GetValueDecimal(numAmount.Text);
+    	if (sl <= 0) { ZnGeneral.JbMess("请领数量必须大于零！"); numAmount.Focus(); return; }
+    	curRow = System.Linq.Enumerable.FirstOrDefault(dtDetail.Select(), r => r["ypbm"].ToString() == yp["ypbm"].ToString());
+    	if (curRow == null)
+    	{
+    		curRow = dtDetail.NewRow();
+    		foreach (string c in new[] { "ypbm", "ypmc", "gg", "dw" }) curRow[c] = yp[c];
+    		curRow["sl"] = 0m;
+    		dtDetail.Rows.Add(curRow);
+    	}
+    	curRow["sl"] = ZnGeneral.GetValueDecimal(curRow["sl"]) + sl;
+    	numAmount.Text = "";
+    }
+
+    private void btnDelLine_Click(object sender, EventArgs e)
+    {
+    	if (bsDetail.Current is DataRowView v) v.Row.Delete();
+    }
+
+    /// <summary>复制请领单: the lines of an earlier requisition chosen in FrmQlSelect.</summary>
+    private void btnCopy_Click(object sender, EventArgs e)
+    {
+    	using (var f = new FrmQlSelect(Sys))
+    	{
+    		if (f.ShowDialog(this) != DialogResult.OK) return;
+    		foreach (DataRow r in IxleRen.YkClass.YkStock.Lines("y" + Sys + "_qlschedule", "qldh", f.RunDh).Rows)
+    		{
+    			DataRow n = dtDetail.NewRow();
+    			foreach (string c in new[] { "ypbm", "ypmc", "gg", "dw", "sl" }) n[c] = r[c];
+    			dtDetail.Rows.Add(n);
+    		}
+    	}
+    }
+
+    /// <summary>保存: the requisition (department required) and its lines.</summary>
+    private void btnOk_Click(object sender, EventArgs e)
+    {
+    	dgvDetail.EndEdit();
+    	if (cmbDept.Text.Trim() == "") { ZnGeneral.JbMess("请输入请领科室！"); cmbDept.Focus(); return; }
+    	if (dtDetail.Select().Length == 0) { ZnGeneral.JbMess("请添加请领药品！"); return; }
+    	masterRow["ks"] = cmbDept.Text.Trim();
+    	masterRow["bz"] = txtNote.Text.Trim();
+    	masterRow["rq"] = dtpDate.Value;
+    	if (IxleRen.YkClass.YkStock.SaveDoc(masterRow, dtDetail, "qldh")) DialogResult = DialogResult.OK;
     }
 }

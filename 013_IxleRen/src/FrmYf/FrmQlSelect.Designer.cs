@@ -1,7 +1,4 @@
-using System;
-using System.Windows;
 using System.Windows.Forms;
-using BraraRen;
 
 namespace IxleRen.FrmYf
 {
@@ -9,37 +6,25 @@ namespace IxleRen.FrmYf
     {
         private void InitializeComponent()
         {
-            this.myPanel1 = new TorbeTro.MyControl.MyPanel();
-            this.myButtonPelmenia1 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.myButtonPelmenia2 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.myPanel2 = new TorbeTro.MyControl.MyPanel();
-            this.myComboBox1 = new TorbeTro.MyControl.MyComboBox();
-            this.label1 = new System.Windows.Forms.Label();
-            this.myComboBox2 = new TorbeTro.MyControl.MyComboBox();
-            this.label2 = new System.Windows.Forms.Label();
-            this.myComboBox1.SetBounds(8, 4, 110, 23);
-            this.myPanel1.Controls.Add(this.myComboBox1);
-            this.label1.SetBounds(124, 4, 60, 23);
-            this.label1.Text = "label1";
-            this.myPanel1.Controls.Add(this.label1);
-            this.myComboBox2.SetBounds(190, 4, 110, 23);
-            this.myPanel1.Controls.Add(this.myComboBox2);
-            this.label2.SetBounds(306, 4, 60, 23);
-            this.label2.Text = "label2";
-            this.myPanel1.Controls.Add(this.label2);
-            this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel1.Height = 36;
-            this.myButtonPelmenia1.SetBounds(8, 4, 80, 23);
-            this.myButtonPelmenia1.Text = "myButtonPelmenia1";
-            this.myPanel2.Controls.Add(this.myButtonPelmenia1);
-            this.myButtonPelmenia2.SetBounds(94, 4, 80, 23);
-            this.myButtonPelmenia2.Text = "myButtonPelmenia2";
-            this.myPanel2.Controls.Add(this.myButtonPelmenia2);
-            this.myPanel2.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.myPanel2.Height = 36;
-            this.ClientSize = new System.Drawing.Size(560, 200);
+            IxleRen.YkClass.YkStock.Create(this);
+            IxleRen.YkClass.YkStock.Fields(this.myPanel2, 4, 10, 1, new[] { this.label1, this.label2 }, "请领科室,请领单号", new Control[] { this.myComboBox1, this.myComboBox2 }, null);
+            this.myPanel2.Dock = DockStyle.Fill;
+            this.myButtonPelmenia1.SetBounds(84, 6, 80, 26);
+            this.myButtonPelmenia1.Text = "确定";
+            this.myButtonPelmenia2.SetBounds(170, 6, 80, 26);
+            this.myButtonPelmenia2.Text = "取消";
+            this.myButtonPelmenia2.DialogResult = DialogResult.Cancel;
+            this.myPanel1.Controls.AddRange(new Control[] { this.myButtonPelmenia1, this.myButtonPelmenia2 });
+            this.myPanel1.Dock = DockStyle.Bottom;
+            this.myPanel1.Height = 40;
+            this.Text = "选择请领单";
+            this.ClientSize = new System.Drawing.Size(280, 120);
+            this.StartPosition = FormStartPosition.CenterParent;
             this.Controls.Add(this.myPanel2);
             this.Controls.Add(this.myPanel1);
+            this.myButtonPelmenia1.Click += btnOk_Click;
+            this.myComboBox1.TextChanged += LoadDh;
+            this.Load += (s, e) => { IxleRen.YkClass.YkStock.Items(this.myComboBox1, "select yfmc from di_YKYF order by id"); LoadDh(s, e); };
         }
     }
 }

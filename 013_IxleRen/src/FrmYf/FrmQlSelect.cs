@@ -24,8 +24,7 @@ public partial class FrmQlSelect : Form
     private System.ComponentModel.IContainer components = null;
 
     /// <summary>
-    /// Holds a value for the caller to read once the dialog closes; the form itself never checks or
-    /// changes it.
+    /// The requisition number chosen, for the caller to read once the dialog closes.
     /// </summary>
     public string RunDh
     {
@@ -42,6 +41,24 @@ public partial class FrmQlSelect : Form
     {
         this.strGwid = strGwid.ToUpper();
         this.InitializeComponent();
+    }
+
+    /// <summary>The requisition numbers (of the department chosen), newest first.</summary>
+    private void LoadDh(object sender, EventArgs e)
+    {
+        string t = "y" + this.strGwid.ToLower() + "_qlmain";
+        this.myComboBox2.Items.Clear();
+        foreach (System.Data.DataRow dr in IxleRen.YkClass.YkStock.Query(t, "select qldh from " + t + (this.myComboBox1.Text == "" ? "" : " where ks=@ks") + " order by id desc",
+            IxleRen.YkClass.YkStock.P("@ks", this.myComboBox1.Text)).Rows)
+            this.myComboBox2.Items.Add(dr["qldh"].ToString());
+        if (this.myComboBox2.Items.Count > 0) this.myComboBox2.SelectedIndex = 0;
+    }
+
+    private void btnOk_Click(object sender, EventArgs e)
+    {
+        this._RunDh = this.myComboBox2.Text.Trim();
+        if (this._RunDh == "") TorbeTro.SelteVia.ZnGeneral.JbMess("请选择请领单！");
+        else this.DialogResult = DialogResult.OK;
     }
 
 }

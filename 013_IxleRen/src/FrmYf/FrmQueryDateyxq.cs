@@ -110,12 +110,15 @@ public partial class FrmQueryDateyxq : WeifenLuo.WinFormsUI.Docking.DockContent
 
 
 
-    /// <summary>查询 query_ypxxb.</summary>
+    /// <summary>查询: the drugs of query_ypxxb whose earliest expiry in stock is past (radioButton2) or within the days typed (radioButton3); RadioAll: every drug in stock, the earliest expiry first.</summary>
     private void Search()
     {
-        dt1 = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTableName, "", "") ?? new DataTable();
+        int days = TorbeTro.SelteVia.ZnGeneral.GetValueInt(this.txtyxq.Text);
+        strZt = this.radioButton2.Checked ? "yxq<@today" : this.radioButton3.Checked ? "yxq>=@today and yxq<@to" : "kcsl>0";
+        dt1 = IxleRen.YkClass.YkStock.Query(_strTableName, "select * from " + _strTableName + " where yxq is not null and " + strZt + " order by yxq",
+            IxleRen.YkClass.YkStock.P("@today", System.DateTime.Today), IxleRen.YkClass.YkStock.P("@to", System.DateTime.Today.AddDays(days + 1)));
         bsData.DataSource = dt1;
-        myC1FlexGrid1.DataSource = bsData;
+        this.label2.Text = "共 " + dt1.Rows.Count + " 种";
     }
 }
 

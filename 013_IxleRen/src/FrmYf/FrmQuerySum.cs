@@ -93,6 +93,26 @@ public partial class FrmQuerySum : WeifenLuo.WinFormsUI.Docking.DockContent
         this.Close();
     }
 
+    /// <summary>
+    /// 汇总: the stock of the warehouse or the pharmacy (myComboBox2) by drug category or by drug (myComboBox1): the number of
+    /// drugs, the quantity, its value at purchase and at retail price (YP_YPXXB with y{k|f}_kcxxb); the drugs whose code or
+    /// name hold the text; checkBox1: only those in stock.
+    /// </summary>
+    private void btnQuery_Click(object sender, EventArgs e)
+    {
+        string k = this.myComboBox2.Text == "药房" ? "yf_kcxxb" : "yk_kcxxb";
+        bool byLb = this.myComboBox1.Text != "按药品";
+        string cols = byLb ? "isnull(y.lb,'') as lb, count(distinct y.ypbm) as pzs" : "y.ypbm, y.ypmc, y.gg, y.dw, y.lb";
+        string sql = "select " + cols + ", isnull(sum(k.kcsl),0) as kcsl, isnull(sum(k.kcsl*k.jj),0) as jjje, isnull(sum(k.kcsl*y.lsj),0) as lsje from " + StrTable + " y left join " + k +
+            " k on k.ypbm=y.ypbm where (y.ypbm like @t or y.ypmc like @t) group by " + (byLb ? "isnull(y.lb,'')" : "y.ypbm, y.ypmc, y.gg, y.dw, y.lb") +
+            (this.checkBox1.Checked ? " having sum(k.kcsl)>0" : "") + " order by 1";
+        dsmx = IxleRen.YkClass.YkStock.Query(StrTable, sql, IxleRen.YkClass.YkStock.P("@t", "%" + this.tTextBoxEx1.Text.Trim() + "%"));
+        bsData.DataSource = dsmx;
+        strZt = "合计：数量 " + TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dsmx.Compute("sum(kcsl)", "")).ToString("0.##") + "　进价金额 " + TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dsmx.Compute("sum(jjje)", "")).ToString("0.00")
+            + "　零售金额 " + TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dsmx.Compute("sum(lsje)", "")).ToString("0.00");
+        this.label3.Text = strZt;
+    }
+
 
 
 

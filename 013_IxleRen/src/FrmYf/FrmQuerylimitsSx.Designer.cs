@@ -1,9 +1,4 @@
-using System;
-using System.Data;
-using System.Windows;
 using System.Windows.Forms;
-using BraraRen;
-using Configuration.Models;
 
 namespace IxleRen.FrmYf
 {
@@ -11,71 +6,39 @@ namespace IxleRen.FrmYf
     {
         private void InitializeComponent()
         {
-            this.myPanel1 = new TorbeTro.MyControl.MyPanel();
-            this.myPanel2 = new TorbeTro.MyControl.MyPanel();
-            this.radioButton1 = new System.Windows.Forms.RadioButton();
-            this.radioButton2 = new System.Windows.Forms.RadioButton();
-            this.radioButton3 = new System.Windows.Forms.RadioButton();
-            this.myComboBox1 = new TorbeTro.MyControl.MyComboBox();
-            this.checkBox1 = new System.Windows.Forms.CheckBox();
-            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
-            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton3 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton4 = new System.Windows.Forms.ToolStripButton();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.myC1FlexGrid1 = new TorbeTro.MyControl.MyC1FlexGrid();
-            this.toolStripButton5 = new System.Windows.Forms.ToolStripButton();
-            this.myComboBox2 = new TorbeTro.MyControl.MyComboBox();
-            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4, this.toolStripButton5 });
-            this.toolStripButton1.Text = "toolStripButton1";
-            this.toolStripButton2.Text = "toolStripButton2";
+            IxleRen.YkClass.YkStock.Create(this);
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton3, this.toolStripButton1, this.toolStripButton4, this.toolStripButton5, this.toolStripButton2 });
             this.toolStripButton3.Text = "查询";
-            this.toolStripButton4.Text = "toolStripButton4";
-            this.toolStripButton5.Text = "toolStripButton5";
-            this.myC1FlexGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.radioButton1.SetBounds(8, 4, 80, 23);
-            this.radioButton1.Text = "radioButton1";
-            this.myPanel1.Controls.Add(this.radioButton1);
-            this.radioButton2.SetBounds(94, 4, 80, 23);
-            this.radioButton2.Text = "radioButton2";
-            this.myPanel1.Controls.Add(this.radioButton2);
-            this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel1.Height = 36;
-            this.radioButton3.SetBounds(8, 4, 80, 23);
-            this.radioButton3.Text = "radioButton3";
-            this.myPanel2.Controls.Add(this.radioButton3);
-            this.myComboBox1.SetBounds(94, 4, 110, 23);
-            this.myPanel2.Controls.Add(this.myComboBox1);
-            this.myPanel2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel2.Height = 36;
-            this.checkBox1.SetBounds(8, 4, 80, 23);
-            this.checkBox1.Text = "checkBox1";
-            this.groupBox1.Controls.Add(this.checkBox1);
-            this.myComboBox2.SetBounds(94, 4, 110, 23);
-            this.groupBox1.Controls.Add(this.myComboBox2);
-            this.groupBox1.Text = "";
-            this.groupBox1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.groupBox1.Height = 36;
-            this.groupBox2.Text = "";
-            this.groupBox2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.groupBox2.Height = 36;
-            this.groupBox3.Text = "";
-            this.groupBox3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.groupBox3.Height = 36;
+            this.toolStripButton1.Text = "刷新";
+            this.toolStripButton4.Text = "修改上下限";
+            this.toolStripButton5.Text = "打印";
+            this.toolStripButton2.Text = "退出";
+            this.radioButton1.SetBounds(8, 6, 110, 22);
+            this.radioButton1.Text = "超出上下限";
+            this.radioButton1.Checked = true;
+            this.radioButton2.SetBounds(120, 6, 90, 22);
+            this.radioButton2.Text = "高于上限";
+            this.radioButton3.SetBounds(212, 6, 90, 22);
+            this.radioButton3.Text = "低于下限";
+            var lb = new Label { Text = "类别", TextAlign = System.Drawing.ContentAlignment.MiddleRight };
+            lb.SetBounds(310, 6, 50, 22);
+            this.myComboBox1.SetBounds(362, 5, 120, 23);
+            this.myPanel1.Controls.AddRange(new Control[] { this.radioButton1, this.radioButton2, this.radioButton3, lb, this.myComboBox1 });
+            this.myPanel1.Dock = DockStyle.Top;
+            this.myPanel1.Height = 34;
+            IxleRen.YkClass.YkStock.Grid(this.myC1FlexGrid1, this.bsData);
+            this.Text = "库存上下限查询";
             this.ClientSize = new System.Drawing.Size(900, 600);
             this.Controls.Add(this.myC1FlexGrid1);
-            this.Controls.Add(this.groupBox3);
-            this.Controls.Add(this.groupBox2);
-            this.Controls.Add(this.groupBox1);
-            this.Controls.Add(this.myPanel2);
             this.Controls.Add(this.myPanel1);
             this.Controls.Add(this.toolStrip1);
-            this.toolStripButton1.Click += toolStripButton1_Click;
-            this.toolStripButton2.Click += btnReturn_Click;
             this.toolStripButton3.Click += btnSearch_Click;
+            this.toolStripButton1.Click += toolStripButton1_Click;
+            this.toolStripButton4.Click += btnEdit_Click;
+            this.toolStripButton5.Click += (s, e) => this.myC1FlexGrid1.PrintGrid(this.Text);
+            this.toolStripButton2.Click += btnReturn_Click;
+            this.myC1FlexGrid1.DoubleClick += btnEdit_Click;
+            this.Load += (s, e) => { IxleRen.YkClass.YkStock.Items(this.myComboBox1, "select distinct lb from yp_ypxxb where isnull(lb,'')<>'' order by 1"); this.myComboBox1.Items.Insert(0, "全部"); };
         }
     }
 }

@@ -98,12 +98,22 @@ public partial class FrmQuerylimitsSx : WeifenLuo.WinFormsUI.Docking.DockContent
 
 
 
-    /// <summary>查询 query_ypxxb.</summary>
+    /// <summary>查询: the drugs of query_ypxxb whose warehouse stock is outside their limits (radioButton2: above the upper, radioButton3: below the lower; a limit of 0 or none is not checked), of the category chosen.</summary>
     private void Search()
     {
-        dt1 = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTableName, "", "") ?? new DataTable();
+        string up = "isnull(sx,0)>0 and kcsl>sx", down = "isnull(xx,0)>0 and kcsl<xx";
+        strZt = radioButton2.Checked ? up : radioButton3.Checked ? down : "(" + up + " or " + down + ")";
+        dt1 = IxleRen.YkClass.YkStock.Query(_strTableName, "select * from " + _strTableName + " where " + strZt + (myComboBox1.Text == "" || myComboBox1.Text == "全部" ? "" : " and lb=@lb") + " order by ypmc",
+            IxleRen.YkClass.YkStock.P("@lb", myComboBox1.Text));
         bsData.DataSource = dt1;
-        myC1FlexGrid1.DataSource = bsData;
+    }
+
+    /// <summary>修改上下限: the current drug's limits in FrmStorageEdit.</summary>
+    private void btnEdit_Click(object sender, EventArgs e)
+    {
+        if (!(bsData.Current is DataRowView v)) { oMyClass.FunShowinfo1(); return; }
+        using (var f = new FrmStorageEdit(v, strQx))
+            if (f.ShowDialog(this) == DialogResult.OK) Search();
     }
 }
 

@@ -6,6 +6,7 @@ using Configuration.Models;
 
 using BraraRen;
 using BraraRen.MyContral;
+using IxleRen.YkClass;
 
 namespace IxleRen.FrmYf
 {
@@ -225,27 +226,108 @@ public partial class FrmRk : System.Windows.Forms.Form
     #endregion
 
 
-    /// <summary>药品编码: the catalogue to pick the receipt's drug from.</summary>
-    private void Fungypbm()
+    /// <summary>A new receipt gets its number, today's date, its type and the operator; an approved one is shown only.</summary>
+    private void FrmRk_Load(object sender, EventArgs e)
     {
-        DtRkyp = TorbeTro.MyDataConnection.MySql.GetDataTable("*", "yp_ypxxb", "", "id") ?? new DataTable();
-        bsArrange.DataSource = DtRkyp;
-        myC1FlexGrid1.DataSource = bsArrange;
+        if (strAction == "ADD")
+        {
+            dr["rkdh"] = YkStock.NewDh("RK", dr.Table.TableName, "rkdh");
+            dr["rq"] = DateTime.Now;
+            dr["lx"] = strRkType == "" ? "采购入库" : strRkType;
+            dr["czy"] = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
+            dr["zt"] = YkStock.Draft;
+        }
+        YkStock.Items(myComboBox2, "select dwmc from yp_ghs order by id");
+        oMyClass.FunDataRowToControl(myPanel1, dr);
+        myDateTimePicker1.Value = TorbeTro.SelteVia.ZnGeneral.GetValueDateTime(dr["rq"]);
+        DtRkyp = YkStock.Lines(strScheduleTable, "rkdh", dr["rkdh"]);
+        bsData.DataSource = DtRkyp;
+        myButtonPelmenia2.Enabled = myButtonPelmenia3.Enabled = toolStrip1.Enabled = dr["zt"].ToString() != YkStock.Done;
+        Total();
     }
 
-    /// <summary>保存: the receipt head (Y{gwid}_RKMAIN) by its state.</summary>
+    /// <summary>Each line's amount (quantity x purchase price) and the receipt's total.</summary>
+    private void Total()
+    {
+        foreach (DataRow r in DtRkyp.Select()) r["je"] = Math.Round(TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(r["sl"]) * TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(r["jj"]), 2);
+        toolStripStatusLabel1.Text = "品种 " + DtRkyp.Select().Length + "　合计金额 " + TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(DtRkyp.Compute("sum(je)", "")).ToString("0.00");
+    }
+
+    /// <summary>添加药品: FrmAddEdit adds lines (drug, batch, expiry, quantity, price) to the receipt.</summary>
+    private void Fungypbm()
+    {
+        using (var f = new FrmAddEdit(DtRkyp, strZgwid, "入库", null, Text))
+            f.ShowDialog(this);
+        Total();
+    }
+
+    private void btnDelLine_Click(object sender, EventArgs e)
+    {
+        if (bsData.Current is DataRowView v) v.Row.Delete();
+        Total();
+    }
+
+    /// <summary>采购单导入: the lines of a purchase order chosen in FrmCgSel.</summary>
+    private void btnCg_Click(object sender, EventArgs e)
+    {
+        using (var f = new FrmCgSel(strZgwid, ""))
+        {
+            if (f.ShowDialog(this) != DialogResult.OK || f.RunDt == null) return;
+            foreach (DataRow c in f.RunDt.Rows)
+            {
+                DataRow r = DtRkyp.NewRow();
+                foreach (string col in new[] { "ypbm", "ypmc", "gg", "dw", "cd", "sl", "jj" }) r[col] = c[col];
+                r["lsj"] = TorbeTro.MyDataConnection.DbHelperMsSql.GetSingle("", "select lsj from yp_ypxxb where ypbm=@bm", YkStock.P("@bm", c["ypbm"].ToString())) ?? DBNull.Value;
+                DtRkyp.Rows.Add(r);
+            }
+            myTextBox3.Text = f.RunDt.Rows.Count > 0 ? f.RunDt.Rows[0]["cgdh"].ToString() : "";
+            myComboBox2.Text = TorbeTro.MyDataConnection.DbHelperMsSql.GetSingle("", "select ghs from yp_cgmain where cgdh=@dh", YkStock.P("@dh", myTextBox3.Text))?.ToString();
+        }
+        Total();
+    }
+
+    /// <summary>设置: how far (in %) a line's purchase and retail price may stray from the catalogue's before saving asks.</summary>
+    private void btnSet_Click(object sender, EventArgs e)
+    {
+        using (var f = new FrmRkSet(BlSl, DlSl, KcSl, KhSl))
+        {
+            if (f.ShowDialog(this) != DialogResult.OK) return;
+            BlSl = f.decSx; DlSl = f.decHx; KcSl = f.decSz; KhSl = f.decHz;
+        }
+    }
+
+    /// <summary>The lines whose price strays from the catalogue's by more than the 设置 allows, as a message; "" when none.</summary>
+    private string PriceOff()
+    {
+        string s = "";
+        foreach (DataRow r in DtRkyp.Select())
+        {
+            DataTable yp = YkStock.Query("yp_ypxxb", "select jj, lsj from yp_ypxxb where ypbm=@bm", YkStock.P("@bm", r["ypbm"].ToString()));
+            if (yp.Rows.Count == 0) continue;
+            foreach (var (col, up, down) in new[] { ("jj", BlSl, DlSl), ("lsj", KcSl, KhSl) })
+            {
+                decimal old = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(yp.Rows[0][col]), now = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(r[col]);
+                if (old > 0 && (up > 0 && now > old * (1 + up / 100) || down > 0 && now < old * (1 - down / 100)))
+                    s += r["ypmc"] + (col == "jj" ? " 进价 " : " 零售价 ") + now.ToString("0.####") + "（目录 " + old.ToString("0.####") + "）\r\n";
+            }
+        }
+        return s;
+    }
+
+    /// <summary>保存: the receipt head (Y{gwid}_RKMAIN) and its lines, not yet in stock (审核 in the browse moves it).</summary>
     private void btnSave_Click(object sender, EventArgs e)
     {
-        try
-        {
-            if (dr.RowState == DataRowState.Detached) { TorbeTro.MyDataConnection.RunSqlCommon.RunDataAdd(dr); dr.Table.Rows.Add(dr); }
-            else TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(dr);
-            DialogResult = DialogResult.OK;
-        }
-        catch (Exception ex)
-        {
-            TorbeTro.SelteVia.ZnGeneral.JbMess(ex.Message);
-        }
+        myDataGridView1.EndEdit();
+        Total();
+        if (DtRkyp.Select().Length == 0) { TorbeTro.SelteVia.ZnGeneral.JbMess("请添加入库药品！"); return; }
+        string off = PriceOff();
+        if (off != "" && !TorbeTro.SelteVia.ZnGeneral.JbMess("以下价格超出设置的范围：\r\n" + off + "仍然保存吗？", "yesno")) return;
+        oMyClass.FunControlToDataRow(dr, myPanel1);
+        dr["rq"] = myDateTimePicker1.Value;
+        if (!YkStock.SaveDoc(dr, DtRkyp, "rkdh")) return;
+        if (dr["cgdh"].ToString() != "")
+            TorbeTro.MyDataConnection.DbHelperMsSql.ExecuteSql("", "update yp_cgmain set zt=N'已入库' where cgdh=@dh", YkStock.P("@dh", dr["cgdh"].ToString()));
+        DialogResult = DialogResult.OK;
     }
 }
 }

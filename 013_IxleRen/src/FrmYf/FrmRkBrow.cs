@@ -4,6 +4,8 @@ using System.Windows;
 using System.Windows.Forms;
 using valvalio.MyClass;
 using BraraRen;
+using System.Linq;
+using IxleRen.YkClass;
 
 namespace IxleRen.FrmYf
 {
@@ -94,13 +96,65 @@ public partial class FrmRkBrow : WeifenLuo.WinFormsUI.Docking.DockContent
         this.Close();
     }
 
+    private void btnAdd_Click(object sender, EventArgs e)
+    {
+        Browse.Add();
+    }
+
+    private void btnEdit_Click(object sender, EventArgs e)
+    {
+        Browse.Edit();
+    }
+
+    /// <summary>删除: the receipt whose number FrmRkDel names (the current one offered), unless approved.</summary>
+    private void btnDel_Click(object sender, EventArgs e)
+    {
+        using (var f = new FrmRkDel { StrRkdh = Browse.Current?["rkdh"].ToString() })
+        {
+            if (f.ShowDialog(this) != DialogResult.OK) return;
+            DataRow dr = Browse.Table?.Select().FirstOrDefault(r => r["rkdh"].ToString() == f.StrRkdh);
+            string err = dr == null ? "没有入库单" + f.StrRkdh + "！" : YkStock.DelDoc(dr, "y" + OStrTableLimits + "_rkschedule", "rkdh");
+            if (err != "") TorbeTro.SelteVia.ZnGeneral.JbMess(err);
+        }
+    }
+
+    /// <summary>审核: the receipt's lines go into the stock.</summary>
+    private void btnApprove_Click(object sender, EventArgs e)
+    {
+        Browse.Approve(1);
+    }
+
+    private void btnQuery_Click(object sender, EventArgs e)
+    {
+        Browse.Query(textBox1.Text.Trim());
+    }
+
+    private void btnPrint_Click(object sender, EventArgs e)
+    {
+        myC1FlexGrid1.PrintGrid("入库单 " + Browse.Current?["rkdh"]);
+    }
+
     #endregion
     #region "Private Function and Sub"
 
+    private YkBrowse browse;
 
-
-
-
+    /// <summary>Heads of y{gwid}_rkmain in the date range, lines of the current one; FrmRk adds and edits them.</summary>
+    private YkBrowse Browse
+    {
+        get
+        {
+            if (browse != null) return browse;
+            browse = new YkBrowse(OStrTableLimits, tablenamerkmain, "y" + OStrTableLimits + "_rkschedule", "rkdh", bsData, bsData1,
+                dr => new FrmRk(dr, OStrTableLimits, dr["lx"].ToString() == "" ? "采购入库" : dr["lx"].ToString(), dr.RowState == DataRowState.Detached ? "add" : "edit"));
+            browse.From = mydatetime011.dateTimePicker1;
+            browse.To = mydatetime011.dateTimePicker2;
+            mydatetime011.dateTimePicker1.Value = DateTime.Today.AddDays(-30);
+            YkStock.Grid(myDataGridView1, bsData);
+            YkStock.Grid(myC1FlexGrid1, bsData1);
+            return browse;
+        }
+    }
 
     #endregion
 

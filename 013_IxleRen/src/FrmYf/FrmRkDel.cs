@@ -46,7 +46,13 @@ namespace IxleRen.FrmYf
 
         #region "Private Function and Sub"
 
-
+        /// <summary>删除: the number typed is handed back once confirmed.</summary>
+        private void btnOk_Click(object sender, System.EventArgs e)
+        {
+            this._StrRkdh = this.tTextBoxEx1.Text.Trim();
+            if (this._StrRkdh == "") TorbeTro.SelteVia.ZnGeneral.JbMess("请输入入库单号！");
+            else if (TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除入库单" + this._StrRkdh + "吗？", "yesno")) this.DialogResult = DialogResult.OK;
+        }
         #endregion
 
     }

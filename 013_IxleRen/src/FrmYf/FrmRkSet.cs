@@ -52,7 +52,15 @@ public partial class FrmRkSet : Form
         this.InitializeComponent();
     }
 
-
+    /// <summary>确定: the four percentages go back to the receipt.</summary>
+    private void btnOk_Click(object sender, System.EventArgs e)
+    {
+        this.decSx = this.numericUpDown1.Value;
+        this.decHx = this.numericUpDown2.Value;
+        this.decSz = this.numericUpDown3.Value;
+        this.decHz = this.numericUpDown4.Value;
+        this.DialogResult = System.Windows.Forms.DialogResult.OK;
+    }
 
     #endregion
 

@@ -63,6 +63,26 @@ public partial class FrmStorageEdit : Form
         this.InitializeComponent();
     }
 
+
+    /// <summary>The drug, its stock and its limits.</summary>
+    private void FrmStorageEdit_Load(object sender, System.EventArgs e)
+    {
+        this.label2.Text = this.drv["ypmc"] + "　" + this.drv["gg"];
+        this.tNumEditBox1.Text = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(this.drv["kcsl"]).ToString("0.##");
+        this.tNumEditBox2.Text = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(this.drv["sx"]).ToString("0.##");
+        this.tNumEditBox3.Text = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(this.drv["xx"]).ToString("0.##");
+    }
+
+    /// <summary>保存: the upper and lower limit (the upper not below the lower) into the drug's record.</summary>
+    private void btnSave_Click(object sender, System.EventArgs e)
+    {
+        decimal sx = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(this.tNumEditBox2.Text), xx = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(this.tNumEditBox3.Text);
+        if (sx > 0 && sx < xx) { TorbeTro.SelteVia.ZnGeneral.JbMess("库存上限不能小于下限！"); return; }
+        TorbeTro.MyDataConnection.DbHelperMsSql.ExecuteSql("", "update yp_ypxxb set sx=@sx, xx=@xx where id=@id",
+            IxleRen.YkClass.YkStock.P("@sx", sx), IxleRen.YkClass.YkStock.P("@xx", xx), IxleRen.YkClass.YkStock.P("@id", this.drv["id"]));
+        this.DialogResult = System.Windows.Forms.DialogResult.OK;
+    }
+
     #endregion
 
 

@@ -1,12 +1,4 @@
-using System;
-using System.ComponentModel;
-using System.Data;
 using System.Windows.Forms;
-using WeifenLuo.WinFormsUI.Docking;
-using TorbeTro.MyControl;
-using System.Data.Common;
-using TorbeTro;
-using TorbeTro.SelteVia;
 
 namespace IxleRen.FrmYf
 {
@@ -14,63 +6,42 @@ namespace IxleRen.FrmYf
     {
         private void InitializeComponent()
         {
-            this.myPanel1 = new TorbeTro.MyControl.MyPanel();
-            this.textBox1 = new System.Windows.Forms.TextBox();
-            this.label1 = new System.Windows.Forms.Label();
-            this.myButtonPelmenia1 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
-            this.label2 = new System.Windows.Forms.Label();
-            this.myPanel2 = new TorbeTro.MyControl.MyPanel();
-            this.myPanel3 = new TorbeTro.MyControl.MyPanel();
-            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
-            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
-            this.toolStrip2 = new System.Windows.Forms.ToolStrip();
-            this.toolStripButton3 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton4 = new System.Windows.Forms.ToolStripButton();
-            this.mydatetime011 = new valvalio.MyContral.Mydatetime01();
-            this.myDataGridView1 = new BraraRen.MyContral.MyDataGridView();
-            this.myC1FlexGrid1 = new TorbeTro.MyControl.MyC1FlexGrid();
-            this.toolStripButton5 = new System.Windows.Forms.ToolStripButton();
-            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4, this.toolStripButton5 });
-            this.toolStripButton1.Text = "toolStripButton1";
-            this.toolStripButton2.Text = "toolStripButton2";
-            this.toolStripButton3.Text = "toolStripButton3";
-            this.toolStripButton4.Text = "toolStripButton4";
-            this.toolStripButton5.Text = "toolStripButton5";
-            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.myDataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
+            IxleRen.YkClass.YkStock.Create(this);
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4, new ToolStripSeparator(), this.toolStripButton5 });
+            var kinds = new[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4 };
+            for (int i = 0; i < kinds.Length; i++)
+            {
+                int k = i;
+                kinds[i].Text = this.myWzsm[i];
+                kinds[i].Click += (s, e) => Adjust(k);
+            }
+            this.toolStripButton5.Text = "查询";
+            IxleRen.YkClass.YkStock.Fields(this.myPanel1, 4, 6, 3, new[] { this.label1, this.label2, new Label() }, "查找药品,调整数量,原因",
+                new Control[] { this.textBox1, this.textBox2, this.textBox3 }, null);
+            this.myPanel1.Dock = DockStyle.Top;
+            this.myPanel1.Height = 34;
+            IxleRen.YkClass.YkStock.Grid(this.myDataGridView1, this.bsypxxb);
+            IxleRen.YkClass.YkStock.Grid(this.dgvKctz, this.bsypkctz);
+            this.splitContainer1.Dock = DockStyle.Fill;
+            this.splitContainer1.Orientation = Orientation.Horizontal;
+            this.splitContainer1.SplitterDistance = 280;
             this.splitContainer1.Panel1.Controls.Add(this.myDataGridView1);
-            this.myC1FlexGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer1.Panel2.Controls.Add(this.myC1FlexGrid1);
-            this.textBox1.SetBounds(8, 4, 110, 23);
-            this.myPanel1.Controls.Add(this.textBox1);
-            this.label1.SetBounds(124, 4, 60, 23);
-            this.label1.Text = "label1";
-            this.myPanel1.Controls.Add(this.label1);
-            this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel1.Height = 36;
-            this.label2.SetBounds(8, 4, 60, 23);
-            this.label2.Text = "label2";
-            this.myPanel2.Controls.Add(this.label2);
-            this.mydatetime011.SetBounds(74, 4, 110, 23);
-            this.myPanel2.Controls.Add(this.mydatetime011);
-            this.myPanel2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel2.Height = 36;
-            this.myButtonPelmenia1.SetBounds(8, 4, 80, 23);
-            this.myButtonPelmenia1.Text = "myButtonPelmenia1";
+            this.splitContainer1.Panel2.Controls.Add(this.dgvKctz);
+            this.myButtonPelmenia1.SetBounds(8, 4, 80, 26);
+            this.myButtonPelmenia1.Text = "退出";
             this.myPanel3.Controls.Add(this.myButtonPelmenia1);
-            this.myPanel3.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.myPanel3.Dock = DockStyle.Bottom;
             this.myPanel3.Height = 36;
-            this.Text = "库存调整处理模块";
+            this.Text = "库存调整";
             this.ClientSize = new System.Drawing.Size(900, 600);
             this.Controls.Add(this.splitContainer1);
             this.Controls.Add(this.myPanel3);
-            this.Controls.Add(this.myPanel2);
             this.Controls.Add(this.myPanel1);
-            this.Controls.Add(this.toolStrip2);
             this.Controls.Add(this.toolStrip1);
+            this.toolStripButton5.Click += QueryData;
+            this.textBox1.TextChanged += QueryData;
             this.myButtonPelmenia1.Click += simpleButtonOut_Click;
+            this.Load += QueryData;
         }
     }
 }

@@ -75,5 +75,44 @@ namespace IxleRen.FrmYf
         {
             Close();
         }
+    
+        /// <summary>调整数量 and 原因 of an adjustment; the adjustments made.</summary>
+        private System.Windows.Forms.TextBox textBox2, textBox3;
+        private BraraRen.MyContral.MyDataGridView dgvKctz;
+
+        /// <summary>The stock batches (y{lx}_kcxxb) whose code or name hold the find text, and the recent adjustments.</summary>
+        private void QueryData(object sender, EventArgs e)
+        {
+            ypjgData = IxleRen.YkClass.YkStock.Query("y" + mJgid + "_kcxxb", "select * from y" + mJgid + "_kcxxb where ypbm like @t or ypmc like @t order by ypmc, ph",
+                IxleRen.YkClass.YkStock.P("@t", "%" + textBox1.Text.Trim() + "%"));
+            bsypxxb.DataSource = ypjgData;
+            bsypkctz.DataSource = IxleRen.YkClass.YkStock.Query(_strTabelName, "select * from " + _strTabelName + " order by id desc");
+        }
+
+        /// <summary>报溢 / 报损 / 盘盈 / 盘亏 (myWzsm by position) of the picked batch by the quantity typed: a row of y{lx}_kctzb, the stock moved.</summary>
+        private void Adjust(int i)
+        {
+            if (!(bsypxxb.Current is DataRowView k)) { ZnGeneral.JbMess("请先选择要调整的药品！"); return; }
+            decimal sl = ZnGeneral.GetValueDecimal(textBox2.Text);
+            if (sl <= 0) { ZnGeneral.JbMess("调整数量必须大于零！"); textBox2.Focus(); return; }
+            int sign = i % 2 == 0 ? 1 : -1;
+            if (sign < 0 && sl > ZnGeneral.GetValueDecimal(k["kcsl"])) { ZnGeneral.JbMess(k["ypmc"] + " 库存不足（库存 " + ZnGeneral.GetValueDecimal(k["kcsl"]).ToString("0.##") + "）！"); return; }
+            if (!ZnGeneral.JbMess("确定" + myWzsm[i] + " " + k["ypmc"] + " " + sl + " 吗？", "yesno")) return;
+            DataTable tz = IxleRen.YkClass.YkStock.Query(_strTabelName, "select * from " + _strTabelName + " where 1=2");
+            DataRow r = tz.NewRow();
+            foreach (string c in new[] { "ypbm", "ypmc", "gg", "dw", "ph", "jj" }) r[c] = k[c];
+            r["tzdh"] = IxleRen.YkClass.YkStock.NewDh("TZ", _strTabelName, "tzdh");
+            r["rq"] = DateTime.Now;
+            r["lx"] = myWzsm[i];
+            r["sl"] = sl;
+            r["je"] = Math.Round(sl * ZnGeneral.GetValueDecimal(k["jj"]), 2);
+            r["yy"] = textBox3.Text.Trim() == "" ? mbz : textBox3.Text.Trim();
+            r["czy"] = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
+            tz.Rows.Add(r);
+            if (!mycommon.FunInsertUpdateAll(_strTabelName, myWzsm[i], tz)) return;
+            IxleRen.YkClass.YkStock.Move(mJgid, r, sign * sl);
+            textBox2.Text = "";
+            QueryData(this, EventArgs.Empty);
+        }
     }
 }
