@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using valvalio.MyClass;
 
 using Configuration.Models;
+using IxleRen.YkClass;
 using TorbeTro.SelteVia;
 using BraraRen.MyContral;
 using TorbeTro.MyControl;
@@ -162,29 +163,81 @@ namespace IxleRen.FrmYf
         }
 
 
+        /// <summary>A new order gets its number, today's date and the operator; the catalogue to pick from; the order's lines.</summary>
+        private void FrmCg_Load(object sender, EventArgs e)
+        {
+            if (_mDr处方单.RowState == DataRowState.Detached)
+            {
+                _mDr处方单["cgdh"] = _strCgdh != "" ? _strCgdh : YkStock.NewDh("CG", "yp_cgmain", "cgdh");
+                _mDr处方单["rq"] = DateTime.Now;
+                _mDr处方单["ly"] = _strCfly;
+                _mDr处方单["czy"] = ZnPublicClass.StrCzy;
+                _mDr处方单["zt"] = "未入库";
+            }
+            YkStock.Items(myComboBox2, "select dwmc from yp_ghs order by id");
+            myComboBox1.Items.Add(_mDr处方单["cgdh"].ToString());
+            _bll.FunDataRowToControl(myPanel1, _mDr处方单);
+            myDateTimePicker1.Value = ZnGeneral.GetValueDateTime(_mDr处方单["rq"]);
+            myComboBox1.SelectedIndex = 0;
+            FindDrugs(sender, e);
+            toolStrip1.Enabled = _mDr处方单["zt"].ToString() != "已入库";
+        }
+
+        /// <summary>The catalogue's drugs whose code, name or pinyin hold the text.</summary>
+        private void FindDrugs(object sender, EventArgs e)
+        {
+            _bindingSourceCF.DataSource = YkStock.Query("yp_ypxxb", "select * from yp_ypxxb where ypbm like @t or ypmc like @t or pym like @t order by ypmc", YkStock.P("@t", "%" + mtxtBYPBM.Text.Trim() + "%"));
+        }
+
         /// <summary>采购单 lines of the current order number.</summary>
         private void query()
         {
-            _mDt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from yp_cgschedule where cgdh=@dh", new[] { new SqlParameter("@dh", myComboBox1.SelectedValue?.ToString() ?? _strCgdh) }) ?? new DataTable();
+            _mDt = YkStock.Lines("yp_cgschedule", "cgdh", myComboBox1.Text == "" ? _strCgdh : myComboBox1.Text);
             _bindingSource.DataSource = _mDt;
-            myDataGridView1.DataSource = _bindingSource;
+            Total();
+        }
+
+        private void Total()
+        {
+            foreach (DataRow r in _mDt.Select()) r["je"] = Math.Round(ZnGeneral.GetValueDecimal(r["sl"]) * ZnGeneral.GetValueDecimal(r["jj"]), 2);
+            toolStripStatusLabel1.Text = "品种 " + _mDt.Select().Length + "　合计金额 " + ZnGeneral.GetValueDecimal(_mDt.Compute("sum(je)", "")).ToString("0.00");
         }
 
         /// <summary>Another order number chosen: its lines.</summary>
         private void ProcessCgdhChanged(object sender, EventArgs e)
         {
-            if (myComboBox1.SelectedValue != null) query();
+            if (myComboBox1.Text != "") query();
         }
 
-        /// <summary>A drug double-clicked in the catalogue grid is added as an order line.</summary>
+        /// <summary>A drug double-clicked in the catalogue grid is added as an order line, with the quantity typed (1 when none) and its purchase price.</summary>
         private void ProcessCellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0 || !(myDataGridView2.Rows[e.RowIndex].DataBoundItem is DataRowView drv) || _mDt.Columns.Count == 0) return;
+            if (e.RowIndex < 0 || !(myDataGridView2.Rows[e.RowIndex].DataBoundItem is DataRowView drv) || !toolStrip1.Enabled) return;
             DataRow dr = _mDt.NewRow();
-            foreach (DataColumn dc in _mDt.Columns)
-                if (dc.ColumnName.ToLower() != "id" && drv.Row.Table.Columns.Contains(dc.ColumnName)) dr[dc] = drv[dc.ColumnName];
-            dr["cgdh"] = myComboBox1.SelectedValue?.ToString() ?? _strCgdh;
+            foreach (string c in new[] { "ypbm", "ypmc", "gg", "cd", "jj" }) dr[c] = drv[c];
+            dr["dw"] = drv["dw"].ToString() != "" ? drv["dw"] : drv["xdw"];
+            decimal sl = ZnGeneral.GetValueDecimal(tNumEditBox1.Text);
+            dr["sl"] = sl > 0 ? sl : 1;
             _mDt.Rows.Add(dr);
+            Total();
+        }
+
+        private void btnDelLine_Click(object sender, EventArgs e)
+        {
+            if (_bindingSource.Current is DataRowView v) v.Row.Delete();
+            Total();
+        }
+
+        /// <summary>保存: the order (supplier required) and its lines.</summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            myDataGridView1.EndEdit();
+            Total();
+            if (myComboBox2.Text.Trim() == "") { ZnGeneral.JbMess("请输入供货商！"); myComboBox2.Focus(); return; }
+            if (_mDt.Select().Length == 0) { ZnGeneral.JbMess("请添加采购药品（双击药品目录中的药品）！"); return; }
+            _bll.FunControlToDataRow(_mDr处方单, myPanel1);
+            _mDr处方单["rq"] = myDateTimePicker1.Value;
+            if (YkStock.SaveDoc(_mDr处方单, _mDt, "cgdh")) DialogResult = DialogResult.OK;
         }
     }
 }

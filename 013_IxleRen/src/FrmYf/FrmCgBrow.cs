@@ -93,12 +93,27 @@ namespace IxleRen.FrmYf
 
 
 
-        /// <summary>采购单 of this source.</summary>
+        /// <summary>采购单 of this source whose number, supplier or state hold the text.</summary>
         private void query(object sender, EventArgs e)
         {
-            _mDt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTable + " where ly=@ly order by id", new[] { new System.Data.SqlClient.SqlParameter("@ly", _strLY ?? "") }) ?? new DataTable();
+            _mDt = IxleRen.YkClass.YkStock.Query(_strTable, "select * from " + _strTable + " where ly=@ly order by id desc", IxleRen.YkClass.YkStock.P("@ly", _strLY ?? ""));
             _bindingSource.DataSource = _mDt;
-            myDataGridView1.DataSource = _bindingSource;
+            if (textBox1.Text.Trim() != "") _bll.BsQuery(textBox1.Text.Trim(), new[] { "cgdh", "ghs", "zt" }, _bindingSource, true);
+        }
+
+        /// <summary>新增 (a new order) or 修改 (the current one) in FrmCg.</summary>
+        private void Open(bool bAdd)
+        {
+            if (_mDt == null) query(this, EventArgs.Empty);
+            if (IxleRen.YkClass.YkStock.Edit(_mDt, _bindingSource, bAdd, dr => new FrmCg(dr, _strLY, bAdd ? "" : dr["cgdh"].ToString()))) query(this, EventArgs.Empty);
+        }
+
+        /// <summary>删除: an order not yet received, with its lines.</summary>
+        private void btnDel_Click(object sender, EventArgs e)
+        {
+            if (!(_bindingSource.Current is DataRowView v)) _bll.FunShowinfo1();
+            else if (v["zt"].ToString() == "已入库") ZnGeneral.JbMess("采购单已入库，不能删除！");
+            else if (ZnGeneral.JbMess("确定删除采购单" + v["cgdh"] + "吗？", "yesno")) IxleRen.YkClass.YkStock.DelDoc(v.Row, "yp_cgschedule", "cgdh");
         }
     }
 }

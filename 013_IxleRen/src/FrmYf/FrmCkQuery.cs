@@ -124,12 +124,14 @@ public partial class FrmCkQuery : DockContent
 	}
 
 
-    /// <summary>出库查询: field like value.</summary>
+    /// <summary>出库查询: the issue lines of the date range whose chosen field holds the value.</summary>
     private void RunQuery()
     {
-    	strQuery = cmbField.Text.Trim() == "" ? "" : "[" + cmbField.Text.Trim().Replace("]", "") + "] like @v";
-    	dtQuery = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + tableName + (strQuery == "" ? "" : " where " + strQuery), new[] { new System.Data.SqlClient.SqlParameter("@v", "%" + txtValue.Text.Trim() + "%") }) ?? new DataTable();
+    	string field = (cmbField.SelectedValue ?? cmbField.Text).ToString().Trim().Replace("]", "");
+    	DateTime[] r = IxleRen.YkClass.YkStock.Range(dateRange);
+    	strQuery = (field == "" ? "" : "[" + field + "] like @v and ") + "rq>=@a and rq<@b";
+    	dtQuery = IxleRen.YkClass.YkStock.Query(_strTableName, "select * from " + (tableName == "" ? _strTableName : tableName) + " where " + strQuery + " order by rq desc",
+    		IxleRen.YkClass.YkStock.P("@v", "%" + txtValue.Text.Trim() + "%"), IxleRen.YkClass.YkStock.P("@a", r[0]), IxleRen.YkClass.YkStock.P("@b", r[1]));
     	bindingSource.DataSource = dtQuery;
-    	flexResult.DataSource = bindingSource;
     }
 }

@@ -85,7 +85,6 @@ namespace IxleRen.FrmYf
         {
             _rkdmxTable = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTableName + " where ypmc like @v", new[] { new SqlParameter("@v", "%" + tTextBoxEx1.Text.Trim() + "%") }) ?? new DataTable();
             bsRkb.DataSource = _rkdmxTable;
-            myC1FlexGrid1.DataSource = bsRkb;
         }
     }
 }

@@ -64,5 +64,15 @@ namespace IxleRen.FrmYf
         {
             Close();
         }
+
+        /// <summary>查询: the price adjustments (yp_kctjb) of the date range, of the price kind chosen, whose drug holds the text.</summary>
+        private void QueryData(object sender, EventArgs e)
+        {
+            DateTime[] r = IxleRen.YkClass.YkStock.Range(mydatetime021);
+            _strwhere = "rq>=@a and rq<@b and (ypbm like @t or ypmc like @t)" + (myComboBox1.Text == "零售价" || myComboBox1.Text == "会员价" ? " and jglx=@lx" : "");
+            _kctjdData = IxleRen.YkClass.YkStock.Query(_strTableName, "select * from " + _strTableName + " where " + _strwhere + " order by rq desc",
+                IxleRen.YkClass.YkStock.P("@a", r[0]), IxleRen.YkClass.YkStock.P("@b", r[1]), IxleRen.YkClass.YkStock.P("@t", "%" + textBox1.Text.Trim() + "%"), IxleRen.YkClass.YkStock.P("@lx", myComboBox1.Text));
+            bsypxxb.DataSource = _kctjdData;
+        }
     }
 }

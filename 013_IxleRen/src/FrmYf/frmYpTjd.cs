@@ -97,21 +97,25 @@ namespace IxleRen.FrmYf
         }
 
 
-        /// <summary>调价: the price column (零售价 lsj, 会员价 hyj) of the current drug from the entered price.</summary>
+        /// <summary>调价: the price column (零售价 lsj, 会员价 hyj) of the current drug from the entered price; the change is recorded in yp_kctjb.</summary>
         private void AdjustPrice(string strCol)
         {
-            if (!(bsYpxxb.Current is DataRowView drv) || !decimal.TryParse(tTextBoxEx1.Text, out decimal d)) return;
+            if (!(bsYpxxb.Current is DataRowView drv)) { new valvalio.MyClass.MyCommon().FunShowinfo1(); return; }
+            if (!decimal.TryParse(tTextBoxEx1.Text, out decimal d) || d < 0) { ZnGeneral.JbMess("请输入正确的" + strCol + "！"); return; }
             string col = strCol == "零售价" ? "lsj" : "hyj";
+            object old = drv[col];
             drv[col] = d;
             TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(drv.Row);
+            TorbeTro.MyDataConnection.DbHelperMsSql.ExecuteSql("", "insert into yp_kctjb (rq,ypbm,ypmc,gg,jglx,yjg,xjg,czy) values (@rq,@bm,@mc,@gg,@lx,@yjg,@xjg,@czy)",
+                IxleRen.YkClass.YkStock.P("@rq", DateTime.Now), IxleRen.YkClass.YkStock.P("@bm", drv["ypbm"]), IxleRen.YkClass.YkStock.P("@mc", drv["ypmc"]), IxleRen.YkClass.YkStock.P("@gg", drv["gg"]),
+                IxleRen.YkClass.YkStock.P("@lx", strCol), IxleRen.YkClass.YkStock.P("@yjg", old), IxleRen.YkClass.YkStock.P("@xjg", d), IxleRen.YkClass.YkStock.P("@czy", TorbeTro.SelteVia.ZnPublicClass.StrCzy));
+            toolStripStatusLabel1.Text = drv["ypmc"] + " " + strCol + " " + ZnGeneral.GetValueDecimal(old).ToString("0.####") + " → " + d.ToString("0.####");
         }
-
         /// <summary>Drugs to adjust.</summary>
         private void QueryData(int i)
         {
             ypjgData = TorbeTro.MyDataConnection.MySql.GetDataTable("*", StrTable, "", "id") ?? new DataTable();
             bsYpxxb.DataSource = ypjgData;
-            myC1FlexGrid1.DataSource = bsYpxxb;
         }
     }
 }
