@@ -48,4 +48,12 @@ public partial class FrmAddsel : Form
     /// member is used, so this call happens before the constructor above on first use.
     /// </summary>
     static FrmAddsel() => obvozo.Startup();
+
+    /// <summary>确定: the type of the checked radio button.</summary>
+    private void btnOk_Click(object sender, System.EventArgs e)
+    {
+        foreach (var rb in new[] { radioButton1, radioButton2, radioButton3, radioButton4, radioButton5, radioButton6 })
+            if (rb.Checked) lx = rb.Text;
+        DialogResult = DialogResult.OK;
+    }
 }

@@ -115,6 +115,17 @@ public partial class FrmWldwKh : DockContent
     {
         dataTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTableName, "", "id") ?? new DataTable(_strTableName);
         bindingSource1.DataSource = dataTable;
-        dataGridView.DataSource = bindingSource1;
     }
+
+    /// <summary>新增 / 修改: the 客户 in Frm客户编辑; the list again once saved.</summary>
+    private void Edit(bool bAdd)
+    {
+        if (dataTable == null) RestoreDefault();
+        if (IxleRen.YkClass.YkStock.Edit(dataTable, bindingSource1, bAdd, dr => new Frm客户编辑(dr, bAdd ? "新增" : "修改"))) RestoreDefault();
+    }
+
+    private void BtnDelete_Click(object sender, EventArgs e) => IxleRen.YkClass.YkStock.Delete(bindingSource1);
+
+    /// <summary>The 客户s whose name, code, pinyin or contact hold the text.</summary>
+    private void Find(object sender, EventArgs e) => myCommon.BsQuery(textBox.Text, new[] { "dwmc", "dwbm", "pym", "lxr" }, bindingSource1, true);
 }

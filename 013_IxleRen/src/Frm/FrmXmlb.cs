@@ -93,14 +93,55 @@ namespace IxleRen.Frm
         #endregion  
 
 
-        /// <summary>药品信息类别: the categories into the tree and the grid.</summary>
+        /// <summary>The category in the inputs; null: a new one.</summary>
+        private System.Data.DataRow editRow;
+
+        /// <summary>药品信息类别: the categories into the grid and the tree (sub-categories under their 上级类别); inputs cleared for a new one.</summary>
         void LoadData()
         {
-            categoryTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTableName, "", "id") ?? new System.Data.DataTable(_strTableName);
+            categoryTable = IxleRen.YkClass.YkStock.Query(_strTableName, "select * from " + _strTableName + " order by id");
             bindingSource.DataSource = categoryTable;
-            flexGrid1.DataSource = bindingSource;
             treeView1.Nodes.Clear();
-            foreach (System.Data.DataRow dr in categoryTable.Rows) treeView1.Nodes.Add(dr[categoryTable.Columns.Count > 1 ? 1 : 0].ToString());
+            AddNodes(treeView1.Nodes, "");
+            NewCategory(this, System.EventArgs.Empty);
+        }
+
+        private void AddNodes(System.Windows.Forms.TreeNodeCollection nodes, string parent)
+        {
+            foreach (System.Data.DataRow dr in categoryTable.Select())
+                if (dr["sjlb"].ToString() == parent && dr["lbmc"].ToString() != parent && nodes.Count < 1000)
+                    AddNodes(nodes.Add(dr["lbmc"].ToString(), dr["lbmc"].ToString()).Nodes, dr["lbmc"].ToString());
+        }
+
+        /// <summary>新增: empty inputs for a new category (under the one chosen in the tree).</summary>
+        void NewCategory(object sender, System.EventArgs e)
+        {
+            editRow = null;
+            common.FunDataRowToControl(panel4, categoryTable.NewRow());
+            textBox3.Text = sender == this ? "" : treeView1.SelectedNode?.Text ?? "";
+            textBox1.Focus();
+        }
+
+        /// <summary>A category chosen in the tree or the grid goes into the inputs.</summary>
+        void ShowCategory(object sender, System.EventArgs e)
+        {
+            if (sender == treeView1 && treeView1.SelectedNode != null) bindingSource.Position = bindingSource.Find("lbmc", treeView1.SelectedNode.Text);
+            editRow = (bindingSource.Current as System.Data.DataRowView)?.Row;
+            if (editRow != null) common.FunDataRowToControl(panel4, editRow);
+        }
+
+        /// <summary>保存: the inputs as the category chosen, or as a new one (its name required).</summary>
+        void SaveButton_Click(object sender, System.EventArgs e)
+        {
+            string err = IxleRen.YkClass.YkStock.SaveRow(panel4, editRow ?? categoryTable.NewRow(), "lbmc");
+            if (err != "") TorbeTro.SelteVia.ZnGeneral.JbMess(err);
+            else LoadData();
+        }
+
+        void DeleteButton_Click(object sender, System.EventArgs e)
+        {
+            ShowCategory(sender, e);
+            if (IxleRen.YkClass.YkStock.Delete(bindingSource)) LoadData();
         }
     }
     public partial class FrmYpinfoCfyq : System.Windows.Forms.Form

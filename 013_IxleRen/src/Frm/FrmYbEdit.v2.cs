@@ -67,5 +67,24 @@ namespace IxleRen.Frm
         {
             Close();
         }
+
+        /// <summary>The hospital drug and the insurance item side by side.</summary>
+        private void Form_Load(object sender, EventArgs e)
+        {
+            label2.Text = _row["ypbm"].ToString();
+            label4.Text = _row["ypmc"] + " " + _row["gg"];
+            label6.Text = _row["ybbm"].ToString();
+            label8.Text = _ybRow["ybbm"].ToString();
+            label10.Text = _ybRow["ybmc"].ToString();
+        }
+
+        /// <summary>对码: the drug keeps the insurance item's code (yp_ypxxb.ybbm).</summary>
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            _row["ybbm"] = _ybRow["ybbm"];
+            TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(_row);
+            _row.AcceptChanges();
+            DialogResult = DialogResult.OK;
+        }
     }
 }

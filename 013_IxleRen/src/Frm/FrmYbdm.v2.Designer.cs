@@ -1,11 +1,4 @@
-using System;
-using System.ComponentModel;
-using System.Data;
 using System.Windows.Forms;
-using BraraRen.MyContral;
-using WeifenLuo.WinFormsUI.Docking;
-using valvalio.MyClass;
-using valvalio.MyContral;
 
 namespace IxleRen.Frm
 {
@@ -13,105 +6,58 @@ namespace IxleRen.Frm
     {
         private void InitializeComponent()
         {
-            this.panelTop = new TorbeTro.MyControl.MyPanel();
-            this.radio1 = new RadioButton();
-            this.radio2 = new RadioButton();
-            this.radio3 = new RadioButton();
-            this.radio4 = new RadioButton();
-            this.dgvLeft = new MyDataGridView();
-            this.txtFind = new TTextBoxEx();
-            this.label1 = new Label();
-            this.radio5 = new RadioButton();
-            this.panelBottom = new TorbeTro.MyControl.MyPanel();
-            this.btn1 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.btn2 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.btn3 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.btn4 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.radio6 = new RadioButton();
-            this.splitContainer1 = new SplitContainer();
-            this.panel3 = new TorbeTro.MyControl.MyPanel();
-            this.dgvRight = new MyDataGridView();
-            this.panel4 = new TorbeTro.MyControl.MyPanel();
-            this.label2 = new Label();
-            this.btn5 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.txtFind2 = new TTextBoxEx();
-            this.label3 = new Label();
-            this.label4 = new Label();
-            this.label5 = new Label();
-            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvLeft.Dock = System.Windows.Forms.DockStyle.Fill;
+            IxleRen.YkClass.YkStock.Create(this);
+            this.label1.SetBounds(8, 8, 60, 20);
+            this.label1.Text = "医院药品";
+            this.txtFind.SetBounds(70, 5, 120, 23);
+            var radios = new[] { this.radio1, this.radio2, this.radio3 };
+            string[] texts = { "全部", "已对码", "未对码" };
+            for (int i = 0; i < 3; i++)
+            {
+                radios[i].SetBounds(196 + i * 70, 6, 68, 22);
+                radios[i].Text = texts[i];
+                radios[i].CheckedChanged += btnQuery_Click;
+            }
+            this.radio1.Checked = true;
+            this.panelTop.Controls.AddRange(new Control[] { this.label1, this.txtFind, this.radio1, this.radio2, this.radio3 });
+            this.panelTop.Dock = DockStyle.Top;
+            this.panelTop.Height = 34;
+            this.label2.SetBounds(8, 8, 60, 20);
+            this.label2.Text = "医保目录";
+            this.txtFind2.SetBounds(70, 5, 120, 23);
+            this.panel4.Controls.AddRange(new Control[] { this.label2, this.txtFind2 });
+            this.panel4.Dock = DockStyle.Top;
+            this.panel4.Height = 34;
+            IxleRen.YkClass.YkStock.Grid(this.dgvLeft, this._source1);
+            IxleRen.YkClass.YkStock.Grid(this.dgvRight, this._source2);
+            this.splitContainer1.Dock = DockStyle.Fill;
             this.splitContainer1.Panel1.Controls.Add(this.dgvLeft);
-            this.dgvRight.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.Panel1.Controls.Add(this.panelTop);
             this.splitContainer1.Panel2.Controls.Add(this.dgvRight);
-            this.radio1.SetBounds(8, 4, 80, 23);
-            this.radio1.Text = "radio1";
-            this.panelTop.Controls.Add(this.radio1);
-            this.radio2.SetBounds(94, 4, 80, 23);
-            this.radio2.Text = "radio2";
-            this.panelTop.Controls.Add(this.radio2);
-            this.radio3.SetBounds(180, 4, 80, 23);
-            this.radio3.Text = "radio3";
-            this.panelTop.Controls.Add(this.radio3);
-            this.radio4.SetBounds(266, 4, 80, 23);
-            this.radio4.Text = "radio4";
-            this.panelTop.Controls.Add(this.radio4);
-            this.txtFind.SetBounds(352, 4, 110, 23);
-            this.panelTop.Controls.Add(this.txtFind);
-            this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panelTop.Height = 36;
-            this.label1.SetBounds(8, 4, 60, 23);
-            this.label1.Text = "label1";
-            this.panelBottom.Controls.Add(this.label1);
-            this.radio5.SetBounds(74, 4, 80, 23);
-            this.radio5.Text = "radio5";
-            this.panelBottom.Controls.Add(this.radio5);
-            this.radio6.SetBounds(160, 4, 80, 23);
-            this.radio6.Text = "radio6";
-            this.panelBottom.Controls.Add(this.radio6);
-            this.label2.SetBounds(246, 4, 60, 23);
-            this.label2.Text = "label2";
-            this.panelBottom.Controls.Add(this.label2);
-            this.txtFind2.SetBounds(312, 4, 110, 23);
-            this.panelBottom.Controls.Add(this.txtFind2);
-            this.panelBottom.Dock = System.Windows.Forms.DockStyle.Top;
+            this.splitContainer1.Panel2.Controls.Add(this.panel4);
+            var buttons = new[] { this.btn2, this.btn3, this.btn4, this.btn1 };
+            string[] bt = { "查询", "对码", "取消对码", "关闭" };
+            for (int i = 0; i < 4; i++)
+            {
+                buttons[i].SetBounds(8 + i * 86, 4, 80, 26);
+                buttons[i].Text = bt[i];
+            }
+            this.label3.SetBounds(360, 8, 400, 20);
+            this.label3.Text = "选中左边的药品和右边的医保项目，双击药品或点对码";
+            this.panelBottom.Controls.AddRange(new Control[] { this.btn2, this.btn3, this.btn4, this.btn1, this.label3 });
+            this.panelBottom.Dock = DockStyle.Bottom;
             this.panelBottom.Height = 36;
-            this.label3.SetBounds(8, 4, 60, 23);
-            this.label3.Text = "label3";
-            this.panel3.Controls.Add(this.label3);
-            this.label4.SetBounds(74, 4, 60, 23);
-            this.label4.Text = "label4";
-            this.panel3.Controls.Add(this.label4);
-            this.label5.SetBounds(140, 4, 60, 23);
-            this.label5.Text = "label5";
-            this.panel3.Controls.Add(this.label5);
-            this.panel3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panel3.Height = 36;
-            this.btn1.SetBounds(8, 4, 80, 23);
-            this.btn1.Text = "关闭";
-            this.panel4.Controls.Add(this.btn1);
-            this.btn2.SetBounds(94, 4, 80, 23);
-            this.btn2.Text = "查询";
-            this.panel4.Controls.Add(this.btn2);
-            this.btn3.SetBounds(180, 4, 80, 23);
-            this.btn3.Text = "btn3";
-            this.panel4.Controls.Add(this.btn3);
-            this.btn4.SetBounds(266, 4, 80, 23);
-            this.btn4.Text = "btn4";
-            this.panel4.Controls.Add(this.btn4);
-            this.btn5.SetBounds(352, 4, 80, 23);
-            this.btn5.Text = "btn5";
-            this.panel4.Controls.Add(this.btn5);
-            this.panel4.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panel4.Height = 36;
-            this.ClientSize = new System.Drawing.Size(900, 600);
+            this.Text = "医保对码";
+            this.ClientSize = new System.Drawing.Size(960, 600);
             this.Controls.Add(this.splitContainer1);
-            this.Controls.Add(this.panel4);
-            this.Controls.Add(this.panel3);
             this.Controls.Add(this.panelBottom);
-            this.Controls.Add(this.panelTop);
             this.btn1.Click += btnClose_Click;
             this.btn2.Click += btnQuery_Click;
+            this.btn3.Click += (s, e) => ShowDetail(s, null);
+            this.btn4.Click += btnUnmap_Click;
             this.dgvLeft.MouseDoubleClick += dgv_MouseDoubleClick;
+            this.txtFind.TextChanged += btnQuery_Click;
+            this.txtFind2.TextChanged += btnQuery_Click;
         }
     }
 }

@@ -82,22 +82,32 @@ namespace IxleRen.Frm
         }
 
 
-        /// <summary>医保对码: hospital drugs and insurance items.</summary>
+        /// <summary>医保对码: the hospital's drugs (all, mapped, not mapped) and the insurance catalogue (yb_ypml), each found by its box's text.</summary>
         private void QueryData()
         {
-            _table1 = TorbeTro.MyDataConnection.MySql.GetDataTable("*", "yp_ypxxb", "", "id") ?? new DataTable();
-            _table2 = TorbeTro.MyDataConnection.MySql.GetDataTable("*", "yb_ypml", "", "id") ?? new DataTable();
+            string w = radio2.Checked ? " and isnull(ybbm,'')<>''" : radio3.Checked ? " and isnull(ybbm,'')=''" : "";
+            _table1 = IxleRen.YkClass.YkStock.Query("yp_ypxxb", "select * from yp_ypxxb where (ypbm like @t or ypmc like @t or pym like @t)" + w + " order by id", IxleRen.YkClass.YkStock.P("@t", "%" + txtFind.Text.Trim() + "%"));
+            _table2 = IxleRen.YkClass.YkStock.Query("yb_ypml", "select * from yb_ypml where ybbm like @t or ybmc like @t order by id", IxleRen.YkClass.YkStock.P("@t", "%" + txtFind2.Text.Trim() + "%"));
             _source1.DataSource = _table1;
             _source2.DataSource = _table2;
-            dgvLeft.DataSource = _source1;
-            dgvRight.DataSource = _source2;
         }
 
-        /// <summary>双击: the mapping of the current drug to the current insurance item.</summary>
+        /// <summary>双击 / 对码: the mapping of the current drug to the current insurance item in FrmYbEdit.</summary>
         private void ShowDetail(object sender, MouseEventArgs e)
         {
-            if (!(_source1.Current is DataRowView r1) || !(_source2.Current is DataRowView r2)) return;
-            new FrmYbEdit(r1.Row, r2.Row).ShowDialog(this);
+            if (!(_source1.Current is DataRowView r1) || !(_source2.Current is DataRowView r2)) { _common.FunShowinfo1(); return; }
+            using (var f = new FrmYbEdit(r1.Row, r2.Row))
+                if (f.ShowDialog(this) == DialogResult.OK) _source1.ResetCurrentItem();
+        }
+
+        /// <summary>取消对码: the current drug's insurance code is cleared.</summary>
+        private void btnUnmap_Click(object sender, EventArgs e)
+        {
+            if (!(_source1.Current is DataRowView r1)) { _common.FunShowinfo1(); return; }
+            if (!TorbeTro.SelteVia.ZnGeneral.JbMess("确定取消 " + r1["ypmc"] + " 的医保对码吗？", "yesno")) return;
+            r1["ybbm"] = DBNull.Value;
+            TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(r1.Row);
+            r1.Row.AcceptChanges();
         }
     }
 }

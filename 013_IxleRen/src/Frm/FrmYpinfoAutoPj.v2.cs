@@ -55,5 +55,28 @@ namespace IxleRen.Frm
         {
             Close();
         }
+
+        /// <summary>
+        /// 确定: the retail price of each listed drug of a checked category becomes its purchase price plus the markup (%),
+        /// rounded to the decimals given; chk6 unchecked leaves drugs that already have a retail price alone.
+        /// </summary>
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            decimal rate = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(num1.Text);
+            int dec = Math.Min(4, Math.Max(0, TorbeTro.SelteVia.ZnGeneral.GetValueInt(num2.Text)));
+            var kinds = new System.Collections.Generic.List<string>();
+            foreach (var c in new[] { chk1, chk2, chk3, chk4, chk5 }) if (c.Checked) kinds.Add(c.Text);
+            int n = 0;
+            foreach (DataRow dr in _table.Select())
+            {
+                decimal jj = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["jj"]);
+                if (jj <= 0 || !kinds.Contains(dr["lb"].ToString() == "" ? "西药" : dr["lb"].ToString()) || !chk6.Checked && TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["lsj"]) > 0) continue;
+                dr["lsj"] = Math.Round(jj * (1 + rate / 100), dec);
+                TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(dr);
+                n++;
+            }
+            TorbeTro.SelteVia.ZnGeneral.JbMess("已设置 " + n + " 种药品的零售价。");
+            DialogResult = DialogResult.OK;
+        }
     }
 }

@@ -107,13 +107,53 @@ namespace IxleRen.Frm
         }
 
 
-        /// <summary>药品目录 (filter null: all).</summary>
+        /// <summary>药品目录: the drugs whose code, name or pinyin hold the filter (null: the find box's text), of the category chosen.</summary>
         private void LoadData(string filter)
         {
-            _filter = filter ?? "";
-            _gridTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _tableName, _filter, "id") ?? new DataTable(_tableName);
+            _filter = filter ?? txtFind.Text.Trim();
+            string lb = cbo1.Text == "" || cbo1.Text == "全部" ? "" : cbo1.Text;
+            _gridTable = IxleRen.YkClass.YkStock.Query(_tableName, "select * from " + _tableName + " where (ypbm like @t or ypmc like @t or pym like @t)" + (lb == "" ? "" : " and lb=@lb") + " order by id",
+                IxleRen.YkClass.YkStock.P("@t", "%" + _filter + "%"), IxleRen.YkClass.YkStock.P("@lb", lb));
             _source.DataSource = _gridTable;
-            grid.DataSource = _source;
+        }
+
+        /// <summary>The editor of the drug's category.</summary>
+        private Form Editor(string lb, DataRow dr, string action)
+        {
+            switch (lb)
+            {
+                case "中草药": return new FrmYpinfoEdit_中草药(action, _gridTable, dr, _source);
+                case "卫生材料": case "器械": return new FrmYpinfoEdit_卫生材料(action, _gridTable, dr, _source);
+                case "收费项目": return new FrmYpinfoEdit_收费项目(action, _gridTable, dr, _source, lb);
+                default: return new FrmYpinfoEdit_西药(lb == "" ? "西药" : lb, _gridTable, dr, _source, action);
+            }
+        }
+
+        /// <summary>新增: the type chosen in FrmAddsel, then its editor.</summary>
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            if (_gridTable.Columns.Count == 0) LoadData(null);
+            using (var sel = new FrmAddsel())
+                if (sel.ShowDialog(this) != DialogResult.OK) return;
+                else if (IxleRen.YkClass.YkStock.Edit(_gridTable, _source, true, dr => Editor(sel.lx, dr, "新增"))) _source.Position = _source.Count - 1;
+        }
+
+        /// <summary>修改: the current drug in the editor of its category.</summary>
+        private void btnEdit_Click(object sender, EventArgs e)
+        {
+            IxleRen.YkClass.YkStock.Edit(_gridTable, _source, false, dr => Editor(dr["lb"].ToString(), dr, "修改"));
+        }
+
+        private void btnDel_Click(object sender, EventArgs e)
+        {
+            IxleRen.YkClass.YkStock.Delete(_source);
+        }
+
+        /// <summary>自动批价: retail prices of the listed drugs from their purchase prices (FrmYpinfoAutoPj).</summary>
+        private void btnAutoPj_Click(object sender, EventArgs e)
+        {
+            using (var f = new FrmYpinfoAutoPj(_code, _gridTable))
+                if (f.ShowDialog(this) == DialogResult.OK) LoadData(null);
         }
 
         /// <summary>Rows sharing the key (药名+规格+小单位+批号|产地) with another row.</summary>

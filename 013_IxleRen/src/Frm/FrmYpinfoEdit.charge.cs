@@ -121,6 +121,18 @@ namespace IxleRen.Frm
             // Same help topic as the other two editors.
             TorbeTro.SelteVia.ZnGeneral.ShowHelp("1002");
         }
+
+        /// <summary>A new item is of the category the caller names (收费项目).</summary>
+        void Form_Load(object sender, System.EventArgs e)
+        {
+            IxleRen.YkClass.YkStock.ShowRow(this, currentRow, "lb", category);
+        }
+
+        /// <summary>保存: the fee item (code and name required).</summary>
+        void SaveButton_Click(object sender, System.EventArgs e)
+        {
+            IxleRen.YkClass.YkStock.Save(this, currentRow, "ypbm,ypmc");
+        }
         #endregion
     }
 }

@@ -218,6 +218,18 @@ namespace IxleRen.Frm
         {
             TorbeTro.SelteVia.ZnGeneral.ShowHelp("1002");
         }
+
+        /// <summary>A new drug is a 中草药.</summary>
+        void Form_Load(object sender, System.EventArgs e)
+        {
+            IxleRen.YkClass.YkStock.ShowRow(this, currentRow, "lb", "中草药", "dw", "克", "xdw", "克");
+        }
+
+        /// <summary>保存: the herb (code and name required).</summary>
+        void SaveButton_Click(object sender, System.EventArgs e)
+        {
+            IxleRen.YkClass.YkStock.Save(this, currentRow, "ypbm,ypmc");
+        }
         #endregion
     }
 }

@@ -167,6 +167,18 @@ namespace IxleRen.Frm
         void HelpButton_Click(object sender, System.EventArgs e) {
             TorbeTro.SelteVia.ZnGeneral.ShowHelp("1002");
         }
+
+        /// <summary>A new item is a 卫生材料.</summary>
+        void Form_Load(object sender, System.EventArgs e)
+        {
+            IxleRen.YkClass.YkStock.ShowRow(this, currentRow, "lb", "卫生材料");
+        }
+
+        /// <summary>保存: the material (code and name required).</summary>
+        void SaveButton_Click(object sender, System.EventArgs e)
+        {
+            IxleRen.YkClass.YkStock.Save(this, currentRow, "ypbm,ypmc");
+        }
         /// <summary>
         /// Empty handler; an event wired to it has no effect.
         /// </summary>

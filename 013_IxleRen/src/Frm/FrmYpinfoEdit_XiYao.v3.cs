@@ -239,5 +239,17 @@ namespace IxleRen.Frm
             // would make the two screens show different help.
             TorbeTro.SelteVia.ZnGeneral.ShowHelp("1002");
         }
+
+        /// <summary>A new drug is of the category chosen in FrmAddsel (the code: 西药 or 中成药).</summary>
+        private void Form_Load(object sender, EventArgs e)
+        {
+            IxleRen.YkClass.YkStock.ShowRow(this, _row, "lb", _code);
+        }
+
+        /// <summary>保存: the drug (code and name required).</summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            IxleRen.YkClass.YkStock.Save(this, _row, "ypbm,ypmc");
+        }
     }
 }

@@ -1,7 +1,4 @@
-using System;
-using System.Data;
 using System.Windows.Forms;
-using TorbeTro.MyControl;
 
 namespace IxleRen.Frm
 {
@@ -9,28 +6,25 @@ namespace IxleRen.Frm
     {
         private void InitializeComponent()
         {
-            this.panel1 = new TorbeTro.MyControl.MyPanel();
-            this.toolStrip1 = new ToolStrip();
-            this.toolStripButton1 = new ToolStripButton();
-            this.toolStripButton2 = new ToolStripButton();
-            this.toolStripButton3 = new ToolStripButton();
-            this.toolStripButton4 = new ToolStripButton();
-            this.toolStripButton5 = new ToolStripButton();
-            this.flexGrid = new MyC1FlexGrid();
-            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4, this.toolStripButton5 });
-            this.toolStripButton1.Text = "toolStripButton1";
-            this.toolStripButton2.Text = "toolStripButton2";
-            this.toolStripButton3.Text = "toolStripButton3";
-            this.toolStripButton4.Text = "toolStripButton4";
-            this.toolStripButton5.Text = "toolStripButton5";
-            this.flexGrid.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panel1.Height = 36;
-            this.ClientSize = new System.Drawing.Size(900, 600);
+            IxleRen.YkClass.YkStock.Create(this);
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4, this.toolStripButton5 });
+            this.toolStripButton1.Text = "新增";
+            this.toolStripButton2.Text = "修改";
+            this.toolStripButton3.Text = "删除";
+            this.toolStripButton4.Text = "刷新";
+            this.toolStripButton5.Text = "退出";
+            IxleRen.YkClass.YkStock.Grid(this.flexGrid, this.bindingSource);
+            this.Text = "药房设置";
+            this.ClientSize = new System.Drawing.Size(700, 500);
             this.Controls.Add(this.flexGrid);
-            this.Controls.Add(this.panel1);
             this.Controls.Add(this.toolStrip1);
-            this.toolStripButton1.Click += ExitButton_Click;
+            this.toolStripButton1.Click += (s, e) => Edit(true);
+            this.toolStripButton2.Click += (s, e) => Edit(false);
+            this.toolStripButton3.Click += (s, e) => IxleRen.YkClass.YkStock.Delete(this.bindingSource);
+            this.toolStripButton4.Click += LoadData;
+            this.toolStripButton5.Click += ExitButton_Click;
+            this.flexGrid.DoubleClick += (s, e) => Edit(false);
+            this.Load += LoadData;
         }
     }
 }

@@ -35,5 +35,21 @@ namespace IxleRen.Frm
 		{
 			base.Close();
 		}
+
+		/// <summary>The pharmacies of di_YKYF.</summary>
+		private void LoadData(object sender, EventArgs e)
+		{
+			_dataTable = IxleRen.YkClass.YkStock.Query(_strTableName, "select * from " + _strTableName + " order by yfbh, id");
+			bindingSource.DataSource = _dataTable;
+		}
+
+		/// <summary>新增 (the next number) or 修改 in Frm药房设置Edit.</summary>
+		private void Edit(bool bAdd)
+		{
+			if (_dataTable == null) LoadData(this, EventArgs.Empty);
+			string next = (_dataTable.Rows.Count + 1).ToString("00");
+			if (IxleRen.YkClass.YkStock.Edit(_dataTable, bindingSource, bAdd, dr => new Frm药房设置Edit(bAdd ? next : dr["yfbh"].ToString(), dr, _dataTable, bAdd ? "" : dr["yfmc"].ToString())))
+				LoadData(this, EventArgs.Empty);
+		}
 	}
 }

@@ -62,6 +62,21 @@ namespace IxleRen.Frm
             this.Close();
         }
 
+        /// <summary>The pharmacy's number and name (a new one: the number given).</summary>
+        private void Form_Load(object sender, EventArgs e)
+        {
+            IxleRen.YkClass.YkStock.ShowRow(this, _Dr, "yfbh", _strYFBH);
+        }
+
+        /// <summary>保存: the pharmacy (its name required, not one another pharmacy has).</summary>
+        private void SaveData(object sender, EventArgs e)
+        {
+            string name = myTextBox2.Text.Trim().ToUpper();
+            if (name != "" && name != _strYFMC && _dt.Select().Length > 0 && System.Linq.Enumerable.Any(_dt.Select(), r => r != _Dr && r["yfmc"].ToString().ToUpper() == name))
+                TorbeTro.SelteVia.ZnGeneral.JbMess("药房名称已存在！");
+            else IxleRen.YkClass.YkStock.Save(this, _Dr, "yfbh,yfmc");
+        }
+
         private void mbarXXXG_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
 

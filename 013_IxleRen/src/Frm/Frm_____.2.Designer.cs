@@ -1,7 +1,4 @@
-using System;
-using System.Data;
 using System.Windows.Forms;
-using TorbeTro.MyControl;
 
 namespace IxleRen.Frm
 {
@@ -9,103 +6,22 @@ namespace IxleRen.Frm
     {
         private void InitializeComponent()
         {
-            this.panel = new TorbeTro.MyControl.MyPanel();
-            this.button1 = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
-            this.label1 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
-            this.textBox1 = new TorbeTro.MyControl.MyTextBox();
-            this.textBox2 = new TorbeTro.MyControl.MyTextBox();
-            this.textBox3 = new TorbeTro.MyControl.MyTextBox();
-            this.textBox4 = new TorbeTro.MyControl.MyTextBox();
-            this.textBox5 = new TorbeTro.MyControl.MyTextBox();
-            this.textBox6 = new TorbeTro.MyControl.MyTextBox();
-            this.textBox7 = new TorbeTro.MyControl.MyTextBox();
-            this.textBox8 = new TorbeTro.MyControl.MyTextBox();
-            this.textBox9 = new TorbeTro.MyControl.MyTextBox();
-            this.label3 = new System.Windows.Forms.Label();
-            this.label4 = new System.Windows.Forms.Label();
-            this.label5 = new System.Windows.Forms.Label();
-            this.label6 = new System.Windows.Forms.Label();
-            this.label7 = new System.Windows.Forms.Label();
-            this.label8 = new System.Windows.Forms.Label();
-            this.label9 = new System.Windows.Forms.Label();
-            this.label10 = new System.Windows.Forms.Label();
-            this.label11 = new System.Windows.Forms.Label();
-            this.label12 = new System.Windows.Forms.Label();
-            this.comboBox = new TorbeTro.MyControl.MyComboBox();
-            this.textBox10 = new TorbeTro.MyControl.MyTextBox();
-            this.label1.SetBounds(8, 4, 60, 23);
-            this.label1.Text = "label1";
-            this.panel.Controls.Add(this.label1);
-            this.label2.SetBounds(74, 4, 60, 23);
-            this.label2.Text = "label2";
-            this.panel.Controls.Add(this.label2);
-            this.textBox1.SetBounds(140, 4, 110, 23);
-            this.panel.Controls.Add(this.textBox1);
-            this.textBox2.SetBounds(256, 4, 110, 23);
-            this.panel.Controls.Add(this.textBox2);
-            this.textBox3.SetBounds(372, 4, 110, 23);
-            this.panel.Controls.Add(this.textBox3);
-            this.textBox4.SetBounds(488, 4, 110, 23);
-            this.panel.Controls.Add(this.textBox4);
-            this.textBox5.SetBounds(604, 4, 110, 23);
-            this.panel.Controls.Add(this.textBox5);
-            this.textBox6.SetBounds(720, 4, 110, 23);
-            this.panel.Controls.Add(this.textBox6);
-            this.textBox7.SetBounds(8, 30, 110, 23);
-            this.panel.Controls.Add(this.textBox7);
-            this.textBox8.SetBounds(124, 30, 110, 23);
-            this.panel.Controls.Add(this.textBox8);
-            this.textBox9.SetBounds(240, 30, 110, 23);
-            this.panel.Controls.Add(this.textBox9);
-            this.label3.SetBounds(356, 30, 60, 23);
-            this.label3.Text = "label3";
-            this.panel.Controls.Add(this.label3);
-            this.label4.SetBounds(422, 30, 60, 23);
-            this.label4.Text = "label4";
-            this.panel.Controls.Add(this.label4);
-            this.label5.SetBounds(488, 30, 60, 23);
-            this.label5.Text = "label5";
-            this.panel.Controls.Add(this.label5);
-            this.label6.SetBounds(554, 30, 60, 23);
-            this.label6.Text = "label6";
-            this.panel.Controls.Add(this.label6);
-            this.label7.SetBounds(620, 30, 60, 23);
-            this.label7.Text = "label7";
-            this.panel.Controls.Add(this.label7);
-            this.label8.SetBounds(686, 30, 60, 23);
-            this.label8.Text = "label8";
-            this.panel.Controls.Add(this.label8);
-            this.label9.SetBounds(752, 30, 60, 23);
-            this.label9.Text = "label9";
-            this.panel.Controls.Add(this.label9);
-            this.label10.SetBounds(818, 30, 60, 23);
-            this.label10.Text = "label10";
-            this.panel.Controls.Add(this.label10);
-            this.label11.SetBounds(8, 56, 60, 23);
-            this.label11.Text = "label11";
-            this.panel.Controls.Add(this.label11);
-            this.label12.SetBounds(74, 56, 60, 23);
-            this.label12.Text = "label12";
-            this.panel.Controls.Add(this.label12);
-            this.comboBox.SetBounds(140, 56, 110, 23);
-            this.panel.Controls.Add(this.comboBox);
-            this.textBox10.SetBounds(256, 56, 110, 23);
-            this.panel.Controls.Add(this.textBox10);
-            this.button1.SetBounds(372, 56, 80, 23);
-            this.button1.Text = "button1";
-            this.panel.Controls.Add(this.button1);
-            this.button2.SetBounds(458, 56, 80, 23);
+            IxleRen.YkClass.YkStock.Create(this);
+            IxleRen.YkClass.YkStock.Fields(this.panel, 4, 10, 2, new[] { this.label1, this.label2, this.label3, this.label4, this.label5, this.label6, this.label7, this.label8, this.label9, this.label10 }, "单位编码,单位名称,拼音码,联系人,电话,传真,地址,邮编,税号,备注",
+                new Control[] { this.textBox1, this.textBox2, this.textBox3, this.textBox4, this.textBox5, this.textBox6, this.textBox7, this.textBox8, this.textBox9, this.textBox10 }, "dwbm,dwmc,pym,lxr,dh,cz,dz,yb,sh,bz");
+            this.button1.SetBounds(300, 154, 80, 26);
+            this.button1.Text = "保存";
+            this.button2.SetBounds(388, 154, 80, 26);
             this.button2.Text = "关闭";
-            this.panel.Controls.Add(this.button2);
-            this.panel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panel.Height = 86;
-            this.Text = "往来单位生产商维护信息表";
-            this.ClientSize = new System.Drawing.Size(560, 200);
+            this.panel.Controls.AddRange(new Control[] { this.button1, this.button2 });
+            this.panel.Dock = DockStyle.Fill;
+            this.Text = "生产商编辑";
+            this.ClientSize = new System.Drawing.Size(490, 196);
+            this.StartPosition = FormStartPosition.CenterParent;
             this.Controls.Add(this.panel);
-            this.button1.Click += MoveToComboBox;
+            this.button1.Click += BtnSave_Click;
             this.button2.Click += BtnClose_Click;
+            this.Load += Form_Load;
         }
     }
 }

@@ -114,4 +114,10 @@ public partial class Frm生产商编辑 : Form
     /// <param name="sender">类名</param>
     /// <param name="e">事件</param>
     private void BtnClose_Click(object sender, EventArgs e) => Close();
+
+    /// <summary>The row in the inputs.</summary>
+    private void Form_Load(object sender, EventArgs e) => IxleRen.YkClass.YkStock.ShowRow(this, dataRow);
+
+    /// <summary>保存: the 生产商 (its name required).</summary>
+    private void BtnSave_Click(object sender, EventArgs e) => IxleRen.YkClass.YkStock.Save(this, dataRow, "dwmc");
 }

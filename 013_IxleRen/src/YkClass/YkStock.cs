@@ -129,11 +129,11 @@ namespace IxleRen.YkClass
         /// </summary>
         public static string SaveRow(Control form, DataRow dr, string strNeed)
         {
-            new MyCommon().FunControlToDataRow(dr, form);
-            foreach (string c in strNeed.Split(','))
-                if (c.Length > 0 && dr[c].ToString().Trim() == "") return (Caps.TryGetValue(c, out string t) ? t : c) + "不能为空！";
             try
             {
+                new MyCommon().FunControlToDataRow(dr, form);
+                foreach (string c in strNeed.Split(','))
+                    if (c.Length > 0 && dr[c].ToString().Trim() == "") return (Caps.TryGetValue(c, out string t) ? t : c) + "不能为空！";
                 if (dr.RowState == DataRowState.Detached)
                 {
                     RunSqlCommon.RunDataAdd(dr);
@@ -143,10 +143,30 @@ namespace IxleRen.YkClass
                 dr.AcceptChanges();
                 return "";
             }
+            catch (ArgumentException)
+            {
+                return "数据录入错误，请录入数字!";
+            }
             catch (Exception ex)
             {
                 return ex.Message;
             }
+        }
+
+        /// <summary>An editor shows its row: a new one first gets the defaults (column, value pairs).</summary>
+        public static void ShowRow(Control form, DataRow dr, params object[] defaults)
+        {
+            if (dr.RowState == DataRowState.Detached)
+                for (int i = 0; i + 1 < defaults.Length; i += 2) dr[(string)defaults[i]] = defaults[i + 1] ?? DBNull.Value;
+            new MyCommon().FunDataRowToControl(form, dr);
+        }
+
+        /// <summary>保存 of an editor: SaveRow, then the editor closes (OK), or the error is shown.</summary>
+        public static void Save(Form form, DataRow dr, string strNeed)
+        {
+            string err = SaveRow(form, dr, strNeed);
+            if (err != "") ZnGeneral.JbMess(err);
+            else form.DialogResult = DialogResult.OK;
         }
 
         /// <summary>新增 (a new row of the table) or 修改 (the current row) through the editor; true when it saved.</summary>
