@@ -55,7 +55,9 @@ CREATE TABLE yf_thschedule (id int IDENTITY(1,1) PRIMARY KEY, thdh nvarchar(20) 
 CREATE TABLE YK_FYJL (id int IDENTITY(1,1) PRIMARY KEY, xm nvarchar(50) NULL, ypmc nvarchar(100) NULL, sl decimal(18,4) NULL, rq datetime NULL);
 CREATE TABLE yb_ypml (id int IDENTITY(1,1) PRIMARY KEY, ybbm nvarchar(30) NULL, ybmc nvarchar(100) NULL);
 CREATE TABLE zy_brxxb (id int IDENTITY(1,1) PRIMARY KEY, zyh nvarchar(20) NULL, xm nvarchar(50) NULL, ch nvarchar(10) NULL);
-CREATE TABLE gsp_ycxxjb (id int IDENTITY(1,1) PRIMARY KEY, mc nvarchar(100) NULL, gg nvarchar(50) NULL, sl decimal(18,4) NULL);
+-- disposable medical items (一次性用品) and their destruction records
+CREATE TABLE gsp_ycxxjb (id int IDENTITY(1,1) PRIMARY KEY, mc nvarchar(100) NULL, gg nvarchar(50) NULL, sl decimal(18,4) NULL, dw nvarchar(20) NULL, cd nvarchar(100) NULL, ph nvarchar(30) NULL, yxq datetime NULL, zczh nvarchar(50) NULL, bz nvarchar(200) NULL);
+CREATE TABLE gsp_ycxhb (id int IDENTITY(1,1) PRIMARY KEY, rq datetime NULL, mc nvarchar(100) NULL, gg nvarchar(50) NULL, dw nvarchar(20) NULL, sl decimal(18,4) NULL, xhfs nvarchar(50) NULL, xhdd nvarchar(100) NULL, jbr nvarchar(50) NULL, jdr nvarchar(50) NULL, bz nvarchar(200) NULL);
 -- query tables of the query screens
 CREATE TABLE query_cf_cfmxbx (id int IDENTITY(1,1) PRIMARY KEY, cfh nvarchar(20) NULL, xm nvarchar(50) NULL, ypmc nvarchar(100) NULL, sl decimal(18,4) NULL, je decimal(18,4) NULL, ks nvarchar(50) NULL, zt nvarchar(10) NULL);
 CREATE TABLE query_cfqxfy (id int IDENTITY(1,1) PRIMARY KEY, cfh nvarchar(20) NULL, xm nvarchar(50) NULL, ypmc nvarchar(100) NULL, sl decimal(18,4) NULL, zt nvarchar(10) NULL);

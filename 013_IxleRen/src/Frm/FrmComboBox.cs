@@ -55,6 +55,29 @@ public partial class FrmComboBox : Form
         InitializeComponent();
     }
 
+    /// <summary>The choices of the list the operation names (生产商, 供货商, 客户, 药房, 类别).</summary>
+    private void Form_Load(object sender, System.EventArgs e)
+    {
+        label1.Text = operationValue;
+        string sql = operationValue switch
+        {
+            "生产商" => "select dwmc from yp_scs order by id",
+            "供货商" => "select dwmc from yp_ghs order by id",
+            "客户" => "select dwmc from yp_kh order by id",
+            "药房" => "select yfmc from di_YKYF order by id",
+            _ => "select lbmc from yp_yplbb order by id"
+        };
+        IxleRen.YkClass.YkStock.Items(comboBox, sql);
+        comboBox.Text = runStr ?? "";
+    }
+
+    /// <summary>确定: the choice goes back in RunStr.</summary>
+    private void btnOk_Click(object sender, System.EventArgs e)
+    {
+        runStr = comboBox.Text.Trim();
+        DialogResult = DialogResult.OK;
+    }
+
     /// <summary>
     /// This runs once for the type, before the first FrmComboBox is built.
     /// </summary>

@@ -1,8 +1,4 @@
-using System;
-using System.Data;
 using System.Windows.Forms;
-using TorbeTro.MyControl;
-using TorbeTro.SelteVia;
 
 namespace IxleRen.Frm
 {
@@ -10,34 +6,27 @@ namespace IxleRen.Frm
     {
         private void InitializeComponent()
         {
-            this.panel = new TorbeTro.MyControl.MyPanel();
-            this.toolStrip = new ToolStrip();
-            this.toolStripButton1 = new ToolStripButton();
-            this.toolStripButton2 = new ToolStripButton();
-            this.toolStripButton3 = new ToolStripButton();
-            this.toolStripButton4 = new ToolStripButton();
-            this.toolStripButton5 = new ToolStripButton();
-            this.toolStripButton6 = new ToolStripButton();
-            this.toolStripButton7 = new ToolStripButton();
-            this.flexGrid = new MyC1FlexGrid();
-            this.toolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4, this.toolStripButton5, this.toolStripButton6, this.toolStripButton7 });
-            this.toolStripButton1.Text = "关闭";
-            this.toolStripButton2.Text = "帮助";
-            this.toolStripButton3.Text = "toolStripButton3";
-            this.toolStripButton4.Text = "toolStripButton4";
-            this.toolStripButton5.Text = "toolStripButton5";
-            this.toolStripButton6.Text = "toolStripButton6";
-            this.toolStripButton7.Text = "toolStripButton7";
-            this.flexGrid.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panel.Height = 36;
-            this.Text = "日常用药全拼编辑窗口";
-            this.ClientSize = new System.Drawing.Size(900, 600);
-            this.Controls.Add(this.flexGrid);
-            this.Controls.Add(this.panel);
+            IxleRen.YkClass.YkStock.Create(this);
+            this.toolStrip.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4, this.toolStripButton5, this.toolStripButton6 });
+            this.toolStripButton1.Text = "新增";
+            this.toolStripButton2.Text = "修改";
+            this.toolStripButton3.Text = "删除";
+            this.toolStripButton4.Text = "刷新";
+            this.toolStripButton5.Text = "帮助";
+            this.toolStripButton6.Text = "关闭";
+            IxleRen.YkClass.YkStock.Grid(this.dataGridView, this.bindingSource);
+            this.Text = "费用码设置";
+            this.ClientSize = new System.Drawing.Size(600, 480);
+            this.Controls.Add(this.dataGridView);
             this.Controls.Add(this.toolStrip);
-            this.toolStripButton1.Click += BtnClose_Click;
-            this.toolStripButton2.Click += BtnHelp_Click;
+            this.toolStripButton1.Click += (s, e) => Edit(true);
+            this.toolStripButton2.Click += (s, e) => Edit(false);
+            this.toolStripButton3.Click += (s, e) => IxleRen.YkClass.YkStock.Delete(this.bindingSource);
+            this.toolStripButton4.Click += LoadData;
+            this.toolStripButton5.Click += BtnHelp_Click;
+            this.toolStripButton6.Click += BtnClose_Click;
+            this.dataGridView.CellDoubleClick += (s, e) => Edit(false);
+            this.Load += LoadData;
         }
     }
 }

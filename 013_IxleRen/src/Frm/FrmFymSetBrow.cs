@@ -61,4 +61,21 @@ public partial class FrmFymSetBrow : Form
     /// <param name="e">事件</param>
     private void BtnHelp_Click(object sender, EventArgs e) =>
         ZnGeneral.ShowHelp("0505");
+
+    /// <summary>The list of the fee codes.</summary>
+    private BraraRen.MyContral.MyDataGridView dataGridView;
+
+    /// <summary>The fee codes of Cf_DictFym.</summary>
+    private void LoadData(object sender, EventArgs e)
+    {
+        dataTable = IxleRen.YkClass.YkStock.Query(_strTable, "select * from " + _strTable + " order by fym, id");
+        bindingSource.DataSource = dataTable;
+    }
+
+    /// <summary>新增 / 修改 in FrmFymSetEdit.</summary>
+    private void Edit(bool bAdd)
+    {
+        if (dataTable == null) LoadData(this, EventArgs.Empty);
+        if (IxleRen.YkClass.YkStock.Edit(dataTable, bindingSource, bAdd, dr => new FrmFymSetEdit(bAdd ? "新增" : "修改", dr, dataTable))) LoadData(this, EventArgs.Empty);
+    }
 }

@@ -102,4 +102,14 @@ public partial class FrmFymSetEdit : Form
     /// <param name="e">事件</param>
     private void BtnHelp_Click(object sender, EventArgs e) =>
         ZnGeneral.ShowHelp("0505");
+
+    /// <summary>The fee code and its name.</summary>
+    private void Form_Load(object sender, EventArgs e)
+    {
+        IxleRen.YkClass.YkStock.Items(comboBox1, "select distinct mc from " + headerTable.TableName + " where isnull(mc,'')<>'' order by 1");
+        IxleRen.YkClass.YkStock.ShowRow(this, dataRow);
+    }
+
+    /// <summary>保存: the code and name (both required).</summary>
+    private void BtnSave_Click(object sender, EventArgs e) => IxleRen.YkClass.YkStock.Save(this, dataRow, "fym,mc");
 }

@@ -176,8 +176,59 @@ public partial class FrmOneTimeDestroy : DockContent
         ShowImage();
 
 
-    /// <summary>显示图像: images are not stored, so nothing shows.</summary>
+    /// <summary>The destruction records (gsp_ycxhb) of the date range; the disposable items to pick from.</summary>
+    private void LoadData(object sender, EventArgs e)
+    {
+        DateTime[] r = IxleRen.YkClass.YkStock.Range(dateTime01);
+        dataTable1 = IxleRen.YkClass.YkStock.Query("gsp_ycxhb", "select * from gsp_ycxhb where rq>=@a and rq<@b order by rq desc", IxleRen.YkClass.YkStock.P("@a", r[0]), IxleRen.YkClass.YkStock.P("@b", r[1]));
+        bindingSource.DataSource = dataTable1;
+        dataTable2 = IxleRen.YkClass.YkStock.Query("gsp_ycxxjb", "select * from gsp_ycxxjb order by mc");
+        comboBox.Items.Clear();
+        foreach (DataRow dr in dataTable2.Rows) comboBox.Items.Add(dr["mc"].ToString());
+        NewRecord(sender, e);
+    }
+
+    /// <summary>The record in the inputs; null: a new one.</summary>
+    private DataRow editRow;
+
+    /// <summary>显示: the record clicked in the inputs.</summary>
     private void ShowImage()
     {
+        editRow = (bindingSource.Current as DataRowView)?.Row;
+        if (editRow == null) return;
+        myCommon.FunDataRowToControl(panel4, editRow);
+        dateTimePicker1.Value = TorbeTro.SelteVia.ZnGeneral.GetValueDateTime(editRow["rq"]);
+    }
+
+    /// <summary>新增: empty inputs dated today.</summary>
+    private void NewRecord(object sender, EventArgs e)
+    {
+        editRow = null;
+        myCommon.FunDataRowToControl(panel4, dataTable1.NewRow());
+        dateTimePicker1.Value = DateTime.Now;
+    }
+
+    /// <summary>An item picked: its size and unit.</summary>
+    private void PickItem(object sender, EventArgs e)
+    {
+        DataRow it = System.Linq.Enumerable.FirstOrDefault(dataTable2.Select(), r => r["mc"].ToString() == comboBox.Text);
+        if (it != null) { textBox1.Text = it["gg"].ToString(); textBox2.Text = it["dw"].ToString(); }
+    }
+
+    /// <summary>保存: the destruction (item and quantity required).</summary>
+    private void SaveRecord(object sender, EventArgs e)
+    {
+        DataRow dr = editRow ?? dataTable1.NewRow();
+        dr["rq"] = dateTimePicker1.Value;
+        string err = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(numEditBox1.Text) <= 0 ? "销毁数量必须大于零！" : IxleRen.YkClass.YkStock.SaveRow(panel4, dr, "mc");
+        if (err != "") TorbeTro.SelteVia.ZnGeneral.JbMess(err);
+        else LoadData(sender, e);
+    }
+
+    /// <summary>耗材信息: the disposable items in FrmOneTimeToolInfo.</summary>
+    private void ToolInfo(object sender, EventArgs e)
+    {
+        using (var f = new FrmOneTimeToolInfo(dataTable2)) f.ShowDialog(this);
+        LoadData(sender, e);
     }
 }

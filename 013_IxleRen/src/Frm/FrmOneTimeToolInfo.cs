@@ -97,10 +97,41 @@ public partial class FrmOneTimeToolInfo : Form
         ModifyRecord();
 
 
-    /// <summary>A clicked record is written back after editing.</summary>
+    /// <summary>The item in the inputs; null: a new one.</summary>
+    private DataRow editRow;
+
+    /// <summary>The items of the caller's list (gsp_ycxxjb).</summary>
+    private void Form_Load(object sender, EventArgs e)
+    {
+        headerTable.TableName = _strTable;
+        bindingSource.DataSource = headerTable;
+        NewRecord(sender, e);
+    }
+
+    /// <summary>单击修改: the clicked item goes into the inputs to be changed and saved.</summary>
     private void ModifyRecord()
     {
-        dataGridView.EndEdit();
-        if (bindingSource.Current is DataRowView drv && drv.Row.RowState == DataRowState.Modified) TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(drv.Row);
+        editRow = (bindingSource.Current as DataRowView)?.Row;
+        if (editRow == null) return;
+        myCommon.FunDataRowToControl(panel1, editRow);
+        maskedTextBox.Text = editRow["yxq"] is DateTime d ? d.ToString("yyyy-MM-dd") : "";
+    }
+
+    /// <summary>新增: empty inputs for a new item.</summary>
+    private void NewRecord(object sender, EventArgs e)
+    {
+        editRow = null;
+        myCommon.FunDataRowToControl(panel1, headerTable.NewRow());
+        maskedTextBox.Text = "";
+    }
+
+    /// <summary>保存: the inputs as the clicked item or a new one (its name required).</summary>
+    private void SaveRecord(object sender, EventArgs e)
+    {
+        DataRow dr = editRow ?? headerTable.NewRow();
+        dr["yxq"] = DateTime.TryParse(maskedTextBox.Text, out DateTime d) ? (object)d : DBNull.Value;
+        string err = IxleRen.YkClass.YkStock.SaveRow(panel1, dr, "mc");
+        if (err != "") TorbeTro.SelteVia.ZnGeneral.JbMess(err);
+        else NewRecord(sender, e);
     }
 }

@@ -20,6 +20,9 @@ namespace IxleRen.Frm
             this.cbo2.Items.AddRange(new object[] { "盒", "瓶", "袋", "支" });
             this.cbo3.Items.AddRange(new object[] { "片", "粒", "支", "袋", "瓶", "丸" });
             this.cbo5.Items.AddRange(new object[] { "西药", "中成药" });
+            this.btn1.Text = "…";
+            this.btn1.SetBounds(this.cbo4.Right + 2, this.cbo4.Top, 26, 21);
+            this.panel1.Controls.Add(this.btn1);
             this.panel1.Dock = DockStyle.Fill;
             this.Text = "药品信息编辑（西药）";
             this.ClientSize = new System.Drawing.Size(740, 260);
@@ -27,6 +30,7 @@ namespace IxleRen.Frm
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.toolStrip1);
             this.tsb1.Click += btnSave_Click;
+            this.btn1.Click += btnCd_Click;
             this.tsb2.Click += btnHelp_Click;
             this.tsb3.Click += btnClose_Click;
             this.Load += Form_Load;

@@ -246,6 +246,13 @@ namespace IxleRen.Frm
             IxleRen.YkClass.YkStock.ShowRow(this, _row, "lb", _code);
         }
 
+        /// <summary>选择: the manufacturer from the list of manufacturers (FrmComboBox).</summary>
+        private void btnCd_Click(object sender, EventArgs e)
+        {
+            using (var f = new FrmComboBox("生产商") { RunStr = cbo4.Text })
+                if (f.ShowDialog(this) == DialogResult.OK) cbo4.Text = f.RunStr;
+        }
+
         /// <summary>保存: the drug (code and name required).</summary>
         private void btnSave_Click(object sender, EventArgs e)
         {

@@ -1,14 +1,4 @@
-using System;
-using System.ComponentModel;
-using System.Data;
 using System.Windows.Forms;
-using valvalio.MyClass;
-using BraraRen.MyContral;
-using ZnCfgl;
-using TorbeTro.MyControl;
-using TorbeTro.SelteVia;
-using TorbeTro;
-using valvalio.MyContral;
 
 namespace IxleRen.Frm
 {
@@ -16,126 +6,47 @@ namespace IxleRen.Frm
     {
         private void InitializeComponent()
         {
-            this.treeView1 = new System.Windows.Forms.TreeView();
-            this.mdatagridview = new BraraRen.MyContral.MyDataGridView();
-            this.myPanel1 = new TorbeTro.MyControl.MyPanel();
-            this.myButtonPelmenia1 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.myButtonPelmenia2 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.myButtonPelmenia3 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.myButtonPelmenia4 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.myButtonPelmenia5 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.myButtonPelmenia6 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.label1 = new System.Windows.Forms.Label();
-            this.myTextBox1 = new TorbeTro.MyControl.MyTextBox();
-            this.label2 = new System.Windows.Forms.Label();
-            this.label3 = new System.Windows.Forms.Label();
-            this.label4 = new System.Windows.Forms.Label();
-            this.label5 = new System.Windows.Forms.Label();
-            this.myPanel2 = new TorbeTro.MyControl.MyPanel();
-            this.myTextBox2 = new TorbeTro.MyControl.MyTextBox();
-            this.myTextBox3 = new TorbeTro.MyControl.MyTextBox();
-            this.myTextBox4 = new TorbeTro.MyControl.MyTextBox();
-            this.myTextBox5 = new TorbeTro.MyControl.MyTextBox();
-            this.myTextBox6 = new TorbeTro.MyControl.MyTextBox();
-            this.myButtonPelmenia7 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.label6 = new System.Windows.Forms.Label();
-            this.myTextBox7 = new TorbeTro.MyControl.MyTextBox();
-            this.textBox1 = new System.Windows.Forms.TextBox();
-            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
-            this.splitContainer2 = new System.Windows.Forms.SplitContainer();
-            this.panel1 = new System.Windows.Forms.Panel();
-            this.myButtonPelmenia8 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer1.Panel2.Controls.Add(this.splitContainer2);
-            this.treeView1.Dock = System.Windows.Forms.DockStyle.Fill;
+            IxleRen.YkClass.YkStock.Create(this);
+            this.label1.SetBounds(8, 8, 60, 20);
+            this.label1.Text = "查找";
+            this.myTextBox1.SetBounds(70, 5, 160, 23);
+            var buttons = new[] { this.myButtonPelmenia1, this.myButtonPelmenia4, this.myButtonPelmenia5, this.myButtonPelmenia6, this.myButtonPelmenia3, this.myButtonPelmenia2 };
+            string[] texts = { "查询", "新增", "保存", "删除", "帮助", "退出" };
+            for (int i = 0; i < buttons.Length; i++)
+            {
+                buttons[i].SetBounds(240 + i * 86, 4, 80, 26);
+                buttons[i].Text = texts[i];
+            }
+            this.myPanel1.Controls.AddRange(new Control[] { this.label1, this.myTextBox1 });
+            this.myPanel1.Controls.AddRange(buttons);
+            this.myPanel1.Dock = DockStyle.Top;
+            this.myPanel1.Height = 34;
+            IxleRen.YkClass.YkStock.Fields(this.myPanel2, 4, 8, 2, new[] { this.label2, this.label3, this.label4, this.label5, this.label6, new Label(), new Label(), new Label() },
+                "类别,药品名称,主要成分,功能主治,用法用量,不良反应,禁忌,注意事项",
+                new Control[] { this.textBox1, this.myTextBox2, this.myTextBox3, this.myTextBox4, this.myTextBox5, this.myTextBox6, this.myTextBox7, new TorbeTro.MyControl.MyTextBox() },
+                "lb,ypmc,zycf,gnzz,yfyl,blfy,jj,zysx");
+            this.myPanel2.Dock = DockStyle.Bottom;
+            this.myPanel2.Height = 124;
+            IxleRen.YkClass.YkStock.Grid(this.mdatagridview, this._bindingSource);
+            this.treeView1.Dock = DockStyle.Fill;
+            this.splitContainer1.Dock = DockStyle.Fill;
+            this.splitContainer1.SplitterDistance = 160;
             this.splitContainer1.Panel1.Controls.Add(this.treeView1);
-            this.mdatagridview.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer2.Panel1.Controls.Add(this.mdatagridview);
-            this.label1.SetBounds(8, 4, 60, 23);
-            this.label1.Text = "label1";
-            this.myPanel1.Controls.Add(this.label1);
-            this.myTextBox1.SetBounds(74, 4, 110, 23);
-            this.myPanel1.Controls.Add(this.myTextBox1);
-            this.label2.SetBounds(190, 4, 60, 23);
-            this.label2.Text = "label2";
-            this.myPanel1.Controls.Add(this.label2);
-            this.label3.SetBounds(256, 4, 60, 23);
-            this.label3.Text = "label3";
-            this.myPanel1.Controls.Add(this.label3);
-            this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel1.Height = 36;
-            this.label4.SetBounds(8, 4, 60, 23);
-            this.label4.Text = "label4";
-            this.myPanel2.Controls.Add(this.label4);
-            this.label5.SetBounds(74, 4, 60, 23);
-            this.label5.Text = "label5";
-            this.myPanel2.Controls.Add(this.label5);
-            this.myTextBox2.SetBounds(140, 4, 110, 23);
-            this.myPanel2.Controls.Add(this.myTextBox2);
-            this.myTextBox3.SetBounds(256, 4, 110, 23);
-            this.myPanel2.Controls.Add(this.myTextBox3);
-            this.myPanel2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel2.Height = 36;
-            this.myTextBox4.SetBounds(8, 4, 110, 23);
-            this.panel1.Controls.Add(this.myTextBox4);
-            this.myTextBox5.SetBounds(124, 4, 110, 23);
-            this.panel1.Controls.Add(this.myTextBox5);
-            this.myTextBox6.SetBounds(240, 4, 110, 23);
-            this.panel1.Controls.Add(this.myTextBox6);
-            this.label6.SetBounds(356, 4, 60, 23);
-            this.label6.Text = "label6";
-            this.panel1.Controls.Add(this.label6);
-            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panel1.Height = 36;
-            this.myTextBox7.SetBounds(8, 4, 110, 23);
-            this.groupBox1.Controls.Add(this.myTextBox7);
-            this.textBox1.SetBounds(124, 4, 110, 23);
-            this.groupBox1.Controls.Add(this.textBox1);
-            this.groupBox1.Text = "";
-            this.groupBox1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.groupBox1.Height = 36;
-            this.myButtonPelmenia1.SetBounds(8, 4, 80, 23);
-            this.myButtonPelmenia1.Text = "查询";
-            this.groupBox2.Controls.Add(this.myButtonPelmenia1);
-            this.myButtonPelmenia2.SetBounds(94, 4, 80, 23);
-            this.myButtonPelmenia2.Text = "退出";
-            this.groupBox2.Controls.Add(this.myButtonPelmenia2);
-            this.myButtonPelmenia3.SetBounds(180, 4, 80, 23);
-            this.myButtonPelmenia3.Text = "myButtonPelmenia3";
-            this.groupBox2.Controls.Add(this.myButtonPelmenia3);
-            this.myButtonPelmenia4.SetBounds(266, 4, 80, 23);
-            this.myButtonPelmenia4.Text = "myButtonPelmenia4";
-            this.groupBox2.Controls.Add(this.myButtonPelmenia4);
-            this.myButtonPelmenia5.SetBounds(352, 4, 80, 23);
-            this.myButtonPelmenia5.Text = "myButtonPelmenia5";
-            this.groupBox2.Controls.Add(this.myButtonPelmenia5);
-            this.myButtonPelmenia6.SetBounds(438, 4, 80, 23);
-            this.myButtonPelmenia6.Text = "myButtonPelmenia6";
-            this.groupBox2.Controls.Add(this.myButtonPelmenia6);
-            this.myButtonPelmenia7.SetBounds(524, 4, 80, 23);
-            this.myButtonPelmenia7.Text = "myButtonPelmenia7";
-            this.groupBox2.Controls.Add(this.myButtonPelmenia7);
-            this.myButtonPelmenia8.SetBounds(610, 4, 80, 23);
-            this.myButtonPelmenia8.Text = "myButtonPelmenia8";
-            this.groupBox2.Controls.Add(this.myButtonPelmenia8);
-            this.groupBox2.Text = "";
-            this.groupBox2.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.groupBox2.Height = 36;
+            this.splitContainer1.Panel2.Controls.Add(this.mdatagridview);
             this.Text = "药品资讯资料";
             this.ClientSize = new System.Drawing.Size(900, 600);
             this.Controls.Add(this.splitContainer1);
-            this.Controls.Add(this.groupBox2);
-            this.Controls.Add(this.groupBox1);
-            this.Controls.Add(this.panel1);
             this.Controls.Add(this.myPanel2);
             this.Controls.Add(this.myPanel1);
             this.mdatagridview.CellDoubleClick += mdatagridview_CellDoubleClick;
             this.myButtonPelmenia1.Click += txtAuotSearch_Click;
             this.myButtonPelmenia2.Click += mbtnExit_Click;
             this.myButtonPelmenia3.Click += FrmYpzxzz_HelpButtonClicked;
+            this.myButtonPelmenia4.Click += NewEntry;
+            this.myButtonPelmenia5.Click += SaveEntry;
+            this.myButtonPelmenia6.Click += (s, e) => IxleRen.YkClass.YkStock.Delete(this._bindingSource);
+            this.treeView1.AfterSelect += (s, e) => txtAuotSearch_Click(s, e);
+            this.Load += txtAuotSearch_Click;
         }
     }
 }

@@ -102,5 +102,45 @@ namespace IxleRen.Frm
             ZnGeneral.ShowHelp("300603");
 
         }
+
+        /// <summary>The entry in the inputs; null: a new one.</summary>
+        private DataRow _editRow;
+
+        /// <summary>查询: the entries (of the category chosen in the tree) whose drug or text holds the search text; the categories in the tree.</summary>
+        private void Msrc()
+        {
+            string lb = treeView1.SelectedNode?.Text ?? "";
+            _Dt = IxleRen.YkClass.YkStock.Query(_strTable, "select * from " + _strTable + " where (ypmc like @t or zycf like @t or gnzz like @t)" + (lb == "" || lb == "全部" ? "" : " and lb=@lb") + " order by lb, ypmc",
+                IxleRen.YkClass.YkStock.P("@t", "%" + myTextBox1.Text.Trim() + "%"), IxleRen.YkClass.YkStock.P("@lb", lb));
+            _bindingSource.DataSource = _Dt;
+            if (treeView1.Nodes.Count == 0)
+            {
+                treeView1.Nodes.Add("全部");
+                foreach (DataRow dr in IxleRen.YkClass.YkStock.Query(_strTable, "select distinct lb from " + _strTable + " where isnull(lb,'')<>'' order by 1").Rows) treeView1.Nodes.Add(dr["lb"].ToString());
+            }
+            NewEntry(this, EventArgs.Empty);
+        }
+
+        /// <summary>双击: the entry in the inputs to be changed.</summary>
+        private void eventEdit()
+        {
+            _editRow = (_bindingSource.Current as DataRowView)?.Row;
+            if (_editRow != null) _bll.FunDataRowToControl(myPanel2, _editRow);
+        }
+
+        /// <summary>新增: empty inputs for a new entry.</summary>
+        private void NewEntry(object sender, EventArgs e)
+        {
+            _editRow = null;
+            _bll.FunDataRowToControl(myPanel2, _Dt.NewRow());
+        }
+
+        /// <summary>保存: the inputs as the entry double-clicked or a new one (its drug required).</summary>
+        private void SaveEntry(object sender, EventArgs e)
+        {
+            string err = IxleRen.YkClass.YkStock.SaveRow(myPanel2, _editRow ?? _Dt.NewRow(), "ypmc");
+            if (err != "") ZnGeneral.JbMess(err);
+            else { treeView1.Nodes.Clear(); Msrc(); }
+        }
     }
 }

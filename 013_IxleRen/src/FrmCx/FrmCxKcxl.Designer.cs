@@ -41,6 +41,7 @@ namespace IxleRen.FrmCx
             this.toolStripButton2.Click += (s, e) => this.flexGrid.PrintGrid(this.Text);
             this.toolStripButton3.Click += btnHelp_Click;
             this.toolStripButton4.Click += btnClose_Click;
+            this.flexGrid.DoubleClick += ShowMx;
             this.Load += QueryData;
         }
     }

@@ -90,6 +90,18 @@ namespace IxleRen.FrmCx
             _bindingSource.DataSource = _dataTable1;
             label2.Text = a.ToString("yyyy-MM-dd") + " 至 " + b.AddDays(-1).ToString("yyyy-MM-dd") + "　共 " + _rowCount + " 种";
         }
+
+        /// <summary>A drug double-clicked: its receipts, issues and adjustments in FrmCxMx.</summary>
+        private void ShowMx(object sender, EventArgs e)
+        {
+            if (!(_bindingSource.Current is DataRowView v)) return;
+            DataTable all = IxleRen.YkClass.YkStock.Query(_strTableName, "select * from " + _strTableName + " where ypbm=@bm order by rq", IxleRen.YkClass.YkStock.P("@bm", v["ypbm"].ToString()));
+            _dataTable2 = all.Clone();
+            _dataTable3 = all.Clone();
+            DataTable rk = all.Clone();
+            foreach (DataRow r in all.Rows) (r["lx"].ToString() == "入库" ? rk : r["lx"].ToString() == "出库" ? _dataTable2 : _dataTable3).ImportRow(r);
+            using (var f = new FrmCxMx(rk, _dataTable2, _dataTable3, new[] { v["ypmc"] + " " + v["gg"], "入库", "出库", "调整" })) f.ShowDialog(this);
+        }
         static FrmCxKcxl()
         {
             obvozo.Startup();

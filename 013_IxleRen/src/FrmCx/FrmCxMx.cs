@@ -48,6 +48,20 @@ namespace IxleRen.FrmCx
         }
         #endregion
 
+        /// <summary>The three tables in the tabs, titled as given (the first title also heads the form).</summary>
+        private void FrmCxMx_Load(object sender, System.EventArgs e)
+        {
+            var grids = new[] { dataGridView1, dataGridView2, dataGridView3 };
+            var tabs = new[] { tabPage1, tabPage2, tabPage3 };
+            var tables = new[] { _table1, _table2, _table3 };
+            for (int i = 0; i < 3; i++)
+            {
+                tabs[i].Text = _titles != null && i + 1 < _titles.Length ? _titles[i + 1] : "";
+                grids[i].DataSource = tables[i];
+            }
+            label1.Text = _titles != null && _titles.Length > 0 ? _titles[0] : "";
+        }
+
         static FrmCxMx()
         {
             obvozo.Startup();

@@ -14,7 +14,8 @@ namespace IxleRen.FrmYf
             this.myComboBox1.Items.AddRange(new object[] { "科室领用", "药房领药", "退货出库", "报废出库" });
             this.myPanel1.Dock = DockStyle.Top;
             this.myPanel1.Height = 66;
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4 });
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4, this.toolStripButton5 });
+            this.toolStripButton5.Text = "按入库单退货";
             this.toolStripButton1.Text = "保存";
             this.toolStripButton2.Text = "删除药品";
             this.toolStripButton3.Text = "药品明细";
@@ -49,6 +50,7 @@ namespace IxleRen.FrmYf
             this.toolStripButton2.Click += btnDelLine_Click;
             this.toolStripButton3.Click += btnMx_Click;
             this.toolStripButton4.Click += mbtnDYBYD_Click;
+            this.toolStripButton5.Click += btnReturn_Click;
             this.myButtonPelmenia1.Click += mbtnExit_Click;
             this.myButtonPelmenia2.Click += btnAdd_Click;
             this.textBox1.TextChanged += FindStock;

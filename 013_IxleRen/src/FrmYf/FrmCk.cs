@@ -273,6 +273,14 @@ namespace IxleRen.FrmYf
             Total();
         }
 
+        /// <summary>按入库单退货: the lines of an approved receipt (FrmYfSelect) as the lines of a 退货出库.</summary>
+        private void btnReturn_Click(object sender, EventArgs e)
+        {
+            using (var f = new FrmYfSelect(Sys, "r", "rkdh", _dt))
+                if (f.ShowDialog(this) == DialogResult.OK) { myComboBox1.Text = "退货出库"; myComboBox3.Text = "退入库单 " + f.RunDh; }
+            Total();
+        }
+
         private void btnDelLine_Click(object sender, EventArgs e)
         {
             if (_bindingSource.Current is DataRowView v) v.Row.Delete();

@@ -11,7 +11,8 @@ namespace IxleRen.FrmYf
                 new Control[] { this.label2, this.cmbDept, this.dtpDate, this.txtNote }, null);
             this.panel1.Dock = DockStyle.Top;
             this.panel1.Height = 66;
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripSeparator1, this.toolStripButton3 });
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripSeparator1, this.toolStripButton3, this.toolStripButton4 });
+            this.toolStripButton4.Text = "自动填量";
             this.toolStripButton1.Text = "添加";
             this.toolStripButton2.Text = "删除药品";
             this.toolStripButton3.Text = "复制请领单";
@@ -47,6 +48,7 @@ namespace IxleRen.FrmYf
             this.toolStripButton1.Click += btnAdd_Click;
             this.toolStripButton2.Click += btnDelLine_Click;
             this.toolStripButton3.Click += btnCopy_Click;
+            this.toolStripButton4.Click += btnAuto_Click;
             this.btnOk.Click += btnOk_Click;
             this.btnCancel.Click += btnExit_Click;
             this.radioButton1.CheckedChanged += radioButton1_CheckedChanged;

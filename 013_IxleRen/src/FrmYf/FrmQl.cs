@@ -294,6 +294,12 @@ public partial class FrmQl : Form
     	numAmount.Text = "";
     }
 
+    /// <summary>自动填量: the quantities of the lines from the pharmacy's stock and the drugs' limits (FrmYpfyAuto).</summary>
+    private void btnAuto_Click(object sender, EventArgs e)
+    {
+    	using (var f = new FrmYpfyAuto("", dtDetail.Select(), "f", fromName)) f.ShowDialog(this);
+    }
+
     private void btnDelLine_Click(object sender, EventArgs e)
     {
     	if (bsDetail.Current is DataRowView v) v.Row.Delete();

@@ -79,4 +79,33 @@ public partial class FrmYfSelect : Form
 		tableName = $"y{sysName}_{BizName}kmain";
 		InitializeComponent();
 	}
+
+	/// <summary>The approved bills of y{sys}_{biz}kmain (of the partner chosen), newest first.</summary>
+	private void LoadBills(object sender, System.EventArgs e)
+	{
+		string dw = bizName == "r" ? "ghs" : "ks";
+		strWhere = "zt=N'已审核'" + (cmbSelect2.Text == "" ? "" : " and " + dw + "=@dw");
+		items = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(IxleRen.YkClass.YkStock.Query(tableName, "select " + keyName + " from " + tableName + " where " + strWhere + " order by id desc",
+			IxleRen.YkClass.YkStock.P("@dw", cmbSelect2.Text)).Select(), r => r[0].ToString()));
+		cmbSelect1.Items.Clear();
+		cmbSelect1.Items.AddRange(items);
+		if (items.Length > 0) cmbSelect1.SelectedIndex = 0;
+	}
+
+	/// <summary>确定: the bill's number in RunDh, its lines copied into the caller's table.</summary>
+	private void btnOk_Click(object sender, System.EventArgs e)
+	{
+		selectedIndex = cmbSelect1.SelectedIndex;
+		runDh = cmbSelect1.Text.Trim();
+		DataTable lines = IxleRen.YkClass.YkStock.Lines(tableName.Replace("kmain", "kschedule"), keyName, runDh);
+		if (lines.Rows.Count == 0) { TorbeTro.SelteVia.ZnGeneral.JbMess("单据" + runDh + "没有明细！"); return; }
+		foreach (DataRow r in lines.Rows)
+		{
+			DataRow n = acceptTable.NewRow();
+			foreach (DataColumn c in acceptTable.Columns)
+				if (!c.ColumnName.Equals("id", System.StringComparison.OrdinalIgnoreCase) && !c.ColumnName.Equals(keyName, System.StringComparison.OrdinalIgnoreCase) && lines.Columns.Contains(c.ColumnName)) n[c] = r[c.ColumnName];
+			acceptTable.Rows.Add(n);
+		}
+		DialogResult = DialogResult.OK;
+	}
 }

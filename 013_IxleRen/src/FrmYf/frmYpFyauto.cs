@@ -47,5 +47,24 @@ namespace IxleRen.FrmYf
         {
             Close();
         }
+
+        /// <summary>
+        /// 确定: each row's quantity from the stock of y{lx}_kcxxb: up to the drug's upper limit (checkBox1) or the quantity
+        /// given (tNumEditBox1); checkBox2: only drugs below their lower limit; rounded up to a multiple of tNumEditBox2.
+        /// </summary>
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            decimal def = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(tNumEditBox1.Text), mul = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(tNumEditBox2.Text);
+            mftable = IxleRen.YkClass.YkStock.Query("yp_ypxxb", "select ypbm, sx, xx from yp_ypxxb");
+            foreach (DataRow r in mrow)
+            {
+                DataRow yp = System.Linq.Enumerable.FirstOrDefault(mftable.Select(), y => y["ypbm"].ToString() == r["ypbm"].ToString());
+                decimal kc = IxleRen.YkClass.YkStock.Stock(_strYplx, r["ypbm"], null), sx = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(yp?["sx"]), xx = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(yp?["xx"]);
+                decimal sl = checkBox2.Checked && kc >= xx ? 0 : checkBox1.Checked && sx > 0 ? sx - kc : def;
+                if (mul > 0 && sl > 0) sl = Math.Ceiling(sl / mul) * mul;
+                r["sl"] = Math.Max(0, sl);
+            }
+            DialogResult = DialogResult.OK;
+        }
     }
 }
