@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using IxleRen.YkClass;
@@ -57,10 +58,10 @@ namespace ZnTests
         }
 
         [Fact]
-        public void PriceAdjustmentWritesRetailPrice()
+        public void PriceAdjustmentWritesRetailPriceAndItsRecord()
         {
             Assert.True(Db(), "the SQL Server replacement answers");
-            DbHelperMsSql.ExecuteSql("insert into yp_ypxxb (ypmc, lsj, hyj) values (@m, 2, 2)", new SqlParameter("@m", "调价测试药"));
+            DbHelperMsSql.ExecuteSql("insert into yp_ypxxb (ypbm, ypmc, lsj, hyj) values ('TJ1', @m, 2, 2)", new SqlParameter("@m", "调价测试药"));
             using (var f = new IxleRen.FrmYf.FrmYpTjd("k"))
             {
                 Call(f, "QueryData", 1);
@@ -68,10 +69,18 @@ namespace ZnTests
                 bs.Position = bs.Find("ypmc", "调价测试药");
                 Get<TextBox>(f, "tTextBoxEx1").Text = "9.5";
                 Call(f, "AdjustPrice", "零售价");
+                Get<TextBox>(f, "tTextBoxEx1").Text = "abc";
+                Assert.Contains(Part018Tests.Answer(() => Call(f, "AdjustPrice", "会员价")), m => m.Contains("请输入正确的会员价"));
             }
             DataTable dt = RunSqlCommon.GetDataTableSql("select lsj, hyj from yp_ypxxb where ypmc=@m", new[] { new SqlParameter("@m", "调价测试药") });
             Assert.Equal(9.5m, Convert.ToDecimal(dt.Rows[0]["lsj"]));
             Assert.Equal(2m, Convert.ToDecimal(dt.Rows[0]["hyj"]));
+            using (var q = new IxleRen.FrmYf.FrmYpTjQuery("k"))
+            {
+                Call(q, "QueryData", q, EventArgs.Empty);
+                DataRow r = Get<DataTable>(q, "_kctjdData").Select("ypbm='TJ1'").Single();
+                Assert.Equal(new object[] { "零售价", 2m, 9.5m }, new[] { r["jglx"], Convert.ToDecimal(r["yjg"]), Convert.ToDecimal(r["xjg"]) });
+            }
         }
 
         [Fact]
@@ -121,6 +130,335 @@ namespace ZnTests
                 var e = new DataGridViewRowPrePaintEventArgs(g, g.CreateGraphics(), g.ClientRectangle, g.ClientRectangle, 0, DataGridViewElementStates.None, "", g.DefaultCellStyle, false, false);
                 ZnYkClass.GetRowColor(g, "yzx", "true", System.Drawing.Color.Red, e, false);
                 Assert.Equal(System.Drawing.Color.Red, g.Rows[0].DefaultCellStyle.ForeColor);
+            }
+        }
+
+        private static void Sql(string sql, params object[] v) =>
+            DbHelperMsSql.ExecuteSql("", sql, v.Select((x, k) => new SqlParameter("@p" + k, x)).ToArray());
+
+        private static decimal Kc(string table, string bm) =>
+            Convert.ToDecimal(DbHelperMsSql.GetSingle("", "select isnull(sum(kcsl),0) from " + table + " where ypbm=@b", new SqlParameter("@b", bm)));
+
+        private static void Text(object f, string field, object v) => Get<Control>(f, field).Text = v.ToString();
+
+        private static void Click(object f, string handler) => Call(f, handler, f, EventArgs.Empty);
+
+        private static DataRow NewRow(string table) => MySql.GetDataTable("*", table, "1=2").NewRow();
+
+        /// <summary>Puts the binding source of a browser on the row whose column holds the value.</summary>
+        private static void Pick(object f, string bs, string col, object v)
+        {
+            var b = Get<BindingSource>(f, bs);
+            b.Position = b.Find(col, v);
+            Assert.True(b.Position >= 0 && ((DataRowView)b.Current)[col].Equals(v), col + " " + v + " listed");
+        }
+
+        [Fact]
+        public void ReceiptOfTwoDrugsEntersTheStockWhenApproved()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            Sql("insert into yp_ypxxb (ypbm, ypmc, jj, lsj) values ('R55A', N'入库甲', 10, 12), ('R55B', N'入库乙', 5, 6)");
+            DataRow head = NewRow("yk_rkmain");
+            using (var f = new IxleRen.FrmYf.FrmRk(head, "k", "采购入库", "add"))
+            {
+                Click(f, "FrmRk_Load");
+                foreach (var x in new[] { "R55A", "R55B" })
+                    using (var a = new IxleRen.FrmYf.FrmAddEdit(Get<DataTable>(f, "DtRkyp"), "k", "入库", null, ""))
+                    {
+                        Text(a, "textBox1", x);
+                        Call(a, "SelectData");
+                        Text(a, "myTextBox1", "P1");
+                        Text(a, "myTextNumBox1", x == "R55A" ? 100 : 50);
+                        Click(a, "AddLine");
+                    }
+                Click(f, "btnSave_Click");
+            }
+            Assert.Equal(0m, Kc("yk_kcxxb", "R55A"));
+            using (var b = new IxleRen.FrmYf.FrmRkBrow("k"))
+            {
+                Click(b, "btnQuery_Click");
+                Pick(b, "bsData", "rkdh", head["rkdh"]);
+                Part018Tests.Answer(() => Click(b, "btnApprove_Click"));
+                Assert.Equal(new[] { 100m, 50m }, new[] { Kc("yk_kcxxb", "R55A"), Kc("yk_kcxxb", "R55B") });
+                DataRow done = ((DataRowView)Get<BindingSource>(b, "bsData").Current).Row;
+                Assert.Equal("单据已审核，不能删除！", YkStock.DelDoc(done, "yk_rkschedule", "rkdh"));
+                Assert.Equal("单据已审核！", YkStock.Approve("k", done, YkStock.Lines("yk_rkschedule", "rkdh", head["rkdh"]), 1));
+            }
+            Assert.Equal(100m, Kc("yk_kcxxb", "R55A"));
+        }
+
+        [Fact]
+        public void IssueTakesItsBatchFromTheStockAndNoMoreThanItHolds()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            Sql("insert into yk_kcxxb (ypbm, ypmc, ph, kcsl, jj) values ('I57', N'出库药', 'P1', 40, 2)");
+            DataRow head = NewRow("yk_ckmain");
+            using (var f = new IxleRen.FrmYf.FrmCk(head, "", "k"))
+            {
+                Click(f, "FrmCk_Load");
+                Text(f, "textBox1", "I57");
+                Text(f, "tNumEditBox1", 50);
+                Assert.Contains(Part018Tests.Answer(() => Click(f, "btnAdd_Click")), m => m.Contains("库存不足"));
+                Text(f, "tNumEditBox1", 30);
+                Click(f, "btnAdd_Click");
+                Text(f, "myComboBox2", "内科");
+                Click(f, "btnSave_Click");
+            }
+            using (var b = new IxleRen.FrmYf.FrmCkBrow("k"))
+            {
+                Click(b, "btnFind_Click");
+                Pick(b, "bsMain", "ckdh", head["ckdh"]);
+                Part018Tests.Answer(() => Click(b, "btnApprove_Click"));
+            }
+            Assert.Equal(10m, Kc("yk_kcxxb", "I57"));
+            DataRow more = NewRow("yk_ckmain");
+            more["zt"] = YkStock.Draft;
+            DataTable lines = YkStock.Lines("yk_ckschedule", "ckdh", "");
+            DataRow l = lines.NewRow();
+            l["ypbm"] = "I57"; l["ypmc"] = "出库药"; l["ph"] = "P1"; l["sl"] = 11;
+            lines.Rows.Add(l);
+            Assert.StartsWith("出库药 库存不足", YkStock.Approve("k", more, lines, -1));
+            Assert.Equal(10m, Kc("yk_kcxxb", "I57"));
+        }
+
+        [Fact]
+        public void RequisitionIsIssuedFromTheEarliestExpiryIntoThePharmacy()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            Sql("insert into yp_ypxxb (ypbm, ypmc) values ('Q59', N'请领药')");
+            Sql("insert into yk_kcxxb (ypbm, ypmc, ph, yxq, kcsl) values ('Q59', N'请领药', 'LATE', '2031-01-01', 10), ('Q59', N'请领药', 'SOON', '2030-01-01', 10)");
+            DataRow head = NewRow("yk_qlmain");
+            using (var f = new IxleRen.FrmYf.FrmQl(head, "k"))
+            {
+                Click(f, "FrmQl_Load");
+                Text(f, "txtFind", "Q59");
+                Call(f, "LoadData");
+                Text(f, "numAmount", 15);
+                Click(f, "btnAdd_Click");
+                Text(f, "cmbDept", "门诊药房");
+                Click(f, "btnOk_Click");
+            }
+            using (var b = new IxleRen.FrmYf.FrmQlBrow("k"))
+            {
+                Click(b, "btnFind_Click");
+                Pick(b, "bindingSource", "qldh", head["qldh"]);
+                Part018Tests.Answer(() => Click(b, "btnIssue_Click"));
+            }
+            Assert.Equal(new[] { 0m, 5m, 15m }, new[] { Convert.ToDecimal(DbHelperMsSql.GetSingle("", "select kcsl from yk_kcxxb where ypbm='Q59' and ph='SOON'")), Kc("yk_kcxxb", "Q59"), Kc("yf_kcxxb", "Q59") });
+            Assert.Equal("已发药", DbHelperMsSql.GetSingle("", "select zt from yk_qlmain where qldh=@d", new SqlParameter("@d", head["qldh"])));
+        }
+
+        [Fact]
+        public void StocktakeSetsTheCountedQuantityAndRecordsTheLoss()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            Sql("insert into yp_ypxxb (ypbm, ypmc, lb) values ('D60', N'盘点药', N'盘点类')");
+            Sql("insert into yk_kcxxb (ypbm, ypmc, ph, kcsl, jj) values ('D60', N'盘点药', 'P1', 20, 2)");
+            using (var s = new IxleRen.FrmYf.FrmPdSelect("k", "lb"))
+            using (var f = new IxleRen.FrmYf.FrmPd("k"))
+            {
+                Click(s, "FrmPdSelect_Load");
+                Text(s, "cmbDw", "盘点类");
+                Click(s, "btnOk_Click");
+                Call(f, "NewSheet", s.StrWhere, s.StrDw);
+                Get<ListBox>(f, "listBox1").SelectedIndex = 0;
+                Click(f, "OpenSheet");
+                DataTable sheet = Get<DataTable>(f, "dtDetail");
+                Assert.Equal("D60", sheet.Rows.Cast<DataRow>().Single()["ypbm"]);
+                sheet.Rows[0]["pdsl"] = 18;
+                Part018Tests.Answer(() => Click(f, "btnApprove_Click"));
+            }
+            Assert.Equal(18m, Kc("yk_kcxxb", "D60"));
+            Assert.Equal("盘亏", DbHelperMsSql.GetSingle("", "select lx from yk_kctzb where ypbm='D60' and sl=2"));
+        }
+
+        [Fact]
+        public void AdjustmentAddsOrTakesAwayWithinTheStock()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            Sql("insert into yk_kcxxb (ypbm, ypmc, ph, kcsl) values ('A61', N'调整药', 'P1', 10)");
+            using (var f = new IxleRen.FrmYf.Frm库存调整("k"))
+            {
+                Click(f, "QueryData");
+                Pick(f, "bsypxxb", "ypbm", "A61");
+                Text(f, "textBox2", 3);
+                Part018Tests.Answer(() => Call(f, "Adjust", 1));
+                Text(f, "textBox2", 20);
+                Assert.Contains(Part018Tests.Answer(() => Call(f, "Adjust", 1)), m => m.Contains("库存不足"));
+                Pick(f, "bsypxxb", "ypbm", "A61");
+                Part018Tests.Answer(() => Call(f, "Adjust", 0));
+            }
+            Assert.Equal(27m, Kc("yk_kcxxb", "A61"));
+            Assert.Equal(2, Convert.ToInt32(DbHelperMsSql.GetSingle("", "select count(*) from yk_kctzb where ypbm='A61' and lx in (N'报损', N'报溢')")));
+        }
+
+        [Fact]
+        public void CatalogueEditorsSaveWhatIsTypedAndTheFindBoxFindsIt()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            DataRow herb = NewRow("yp_ypxxb");
+            using (var f = new IxleRen.Frm.FrmYpinfoEdit_中草药("新增", herb.Table, herb, new BindingSource()))
+            {
+                Click(f, "Form_Load");
+                Text(f, "textBox1", "H02");
+                Assert.Contains(Part018Tests.Answer(() => Click(f, "SaveButton_Click")), m => m.Contains("药品名称不能为空"));
+                Text(f, "textBox2", "目录当归");
+                Text(f, "numEditBox2", "0.5");
+                Click(f, "SaveButton_Click");
+            }
+            Assert.Equal("中草药", DbHelperMsSql.GetSingle("", "select lb from yp_ypxxb where ypbm='H02' and lsj=0.5"));
+            using (var b = new IxleRen.Frm.FrmYpinfoBrow("1"))
+            {
+                Text(b, "txtFind", "目录当归");
+                Click(b, "btnQuery_Click");
+                Assert.Equal("H02", ((DataRowView)Get<BindingSource>(b, "_source").Cast<object>().Single())["ypbm"]);
+            }
+            DataRow ghs = NewRow("yp_ghs");
+            using (var f = new IxleRen.Frm.Frm供货商编辑(ghs, "新增"))
+            {
+                Click(f, "Form_Load");
+                Text(f, "textBox2", "编辑供货商");
+                Text(f, "textBox4", "张三");
+                Click(f, "BtnSave_Click");
+            }
+            Assert.Equal("张三", DbHelperMsSql.GetSingle("", "select lxr from yp_ghs where dwmc=N'编辑供货商'"));
+            using (var f = new IxleRen.Frm.FrmXmlb("0"))
+            {
+                Click(f, "ReloadButton_Click");
+                Text(f, "textBox1", "目录类别");
+                Click(f, "SaveButton_Click");
+                Assert.Contains(Get<TreeView>(f, "treeView1").Nodes.Cast<TreeNode>(), n => n.Text == "目录类别");
+            }
+        }
+
+        [Fact]
+        public void PharmacyFeeCodeAndInsuranceCodeAreKept()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            DataTable yf = MySql.GetDataTable("*", "di_YKYF", "1=2");
+            foreach (string n in new[] { "一号药房", "一号药房" })
+                using (var f = new IxleRen.Frm.Frm药房设置Edit("0" + (yf.Rows.Count + 1), yf.NewRow(), yf, ""))
+                {
+                    Click(f, "Form_Load");
+                    Text(f, "myTextBox2", n);
+                    var said = Part018Tests.Answer(() => Click(f, "SaveData"));
+                    Assert.Equal(yf.Rows.Count == 1 && said.Count == 0, said.Any(m => m.Contains("药房名称已存在")) == false);
+                }
+            Assert.Equal(1, yf.Rows.Count);
+            DataRow fym = NewRow("Cf_DictFym");
+            using (var f = new IxleRen.Frm.FrmFymSetEdit("新增", fym, fym.Table))
+            {
+                Text(f, "textBox", "F01");
+                Text(f, "comboBox1", "西药费");
+                Click(f, "BtnSave_Click");
+            }
+            Assert.Equal("西药费", DbHelperMsSql.GetSingle("", "select mc from Cf_DictFym where fym='F01'"));
+            Sql("insert into yp_ypxxb (ypbm, ypmc) values ('YB15', N'对码药')");
+            DataRow drug = MySql.GetDataTable("*", "yp_ypxxb", "ypbm='YB15'").Rows[0];
+            DataRow item = NewRow("yb_ypml");
+            item["ybbm"] = "X15";
+            using (var f = new IxleRen.Frm.FrmYbEdit(drug, item)) Click(f, "btnOk_Click");
+            Assert.Equal("X15", DbHelperMsSql.GetSingle("", "select ybbm from yp_ypxxb where ypbm='YB15'"));
+        }
+
+        [Fact]
+        public void AutomaticPricesMarkUpThePurchasePriceOfTheCheckedCategories()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            Sql("insert into yp_ypxxb (ypbm, ypmc, lb, jj) values ('P3A', N'批价甲', N'西药', 10), ('P3B', N'批价乙', N'中草药', 10)");
+            using (var f = new IxleRen.Frm.FrmYpinfoAutoPj("1", MySql.GetDataTable("*", "yp_ypxxb", "ypbm like 'P3%'")))
+            {
+                Text(f, "num1", 20);
+                Get<CheckBox>(f, "chk3").Checked = false;
+                Part018Tests.Answer(() => Click(f, "btnOk_Click"));
+            }
+            Assert.Equal(new object[] { 12m, DBNull.Value }, new[] { DbHelperMsSql.GetSingle("", "select lsj from yp_ypxxb where ypbm='P3A'"), DbHelperMsSql.GetSingle("", "select lsj from yp_ypxxb where ypbm='P3B'") ?? DBNull.Value });
+        }
+
+        [Fact]
+        public void PurchaseOrderKeepsTheDrugsDoubleClicked()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            Sql("insert into yp_ypxxb (ypbm, ypmc, jj) values ('C54', N'采购药', 3)");
+            DataRow head = NewRow("yp_cgmain");
+            using (var f = new IxleRen.FrmYf.FrmCg(head, "k", ""))
+            {
+                Click(f, "FrmCg_Load");
+                Text(f, "mtxtBYPBM", "C54");
+                Text(f, "tNumEditBox1", 12);
+                Call(f, "ProcessCellDoubleClick", f, new DataGridViewCellEventArgs(0, 0));
+                Text(f, "myComboBox2", "采购供货商");
+                Click(f, "btnSave_Click");
+            }
+            Assert.Equal(36m, Convert.ToDecimal(DbHelperMsSql.GetSingle("", "select je from yp_cgschedule where cgdh=@d and ypbm='C54' and sl=12", new SqlParameter("@d", head["cgdh"]))));
+            Assert.Equal("未入库", DbHelperMsSql.GetSingle("", "select zt from yp_cgmain where cgdh=@d and ghs=N'采购供货商'", new SqlParameter("@d", head["cgdh"])));
+        }
+
+        [Fact]
+        public void StockQueriesFollowTheApprovedMovements()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            Sql("insert into yp_ypxxb (ypbm, ypmc, sx, xx, lb) values ('S18', N'查询药', 50, 5, N'查询类')");
+            Sql("insert into yk_kcxxb (ypbm, ypmc, ph, yxq, kcsl, jj) values ('S18', N'查询药', 'P1', @p0, 60, 2)", DateTime.Today.AddDays(30));
+            Sql("insert into yk_rkmain (rkdh, rq, ghs, zt) values ('RK18', getdate(), N'查询公司', N'已审核')");
+            Sql("insert into yk_rkschedule (rkdh, ypbm, ypmc, sl, jj, je) values ('RK18', 'S18', N'查询药', 70, 2, 140)");
+            Sql("insert into yk_ckmain (ckdh, rq, ks, zt) values ('CK18', getdate(), N'查询科', N'已审核')");
+            Sql("insert into yk_ckschedule (ckdh, ypbm, ypmc, sl, jj, je) values ('CK18', 'S18', N'查询药', 10, 2, 20)");
+            Func<object, string, DataTable> shown = (f, bs) => (DataTable)Get<BindingSource>(f, bs).DataSource;
+            using (var f = new IxleRen.FrmCx.FrmCxKcxl("k", "0", "0"))
+            {
+                Text(f, "txtSearch", "S18");
+                Click(f, "QueryData");
+                DataRow r = shown(f, "_bindingSource").Rows[0];
+                Assert.Equal(new[] { 70m, 10m, 60m }, new[] { r["rksl"], r["cksl"], r["jcsl"] }.Select(Convert.ToDecimal));
+            }
+            using (var f = new IxleRen.FrmCx.FrmCxYkKcxl())
+            {
+                Text(f, "txtSearch", "S18");
+                Click(f, "QueryData");
+                Assert.Single(shown(f, "_bindingSource").Rows);
+            }
+            using (var f = new IxleRen.FrmCx.FrmRkCkFzQuery("2"))
+            {
+                Click(f, "FrmRkCkFzQuery_Load");
+                Assert.Contains(shown(f, "_bindingSource").Select(), r => r["dwmc"].ToString() == "查询科" && Convert.ToDecimal(r["je"]) == 20m);
+            }
+            using (var f = new IxleRen.FrmCx.FrmCxYsflQuery("1"))
+            {
+                Text(f, "textBox1", "S18");
+                Click(f, "QueryData");
+                Assert.Equal("RK18", shown(f, "_bindingSource").Rows.Cast<DataRow>().Single()["rkdh"]);
+            }
+            using (var f = new IxleRen.FrmYf.FrmCkQuery("k"))
+            {
+                Text(f, "txtValue", "查询药");
+                Call(f, "RunQuery");
+                Assert.Equal("CK18", shown(f, "bindingSource").Rows.Cast<DataRow>().Single()["ckdh"]);
+            }
+            using (var f = new IxleRen.FrmYf.FrmQuerylimitsSx("0"))
+            {
+                Get<RadioButton>(f, "radioButton2").Checked = true;
+                Call(f, "Search");
+                Assert.Contains(shown(f, "bsData").Select(), r => r["ypbm"].ToString() == "S18");
+                Get<RadioButton>(f, "radioButton3").Checked = true;
+                Call(f, "Search");
+                Assert.DoesNotContain(shown(f, "bsData").Select(), r => r["ypbm"].ToString() == "S18");
+            }
+            using (var f = new IxleRen.FrmYf.FrmQueryDateyxq(60))
+            {
+                Get<RadioButton>(f, "radioButton3").Checked = true;
+                Call(f, "Search");
+                Assert.Contains(shown(f, "bsData").Select(), r => r["ypbm"].ToString() == "S18");
+                Get<RadioButton>(f, "radioButton2").Checked = true;
+                Call(f, "Search");
+                Assert.DoesNotContain(shown(f, "bsData").Select(), r => r["ypbm"].ToString() == "S18");
+            }
+            using (var f = new IxleRen.FrmYf.FrmQuerySum("0"))
+            {
+                Text(f, "tTextBoxEx1", "S18");
+                Click(f, "btnQuery_Click");
+                DataRow r = shown(f, "bsData").Select("lb='查询类'").Single();
+                Assert.Equal(new[] { 60m, 120m }, new[] { r["kcsl"], r["jjje"] }.Select(Convert.ToDecimal));
             }
         }
     }

@@ -212,7 +212,9 @@ namespace IxleRen.FrmYf
         /// <summary>A drug double-clicked in the catalogue grid is added as an order line, with the quantity typed (1 when none) and its purchase price.</summary>
         private void ProcessCellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0 || !(myDataGridView2.Rows[e.RowIndex].DataBoundItem is DataRowView drv) || !toolStrip1.Enabled) return;
+            if (e.RowIndex < 0 || !toolStrip1.Enabled) return;
+            _bindingSourceCF.Position = e.RowIndex;
+            if (!(_bindingSourceCF.Current is DataRowView drv)) return;
             DataRow dr = _mDt.NewRow();
             foreach (string c in new[] { "ypbm", "ypmc", "gg", "cd", "jj" }) dr[c] = drv[c];
             dr["dw"] = drv["dw"].ToString() != "" ? drv["dw"] : drv["xdw"];

@@ -183,15 +183,18 @@ public partial class FrmPd : DockContent
 	private void btnNew_Click(object sender, EventArgs e)
 	{
 		using (var f = new FrmPdSelect(bizName, "lb"))
-		{
-			if (f.ShowDialog(this) != DialogResult.OK) return;
-			strWhere = f.StrWhere;
-			string pdh = IxleRen.YkClass.YkStock.NewDh("PD", PdTable, "pdh");
-			strSql = "insert into " + PdTable + " (pdh,rq,ypbm,ypmc,gg,dw,ph,kcsl,pdsl,jj,czy,zt) select @pdh,@rq,ypbm,ypmc,gg,dw,ph,kcsl,kcsl,jj,@czy,@zt from y" + bizName + "_kcxxb where 1=1" + strWhere;
-			TorbeTro.MyDataConnection.DbHelperMsSql.ExecuteSql("", strSql, IxleRen.YkClass.YkStock.P("@pdh", pdh), IxleRen.YkClass.YkStock.P("@rq", dateTimePicker1.Value),
-				IxleRen.YkClass.YkStock.P("@czy", TorbeTro.SelteVia.ZnPublicClass.StrCzy), IxleRen.YkClass.YkStock.P("@zt", IxleRen.YkClass.YkStock.Draft), IxleRen.YkClass.YkStock.P("@dw", f.StrDw));
-			FrmPd_Load(sender, e);
-		}
+			if (f.ShowDialog(this) == DialogResult.OK) NewSheet(f.StrWhere, f.StrDw);
+	}
+
+	/// <summary>A new sheet of the stock that strWhere keeps (its value @dw).</summary>
+	private void NewSheet(string where, string dw)
+	{
+		strWhere = where;
+		string pdh = IxleRen.YkClass.YkStock.NewDh("PD", PdTable, "pdh");
+		strSql = "insert into " + PdTable + " (pdh,rq,ypbm,ypmc,gg,dw,ph,kcsl,pdsl,jj,czy,zt) select @pdh,@rq,ypbm,ypmc,gg,dw,ph,kcsl,kcsl,jj,@czy,@zt from y" + bizName + "_kcxxb where 1=1" + strWhere;
+		TorbeTro.MyDataConnection.DbHelperMsSql.ExecuteSql("", strSql, IxleRen.YkClass.YkStock.P("@pdh", pdh), IxleRen.YkClass.YkStock.P("@rq", dateTimePicker1.Value),
+			IxleRen.YkClass.YkStock.P("@czy", TorbeTro.SelteVia.ZnPublicClass.StrCzy), IxleRen.YkClass.YkStock.P("@zt", IxleRen.YkClass.YkStock.Draft), IxleRen.YkClass.YkStock.P("@dw", dw));
+		FrmPd_Load(this, EventArgs.Empty);
 	}
 
 	/// <summary>修改: the current row's counted quantity in FrmPdXz.</summary>

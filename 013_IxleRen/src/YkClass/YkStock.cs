@@ -73,9 +73,23 @@ namespace IxleRen.YkClass
                 dgv.AllowUserToAddRows = false;
                 dgv.SelectionMode = editable ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
                 dgv.DataBindingComplete += (s, e) => Caption(dgv);
-                dgv.DataSource = bs;
-                // bound again when the source's table changes, so the columns follow it (Mono keeps the first ones)
-                bs.DataSourceChanged += (s, e) => { dgv.DataSource = null; dgv.DataSource = bs; };
+                // bound once the source has a table, and again when its columns change (Mono keeps the first ones)
+                string cols = null;
+                EventHandler bind = (s, e) =>
+                {
+                    if (bs.DataSource == null) return;
+                    string now = bs.DataSource is DataTable t ? string.Join(",", System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<DataColumn>(t.Columns), c => c.ColumnName)) : "";
+                    if (dgv.DataSource != null && now == cols) return;
+                    if (dgv.DataSource != null)
+                    {
+                        dgv.CurrentCell = null;
+                        dgv.DataSource = null;
+                    }
+                    cols = now;
+                    dgv.DataSource = bs;
+                };
+                bs.DataSourceChanged += bind;
+                bind(null, EventArgs.Empty);
             }
             else if (grid is C1FlexGrid fg)
             {
