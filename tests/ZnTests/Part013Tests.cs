@@ -336,15 +336,16 @@ namespace ZnTests
         {
             Assert.True(Db(), "the SQL Server replacement answers");
             DataTable yf = MySql.GetDataTable("*", "di_YKYF", "1=2");
-            foreach (string n in new[] { "一号药房", "一号药房" })
+            var said = new System.Collections.Generic.List<string>();
+            for (int i = 0; i < 2; i++)
                 using (var f = new IxleRen.Frm.Frm药房设置Edit("0" + (yf.Rows.Count + 1), yf.NewRow(), yf, ""))
                 {
                     Click(f, "Form_Load");
-                    Text(f, "myTextBox2", n);
-                    var said = Part018Tests.Answer(() => Click(f, "SaveData"));
-                    Assert.Equal(yf.Rows.Count == 1 && said.Count == 0, said.Any(m => m.Contains("药房名称已存在")) == false);
+                    Text(f, "myTextBox2", "一号药房");
+                    said.AddRange(Part018Tests.Answer(() => Click(f, "SaveData")));
                 }
             Assert.Equal(1, yf.Rows.Count);
+            Assert.Contains(said, m => m.Contains("药房名称已存在"));
             DataRow fym = NewRow("Cf_DictFym");
             using (var f = new IxleRen.Frm.FrmFymSetEdit("新增", fym, fym.Table))
             {
