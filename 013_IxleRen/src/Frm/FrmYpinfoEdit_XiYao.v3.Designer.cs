@@ -25,7 +25,7 @@ namespace IxleRen.Frm
             this.panel1.Controls.Add(this.btn1);
             this.panel1.Dock = DockStyle.Fill;
             this.Text = "药品信息编辑（西药）";
-            this.ClientSize = new System.Drawing.Size(740, 260);
+            this.ClientSize = new System.Drawing.Size(770, 260);
             this.StartPosition = FormStartPosition.CenterParent;
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.toolStrip1);
