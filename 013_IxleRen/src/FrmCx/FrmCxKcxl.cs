@@ -72,6 +72,36 @@ namespace IxleRen.FrmCx
         {
             ZnGeneral.ShowHelp("100608");
         }
+
+        /// <summary>
+        /// 查询: for each drug whose code or name hold the text, the balance of the month (or year) chosen from the
+        /// movements of query_rcfzcx: 期初 (before it), 入库 and 出库 in it, 结存 at its end.
+        /// </summary>
+        private void QueryData(object sender, EventArgs e)
+        {
+            int y = ZnGeneral.GetValueInt(comboBox1.Text), m = comboBox2.SelectedIndex;
+            DateTime a = new DateTime(y < 2000 ? DateTime.Today.Year : y, m < 1 ? 1 : m, 1), b = m < 1 ? a.AddYears(1) : a.AddMonths(1);
+            _strWhere = "(ypbm like @t or ypmc like @t)";
+            _strSql = "select ypbm, max(ypmc) as ypmc, max(gg) as gg, max(dw) as dw, sum(case when rq<@a then rksl-cksl else 0 end) as qcsl, " +
+                "sum(case when rq>=@a and rq<@b then rksl else 0 end) as rksl, sum(case when rq>=@a and rq<@b then cksl else 0 end) as cksl, " +
+                "sum(case when rq<@b then rksl-cksl else 0 end) as jcsl from " + _strTableName + " where " + _strWhere + " group by ypbm order by 2";
+            _dataTable1 = IxleRen.YkClass.YkStock.Query(_strTableName, _strSql, IxleRen.YkClass.YkStock.P("@t", "%" + txtSearch.Text.Trim() + "%"), IxleRen.YkClass.YkStock.P("@a", a), IxleRen.YkClass.YkStock.P("@b", b));
+            _rowCount = _dataTable1.Rows.Count;
+            _bindingSource.DataSource = _dataTable1;
+            label2.Text = a.ToString("yyyy-MM-dd") + " 至 " + b.AddDays(-1).ToString("yyyy-MM-dd") + "　共 " + _rowCount + " 种";
+        }
+
+        /// <summary>A drug double-clicked: its receipts, issues and adjustments in FrmCxMx.</summary>
+        private void ShowMx(object sender, EventArgs e)
+        {
+            if (!(_bindingSource.Current is DataRowView v)) return;
+            DataTable all = IxleRen.YkClass.YkStock.Query(_strTableName, "select * from " + _strTableName + " where ypbm=@bm order by rq", IxleRen.YkClass.YkStock.P("@bm", v["ypbm"].ToString()));
+            _dataTable2 = all.Clone();
+            _dataTable3 = all.Clone();
+            DataTable rk = all.Clone();
+            foreach (DataRow r in all.Rows) (r["lx"].ToString() == "入库" ? rk : r["lx"].ToString() == "出库" ? _dataTable2 : _dataTable3).ImportRow(r);
+            using (var f = new FrmCxMx(rk, _dataTable2, _dataTable3, new[] { v["ypmc"] + " " + v["gg"], "入库", "出库", "调整" })) f.ShowDialog(this);
+        }
         static FrmCxKcxl()
         {
             obvozo.Startup();
