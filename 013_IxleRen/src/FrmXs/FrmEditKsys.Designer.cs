@@ -18,27 +18,29 @@ namespace IxleRen.FrmXs
             this.button2 = new Button();
             this.comboBox2 = new TorbeTro.MyControl.MyComboBox();
             this.label2 = new Label();
-            this.comboBox1.SetBounds(8, 4, 110, 23);
-            this.panel1.Controls.Add(this.comboBox1);
-            this.label1.SetBounds(124, 4, 60, 23);
-            this.label1.Text = "label1";
-            this.panel1.Controls.Add(this.label1);
-            this.comboBox2.SetBounds(190, 4, 110, 23);
-            this.panel1.Controls.Add(this.comboBox2);
-            this.label2.SetBounds(306, 4, 60, 23);
-            this.label2.Text = "label2";
-            this.panel1.Controls.Add(this.label2);
-            this.button1.SetBounds(372, 4, 80, 23);
-            this.button1.Text = "button1";
-            this.panel1.Controls.Add(this.button1);
-            this.button2.SetBounds(458, 4, 80, 23);
-            this.button2.Text = "button2";
-            this.panel1.Controls.Add(this.button2);
-            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panel1.Height = 36;
             this.ClientSize = new System.Drawing.Size(560, 200);
+            this.label1.SetBounds(16, 20, 50, 23);
+            this.label1.Text = "科室";
+            this.comboBox1.SetBounds(70, 18, 140, 23);
+            this.label2.SetBounds(16, 52, 50, 23);
+            this.label2.Text = "医生";
+            this.comboBox2.SetBounds(70, 50, 140, 23);
+            this.button1.SetBounds(40, 92, 75, 28);
+            this.button1.Text = "确定";
+            this.button2.SetBounds(125, 92, 75, 28);
+            this.button2.Text = "取消";
+            this.panel1.Dock = DockStyle.Fill;
+            this.panel1.Controls.AddRange(new Control[] { this.label1, this.comboBox1, this.label2, this.comboBox2, this.button1, this.button2 });
             this.Controls.Add(this.panel1);
-            this.button1.Click += CloseButton_Click;
+            this.AcceptButton = this.button1;
+            this.CancelButton = this.button2;
+            this.ClientSize = new System.Drawing.Size(240, 135);
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.Text = "修改科室医生";
+            this.Load += FrmEditKsys_Load;
+            this.button1.Click += OkButton_Click;
+            this.button2.Click += CloseButton_Click;
         }
     }
 }

@@ -32,5 +32,25 @@ namespace IxleRen.FrmXs
 		{
 			base.Close();
 		}
+
+		/// <summary>The departments and doctors (operators) to choose from, the row's own first.</summary>
+		private void FrmEditKsys_Load(object sender, EventArgs e)
+		{
+			_table = IxleRen.YkClass.ZnYkClass.Sql("select yhxm, ks from sy_user");
+			comboBox1.DataSource = IxleRen.YkClass.ZnYkClass.Sql("select distinct ks from sy_user where ks<>''");
+			comboBox1.DisplayMember = "ks";
+			comboBox2.DataSource = _table;
+			comboBox2.DisplayMember = "yhxm";
+			comboBox1.Text = _dataRow["ks"].ToString();
+			comboBox2.Text = _dataRow.Table.Columns.Contains("ys") ? _dataRow["ys"].ToString() : "";
+		}
+
+		/// <summary>确定: the chosen department and doctor into the row.</summary>
+		private void OkButton_Click(object sender, EventArgs e)
+		{
+			_dataRow["ks"] = comboBox1.Text;
+			if (_dataRow.Table.Columns.Contains("ys")) _dataRow["ys"] = comboBox2.Text;
+			DialogResult = DialogResult.OK;
+		}
 	}
 }

@@ -29,5 +29,23 @@ namespace IxleRen.FrmXs
             InitializeComponent();
             
         }
+
+        private void FrmEditNum_Load(object sender, System.EventArgs e)
+        {
+            tNumEditBox1.Text = mgsl.ToString("0.##");
+        }
+
+        /// <summary>确定: the quantity, above 0, rounded to xsdm decimals, into DecSl.</summary>
+        private void OkButton_Click(object sender, System.EventArgs e)
+        {
+            decimal d;
+            if (!decimal.TryParse(tNumEditBox1.Text.Trim(), out d) || d <= 0)
+            {
+                TorbeTro.SelteVia.ZnGeneral.JbMess("数量须大于0！");
+                return;
+            }
+            DecSl = System.Math.Round(d, xsdm);
+            DialogResult = DialogResult.OK;
+        }
     }
 }

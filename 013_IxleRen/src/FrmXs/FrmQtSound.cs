@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using IxleRen.YkClass;
 using TorbeTro.MyControl;
 using BraraRen.MyContral;
+using TorbeTro.SelteVia;
 
 namespace IxleRen.FrmXs
 {
@@ -137,6 +138,53 @@ namespace IxleRen.FrmXs
         private void txtXjsr_GotFocus(object sender, EventArgs e)
         {
             ((TextBoxBase)txtXjsr).SelectAll();
+        }
+
+        private static decimal Num(Control c)
+        {
+            decimal d;
+            return decimal.TryParse(c.Text.Trim(), out d) ? d : 0;
+        }
+
+        /// <summary>应收 and the cash default to the amount due, with nothing owed.</summary>
+        private void FrmQtSound_Load(object sender, EventArgs e)
+        {
+            txtYsje.Text = DecJe.ToString("0.00");
+            txtQf.Text = "0";
+            txtXjsr.Text = DecJe.ToString("0.00");
+            rbtnFkfs1.Checked = true;
+            ShowChange(sender, e);
+        }
+
+        /// <summary>找零: the cash less what is paid now (应收 less 欠费).</summary>
+        private void ShowChange(object sender, EventArgs e)
+        {
+            label6.Text = (Num(txtXjsr) - (DecJe - Num(txtQf))).ToString("0.00");
+        }
+
+        /// <summary>确定: the arrears must lie between 0 and the amount due, and the cash cover the rest.</summary>
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            decimal qf = Num(txtQf);
+            if (qf < 0 || qf > DecJe)
+            {
+                ZnGeneral.JbMess("欠费金额须在0和应收金额之间！");
+                return;
+            }
+            if (Num(txtXjsr) < DecJe - qf)
+            {
+                ZnGeneral.JbMess("现金不足！");
+                return;
+            }
+            DecQf = qf;
+            foreach (RadioButton r in new[] { rbtnFkfs1, rbtnFkfs2, rbtnFkfs3 })
+                if (r.Checked) StrFkfs = r.Text;
+            DialogResult = DialogResult.OK;
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
         }
 
         /// <summary>

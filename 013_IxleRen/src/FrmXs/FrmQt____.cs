@@ -109,12 +109,33 @@ namespace IxleRen.FrmXs
         }
 
 
-        /// <summary>退药: the dispensed prescriptions.</summary>
+        /// <summary>退药: the dispensed lines, by prescription number or name, and the returns made.</summary>
         private void QueryRecords()
         {
-            _mainTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTableCfq, "", "") ?? new DataTable();
+            _mainTable = ZnYkClass.Sql("select * from " + _strTableCfq + " where zt=N'已发' and (cfh like @p0 or xm like @p0) order by id desc", "%" + _searchTextBox.Text.Trim() + "%");
             _bindingSource.DataSource = _mainTable;
             _mainGrid.DataSource = _bindingSource;
+            _detailTable = ZnYkClass.Sql("select * from YK_FYJL where lx=N'退药' order by id desc");
+            _detailBindingSource.DataSource = _detailTable;
+            _detailGrid.DataSource = _detailBindingSource;
+        }
+
+        /// <summary>退药: how many of the current line come back (FrmEditNum), into stock and refunded.</summary>
+        private void ReturnButton_Click(object sender, EventArgs e)
+        {
+            if (!(_bindingSource.Current is DataRowView drv))
+            {
+                ZnGeneral.JbMess("请先选择要退的药品！");
+                return;
+            }
+            decimal left = Convert.ToDecimal(drv["sl"]) - (drv["tysl"] == DBNull.Value ? 0 : Convert.ToDecimal(drv["tysl"]));
+            using (var f = new FrmEditNum(left, 2, ""))
+            {
+                if (f.ShowDialog(this) != DialogResult.OK) return;
+                string err = new RcYf().Return(drv.Row, f.DecSl);
+                ZnGeneral.JbMess(err == "" ? "退药成功！" : err);
+            }
+            QueryRecords();
         }
     }
 }

@@ -104,6 +104,16 @@ namespace IxleRen.FrmXs
             TorbeTro.SelteVia.ZnGeneral.ShowHelp("250603");
         }
 
+        /// <summary>发药查询: the lines to dispense and dispensed (未发, 已发 with returns, or all), by number or name.</summary>
+        private void btnQuery_Click(object sender, EventArgs e)
+        {
+            if (sender is RadioButton r && !r.Checked) return;
+            string zt = rbtnStatus1.Checked ? "zt=N'未发'" : rbtnStatus2.Checked ? "zt<>N'未发'" : "1=1";
+            _dtMain = ZnYkClass.Sql("select * from query_cfqxfy where " + zt + " and (cfh like @p0 or xm like @p0) order by id", "%" + TxtUseDate.Text.Trim() + "%");
+            _bs.DataSource = _dtMain;
+            dgvChargeXz.DataSource = _bs;
+        }
+
         /// <summary>
         /// Runs obvozo.Startup once per process, before the first FrmQtfyQuery is created.
         /// </summary>

@@ -272,6 +272,7 @@ namespace IxleRen.FrmXs
             foreach (DataColumn dc in _dtChargeMx.Columns)
                 if (drv.Row.Table.Columns.Contains(dc.ColumnName)) dr[dc] = drv[dc.ColumnName];
             _dtChargeMx.Rows.Add(dr);
+            ShowTotal();
         }
 
         /// <summary>Charge items (药品 or, with 医技 checked, the exam items).</summary>
@@ -282,13 +283,111 @@ namespace IxleRen.FrmXs
             DgvDict.DataSource = _bsDict;
         }
 
-        /// <summary>Reloads the dictionary and the patients' priced items.</summary>
+        /// <summary>Reloads the dictionary, the priced items and the patient's earlier prescriptions.</summary>
         private void RefreshData()
         {
             LoadChargeData();
             _dtFymx = TorbeTro.MyDataConnection.MySql.GetDataTable("*", "query_cf_cfmxbx", "", "") ?? new DataTable();
             _bsFymx.DataSource = _dtFymx;
             dgvFymx.DataSource = _bsFymx;
+            _dtOrder = ZnYkClass.Sql("select * from query_cf_cfmxbx where xm=@p0 order by id desc", txtBrxm.Text.Trim());
+            OlcfGrid.DataSource = _dtOrder;
+        }
+
+        /// <summary>An empty charge list (划价单), and the departments and doctors to choose from.</summary>
+        private void FrmQthjGl_Load(object sender, EventArgs e)
+        {
+            _dtChargeMx = new DataTable("charge");
+            foreach (string c in new[] { "ypbm", "ypmc", "gg" }) _dtChargeMx.Columns.Add(c);
+            foreach (string c in new[] { "dj", "sl", "je" }) _dtChargeMx.Columns.Add(c, typeof(decimal));
+            _bs.DataSource = _dtChargeMx;
+            dgvCharge.DataSource = _bs;
+            myComboBox1.DataSource = ZnYkClass.Sql("select distinct ks from sy_user where ks<>''");
+            myComboBox1.DisplayMember = "ks";
+            myComboBox1.Text = ZnPublicClass.StrKs;
+            myComboBox2.DataSource = ZnYkClass.Sql("select yhxm from sy_user");
+            myComboBox2.DisplayMember = "yhxm";
+            myComboBox2.Text = "";
+            numEditBox1.Text = "1";
+            RefreshData();
+        }
+
+        /// <summary>增加: the dictionary's current drug (or item) into the charge list, numEditBox1 of it.</summary>
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            decimal sl;
+            if (!(_bsDict.Current is DataRowView drv))
+            {
+                ZnGeneral.JbMess("请先查询并选择药品！");
+                return;
+            }
+            if (!decimal.TryParse(numEditBox1.Text, out sl) || sl <= 0)
+            {
+                ZnGeneral.JbMess("数量须大于0！");
+                return;
+            }
+            bool yp = drv.Row.Table.Columns.Contains("ypbm");
+            decimal dj = Convert.ToDecimal(drv[yp ? "lsj" : "dj"] == DBNull.Value ? 0 : drv[yp ? "lsj" : "dj"]);
+            _dtChargeMx.Rows.Add(drv[yp ? "ypbm" : "xmbm"], drv[yp ? "ypmc" : "xmmc"], yp ? drv["gg"] : "", dj, sl, dj * sl);
+            ShowTotal();
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            if (_bs.Current != null) _bs.RemoveCurrent();
+            ShowTotal();
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            _dtChargeMx.Rows.Clear();
+            ShowTotal();
+        }
+
+        /// <summary>修改数量 of the current line (FrmEditNum).</summary>
+        private void EditNum_Click(object sender, EventArgs e)
+        {
+            if (!(_bs.Current is DataRowView drv)) return;
+            using (var f = new FrmEditNum(Convert.ToDecimal(drv["sl"]), 2, ""))
+            {
+                if (f.ShowDialog(this) != DialogResult.OK) return;
+                drv["sl"] = f.DecSl;
+                drv["je"] = f.DecSl * Convert.ToDecimal(drv["dj"]);
+            }
+            ShowTotal();
+        }
+
+        private void ShowTotal()
+        {
+            label5.Text = "合计：" + (_dtChargeMx.Compute("sum(je)", "") is decimal d ? d : 0m).ToString("0.00");
+        }
+
+        /// <summary>保存: the charge list as a new priced prescription (划价); its number, null when nothing was saved.</summary>
+        private string SaveCharge()
+        {
+            if (_dtChargeMx.Rows.Count == 0)
+            {
+                ZnGeneral.JbMess("划价单中没有药品！");
+                return null;
+            }
+            string cfh = _objYf.SaveHj(_dtChargeMx, txtBrxm.Text.Trim(), myComboBox1.Text, myComboBox2.Text);
+            _dtChargeMx.Rows.Clear();
+            ShowTotal();
+            RefreshData();
+            return cfh;
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            string cfh = SaveCharge();
+            if (cfh != null) ZnGeneral.JbMess("划价已保存，处方号：" + cfh);
+        }
+
+        /// <summary>发送: saves the charge list and takes its payment at once.</summary>
+        private void btnSend_Click(object sender, EventArgs e)
+        {
+            string cfh = SaveCharge();
+            if (cfh != null && _objYf.Charge(cfh, this)) RefreshData();
         }
     }
 }

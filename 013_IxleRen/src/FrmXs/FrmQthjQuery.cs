@@ -119,6 +119,32 @@ namespace IxleRen.FrmXs
             ZnYkClass.RowPrePaint_hj_sj_fy(_grid, e);
         }
 
+        /// <summary>划价查询: the priced lines by state (划价, 收费, 发药 or all), department and number or name.</summary>
+        private void QueryButton_Click(object sender, EventArgs e)
+        {
+            if (sender is RadioButton r && !r.Checked) return;
+            if (_comboBox.DataSource == null)
+            {
+                _comboBox.DataSource = ZnYkClass.Sql("select '' ks union select distinct ks from query_cf_cfmxbx where ks<>''");
+                _comboBox.DisplayMember = "ks";
+            }
+            string zt = _radio2.Checked ? "zt=N'划价'" : _radio3.Checked ? "zt in (N'收费', N'欠费')" : _radio4.Checked ? "zt in (N'发药', N'退药')" : "1=1";
+            _mainTable = ZnYkClass.Sql("select * from query_cf_cfmxbx where " + zt + " and (@p0='' or ks=@p0) and (cfh like @p1 or xm like @p1) order by id",
+                _comboBox.Text, "%" + _searchTextBox.Text.Trim() + "%");
+            _bindingSource.DataSource = _mainTable;
+            _grid.DataSource = _bindingSource;
+        }
 
+        /// <summary>修改科室医生 of the current line's prescription (FrmEditKsys), for all its lines.</summary>
+        private void EditKsys_Click(object sender, EventArgs e)
+        {
+            if (!(_bindingSource.Current is DataRowView drv)) return;
+            using (var f = new FrmEditKsys(drv.Row))
+            {
+                if (f.ShowDialog(this) != DialogResult.OK) return;
+                ZnYkClass.Exec("update query_cf_cfmxbx set ks=@p1, ys=@p2 where cfh=@p0", drv["cfh"], drv["ks"], drv["ys"]);
+            }
+            QueryButton_Click(sender, e);
+        }
     }
 }

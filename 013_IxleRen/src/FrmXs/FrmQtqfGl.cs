@@ -74,12 +74,26 @@ namespace IxleRen.FrmXs
         }
 
 
-        /// <summary>欠费查询</summary>
+        /// <summary>欠费查询: the prescriptions still owing, by number or name, with what each owes.</summary>
         private void QueryData()
         {
-            _dataTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTable, "", "") ?? new DataTable(_strTable);
+            _dataTable = ZnYkClass.Sql("select cfh, xm, ks, sum(je) je from " + _strTable + " where zt=N'欠费' and (cfh like @p0 or xm like @p0) group by cfh, xm, ks order by cfh", "%" + _searchTextBox.Text.Trim() + "%");
+            _dataTable.Columns.Add("qfje", typeof(decimal));
+            foreach (DataRow dr in _dataTable.Rows) dr["qfje"] = new RcYf().Owed(dr["cfh"].ToString());
             _bindingSource.DataSource = _dataTable;
             _grid.DataSource = _bindingSource;
+        }
+
+        /// <summary>补缴: the current prescription's arrears paid in FrmSfWindows.</summary>
+        private void PayButton_Click(object sender, EventArgs e)
+        {
+            if (!(_bindingSource.Current is DataRowView drv))
+            {
+                ZnGeneral.JbMess("请先选择欠费的处方！");
+                return;
+            }
+            using (var f = new FrmSfWindows(new object[] { drv["cfh"], drv["xm"], drv["qfje"] }))
+                if (f.ShowDialog(this) == DialogResult.OK) QueryData();
         }
     }
 }

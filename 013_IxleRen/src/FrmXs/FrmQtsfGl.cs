@@ -110,5 +110,25 @@ namespace IxleRen.FrmXs
             _itemBindingSource.DataSource = _fybTable;
             _itemGrid.DataSource = _itemBindingSource;
         }
+
+        /// <summary>The prescriptions awaiting payment (划价, or 欠费 still owing), by number or name.</summary>
+        private void SearchButton_Click(object sender, EventArgs e)
+        {
+            _dataTable = ZnYkClass.Sql("select cfh, xm, ks, zt, sum(je) je from query_cf_cfmxbx where zt in (N'划价', N'欠费') and (cfh like @p0 or xm like @p0) group by cfh, xm, ks, zt order by cfh",
+                "%" + _searchTextBox.Text.Trim() + "%");
+            _bindingSource.DataSource = _dataTable;
+            _mainGrid.DataSource = _bindingSource;
+        }
+
+        /// <summary>收费: the current prescription's payment (FrmQtSound), then the list again.</summary>
+        private void ChargeButton_Click(object sender, EventArgs e)
+        {
+            if (!(_bindingSource.Current is DataRowView drv))
+            {
+                ZnGeneral.JbMess("请先选择要收费的处方！");
+                return;
+            }
+            if (_rcYf.Charge(drv["cfh"].ToString(), this)) SearchButton_Click(sender, e);
+        }
     }
 }

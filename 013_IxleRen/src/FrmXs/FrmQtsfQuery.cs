@@ -143,10 +143,18 @@ namespace IxleRen.FrmXs
         }
 
 
-        /// <summary>收费查询: reloads on any option change.</summary>
+        /// <summary>收费查询: the priced lines by state (已收费, 欠费, 未收费 or all), department and number or name; reloads on any
+        /// option change.</summary>
         private void RefreshQuery(object sender, EventArgs e)
         {
-            _queryTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", "query_cf_cfmxbx", "", "") ?? new DataTable();
+            if (_comboBox.DataSource == null)
+            {
+                _comboBox.DataSource = ZnYkClass.Sql("select '' ks union select distinct ks from query_cf_cfmxbx where ks<>''");
+                _comboBox.DisplayMember = "ks";
+            }
+            string zt = _radio2.Checked ? "zt in (N'收费', N'发药', N'退药')" : _radio3.Checked ? "zt=N'欠费'" : _radio4.Checked ? "zt=N'划价'" : "1=1";
+            _queryTable = ZnYkClass.Sql("select * from query_cf_cfmxbx where " + zt + " and (@p0='' or ks=@p0) and (cfh like @p1 or xm like @p1) order by id",
+                _comboBox.Text, "%" + _searchTextBox.Text.Trim() + "%");
             _bindingSource.DataSource = _queryTable;
             _grid.DataSource = _bindingSource;
             ZnYkClass.UpdateKsys(_bindingSource);

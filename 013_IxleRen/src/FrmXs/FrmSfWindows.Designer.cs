@@ -52,6 +52,20 @@ namespace IxleRen.FrmXs
             this.tNumEditBox1.SelectAll();
         }
     
+        /// <summary>补缴 of an owing prescription (runArgs: its number, the patient, what it owes): the amount paid, above 0 and not
+        /// above what is owed.</summary>
+        private void OkButton_Click(object sender, EventArgs e)
+        {
+            decimal je;
+            if (!decimal.TryParse(this.tNumEditBox1.Text.Trim(), out je) || je <= 0 || je > Convert.ToDecimal(this.runArgs[2]))
+            {
+                TorbeTro.SelteVia.ZnGeneral.JbMess("补缴金额须大于0，且不超过欠费金额！");
+                return;
+            }
+            new IxleRen.YkClass.RcYf().PayArrears(this.runArgs[0].ToString(), je, this.myTextBox1.Text.Trim());
+            this.DialogResult = DialogResult.OK;
+        }
+
         private void InitializeComponent()
         {
             this.label1 = new Label();
@@ -73,64 +87,40 @@ namespace IxleRen.FrmXs
             this.label12 = new Label();
             this.myButtonPelmenia3 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.myTextBox1 = new MyTextBox();
-            this.label1.SetBounds(8, 4, 60, 23);
-            this.label1.Text = "label1";
-            this.myPanel1.Controls.Add(this.label1);
-            this.label2.SetBounds(74, 4, 60, 23);
-            this.label2.Text = "label2";
-            this.myPanel1.Controls.Add(this.label2);
-            this.tNumEditBox1.SetBounds(140, 4, 110, 23);
-            this.myPanel1.Controls.Add(this.tNumEditBox1);
-            this.label3.SetBounds(256, 4, 60, 23);
-            this.label3.Text = "label3";
-            this.myPanel1.Controls.Add(this.label3);
-            this.label4.SetBounds(322, 4, 60, 23);
-            this.label4.Text = "label4";
-            this.myPanel1.Controls.Add(this.label4);
-            this.label5.SetBounds(388, 4, 60, 23);
-            this.label5.Text = "label5";
-            this.myPanel1.Controls.Add(this.label5);
-            this.label6.SetBounds(454, 4, 60, 23);
-            this.label6.Text = "label6";
-            this.myPanel1.Controls.Add(this.label6);
-            this.label7.SetBounds(520, 4, 60, 23);
-            this.label7.Text = "label7";
-            this.myPanel1.Controls.Add(this.label7);
-            this.label8.SetBounds(586, 4, 60, 23);
-            this.label8.Text = "label8";
-            this.myPanel1.Controls.Add(this.label8);
-            this.label9.SetBounds(652, 4, 60, 23);
-            this.label9.Text = "label9";
-            this.myPanel1.Controls.Add(this.label9);
-            this.label10.SetBounds(718, 4, 60, 23);
-            this.label10.Text = "label10";
-            this.myPanel1.Controls.Add(this.label10);
-            this.label11.SetBounds(784, 4, 60, 23);
-            this.label11.Text = "label11";
-            this.myPanel1.Controls.Add(this.label11);
-            this.label12.SetBounds(8, 30, 60, 23);
-            this.label12.Text = "label12";
-            this.myPanel1.Controls.Add(this.label12);
-            this.myTextBox1.SetBounds(74, 30, 110, 23);
-            this.myPanel1.Controls.Add(this.myTextBox1);
-            this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel1.Height = 60;
-            this.myButtonPelmenia1.SetBounds(8, 4, 80, 23);
-            this.myButtonPelmenia1.Text = "myButtonPelmenia1";
-            this.myPanel2.Controls.Add(this.myButtonPelmenia1);
-            this.myButtonPelmenia2.SetBounds(94, 4, 80, 23);
-            this.myButtonPelmenia2.Text = "myButtonPelmenia2";
-            this.myPanel2.Controls.Add(this.myButtonPelmenia2);
-            this.myButtonPelmenia3.SetBounds(180, 4, 80, 23);
-            this.myButtonPelmenia3.Text = "myButtonPelmenia3";
-            this.myPanel2.Controls.Add(this.myButtonPelmenia3);
-            this.myPanel2.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.myPanel2.Height = 36;
             this.ClientSize = new System.Drawing.Size(560, 200);
-            this.Controls.Add(this.myPanel2);
+            this.label1.SetBounds(16, 16, 70, 23);
+            this.label1.Text = "处方号";
+            this.label2.SetBounds(90, 16, 180, 23);
+            this.label2.Text = this.runArgs[0] + "  " + this.runArgs[1];
+            this.label3.SetBounds(16, 48, 70, 23);
+            this.label3.Text = "欠费金额";
+            this.label4.SetBounds(90, 48, 140, 23);
+            this.label4.Text = Convert.ToDecimal(this.runArgs[2]).ToString("0.00");
+            this.label5.SetBounds(16, 80, 70, 23);
+            this.label5.Text = "补缴金额";
+            this.tNumEditBox1.SetBounds(90, 78, 140, 23);
+            this.tNumEditBox1.Text = this.label4.Text;
+            this.label6.SetBounds(16, 112, 70, 23);
+            this.label6.Text = "付款方式";
+            this.myTextBox1.SetBounds(90, 110, 140, 23);
+            this.myTextBox1.Text = "现金";
+            this.myButtonPelmenia1.SetBounds(50, 150, 80, 28);
+            this.myButtonPelmenia1.Text = "确定";
+            this.myButtonPelmenia2.SetBounds(150, 150, 80, 28);
+            this.myButtonPelmenia2.Text = "取消";
+            this.myButtonPelmenia2.DialogResult = DialogResult.Cancel;
+            this.myPanel1.Dock = DockStyle.Fill;
+            this.myPanel1.Controls.AddRange(new Control[] { this.label1, this.label2, this.label3, this.label4, this.label5, this.tNumEditBox1, this.label6, this.myTextBox1, this.myButtonPelmenia1, this.myButtonPelmenia2 });
             this.Controls.Add(this.myPanel1);
+            this.AcceptButton = this.myButtonPelmenia1;
+            this.CancelButton = this.myButtonPelmenia2;
+            this.ClientSize = new System.Drawing.Size(290, 195);
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.Text = "欠费补缴";
             this.Shown += FrmSfWindows_Shown;
             this.tNumEditBox1.Enter += tNumEditBox1_Enter;
+            this.myButtonPelmenia1.Click += OkButton_Click;
         }
     }
 }

@@ -147,12 +147,30 @@ namespace IxleRen.FrmXs
             LoadData(true);
         }
 
-        /// <summary>Prescriptions to dispense; bAll false keeps the old query.</summary>
+        /// <summary>Lines to dispense (未发), by prescription number or name; bAll false keeps the old query. Below them the lines
+        /// dispensed.</summary>
         private void LoadData(bool bAll)
         {
-            if (bAll || _queryData == null || _queryData.Columns.Count == 0) _queryData = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTableCfq, "", "") ?? new DataTable();
+            if (bAll || _queryData == null || _queryData.Columns.Count == 0)
+                _queryData = IxleRen.YkClass.ZnYkClass.Sql("select * from " + _strTableCfq + " where zt=N'未发' and (cfh like @p0 or xm like @p0) order by cfh, id", "%" + toolStripTextBox1.Text.Trim() + "%");
             _bsCfq.DataSource = _queryData;
             myC1FlexGrid1.DataSource = _bsCfq;
+            _llkQtfyData = IxleRen.YkClass.ZnYkClass.Sql("select * from " + _strTableCfq + " where zt<>N'未发' order by id desc");
+            _bsQtfy.DataSource = _llkQtfyData;
+            myC1FlexGrid2.DataSource = _bsQtfy;
+        }
+
+        /// <summary>发药: the current line's prescription leaves the pharmacy's stock.</summary>
+        private void tsbFy_Click(object sender, EventArgs e)
+        {
+            if (!(_bsCfq.Current is DataRowView drv))
+            {
+                ZnGeneral.JbMess("请先选择要发药的处方！");
+                return;
+            }
+            string err = _prtRcYf.Dispense(drv["cfh"].ToString());
+            if (err != "") ZnGeneral.JbMess(err);
+            LoadData(true);
         }
     }
 

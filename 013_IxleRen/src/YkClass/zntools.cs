@@ -62,6 +62,62 @@ namespace IxleRen.YkClass
 	    	}
 	    }
 
+	    /// <summary>A query with its values as parameters @p0, @p1 ... (an empty table when it fails).</summary>
+	    public static System.Data.DataTable Sql(string strSql, params object[] vals)
+	    {
+	    	return TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql(strSql, Parms(vals)) ?? new System.Data.DataTable();
+	    }
+
+	    /// <summary>A statement with its values as parameters @p0, @p1 ...; the rows it touched.</summary>
+	    public static int Exec(string strSql, params object[] vals)
+	    {
+	    	return TorbeTro.MyDataConnection.DbHelperMsSql.ExecuteSql(strSql, Parms(vals));
+	    }
+
+	    private static System.Data.SqlClient.SqlParameter[] Parms(object[] vals)
+	    {
+	    	var ps = new System.Data.SqlClient.SqlParameter[vals.Length];
+	    	for (int i = 0; i < vals.Length; i++) ps[i] = new System.Data.SqlClient.SqlParameter("@p" + i, vals[i] ?? System.DBNull.Value);
+	    	return ps;
+	    }
+
+	    /// <summary>The controls' texts, in order, into the columns after the id of dr (a new row of dt when null), saved; the error text, "" when saved.</summary>
+	    public static string ControlsToRow(System.Data.DataTable dt, System.Data.DataRow dr, params Control[] ctls)
+	    {
+	    	try
+	    	{
+	    		System.Data.DataRow row = dr ?? dt.NewRow();
+	    		int k = 0;
+	    		foreach (System.Data.DataColumn dc in dt.Columns)
+	    			if (dc.ColumnName.ToLower() != "id" && k < ctls.Length)
+	    			{
+	    				string s = ctls[k++].Text.Trim();
+	    				row[dc] = s == "" ? (object)System.DBNull.Value : s;
+	    			}
+	    		if (dr == null) { TorbeTro.MyDataConnection.RunSqlCommon.RunDataAdd(row); dt.Rows.Add(row); }
+	    		else TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(row);
+	    		return "";
+	    	}
+	    	catch (System.Exception ex)
+	    	{
+	    		return ex.Message;
+	    	}
+	    }
+
+	    /// <summary>Fills a tree from rows (bh, mc, sjbh: the parent's bh); each node's Tag is its row.</summary>
+	    public static void FillTree(TreeView tv, System.Data.DataTable dt)
+	    {
+	    	tv.Nodes.Clear();
+	    	var nodes = new System.Collections.Generic.Dictionary<string, TreeNode>();
+	    	foreach (System.Data.DataRow dr in dt.Rows) nodes[dr["bh"].ToString()] = new TreeNode(dr["mc"].ToString()) { Tag = dr };
+	    	foreach (System.Data.DataRow dr in dt.Rows)
+	    	{
+	    		TreeNode parent;
+	    		(nodes.TryGetValue(dr["sjbh"].ToString(), out parent) ? parent.Nodes : tv.Nodes).Add(nodes[dr["bh"].ToString()]);
+	    	}
+	    	tv.ExpandAll();
+	    }
+
 	    /// <summary>Copies the grid's current row, cell by cell after the id, into the controls.</summary>
 	    public static void RowToControls(DataGridView dgv, params Control[] ctls)
 	    {
