@@ -28,5 +28,11 @@ namespace IxleRen.FrmXs
             InitializeComponent();
         }
 
+        /// <summary>确定: the chosen date (yyyy-MM-dd).</summary>
+        private void OkButton_Click(object sender, System.EventArgs e)
+        {
+            RunDate = dateTimePicker1.Value.ToString("yyyy-MM-dd");
+            DialogResult = DialogResult.OK;
+        }
     }
 }

@@ -18,7 +18,6 @@ namespace IxleRen.FrmXs
             this.button2 = new Button();
             this.comboBox2 = new TorbeTro.MyControl.MyComboBox();
             this.label2 = new Label();
-            this.ClientSize = new System.Drawing.Size(560, 200);
             this.label1.SetBounds(16, 20, 50, 23);
             this.label1.Text = "科室";
             this.comboBox1.SetBounds(70, 18, 140, 23);

@@ -13,7 +13,6 @@ namespace IxleRen.FrmXs
             this.tNumEditBox1 = new TorbeTro.MyControl.MyTextNumBox();
             this.myPanel1 = new TorbeTro.MyControl.MyPanel();
             this.button2 = new System.Windows.Forms.Button();
-            this.ClientSize = new System.Drawing.Size(560, 200);
             this.label1.SetBounds(16, 20, 50, 23);
             this.label1.Text = "数量";
             this.tNumEditBox1.SetBounds(70, 18, 120, 23);

@@ -22,5 +22,13 @@ namespace IxleRen.FrmXs
 		{
 			this.InitializeComponent();
 		}
+
+		/// <summary>确定: the chosen date (yyyy-MM-dd) and cashier (this operator, or "" for all).</summary>
+		private void OkButton_Click(object sender, System.EventArgs e)
+		{
+			RunDate = dateTimePicker1.Value.ToString("yyyy-MM-dd");
+			RunSfy = radioButton1.Checked ? TorbeTro.SelteVia.ZnPublicClass.StrCzy : "";
+			DialogResult = DialogResult.OK;
+		}
 	}
 }

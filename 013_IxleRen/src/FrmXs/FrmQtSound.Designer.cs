@@ -47,7 +47,6 @@ namespace IxleRen.FrmXs
             this.btnLabel = new TorbeTro.MyControl.ButtonLabel();
             this.txtBsnc = new TorbeTro.MyControl.MyTextBox();
             this.label12 = new System.Windows.Forms.Label();
-            this.ClientSize = new System.Drawing.Size(560, 400);
             this.label1.SetBounds(16, 16, 70, 23);
             this.label1.Text = "应收金额";
             this.txtYsje.SetBounds(90, 14, 140, 23);

@@ -44,7 +44,6 @@ namespace IxleRen.FrmXs
             this._detailLabel6 = new Label();
             this._detailGrid = new TorbeTro.MyControl.MyC1FlexGrid();
             this._toolButton5 = new ToolStripButton();
-            this.ClientSize = new System.Drawing.Size(900, 600);
             this._toolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this._toolButton3, this._toolButton4, this._toolButton2, this._toolButton1 });
             this._toolButton3.Text = "查询";
             this._toolButton4.Text = "退药";

@@ -45,7 +45,6 @@ namespace IxleRen.FrmXs
             this.btnAuto = new TorbeTro.MyControl.MyButtonPelmenia();
             this.mzsbsc = new TorbeTro.MyControl.MyButtonPelmenia();
             this.znClose1 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.ClientSize = new System.Drawing.Size(900, 600);
             this.label1.SetBounds(8, 8, 40, 23);
             this.label1.Text = "状态";
             this.rbtnStatus0.SetBounds(50, 6, 60, 23);

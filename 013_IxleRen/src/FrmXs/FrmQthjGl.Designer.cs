@@ -104,7 +104,6 @@ namespace IxleRen.FrmXs
             this.label25 = new System.Windows.Forms.Label();
             this.myTextBox4 = new TorbeTro.MyControl.MyTextBox();
             this.textBox3 = new System.Windows.Forms.TextBox();
-            this.ClientSize = new System.Drawing.Size(900, 600);
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.btnQuery, this.btnAdd, this.btnDelete, this.btnCancel, this.btnSave, this.btnSend, this.btnPrint, this.toolStripSeparator2, this.btnHelp, this.btnClose });
             this.btnQuery.Text = "查询";
             this.btnAdd.Text = "增加";

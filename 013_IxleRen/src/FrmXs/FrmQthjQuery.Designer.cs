@@ -52,7 +52,6 @@ namespace IxleRen.FrmXs
             this._button7 = new TorbeTro.MyControl.MyButtonPelmenia();
             this._button8 = new TorbeTro.MyControl.MyButtonPelmenia();
             this._button9 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.ClientSize = new System.Drawing.Size(900, 600);
             this._searchLabel.SetBounds(8, 8, 110, 23);
             this._searchLabel.Text = "处方号或姓名";
             this._searchTextBox.SetBounds(120, 6, 120, 23);

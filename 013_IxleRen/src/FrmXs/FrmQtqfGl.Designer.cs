@@ -32,7 +32,6 @@ namespace IxleRen.FrmXs
             this._toolButton6 = new ToolStripButton();
             this._gridPanel = new Panel();
             this._toolSeparator = new ToolStripSeparator();
-            this.ClientSize = new System.Drawing.Size(900, 600);
             this._toolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this._toolButton3, this._toolButton4, this._toolSeparator, this._toolButton2, this._toolButton1 });
             this._toolButton3.Text = "查询";
             this._toolButton4.Text = "补缴";

@@ -33,7 +33,6 @@ namespace IxleRen.FrmXs
             this._dropDownItem2 = new ToolStripMenuItem();
             this._toolButton3 = new ToolStripButton();
             this._toolButton4 = new ToolStripButton();
-            this.ClientSize = new System.Drawing.Size(900, 600);
             this._toolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this._toolButton3, this._toolButton2, this._dropDownSeparator, this._toolButton1, this._toolButton4 });
             this._toolButton3.Text = "收费";
             this._toolButton2.Text = "费用明细";

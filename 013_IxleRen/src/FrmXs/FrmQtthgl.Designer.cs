@@ -44,7 +44,6 @@ namespace IxleRen.FrmXs
             this.toolStripLabel2 = new ToolStripLabel();
             this.dataGridView1 = new BraraRen.MyContral.MyDataGridView();
             this.dataGridView2 = new BraraRen.MyContral.MyDataGridView();
-            this.ClientSize = new System.Drawing.Size(900, 600);
             this.toolStripMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripButton2, this.toolStripButton1 });
             this.toolStripButton2.Text = "刷新";
             this.toolStripButton1.Text = "退出";

@@ -105,5 +105,31 @@ namespace IxleRen.FrmXs
         {
             Close();
         }
+
+        /// <summary>Opens on a settlement.</summary>
+        public void LoadSettlement(string rjh)
+        {
+            _codeTextBox.Text = rjh;
+            QueryButton_Click(this, EventArgs.Empty);
+        }
+
+        /// <summary>查询: the settlement of the number typed, its figures into the labels.</summary>
+        private void QueryButton_Click(object sender, EventArgs e)
+        {
+            _mainTable = IxleRen.YkClass.ZnYkClass.Sql("select * from qt_rjb where rjh=@p0", _codeTextBox.Text.Trim());
+            if (_mainTable.Rows.Count == 0)
+            {
+                TorbeTro.SelteVia.ZnGeneral.JbMess("没有日结号 " + _codeTextBox.Text.Trim() + "！");
+                return;
+            }
+            DataRow dr = _mainTable.Rows[0];
+            _label11.Text = Convert.ToDateTime(dr["rq"]).ToString("yyyy-MM-dd");
+            _label12.Text = dr["sfy"].ToString();
+            _label13.Text = dr["bs"].ToString();
+            Label[] je = { _label14, _label15, _label16, _label17 };
+            string[] cols = { "ysje", "ssje", "qfje", "tfje" };
+            for (int k = 0; k < 4; k++) je[k].Text = Convert.ToDecimal(dr[cols[k]]).ToString("0.00");
+            _label18.Text = dr["czy"] + "  " + dr["czsj"];
+        }
     }
 }

@@ -373,221 +373,105 @@ namespace IxleRen.FrmXs
             this.toolStripMenuItem11 = new ToolStripMenuItem();
             this.toolStripSeparator7 = new ToolStripSeparator();
             this.toolStripMenuItem12 = new ToolStripMenuItem();
-            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripSeparator1, this.toolStripSeparator2, this.toolStripLabel1, this.toolStripSeparator3, this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4, this.toolStripButton5, this.toolStripButton6, this.toolStripLabel2, this.toolStripButton7, this.toolStripLabel3, this.toolStripLabel4, this.toolStripButton8, this.toolStripLabel5, this.toolStripLabel6, this.toolStripButton9, this.toolStripLabel7, this.toolStripLabel8, this.toolStripButton10, this.toolStripLabel9, this.toolStripLabel10, this.toolStripButton11, this.toolStripLabel11, this.toolStripLabel12, this.toolStripButton12, this.toolStripLabel13, this.toolStripLabel14, this.toolStripButton13, this.toolStripLabel15, this.toolStripLabel16, this.toolStripButton14, this.toolStripLabel17, this.toolStripLabel18, this.toolStripLabel19, this.toolStripLabel20, this.toolStripLabel21, this.toolStripLabel22, this.toolStripLabel23, this.toolStripLabel24, this.toolStripLabel25, this.toolStripLabel26, this.toolStripLabel27, this.toolStripLabel28, this.toolStripLabel29, this.toolStripDropDownButton1, this.toolStripSeparator4, this.toolStripDropDownButton2, this.toolStripSeparator5, this.toolStripDropDownButton3, this.toolStripSeparator6, this.toolStripDropDownButton4, this.toolStripSeparator7 });
-            this.toolStripLabel1.Text = "toolStripLabel1";
-            this.toolStripButton1.Text = "toolStripButton1";
-            this.toolStripButton2.Text = "toolStripButton2";
-            this.toolStripButton3.Text = "toolStripButton3";
-            this.toolStripButton4.Text = "toolStripButton4";
-            this.toolStripButton5.Text = "toolStripButton5";
-            this.toolStripButton6.Text = "toolStripButton6";
-            this.toolStripLabel2.Text = "toolStripLabel2";
-            this.toolStripButton7.Text = "toolStripButton7";
-            this.toolStripLabel3.Text = "toolStripLabel3";
-            this.toolStripLabel4.Text = "toolStripLabel4";
-            this.toolStripButton8.Text = "toolStripButton8";
-            this.toolStripLabel5.Text = "toolStripLabel5";
-            this.toolStripLabel6.Text = "toolStripLabel6";
-            this.toolStripButton9.Text = "toolStripButton9";
-            this.toolStripLabel7.Text = "toolStripLabel7";
-            this.toolStripLabel8.Text = "toolStripLabel8";
-            this.toolStripButton10.Text = "toolStripButton10";
-            this.toolStripLabel9.Text = "toolStripLabel9";
-            this.toolStripLabel10.Text = "toolStripLabel10";
-            this.toolStripButton11.Text = "toolStripButton11";
-            this.toolStripLabel11.Text = "toolStripLabel11";
-            this.toolStripLabel12.Text = "toolStripLabel12";
-            this.toolStripButton12.Text = "toolStripButton12";
-            this.toolStripLabel13.Text = "toolStripLabel13";
-            this.toolStripLabel14.Text = "toolStripLabel14";
-            this.toolStripButton13.Text = "toolStripButton13";
-            this.toolStripLabel15.Text = "toolStripLabel15";
-            this.toolStripLabel16.Text = "toolStripLabel16";
-            this.toolStripButton14.Text = "toolStripButton14";
-            this.toolStripLabel17.Text = "toolStripLabel17";
-            this.toolStripLabel18.Text = "toolStripLabel18";
-            this.toolStripLabel19.Text = "toolStripLabel19";
-            this.toolStripLabel20.Text = "toolStripLabel20";
-            this.toolStripLabel21.Text = "toolStripLabel21";
-            this.toolStripLabel22.Text = "toolStripLabel22";
-            this.toolStripLabel23.Text = "toolStripLabel23";
-            this.toolStripLabel24.Text = "toolStripLabel24";
-            this.toolStripLabel25.Text = "toolStripLabel25";
-            this.toolStripLabel26.Text = "toolStripLabel26";
-            this.toolStripLabel27.Text = "toolStripLabel27";
-            this.toolStripLabel28.Text = "toolStripLabel28";
-            this.toolStripLabel29.Text = "toolStripLabel29";
-            this.toolStripDropDownButton1.Text = "toolStripDropDownButton1";
-            this.toolStripDropDownButton2.Text = "toolStripDropDownButton2";
-            this.toolStripDropDownButton3.Text = "toolStripDropDownButton3";
-            this.toolStripDropDownButton4.Text = "toolStripDropDownButton4";
-            this.toolStripDropDownButton1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripMenuItem1, this.toolStripMenuItem2, this.toolStripMenuItem3, this.toolStripMenuItem4, this.toolStripMenuItem5, this.toolStripMenuItem6, this.toolStripMenuItem7, this.toolStripMenuItem8, this.toolStripMenuItem9, this.toolStripMenuItem10, this.toolStripMenuItem11, this.toolStripMenuItem12 });
-            this.toolStripMenuItem1.Text = "toolStripMenuItem1";
-            this.toolStripMenuItem2.Text = "toolStripMenuItem2";
-            this.toolStripMenuItem3.Text = "toolStripMenuItem3";
-            this.toolStripMenuItem4.Text = "toolStripMenuItem4";
-            this.toolStripMenuItem5.Text = "toolStripMenuItem5";
-            this.toolStripMenuItem6.Text = "toolStripMenuItem6";
-            this.toolStripMenuItem7.Text = "toolStripMenuItem7";
-            this.toolStripMenuItem8.Text = "toolStripMenuItem8";
-            this.toolStripMenuItem9.Text = "toolStripMenuItem9";
-            this.toolStripMenuItem10.Text = "toolStripMenuItem10";
-            this.toolStripMenuItem11.Text = "toolStripMenuItem11";
-            this.toolStripMenuItem12.Text = "toolStripMenuItem12";
-            this.myTabControl1.Controls.Add(this.tabPage1);
-            this.tabPage1.Text = "tabPage1";
-            this.myTabControl1.Controls.Add(this.tabPage2);
-            this.tabPage2.Text = "tabPage2";
-            this.myTabControl1.Controls.Add(this.tabPage3);
-            this.tabPage3.Text = "tabPage3";
-            this.myTabControl1.Controls.Add(this.tabPage4);
-            this.tabPage4.Text = "tabPage4";
-            this.myTabControl1.Controls.Add(this.tabPage5);
-            this.tabPage5.Text = "tabPage5";
-            this.myTabControl1.Controls.Add(this.tabPage6);
-            this.tabPage6.Text = "tabPage6";
-            this.myTabControl1.Controls.Add(this.tabPage7);
-            this.tabPage7.Text = "tabPage7";
-            this.myTabControl1.Controls.Add(this.tabPage8);
-            this.tabPage8.Text = "tabPage8";
-            this.myTabControl1.Controls.Add(this.tabPage9);
-            this.tabPage9.Text = "tabPage9";
-            this.myTabControl1.Controls.Add(this.tabPage10);
-            this.tabPage10.Text = "tabPage10";
-            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabPage1.Controls.Add(this.splitContainer1);
-            this.splitContainer2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabPage2.Controls.Add(this.splitContainer2);
-            this.splitContainer3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabPage3.Controls.Add(this.splitContainer3);
-            this.splitContainer4.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabPage4.Controls.Add(this.splitContainer4);
-            this.splitContainer5.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabPage5.Controls.Add(this.splitContainer5);
-            this.splitContainer6.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabPage6.Controls.Add(this.splitContainer6);
-            this.splitContainer7.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabPage7.Controls.Add(this.splitContainer7);
-            this.splitContainer8.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabPage8.Controls.Add(this.splitContainer8);
-            this.splitContainer9.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabPage9.Controls.Add(this.splitContainer9);
-            this.splitContainer10.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabPage10.Controls.Add(this.splitContainer10);
-            this.splitContainer11.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabPage10.Controls.Add(this.splitContainer11);
-            this.splitContainer12.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabPage10.Controls.Add(this.splitContainer12);
-            this.myTabControl2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer1.Panel1.Controls.Add(this.myTabControl2);
-            this.myTabControl3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer1.Panel2.Controls.Add(this.myTabControl3);
-            this.rowMergeView1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer1.Panel1.Controls.Add(this.rowMergeView1);
-            this.listBox1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer1.Panel2.Controls.Add(this.listBox1);
-            this.rowMergeView2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer2.Panel1.Controls.Add(this.rowMergeView2);
-            this.rowMergeView3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer2.Panel2.Controls.Add(this.rowMergeView3);
-            this.rowMergeView4.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer3.Panel1.Controls.Add(this.rowMergeView4);
-            this.listBox2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer3.Panel2.Controls.Add(this.listBox2);
-            this.rowMergeView5.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer4.Panel1.Controls.Add(this.rowMergeView5);
-            this.listBox3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer4.Panel2.Controls.Add(this.listBox3);
-            this.rowMergeView6.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer5.Panel1.Controls.Add(this.rowMergeView6);
-            this.rowMergeView7.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer5.Panel2.Controls.Add(this.rowMergeView7);
-            this.listBox4.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer6.Panel1.Controls.Add(this.listBox4);
-            this.rowMergeView8.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer6.Panel2.Controls.Add(this.rowMergeView8);
-            this.myDataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer7.Panel1.Controls.Add(this.myDataGridView1);
-            this.myDataGridView2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer7.Panel2.Controls.Add(this.myDataGridView2);
-            this.myDataGridView3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer8.Panel1.Controls.Add(this.myDataGridView3);
-            this.myDataGridView4.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer8.Panel2.Controls.Add(this.myDataGridView4);
-            this.myDataGridView5.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer9.Panel1.Controls.Add(this.myDataGridView5);
-            this.myDataGridView6.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer9.Panel2.Controls.Add(this.myDataGridView6);
-            this.myDataGridView7.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer10.Panel1.Controls.Add(this.myDataGridView7);
-            this.myDataGridView8.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer10.Panel2.Controls.Add(this.myDataGridView8);
-            this.rowMergeView1.ContextMenuStrip = this.contextMenuStrip1;
-            this.label1.SetBounds(8, 4, 60, 23);
-            this.label1.Text = "label1";
-            this.myPanel1.Controls.Add(this.label1);
-            this.label2.SetBounds(74, 4, 60, 23);
-            this.label2.Text = "label2";
-            this.myPanel1.Controls.Add(this.label2);
-            this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel1.Height = 36;
-            this.label3.SetBounds(8, 4, 60, 23);
-            this.label3.Text = "label3";
-            this.myPanel2.Controls.Add(this.label3);
-            this.checkBox1.SetBounds(74, 4, 80, 23);
-            this.checkBox1.Text = "checkBox1";
-            this.myPanel2.Controls.Add(this.checkBox1);
-            this.myPanel2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel2.Height = 36;
-            this.label4.SetBounds(8, 4, 60, 23);
-            this.label4.Text = "label4";
-            this.myPanel3.Controls.Add(this.label4);
-            this.myPanel3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel3.Height = 36;
-            this.myPanel4.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel4.Height = 36;
-            this.myTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripLabel1, this.toolStripSeparator1, this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripSeparator2, this.toolStripButton4, this.toolStripButton5 });
+            this.toolStripLabel1.Text = "前台日结";
+            this.toolStripButton1.Text = "查询";
+            this.toolStripButton2.Text = "按日期查询";
+            this.toolStripButton3.Text = "日结";
+            this.toolStripButton4.Text = "帮助";
+            this.toolStripButton5.Text = "关闭";
+            this.checkBox1.SetBounds(8, 6, 120, 23);
+            this.checkBox1.Text = "只看本人";
+            this.label1.SetBounds(140, 8, 400, 23);
+            this.myPanel1.Controls.AddRange(new Control[] { this.checkBox1, this.label1 });
+            this.myPanel1.Dock = DockStyle.Top;
+            this.myPanel1.Height = 34;
+            this.tabPage1.Text = "日结记录（双击查看）";
+            this.tabPage2.Text = "未日结的收费";
+            this.rowMergeView1.Dock = DockStyle.Fill;
+            this.rowMergeView2.Dock = DockStyle.Fill;
+            this.rowMergeView1.ReadOnly = true;
+            this.rowMergeView2.ReadOnly = true;
+            this.tabPage1.Controls.Add(this.rowMergeView1);
+            this.tabPage2.Controls.Add(this.rowMergeView2);
+            this.myTabControl1.TabPages.AddRange(new TabPage[] { this.tabPage1, this.tabPage2 });
+            this.myTabControl1.Dock = DockStyle.Fill;
+            this.Text = "前台日结";
             this.ClientSize = new System.Drawing.Size(900, 600);
             this.Controls.Add(this.myTabControl1);
-            this.Controls.Add(this.myPanel4);
-            this.Controls.Add(this.myPanel3);
-            this.Controls.Add(this.myPanel2);
             this.Controls.Add(this.myPanel1);
-            this.Controls.Add(this.toolStrip17);
-            this.Controls.Add(this.toolStrip16);
-            this.Controls.Add(this.toolStrip15);
-            this.Controls.Add(this.toolStrip14);
-            this.Controls.Add(this.toolStrip13);
-            this.Controls.Add(this.toolStrip12);
-            this.Controls.Add(this.toolStrip11);
-            this.Controls.Add(this.toolStrip10);
-            this.Controls.Add(this.toolStrip9);
-            this.Controls.Add(this.toolStrip8);
-            this.Controls.Add(this.toolStrip7);
-            this.Controls.Add(this.toolStrip6);
-            this.Controls.Add(this.toolStrip5);
-            this.Controls.Add(this.toolStrip4);
-            this.Controls.Add(this.toolStrip3);
-            this.Controls.Add(this.toolStrip2);
             this.Controls.Add(this.toolStrip1);
+            this.Load += QueryButton_Click;
+            this.toolStripButton1.Click += QueryButton_Click;
+            this.toolStripButton2.Click += DateQuery_Click;
+            this.toolStripButton3.Click += SettleButton_Click;
+            this.toolStripButton4.Click += HelpButton_Click;
+            this.toolStripButton5.Click += CloseButton_Click;
+            this.checkBox1.CheckedChanged += Option_Changed;
+            this.rowMergeView1.CellDoubleClick += (s, e) => ShowSettlement();
             this.rowMergeView1.Scroll += rowMergeView1_Scroll;
             this.rowMergeView2.Scroll += rowMergeView2_Scroll;
-            this.rowMergeView3.Scroll += rowMergeView3_Scroll;
-            this.rowMergeView4.Scroll += rowMergeView4_Scroll;
-            this.rowMergeView5.Scroll += rowMergeView5_Scroll;
-            this.rowMergeView6.Scroll += rowMergeView6_Scroll;
-            this.toolStripMenuItem1.Click += QueryButton_Click;
-            this.toolStripMenuItem2.Click += CloseButton_Click;
-            this.toolStripMenuItem3.Click += HelpButton_Click;
-            this.toolStripMenuItem4.Click += Option_Changed;
         }
 
+        /// <summary>The date FrmCsjsSel chose for 按日期查询, "" for all.</summary>
+        private string _strDate = "";
 
-        /// <summary>日结查询: the settled rows into the first grid.</summary>
+        /// <summary>日结查询: the settlements (of that date, of this cashier when asked) and the payments not yet settled.</summary>
         private void QueryData()
         {
-            dataTable1 = TorbeTro.MyDataConnection.MySql.GetDataTable("*", "query_cf_cfmxbx", "", "") ?? new DataTable();
-            rowMergeView1.DataSource = dataTable1;
+            string sfy = this.checkBox1.Checked ? TorbeTro.SelteVia.ZnPublicClass.StrCzy : "";
+            DateTime d = this._strDate == "" ? DateTime.MinValue : Convert.ToDateTime(this._strDate);
+            dataTable1 = IxleRen.YkClass.ZnYkClass.Sql("select * from qt_rjb where (@p0='' or sfy=@p0) and (@p1='' or (rq>=@p2 and rq<@p3)) order by id desc", sfy, this._strDate, d, d.AddDays(1));
+            this.rowMergeView1.DataSource = dataTable1;
+            dataTable2 = IxleRen.YkClass.ZnYkClass.Sql("select * from qt_sfjl where rjh is null and (@p0='' or sfy=@p0) order by id", sfy);
+            this.rowMergeView2.DataSource = dataTable2;
+            this.label1.Text = this._strDate == "" ? "全部日期" : "日期：" + this._strDate;
+        }
+
+        /// <summary>按日期查询: the date from FrmCsjsSel.</summary>
+        private void DateQuery_Click(object sender, EventArgs e)
+        {
+            using (var f = new FrmCsjsSel("日结"))
+                this._strDate = f.ShowDialog(this) == DialogResult.OK ? f.RunDate : "";
+            this.QueryData();
+        }
+
+        /// <summary>日结: a day's payments not yet settled, of the cashier FrmJsSel chose (all when none), become one settlement.</summary>
+        private void SettleButton_Click(object sender, EventArgs e)
+        {
+            string rq, sfy;
+            using (var f = new FrmJsSel())
+            {
+                if (f.ShowDialog(this) != DialogResult.OK) return;
+                rq = f.RunDate;
+                sfy = f.RunSfy;
+            }
+            DateTime d = Convert.ToDateTime(rq);
+            const string where = " where rjh is null and rq>=@p0 and rq<@p1 and (@p2='' or sfy=@p2)";
+            DataRow dr = IxleRen.YkClass.ZnYkClass.Sql("select count(*) bs, isnull(sum(ysje),0) ysje, isnull(sum(ssje),0) ssje, isnull(sum(qfje),0) qfje, "
+                + "isnull(sum(case when ssje<0 then -ssje else 0 end),0) tfje from qt_sfjl" + where, d, d.AddDays(1), sfy).Rows[0];
+            if (Convert.ToInt32(dr["bs"]) == 0)
+            {
+                TorbeTro.SelteVia.ZnGeneral.JbMess(rq + " 没有需要日结的收费记录！");
+                return;
+            }
+            string rjh = "RJ" + DateTime.Now.ToString("yyyyMMddHHmmss");
+            IxleRen.YkClass.ZnYkClass.Exec("insert into qt_rjb (rjh, rq, sfy, bs, ysje, ssje, qfje, tfje, czy, czsj) values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, getdate())",
+                rjh, d, sfy == "" ? "全部" : sfy, dr["bs"], dr["ysje"], dr["ssje"], dr["qfje"], dr["tfje"], TorbeTro.SelteVia.ZnPublicClass.StrCzy);
+            IxleRen.YkClass.ZnYkClass.Exec("update qt_sfjl set rjh=@p3" + where, d, d.AddDays(1), sfy, rjh);
+            TorbeTro.SelteVia.ZnGeneral.JbMess("日结完成：" + rjh + "，实收 " + Convert.ToDecimal(dr["ssje"]).ToString("0.00"));
+            this.QueryData();
+        }
+
+        /// <summary>The current settlement in FrmQueryRjEdit.</summary>
+        private void ShowSettlement()
+        {
+            if (this.rowMergeView1.CurrentRow == null) return;
+            using (var f = new FrmQueryRjEdit())
+            {
+                f.LoadSettlement(this.rowMergeView1.CurrentRow.Cells["rjh"].Value.ToString());
+                f.ShowDialog(this);
+            }
         }
     }
 }

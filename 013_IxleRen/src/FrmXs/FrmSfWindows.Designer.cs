@@ -87,7 +87,6 @@ namespace IxleRen.FrmXs
             this.label12 = new Label();
             this.myButtonPelmenia3 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.myTextBox1 = new MyTextBox();
-            this.ClientSize = new System.Drawing.Size(560, 200);
             this.label1.SetBounds(16, 16, 70, 23);
             this.label1.Text = "处方号";
             this.label2.SetBounds(90, 16, 180, 23);

@@ -81,46 +81,94 @@ namespace IxleRen.FrmXs
             this.myDataGridView1 = new BraraRen.MyContral.MyDataGridView();
             this.whDataGridView1 = new WhDataGridView();
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4, this.toolStripButton5, this.toolStripButton6 });
-            this.toolStripButton1.Text = "toolStripButton1";
-            this.toolStripButton2.Text = "toolStripButton2";
-            this.toolStripButton3.Text = "toolStripButton3";
-            this.toolStripButton4.Text = "toolStripButton4";
-            this.toolStripButton5.Text = "toolStripButton5";
-            this.toolStripButton6.Text = "toolStripButton6";
-            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer1.Panel2.Controls.Add(this.splitContainer2);
-            this.myC1FlexGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer1.Panel1.Controls.Add(this.myC1FlexGrid1);
-            this.myDataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer2.Panel1.Controls.Add(this.myDataGridView1);
-            this.whDataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer2.Panel2.Controls.Add(this.whDataGridView1);
-            this.label1.SetBounds(8, 4, 60, 23);
-            this.label1.Text = "label1";
-            this.myPanel1.Controls.Add(this.label1);
-            this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.toolStripButton1.Text = "新增";
+            this.toolStripButton2.Text = "修改";
+            this.toolStripButton3.Text = "删除";
+            this.toolStripButton4.Text = "刷新";
+            this.toolStripButton5.Text = "帮助";
+            this.toolStripButton6.Text = "关闭";
+            this.label1.SetBounds(8, 8, 70, 23);
+            this.label1.Text = "套餐名称";
+            this.textBox1.SetBounds(80, 6, 140, 23);
+            this.myButtonPelmenia1.SetBounds(230, 5, 70, 25);
+            this.myButtonPelmenia1.Text = "查询";
+            this.myPanel1.Controls.AddRange(new Control[] { this.label1, this.textBox1, this.myButtonPelmenia1 });
+            this.myPanel1.Dock = DockStyle.Top;
             this.myPanel1.Height = 36;
-            this.textBox1.SetBounds(8, 4, 110, 23);
-            this.myPanel2.Controls.Add(this.textBox1);
-            this.myPanel2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel2.Height = 36;
-            this.myPanel3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel3.Height = 36;
-            this.myButtonPelmenia1.SetBounds(8, 4, 80, 23);
-            this.myButtonPelmenia1.Text = "myButtonPelmenia1";
-            this.myPanel4.Controls.Add(this.myButtonPelmenia1);
-            this.myPanel4.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.myPanel4.Height = 36;
+            this.myDataGridView1.Dock = DockStyle.Fill;
+            this.myDataGridView1.ReadOnly = true;
+            this.whDataGridView1.Dock = DockStyle.Fill;
+            this.whDataGridView1.ReadOnly = true;
+            this.splitContainer1.Dock = DockStyle.Fill;
+            this.splitContainer1.Orientation = Orientation.Horizontal;
+            this.splitContainer1.Panel1.Controls.Add(this.myDataGridView1);
+            this.splitContainer1.Panel2.Controls.Add(this.whDataGridView1);
+            this.Text = "套餐";
             this.ClientSize = new System.Drawing.Size(900, 600);
             this.Controls.Add(this.splitContainer1);
-            this.Controls.Add(this.myPanel4);
-            this.Controls.Add(this.myPanel3);
-            this.Controls.Add(this.myPanel2);
             this.Controls.Add(this.myPanel1);
             this.Controls.Add(this.toolStrip1);
-            this.myButtonPelmenia1.Click += CloseButton_Click;
-            this.toolStripButton1.Click += HelpButton_Click;
+            this.Load += QueryButton_Click;
+            this.myButtonPelmenia1.Click += QueryButton_Click;
+            this.toolStripButton1.Click += AddButton_Click;
+            this.toolStripButton2.Click += EditButton_Click;
+            this.toolStripButton3.Click += DeleteButton_Click;
+            this.toolStripButton4.Click += QueryButton_Click;
+            this.toolStripButton5.Click += HelpButton_Click;
+            this.toolStripButton6.Click += CloseButton_Click;
+            this.myDataGridView1.CellDoubleClick += (s, e) => this.EditButton_Click(s, e);
+            this.bindingSource1.CurrentChanged += (s, e) => this.LoadItems();
+        }
+
+        /// <summary>The packages whose name holds the text typed.</summary>
+        private void QueryButton_Click(object sender, EventArgs e)
+        {
+            this.dataTable1 = IxleRen.YkClass.ZnYkClass.Sql("select * from " + _strTableName + " where tcmc like @p0 order by tcbm", "%" + this.textBox1.Text.Trim() + "%");
+            this.bindingSource1.DataSource = this.dataTable1;
+            this.myDataGridView1.DataSource = this.bindingSource1;
+            this.LoadItems();
+        }
+
+        /// <summary>The current package's items.</summary>
+        private void LoadItems()
+        {
+            this.dataTable2 = IxleRen.YkClass.ZnYkClass.Sql("select * from zy_Tcschedule where tcbm=@p0 order by id", this.bindingSource1.Current is DataRowView drv ? drv["tcbm"] : "");
+            this.bindingSource2.DataSource = this.dataTable2;
+            this.whDataGridView1.DataSource = this.bindingSource2;
+        }
+
+        /// <summary>新增: a package named in FrmTcAdd, then its items in FrmZyTcmainEdit.</summary>
+        private void AddButton_Click(object sender, EventArgs e)
+        {
+            string[] a;
+            using (var f = new FrmTcAdd())
+            {
+                if (f.ShowDialog(this) != DialogResult.OK) return;
+                a = f.RunStrA;
+            }
+            IxleRen.YkClass.ZnYkClass.Exec("insert into " + _strTableName + " (tcbm, tcmc, lb, je) values (@p0, @p1, @p2, 0)", a[0], a[1], a[2]);
+            this.QueryButton_Click(sender, e);
+            this.bindingSource1.Position = this.bindingSource1.Find("tcbm", a[0]);
+            this.EditButton_Click(sender, e);
+        }
+
+        /// <summary>修改: the current package's items in FrmZyTcmainEdit.</summary>
+        private void EditButton_Click(object sender, EventArgs e)
+        {
+            if (!(this.bindingSource1.Current is DataRowView drv)) return;
+            int pos = this.bindingSource1.Position;
+            using (var f = new FrmZyTcmainEdit("修改", drv.Row, this.dataTable1))
+                f.ShowDialog(this);
+            this.QueryButton_Click(sender, e);
+            this.bindingSource1.Position = pos;
+        }
+
+        private void DeleteButton_Click(object sender, EventArgs e)
+        {
+            if (!(this.bindingSource1.Current is DataRowView drv) || MessageBox.Show("删除套餐 " + drv["tcmc"] + "？", "删除", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+            IxleRen.YkClass.ZnYkClass.Exec("delete from zy_Tcschedule where tcbm=@p0", drv["tcbm"]);
+            IxleRen.YkClass.ZnYkClass.Exec("delete from " + _strTableName + " where id=@p0", drv["id"]);
+            this.QueryButton_Click(sender, e);
         }
     }
 }

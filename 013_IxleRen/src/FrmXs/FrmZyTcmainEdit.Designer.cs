@@ -172,173 +172,116 @@ namespace IxleRen.FrmXs
             this.label16 = new Label();
             this.label17 = new Label();
             this.label18 = new Label();
-            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripMenuItem1, this.toolStripMenuItem2 });
-            this.toolStripMenuItem1.Text = "toolStripMenuItem1";
-            this.toolStripMenuItem2.Text = "toolStripMenuItem2";
-            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.myDataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer1.Panel1.Controls.Add(this.myDataGridView1);
-            this.myDataGridView2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer1.Panel2.Controls.Add(this.myDataGridView2);
-            this.whDataGridView1.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.whDataGridView1.Height = 180;
-            this.splitContainer1.Panel2.Controls.Add(this.whDataGridView1);
-            this.myDataGridView1.ContextMenuStrip = this.contextMenuStrip1;
-            this.textBox1.SetBounds(8, 4, 110, 23);
-            this.myPanel1.Controls.Add(this.textBox1);
-            this.label1.SetBounds(124, 4, 60, 23);
-            this.label1.Text = "label1";
-            this.myPanel1.Controls.Add(this.label1);
-            this.label2.SetBounds(190, 4, 60, 23);
-            this.label2.Text = "label2";
-            this.myPanel1.Controls.Add(this.label2);
-            this.label3.SetBounds(256, 4, 60, 23);
-            this.label3.Text = "label3";
-            this.myPanel1.Controls.Add(this.label3);
-            this.tNumEditBox1.SetBounds(322, 4, 110, 23);
-            this.myPanel1.Controls.Add(this.tNumEditBox1);
-            this.label4.SetBounds(438, 4, 60, 23);
-            this.label4.Text = "label4";
-            this.myPanel1.Controls.Add(this.label4);
-            this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.label1.SetBounds(8, 8, 70, 23);
+            this.label1.Text = "套餐名称";
+            this.textBox1.SetBounds(80, 6, 160, 23);
+            this.label2.SetBounds(250, 8, 40, 23);
+            this.label2.Text = "编码";
+            this.label3.SetBounds(292, 8, 100, 23);
+            this.label4.SetBounds(400, 8, 40, 23);
+            this.label4.Text = "金额";
+            this.tNumEditBox1.SetBounds(442, 6, 90, 23);
+            this.tNumEditBox1.ReadOnly = true;
+            this.myButtonPelmenia2.SetBounds(560, 5, 70, 25);
+            this.myButtonPelmenia2.Text = "保存";
+            this.myButtonPelmenia3.SetBounds(636, 5, 70, 25);
+            this.myButtonPelmenia3.Text = "关闭";
+            this.myPanel1.Controls.AddRange(new Control[] { this.label1, this.textBox1, this.label2, this.label3, this.label4, this.tNumEditBox1, this.myButtonPelmenia2, this.myButtonPelmenia3 });
+            this.myPanel1.Dock = DockStyle.Top;
             this.myPanel1.Height = 36;
-            this.label5.SetBounds(8, 4, 60, 23);
-            this.label5.Text = "label5";
-            this.myPanel2.Controls.Add(this.label5);
-            this.label6.SetBounds(74, 4, 60, 23);
-            this.label6.Text = "label6";
-            this.myPanel2.Controls.Add(this.label6);
-            this.label7.SetBounds(140, 4, 60, 23);
-            this.label7.Text = "label7";
-            this.myPanel2.Controls.Add(this.label7);
-            this.tNumEditBox2.SetBounds(206, 4, 110, 23);
-            this.myPanel2.Controls.Add(this.tNumEditBox2);
-            this.label8.SetBounds(322, 4, 60, 23);
-            this.label8.Text = "label8";
-            this.myPanel2.Controls.Add(this.label8);
-            this.checkBox1.SetBounds(388, 4, 80, 23);
-            this.checkBox1.Text = "checkBox1";
-            this.myPanel2.Controls.Add(this.checkBox1);
-            this.myPanel2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel2.Height = 36;
-            this.label9.SetBounds(8, 4, 60, 23);
-            this.label9.Text = "label9";
-            this.myPanel3.Controls.Add(this.label9);
-            this.myComboBox1.SetBounds(74, 4, 110, 23);
-            this.myPanel3.Controls.Add(this.myComboBox1);
-            this.myTextBox1.SetBounds(190, 4, 110, 23);
-            this.myPanel3.Controls.Add(this.myTextBox1);
-            this.label10.SetBounds(306, 4, 60, 23);
-            this.label10.Text = "label10";
-            this.myPanel3.Controls.Add(this.label10);
-            this.myTextBox2.SetBounds(372, 4, 110, 23);
-            this.myPanel3.Controls.Add(this.myTextBox2);
-            this.label11.SetBounds(488, 4, 60, 23);
-            this.label11.Text = "label11";
-            this.myPanel3.Controls.Add(this.label11);
-            this.myPanel3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel3.Height = 36;
-            this.label12.SetBounds(8, 4, 60, 23);
-            this.label12.Text = "label12";
-            this.myPanel4.Controls.Add(this.label12);
-            this.myComboBox2.SetBounds(74, 4, 110, 23);
-            this.myPanel4.Controls.Add(this.myComboBox2);
-            this.myTextBox3.SetBounds(190, 4, 110, 23);
-            this.myPanel4.Controls.Add(this.myTextBox3);
-            this.label13.SetBounds(306, 4, 60, 23);
-            this.label13.Text = "label13";
-            this.myPanel4.Controls.Add(this.label13);
-            this.radioButton1.SetBounds(372, 4, 80, 23);
-            this.radioButton1.Text = "radioButton1";
-            this.myPanel4.Controls.Add(this.radioButton1);
-            this.radioButton2.SetBounds(458, 4, 80, 23);
-            this.radioButton2.Text = "radioButton2";
-            this.myPanel4.Controls.Add(this.radioButton2);
-            this.myPanel4.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel4.Height = 36;
-            this.label14.SetBounds(8, 4, 60, 23);
-            this.label14.Text = "label14";
-            this.myPanel5.Controls.Add(this.label14);
-            this.myComboBox3.SetBounds(74, 4, 110, 23);
-            this.myPanel5.Controls.Add(this.myComboBox3);
-            this.label15.SetBounds(190, 4, 60, 23);
-            this.label15.Text = "label15";
-            this.myPanel5.Controls.Add(this.label15);
-            this.checkBox2.SetBounds(256, 4, 80, 23);
-            this.checkBox2.Text = "checkBox2";
-            this.myPanel5.Controls.Add(this.checkBox2);
-            this.checkBox3.SetBounds(342, 4, 80, 23);
-            this.checkBox3.Text = "checkBox3";
-            this.myPanel5.Controls.Add(this.checkBox3);
-            this.checkBox4.SetBounds(428, 4, 80, 23);
-            this.checkBox4.Text = "checkBox4";
-            this.myPanel5.Controls.Add(this.checkBox4);
-            this.myPanel5.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel5.Height = 36;
-            this.checkBox5.SetBounds(8, 4, 80, 23);
-            this.checkBox5.Text = "checkBox5";
-            this.myPanel6.Controls.Add(this.checkBox5);
-            this.label16.SetBounds(94, 4, 60, 23);
-            this.label16.Text = "label16";
-            this.myPanel6.Controls.Add(this.label16);
-            this.label17.SetBounds(160, 4, 60, 23);
-            this.label17.Text = "label17";
-            this.myPanel6.Controls.Add(this.label17);
-            this.label18.SetBounds(226, 4, 60, 23);
-            this.label18.Text = "label18";
-            this.myPanel6.Controls.Add(this.label18);
-            this.myPanel6.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel6.Height = 36;
-            this.myButtonPelmenia1.SetBounds(8, 4, 80, 23);
-            this.myButtonPelmenia1.Text = "myButtonPelmenia1";
-            this.myPanel7.Controls.Add(this.myButtonPelmenia1);
-            this.myButtonPelmenia2.SetBounds(94, 4, 80, 23);
-            this.myButtonPelmenia2.Text = "myButtonPelmenia2";
-            this.myPanel7.Controls.Add(this.myButtonPelmenia2);
-            this.myButtonPelmenia3.SetBounds(180, 4, 80, 23);
-            this.myButtonPelmenia3.Text = "myButtonPelmenia3";
-            this.myPanel7.Controls.Add(this.myButtonPelmenia3);
-            this.myButtonPelmenia4.SetBounds(266, 4, 80, 23);
-            this.myButtonPelmenia4.Text = "myButtonPelmenia4";
-            this.myPanel7.Controls.Add(this.myButtonPelmenia4);
-            this.myButtonPelmenia5.SetBounds(352, 4, 80, 23);
-            this.myButtonPelmenia5.Text = "myButtonPelmenia5";
-            this.myPanel7.Controls.Add(this.myButtonPelmenia5);
-            this.myButtonPelmenia6.SetBounds(438, 4, 80, 23);
-            this.myButtonPelmenia6.Text = "myButtonPelmenia6";
-            this.myPanel7.Controls.Add(this.myButtonPelmenia6);
-            this.myButtonPelmenia7.SetBounds(524, 4, 80, 23);
-            this.myButtonPelmenia7.Text = "myButtonPelmenia7";
-            this.myPanel7.Controls.Add(this.myButtonPelmenia7);
-            this.myButtonPelmenia8.SetBounds(610, 4, 80, 23);
-            this.myButtonPelmenia8.Text = "myButtonPelmenia8";
-            this.myPanel7.Controls.Add(this.myButtonPelmenia8);
-            this.myButtonPelmenia9.SetBounds(696, 4, 80, 23);
-            this.myButtonPelmenia9.Text = "myButtonPelmenia9";
-            this.myPanel7.Controls.Add(this.myButtonPelmenia9);
-            this.myPanel7.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.label10.SetBounds(8, 8, 40, 23);
+            this.label10.Text = "查找";
+            this.myTextBox1.SetBounds(50, 6, 140, 23);
+            this.label8.SetBounds(200, 8, 40, 23);
+            this.label8.Text = "数量";
+            this.tNumEditBox2.SetBounds(242, 6, 70, 23);
+            this.tNumEditBox2.Text = "1";
+            this.label9.SetBounds(320, 8, 380, 23);
+            this.label9.Text = "双击药品加入套餐；选中套餐项目按删除键移除";
+            this.myPanel7.Controls.AddRange(new Control[] { this.label10, this.myTextBox1, this.label8, this.tNumEditBox2, this.label9 });
+            this.myPanel7.Dock = DockStyle.Top;
             this.myPanel7.Height = 36;
-            this.ClientSize = new System.Drawing.Size(900, 600);
+            this.myDataGridView1.Dock = DockStyle.Fill;
+            this.myDataGridView1.AllowUserToAddRows = false;
+            this.myDataGridView2.Dock = DockStyle.Fill;
+            this.myDataGridView2.ReadOnly = true;
+            this.splitContainer1.Dock = DockStyle.Fill;
+            this.splitContainer1.Orientation = Orientation.Horizontal;
+            this.splitContainer1.Panel1.Controls.Add(this.myDataGridView1);
+            this.splitContainer1.Panel2.Controls.Add(this.myDataGridView2);
+            this.splitContainer1.Panel2.Controls.Add(this.myPanel7);
+            this.Text = "套餐项目";
+            this.ClientSize = new System.Drawing.Size(760, 520);
+            this.StartPosition = FormStartPosition.CenterParent;
             this.Controls.Add(this.splitContainer1);
-            this.Controls.Add(this.myPanel7);
-            this.Controls.Add(this.myPanel6);
-            this.Controls.Add(this.myPanel5);
-            this.Controls.Add(this.myPanel4);
-            this.Controls.Add(this.myPanel3);
-            this.Controls.Add(this.myPanel2);
             this.Controls.Add(this.myPanel1);
-            this.myButtonPelmenia1.Click += CloseButton_Click;
+            this.Load += FrmZyTcmainEdit_Load;
+            this.myTextBox1.TextChanged += (s, e) => this.bindingSource2.Filter = "ypmc like '%" + this.myTextBox1.Text.Replace("'", "''").Replace("[", "").Replace("%", "") + "%'";
+            this.myDataGridView2.CellMouseDoubleClick += Grid_CellMouseDoubleClick;
+            this.myDataGridView1.UserDeletedRow += (s, e) => this.ShowAmount();
+            this.myButtonPelmenia2.Click += SaveButton_Click;
+            this.myButtonPelmenia3.Click += CloseButton_Click;
         }
 
+        /// <summary>The package's name, code and items, and the drug list to pick from.</summary>
+        private void FrmZyTcmainEdit_Load(object sender, EventArgs e)
+        {
+            this.stringValue1 = this.sourceRow["tcbm"].ToString();
+            this.textBox1.Text = this.sourceRow["tcmc"].ToString();
+            this.label3.Text = this.stringValue1;
+            this.dataTable1 = IxleRen.YkClass.ZnYkClass.Sql("select * from zy_Tcschedule where tcbm=@p0 order by id", this.stringValue1);
+            this.bindingSource1.DataSource = this.dataTable1;
+            this.myDataGridView1.DataSource = this.bindingSource1;
+            this.dataTable2 = IxleRen.YkClass.ZnYkClass.Sql("select ypbm, ypmc, gg, lsj from yp_ypxxb order by ypmc");
+            this.bindingSource2.DataSource = this.dataTable2;
+            this.myDataGridView2.DataSource = this.bindingSource2;
+            this.ShowAmount();
+        }
 
-        /// <summary>Adds the double-clicked dictionary row to the package items.</summary>
+        /// <summary>The drug double-clicked, numbered as typed, into the package.</summary>
         private void PickCurrentRow()
         {
-            if (!(myDataGridView2.CurrentRow?.DataBoundItem is DataRowView drv) || !(bindingSource1.DataSource is DataTable dt)) return;
-            DataRow dr = dt.NewRow();
-            foreach (DataColumn dc in dt.Columns)
-                if (dc.ColumnName.ToLower() != "id" && drv.Row.Table.Columns.Contains(dc.ColumnName)) dr[dc] = drv[dc.ColumnName];
-            dt.Rows.Add(dr);
+            decimal sl;
+            if (!(this.myDataGridView2.CurrentRow?.DataBoundItem is DataRowView drv)) return;
+            if (!decimal.TryParse(this.tNumEditBox2.Text, out sl) || sl <= 0)
+            {
+                TorbeTro.SelteVia.ZnGeneral.JbMess("数量须大于0！");
+                return;
+            }
+            decimal dj = drv["lsj"] == DBNull.Value ? 0 : Convert.ToDecimal(drv["lsj"]);
+            DataRow dr = this.dataTable1.NewRow();
+            dr["tcbm"] = this.stringValue1;
+            foreach (string c in new[] { "ypbm", "ypmc", "gg" }) dr[c] = drv[c];
+            dr["dj"] = dj;
+            dr["sl"] = sl;
+            dr["je"] = dj * sl;
+            this.dataTable1.Rows.Add(dr);
+            this.ShowAmount();
+        }
+
+        private void ShowAmount()
+        {
+            this.amount1 = this.dataTable1.Compute("sum(je)", "") is decimal d ? d : 0m;
+            this.tNumEditBox1.Text = this.amount1.ToString("0.00");
+        }
+
+        /// <summary>保存: the name, the amount and the items of the package.</summary>
+        private void SaveButton_Click(object sender, EventArgs e)
+        {
+            if (this.textBox1.Text.Trim() == "")
+            {
+                TorbeTro.SelteVia.ZnGeneral.JbMess("套餐名称不能为空！");
+                return;
+            }
+            this.ShowAmount();
+            IxleRen.YkClass.ZnYkClass.Exec("update zy_Tcmain set tcmc=@p1, je=@p2 where tcbm=@p0", this.stringValue1, this.textBox1.Text.Trim(), this.amount1);
+            IxleRen.YkClass.ZnYkClass.Exec("delete from zy_Tcschedule where tcbm=@p0", this.stringValue1);
+            foreach (DataRow dr in this.dataTable1.Rows)
+                if (dr.RowState != DataRowState.Deleted)
+                    IxleRen.YkClass.ZnYkClass.Exec("insert into zy_Tcschedule (tcbm, ypbm, ypmc, gg, dj, sl, je) values (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+                        this.stringValue1, dr["ypbm"], dr["ypmc"], dr["gg"], dr["dj"], dr["sl"], dr["je"]);
+            TorbeTro.SelteVia.ZnGeneral.JbMess("套餐已保存！");
+            this.DialogResult = DialogResult.OK;
         }
     }
 }

@@ -28,7 +28,6 @@ namespace IxleRen.FrmXs
             this.splitContainerw = new SplitContainer();
             this._dgvMx = new TorbeTro.MyControl.MyC1FlexGrid();
             this._textBoxXm = new BraraRen.MyContral.TTextBoxEx();
-            this.ClientSize = new System.Drawing.Size(900, 600);
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.btnSearch, this.btnKsLoad, this.btnPrint });
             this.btnSearch.Text = "查询";
             this.btnKsLoad.Text = "明细";

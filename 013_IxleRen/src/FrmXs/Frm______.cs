@@ -124,6 +124,25 @@ namespace IxleRen.FrmXs
         }
 
 
+        /// <summary>日结: the days' priced lines by department and doctor, by drug, and their payments by way of payment.</summary>
+        private void QueryButton_Click(object sender, EventArgs e)
+        {
+            DateTime d1 = myDateTime101.dateTimePicker1.Value.Date, d2 = myDateTime101.dateTimePicker2.Value.Date.AddDays(1);
+            _bindSource.DataSource = IxleRen.YkClass.ZnYkClass.Sql("select ks, ys, count(distinct cfh) rs, sum(je) je from query_cf_cfmxbx where rq>=@p0 and rq<@p1 group by ks, ys order by ks", d1, d2);
+            myC1FlexGrid1.DataSource = _bindSource;
+            _yysjzzBs.DataSource = IxleRen.YkClass.ZnYkClass.Sql("select ypmc, gg, sum(sl) sl, sum(je) je from query_cf_cfmxbx where rq>=@p0 and rq<@p1 group by ypmc, gg order by ypmc", d1, d2);
+            myC1FlexGrid2.DataSource = _yysjzzBs;
+            _dBill = IxleRen.YkClass.ZnYkClass.Sql("select fkfs, count(*) bs, sum(ysje) ysje, sum(ssje) ssje, sum(qfje) qfje from qt_sfjl where rq>=@p0 and rq<@p1 group by fkfs", d1, d2);
+            myDataGridView1.DataSource = _dBill;
+            SetGridSummary(myC1FlexGrid1);
+            SetGridSummary(myC1FlexGrid2);
+        }
+
+        private void PrintButton_Click(object sender, EventArgs e)
+        {
+            myC1FlexGrid1.PrintGrid(Text);
+        }
+
         /// <summary>The total of each numeric column into its caption.</summary>
         private void SetGridSummary(TorbeTro.MyControl.MyC1FlexGrid grid)
         {

@@ -171,5 +171,17 @@ namespace IxleRen.FrmXs
         private void MyC1FlexGrid1_OwnerDrawCell(object sender, C1.Win.C1FlexGrid.OwnerDrawCellEventArgs e)
         {
         }
+
+        /// <summary>Each prescription (of _mzh, or by number or name and state) with its steps: priced, paid, dispensed, returned.</summary>
+        private void QueryButton_Click(object sender, EventArgs e)
+        {
+            if (_mzh != "" && textBox1.Text == "") textBox1.Text = _mzh;
+            string zt = radioButton2.Checked ? "zt=N'划价'" : radioButton3.Checked ? "zt in (N'收费', N'欠费')" : radioButton4.Checked ? "zt=N'发药'" : radioButton5.Checked ? "zt=N'退药'" : "1=1";
+            _dtSebs = ZnYkClass.Sql("select cfh, xm, ks, zt, sum(je) je, (select isnull(sum(ssje),0) from qt_sfjl s where s.cfh=m.cfh) ssje, "
+                + "(select isnull(sum(sl),0) from YK_FYJL f where f.cfh=m.cfh and f.lx=N'发药') fysl, (select isnull(-sum(sl),0) from YK_FYJL f where f.cfh=m.cfh and f.lx=N'退药') tysl "
+                + "from " + _strTable + " m where " + zt + " and (cfh like @p0 or xm like @p0) group by cfh, xm, ks, zt order by cfh", "%" + textBox1.Text.Trim() + "%");
+            _bindSource.DataSource = _dtSebs;
+            myC1FlexGrid1.DataSource = _bindSource;
+        }
     }
 }

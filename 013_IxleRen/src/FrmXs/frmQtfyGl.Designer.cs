@@ -59,7 +59,6 @@ namespace IxleRen.FrmXs
             this.toolStripButton6 = new System.Windows.Forms.ToolStripButton();
             this.toolStripLabel1 = new System.Windows.Forms.ToolStripLabel();
             this.toolStripTextBox1 = new System.Windows.Forms.ToolStripTextBox();
-            this.ClientSize = new System.Drawing.Size(900, 600);
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripLabel1, this.toolStripTextBox1, this.toolStripButton3, this.toolStripButton4, this.toolStripButton5, this.toolStripButton2, this.toolStripButton1 });
             this.toolStripLabel1.Text = "处方号或姓名";
             this.toolStripButton3.Text = "查询";
