@@ -89,10 +89,48 @@ namespace IxleRen.FrmGsp
         }
 
 
-        /// <summary>双击查明细: the current row into the edit boxes.</summary>
+        /// <summary>The record double-clicked, which 保存 writes over; null for a new one.</summary>
+        private DataRow _drEdit;
+
+        /// <summary>The records, newest first.</summary>
+        private void LoadData(object sender, EventArgs e)
+        {
+            _dTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTable, "", "id desc") ?? new DataTable(_strTable);
+            _bindSource.DataSource = _dTable;
+            myDataGridView1.DataSource = _bindSource;
+            _drEdit = null;
+        }
+
+        /// <summary>双击查明细: the current row into the edit boxes, to be saved over.</summary>
         private void GetInfo()
         {
             IxleRen.YkClass.ZnYkClass.RowToControls(myDataGridView1, myTextBox1, myTextBox2, myTextBox3, myTextBox4, myTextBox5, tTextBoxEx1, tNumEditBox1, textBox1);
+            _drEdit = (_bindSource.Current as DataRowView)?.Row;
+        }
+
+        /// <summary>新增: empty boxes for a new record.</summary>
+        private void NewButton_Click(object sender, EventArgs e)
+        {
+            foreach (Control c in new Control[] { myTextBox1, myTextBox2, myTextBox3, myTextBox4, myTextBox5, tTextBoxEx1, tNumEditBox1, textBox1 }) if (!(c is DateTimePicker)) c.Text = "";
+            _drEdit = null;
+        }
+
+        /// <summary>保存: the boxes as a new record, or over the one double-clicked; 姓名 is required.</summary>
+        private void SaveButton_Click(object sender, EventArgs e)
+        {
+            if (myTextBox1.Text.Trim() == "")
+            {
+                TorbeTro.SelteVia.ZnGeneral.JbMess("姓名不能为空！");
+                return;
+            }
+            string err = IxleRen.YkClass.ZnYkClass.ControlsToRow(_dTable, _drEdit, myTextBox1, myTextBox2, myTextBox3, myTextBox4, myTextBox5, tTextBoxEx1, tNumEditBox1, textBox1);
+            if (err != "")
+            {
+                MessageBox.Show(" 保存数据时出现下列错误 \n" + err);
+                return;
+            }
+            valvalio.MyClass.MessageDialog.MsgBox(" 保存数据成功！ ");
+            LoadData(sender, e);
         }
     }
 }

@@ -118,7 +118,7 @@ namespace IxleRen.FrmGsp
             this.button3.Text = "保存";
             this.panel2.Controls.Add(this.button3);
             this.button4.SetBounds(266, 4, 80, 23);
-            this.button4.Text = "button4";
+            this.button4.Text = "出库登记";
             this.panel2.Controls.Add(this.button4);
             this.button5.SetBounds(352, 4, 80, 23);
             this.button5.Text = "帮助";

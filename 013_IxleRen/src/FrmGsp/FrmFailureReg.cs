@@ -87,9 +87,8 @@ namespace IxleRen.FrmGsp
             }
 
             string errStr = CheckData();
-            // Tag carries the department id; a form opened without a Tag saves under department 0,
-            // and a non-numeric Tag makes int.Parse throw here.
-            int departid = Tag == null ? 0 : int.Parse(Tag.ToString());
+            // The department is the operator's (Tag holds the menu code the screen was opened with).
+            string departid = ZnPublicClass.StrKs;
 
             // The mode is read back from the window title set by ShowInRegister or
             // ShowOutRegister, so those title strings must keep these substrings or neither branch
@@ -317,7 +316,7 @@ namespace IxleRen.FrmGsp
             return txtDrugCode.Text.Trim() == "" ? "药品代码不能为空" : "";
         }
 
-        string SaveData(int lx, int departid, string errStr)
+        string SaveData(int lx, string departid, string errStr)
         {
             return IxleRen.YkClass.ZnYkClass.AddRow(_dataTable, errStr, "nlx", lx, "ksid", departid, "sStandardCode", txtStandardCode.Text, "gsp_spdm", txtDrugCode.Text, "gsp_ypmc", txtDrugName.Text, "gsp_gg", txtSpec.Text,
                 "gsp_sczt", txtManufacturer.Text, "gsp_dw", numUnit.Text, "gsp_scph", lblBatchNo.Text, "gsp_yxq", lblValidity.Text, "gsp_jymz", lblInspection.Text, "gsp_pzwh", txtApprovalNo.Text, "gsp_bz", lblRemark.Text,

@@ -91,9 +91,8 @@ namespace IxleRen.FrmGsp
             }
 
             string errStr = CheckData();
-            // Tag carries the department id; a null Tag saves under department 0 and a non-numeric
-            // Tag makes int.Parse throw.
-            int departid = Tag == null ? 0 : int.Parse(Tag.ToString());
+            // The department is the operator's (Tag holds the menu code the screen was opened with).
+            string departid = ZnPublicClass.StrKs;
 
             errStr = SaveData(departid, errStr);
            
@@ -195,6 +194,11 @@ namespace IxleRen.FrmGsp
             ShowInput();
         }
 
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            SaveHumitureInfo();
+        }
+
 
         private void dgvHumiture_CellClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -243,7 +247,7 @@ namespace IxleRen.FrmGsp
             return "";
         }
 
-        string SaveData(int departid, string errStr)
+        string SaveData(string departid, string errStr)
         {
             return IxleRen.YkClass.ZnYkClass.AddRow(_dataTable, errStr, "ksid", departid, "time", dtpTime.Value, "person", txtPerson.Text, "temperature", numTemperature.Text, "humidity", numHumidity.Text,
                 "wtemperature", numWTemperature.Text, "whumidity", numWHumidity.Text, "person1", txtPerson1.Text);

@@ -16,20 +16,18 @@ namespace IxleRen.FrmGsp
             this.myPanel1 = new TorbeTro.MyControl.MyPanel();
             this.myPanel2 = new TorbeTro.MyControl.MyPanel();
             this.rtbContent = new RichTextBox();
-            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.treeLaw.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.treeLaw.Dock = DockStyle.Fill;
+            this.treeLaw.HideSelection = false;
+            this.rtbContent.Dock = DockStyle.Fill;
+            this.rtbContent.ReadOnly = true;
+            this.splitContainer1.Dock = DockStyle.Fill;
             this.splitContainer1.Panel1.Controls.Add(this.treeLaw);
-            this.rtbContent.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer1.Panel2.Controls.Add(this.rtbContent);
-            this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel1.Height = 36;
-            this.myPanel2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel2.Height = 36;
             this.Text = "药品管理法法律树";
             this.ClientSize = new System.Drawing.Size(900, 600);
             this.Controls.Add(this.splitContainer1);
-            this.Controls.Add(this.myPanel2);
-            this.Controls.Add(this.myPanel1);
+            this.Load += (s, e) => IxleRen.YkClass.ZnYkClass.FillTree(this.treeLaw, this._lawTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", _strTable, "", "bh") ?? new DataTable());
+            this.treeLaw.AfterSelect += (s, e) => this.rtbContent.Text = ((DataRow)e.Node.Tag)["mc"] + "\n\n" + ((DataRow)e.Node.Tag)["nr"];
         }
     }
 }

@@ -84,9 +84,8 @@ namespace IxleRen.FrmGsp
             }
 
             string errStr = CheckData();
-            // Tag carries the department id; a null Tag saves under department 0 and a non-numeric
-            // Tag makes int.Parse throw.
-            int departid = Tag == null ? 0 : int.Parse(Tag.ToString());
+            // The department is the operator's (Tag holds the menu code the screen was opened with).
+            string departid = ZnPublicClass.StrKs;
 
             // 15 is the fixed first argument SaveData takes for complaint records.
             errStr = SaveData(15, departid, errStr);
@@ -273,7 +272,7 @@ namespace IxleRen.FrmGsp
             return decimal.TryParse(numPrice.Text == "" ? "0" : numPrice.Text, out _) ? "" : "单价不是数字";
         }
 
-        string SaveData(int lx, int departid, string errStr)
+        string SaveData(int lx, string departid, string errStr)
         {
             return IxleRen.YkClass.ZnYkClass.AddRow(_dataTable, errStr, "nlx", lx, "ksid", departid, "dwmc", txtCompanyName.Text, "ypmc", lblDrugName.Text, "cpph", txtBatchNo.Text, "sqdx", lblApplyTarget.Text, "czytr", txtOperator.Text,
                 "tsgsdh", panelComplaintPhone.Text, "dj", numPrice.Text, "tssj", dtpComplaintTime.Value, "tscp", lblComplaintProduct.Text, "khsl", lblCustomerCount.Text, "slr", txtAcceptor.Text, "jssj", dtpReceiveTime.Value,

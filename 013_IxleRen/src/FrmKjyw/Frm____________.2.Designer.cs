@@ -29,66 +29,41 @@ namespace IxleRen.FrmKjyw
             this.myButtonPelmenia4 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.checkBox3 = new System.Windows.Forms.CheckBox();
             this.myButtonPelmenia5 = new TorbeTro.MyControl.MyButtonPelmenia();
-            this.myC1FlexGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.label1.SetBounds(8, 4, 60, 23);
-            this.label1.Text = "label1";
-            this.myPanel1.Controls.Add(this.label1);
-            this.label2.SetBounds(74, 4, 60, 23);
-            this.label2.Text = "label2";
-            this.myPanel1.Controls.Add(this.label2);
-            this.mydatetime041.SetBounds(140, 4, 110, 23);
-            this.myPanel1.Controls.Add(this.mydatetime041);
-            this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel1.Height = 36;
-            this.radioButton1.SetBounds(8, 4, 80, 23);
-            this.radioButton1.Text = "radioButton1";
-            this.myPanel2.Controls.Add(this.radioButton1);
-            this.radioButton2.SetBounds(94, 4, 80, 23);
-            this.radioButton2.Text = "radioButton2";
-            this.myPanel2.Controls.Add(this.radioButton2);
-            this.checkBox1.SetBounds(180, 4, 80, 23);
-            this.checkBox1.Text = "checkBox1";
-            this.myPanel2.Controls.Add(this.checkBox1);
-            this.myPanel2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel2.Height = 36;
-            this.checkBox2.SetBounds(8, 4, 80, 23);
-            this.checkBox2.Text = "checkBox2";
-            this.myPanel3.Controls.Add(this.checkBox2);
-            this.textBox1.SetBounds(94, 4, 110, 23);
-            this.myPanel3.Controls.Add(this.textBox1);
-            this.checkBox3.SetBounds(210, 4, 80, 23);
-            this.checkBox3.Text = "checkBox3";
-            this.myPanel3.Controls.Add(this.checkBox3);
-            this.myPanel3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.myPanel3.Height = 36;
-            this.myButtonPelmenia1.SetBounds(8, 4, 80, 23);
-            this.myButtonPelmenia1.Text = "退出";
-            this.myPanel4.Controls.Add(this.myButtonPelmenia1);
-            this.myButtonPelmenia2.SetBounds(94, 4, 80, 23);
+            this.mydatetime041.SetBounds(8, 4, 330, 28);
+            this.radioButton1.SetBounds(345, 6, 60, 23);
+            this.radioButton1.Text = "门诊";
+            this.radioButton2.SetBounds(405, 6, 60, 23);
+            this.radioButton2.Text = "住院";
+            this.radioButton2.Checked = true;
+            this.myButtonPelmenia3.SetBounds(475, 5, 70, 26);
+            this.myButtonPelmenia3.Text = "查询";
+            this.myButtonPelmenia2.SetBounds(627, 5, 70, 26);
             this.myButtonPelmenia2.Text = "帮助";
-            this.myPanel4.Controls.Add(this.myButtonPelmenia2);
-            this.myButtonPelmenia3.SetBounds(180, 4, 80, 23);
-            this.myButtonPelmenia3.Text = "myButtonPelmenia3";
-            this.myPanel4.Controls.Add(this.myButtonPelmenia3);
-            this.button1.SetBounds(266, 4, 80, 23);
-            this.button1.Text = "button1";
-            this.myPanel4.Controls.Add(this.button1);
-            this.myButtonPelmenia4.SetBounds(352, 4, 80, 23);
-            this.myButtonPelmenia4.Text = "myButtonPelmenia4";
-            this.myPanel4.Controls.Add(this.myButtonPelmenia4);
-            this.myButtonPelmenia5.SetBounds(438, 4, 80, 23);
-            this.myButtonPelmenia5.Text = "myButtonPelmenia5";
-            this.myPanel4.Controls.Add(this.myButtonPelmenia5);
-            this.myPanel4.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.myPanel4.Height = 36;
+            this.myButtonPelmenia1.SetBounds(703, 5, 70, 26);
+            this.myButtonPelmenia1.Text = "退出";
+            this.myButtonPelmenia4.SetBounds(551, 5, 70, 26);
+            this.myButtonPelmenia4.Text = "打印";
+            this.myPanel1.Controls.AddRange(new Control[] { this.mydatetime041, this.radioButton1, this.radioButton2,  this.myButtonPelmenia3, this.myButtonPelmenia4, this.myButtonPelmenia2, this.myButtonPelmenia1 });
+            this.myPanel1.Dock = DockStyle.Top;
+            this.myPanel1.Height = 36;
+            this.myC1FlexGrid1.Dock = DockStyle.Fill;
+            this.Text = "抗菌药物使用分析（科室）";
             this.ClientSize = new System.Drawing.Size(900, 600);
             this.Controls.Add(this.myC1FlexGrid1);
-            this.Controls.Add(this.myPanel4);
-            this.Controls.Add(this.myPanel3);
-            this.Controls.Add(this.myPanel2);
             this.Controls.Add(this.myPanel1);
             this.myButtonPelmenia1.Click += MytoolStripButtonExit_Click;
             this.myButtonPelmenia2.Click += MytoolStripButtonHelp_Click;
+            this.myButtonPelmenia3.Click += QueryButton_Click;
+            this.myButtonPelmenia4.Click += (s, e) => this.myC1FlexGrid1.PrintGrid(this.Text);
+        }
+
+        /// <summary>查询: each department's antibiotic-use figures of the dates chosen, outpatients or inpatients.</summary>
+        private void QueryButton_Click(object sender, EventArgs e)
+        {
+            DateTime[] d = ZnYkClass.Qzrq(mydatetime041.RunQzrq);
+            _dHz = ZnYkClass.Sql("select ks, " + ZnYkClass.KjywSums + " from " + _strTable + " where rq>=@p0 and rq<@p1 and lx=@p2 group by ks order by ks", d[0], d[1], radioButton1.Checked ? "门诊" : "住院");
+            _bindSource.DataSource = _dHz;
+            myC1FlexGrid1.DataSource = _bindSource;
         }
     }
 }

@@ -420,7 +420,7 @@ namespace IxleRen.FrmXs
         private void QueryData()
         {
             string sfy = this.checkBox1.Checked ? TorbeTro.SelteVia.ZnPublicClass.StrCzy : "";
-            DateTime d = this._strDate == "" ? DateTime.MinValue : Convert.ToDateTime(this._strDate);
+            DateTime d = this._strDate == "" ? DateTime.Today : Convert.ToDateTime(this._strDate);
             dataTable1 = IxleRen.YkClass.ZnYkClass.Sql("select * from qt_rjb where (@p0='' or sfy=@p0) and (@p1='' or (rq>=@p2 and rq<@p3)) order by id desc", sfy, this._strDate, d, d.AddDays(1));
             this.rowMergeView1.DataSource = dataTable1;
             dataTable2 = IxleRen.YkClass.ZnYkClass.Sql("select * from qt_sfjl where rjh is null and (@p0='' or sfy=@p0) order by id", sfy);

@@ -91,8 +91,9 @@ namespace IxleRen.YkClass
 	    		foreach (System.Data.DataColumn dc in dt.Columns)
 	    			if (dc.ColumnName.ToLower() != "id" && k < ctls.Length)
 	    			{
-	    				string s = ctls[k++].Text.Trim();
-	    				row[dc] = s == "" ? (object)System.DBNull.Value : s;
+	    				string s = ctls[k].Text.Trim();
+	    				row[dc] = ctls[k] is DateTimePicker p ? p.Value : s == "" ? (object)System.DBNull.Value : s;
+	    				k++;
 	    			}
 	    		if (dr == null) { TorbeTro.MyDataConnection.RunSqlCommon.RunDataAdd(row); dt.Rows.Add(row); }
 	    		else TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(row);
@@ -103,6 +104,22 @@ namespace IxleRen.YkClass
 	    		return ex.Message;
 	    	}
 	    }
+
+	    /// <summary>The start and the day after the end of a date range "yyyy-MM-dd,yyyy-MM-dd" (Mydatetime RunQzrq); today when none is chosen.</summary>
+	    public static System.DateTime[] Qzrq(string strQzrq)
+	    {
+	    	string[] a = (strQzrq ?? "").Split(',');
+	    	System.DateTime d1, d2;
+	    	if (a.Length != 2 || !System.DateTime.TryParse(a[0], out d1) || !System.DateTime.TryParse(a[1], out d2)) d1 = d2 = System.DateTime.Today;
+	    	return new[] { d1.Date, d2.Date.AddDays(1) };
+	    }
+
+	    /// <summary>The antibiotic-use figures of a group of visits (query_kjywsyzy): visits, visits with antibiotics and their rate, drug and
+	    /// antibiotic amounts and the share, DDDs, days in hospital and the use density (DDDs per 100 days), visits by grading.</summary>
+	    public const string KjywSums = "count(*) rc, sum(case when kjje>0 then 1 else 0 end) kjrc, round(100.0*sum(case when kjje>0 then 1 else 0 end)/count(*),2) syl, "
+	    	+ "isnull(sum(ypje),0) ypje, isnull(sum(kjje),0) kjje, isnull(round(100.0*sum(kjje)/nullif(sum(ypje),0),2),0) zb, isnull(sum(ddds),0) ddds, isnull(sum(ts),0) ts, "
+	    	+ "isnull(round(100.0*sum(ddds)/nullif(sum(ts),0),2),0) qd, sum(case when kjfj=N'非限制' then 1 else 0 end) fxz, sum(case when kjfj=N'限制' then 1 else 0 end) xz, "
+	    	+ "sum(case when kjfj=N'特殊' then 1 else 0 end) tsj";
 
 	    /// <summary>Fills a tree from rows (bh, mc, sjbh: the parent's bh); each node's Tag is its row.</summary>
 	    public static void FillTree(TreeView tv, System.Data.DataTable dt)
@@ -124,7 +141,11 @@ namespace IxleRen.YkClass
 	    	if (dgv.CurrentRow == null) return;
 	    	int k = 0;
 	    	foreach (DataGridViewCell c in dgv.CurrentRow.Cells)
-	    		if (dgv.Columns[c.ColumnIndex].Name.ToLower() != "id" && k < ctls.Length) ctls[k++].Text = c.Value?.ToString();
+	    		if (dgv.Columns[c.ColumnIndex].Name.ToLower() != "id" && k < ctls.Length)
+	    		{
+	    			if (ctls[k] is DateTimePicker p) p.Value = c.Value is System.DateTime d ? d : System.DateTime.Now; else ctls[k].Text = c.Value?.ToString();
+	    			k++;
+	    		}
 	    }
 	}
 	public class ZnYySound
