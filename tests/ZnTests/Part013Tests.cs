@@ -78,7 +78,7 @@ namespace ZnTests
         public void ArrearsQueryFillsGrid()
         {
             Assert.True(Db(), "the SQL Server replacement answers");
-            DbHelperMsSql.ExecuteSql("insert into query_cf_cfmxbx (cfh, xm, je) values ('C1', @x, 5)", new SqlParameter("@x", "欠费病人"));
+            DbHelperMsSql.ExecuteSql("insert into query_cf_cfmxbx (cfh, xm, je, zt) values ('C1', @x, 5, N'欠费')", new SqlParameter("@x", "欠费病人"));
             using (var f = new IxleRen.FrmXs.FrmQtqfGl())
             {
                 Call(f, "QueryButton_Click", f, EventArgs.Empty);
