@@ -725,6 +725,9 @@ namespace ZendaDex.Frm3Rtgl {
         private ToolStripButton toolStripButton6;
         private IContainer components = null;
 
+        /// <summary>The person whose child screens this window holds.</summary>
+        internal DataRow Person { get { return this._dataRow; } }
+
         public FrmRtglBrow(DataTable dataTable, DataRow dataRow, string mode) {
             this._instance = this;
             this._dataRow = dataRow;

@@ -22,7 +22,7 @@ namespace ZendaDex.EditForms
             this.comboBox1.Location = new Point(10, 40); this.comboBox1.Tag = "ymqc";
             this.label3.Location = new Point(250, 44); this.label3.Text = "接种日期";
             this.dtRzsj.Location = new Point(355, 40); this.dtRzsj.Tag = "jzrq";
-            this.checkBox1.Location = new Point(10, 70); this.checkBox1.Tag = "ymlx";
+            this.checkBox1.Location = new Point(10, 70); this.checkBox1.Tag = "isjz";
             this.ctxtxm.Location = new Point(250, 70); this.ctxtxm.Tag = "ymmc";
             this.label4.Location = new Point(10, 104);
             this.btnSave.Location = new Point(10, 6); this.btnSave.Size = new Size(85, 28);

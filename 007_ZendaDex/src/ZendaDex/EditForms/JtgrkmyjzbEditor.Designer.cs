@@ -9,6 +9,8 @@ namespace ZendaDex.EditForms
 
     partial class JtgrkmyjzbEditor
     {
+        private CheckBox checkBoxJz;
+
         private void InitializeComponent()
         {
             this.panel1 = new TorbeTro.MyControl.MyPanel(); this.panel2 = new TorbeTro.MyControl.MyPanel(); this.btnSave = new TorbeTro.MyControl.MyButtonPelmenia(); this.btnClose = new TorbeTro.MyControl.MyButtonPelmenia();
@@ -27,6 +29,7 @@ namespace ZendaDex.EditForms
             this.label1.Location = new Point(250, 14); this.label1.Text = "疫苗名称";
             this.textBox1.Location = new Point(355, 10); this.textBox1.Tag = "ymqc";
             this.label2.Location = new Point(490, 14);
+            this.checkBoxJz = new CheckBox(); this.checkBoxJz.Text = "已接种"; this.checkBoxJz.Location = new Point(490, 10); this.checkBoxJz.Tag = "isjz";
             this.label3.Location = new Point(10, 44); this.label3.Text = "应种日期";
             this.dateTimePicker2.Location = new Point(115, 40); this.dateTimePicker2.Tag = "yzrq";
             this.textBox2.Location = new Point(250, 40); this.textBox2.Tag = "ymlx";
@@ -60,7 +63,7 @@ namespace ZendaDex.EditForms
             this.btnSave.Location = new Point(10, 6); this.btnSave.Size = new Size(85, 28);
             this.btnClose.Location = new Point(100, 6); this.btnClose.Size = new Size(85, 28);
             this.panel2.AutoScroll = true;
-            this.panel2.Controls.AddRange(new Control[] { this.dtJzsj, this.label1, this.textBox1, this.label2, this.label3, this.dateTimePicker2, this.textBox2, this.label4, this.label5, this.label6, this.textBox3, this.label7, this.label8, this.label9, this.label10, this.label11, this.numericUpDown1, this.label12, this.numericUpDown2, this.comboBox1, this.comboBox2, this.label13, this.label14, this.label15, this.label16, this.label17, this.label18, this.label19, this.label20, this.label21, this.label22, this.label23, this.label24, this.label25 });
+            this.panel2.Controls.AddRange(new Control[] { this.dtJzsj, this.label1, this.textBox1, this.checkBoxJz, this.label3, this.dateTimePicker2, this.textBox2, this.label4, this.label5, this.label6, this.textBox3, this.label7, this.label8, this.label9, this.label10, this.label11, this.numericUpDown1, this.label12, this.numericUpDown2, this.comboBox1, this.comboBox2, this.label13, this.label14, this.label15, this.label16, this.label17, this.label18, this.label19, this.label20, this.label21, this.label22, this.label23, this.label24, this.label25 });
             this.panel1.Controls.AddRange(new Control[] { this.btnSave, this.btnClose });
             this.panel1.Dock = DockStyle.Bottom; this.panel1.Height = 40;
             this.panel2.Dock = DockStyle.Fill;

@@ -13,6 +13,8 @@ namespace ZendaDex.Frm3Rtgl
 
     partial class FrmSqRtjdEdit
     {
+        private TorbeTro.MyControl.MyTextBox textBoxSfdm;
+
         private void InitializeComponent()
         {
             this.panel1 = new TorbeTro.MyControl.MyPanel(); this.panel2 = new TorbeTro.MyControl.MyPanel(); this.button1 = new TorbeTro.MyControl.MyButtonPelmenia(); this.label1 = new Label();
@@ -39,7 +41,8 @@ namespace ZendaDex.Frm3Rtgl
             this.label3.Location = new Point(490, 14); this.label3.Text = "五笔码";
             this.textBox2.Location = new Point(595, 10); this.textBox2.Tag = "sq_wbm";
             this.dateTimePicker1.Location = new Point(10, 40); this.dateTimePicker1.Tag = "sq_csrq";
-            this.label4.Location = new Point(250, 44);
+            this.label4.Location = new Point(250, 44); this.label4.Text = "身份代码";
+            this.textBoxSfdm = new TorbeTro.MyControl.MyTextBox(); this.textBoxSfdm.Location = new Point(355, 40); this.textBoxSfdm.Tag = "sq_sfdm";
             this.label5.Location = new Point(490, 44);
             this.label6.Location = new Point(10, 74);
             this.label7.Location = new Point(250, 74);
@@ -88,7 +91,7 @@ namespace ZendaDex.Frm3Rtgl
             this.button1.Location = new Point(10, 6); this.button1.Size = new Size(85, 28);
             this.panel1.Controls.Add(this.button2);
             this.panel2.AutoScroll = true;
-            this.panel2.Controls.AddRange(new Control[] { this.label1, this.comboBox1, this.label2, this.textBox1, this.label3, this.textBox2, this.dateTimePicker1, this.label4, this.label5, this.label6, this.label7, this.label8, this.label9, this.label10, this.label11, this.label12, this.label13, this.label14, this.comboBox2, this.label15, this.numericUpDown1, this.numericUpDown2, this.label16, this.comboBox3, this.label17, this.label18, this.numericUpDown3, this.label19, this.numericUpDown4, this.comboBox4, this.label20, this.comboBox5, this.label21, this.comboBox6, this.label22, this.comboBox7, this.label23, this.comboBox8, this.label24, this.label25, this.maskedTextBox1, this.comboBox9, this.label26, this.label27, this.comboBox10, this.label28, this.label29, this.maskedTextBox2, this.textBox3, this.label30, this.label31, this.label32, this.label33 });
+            this.panel2.Controls.AddRange(new Control[] { this.label1, this.comboBox1, this.label2, this.textBox1, this.label3, this.textBox2, this.dateTimePicker1, this.label4, this.textBoxSfdm, this.label5, this.label6, this.label7, this.label8, this.label9, this.label10, this.label11, this.label12, this.label13, this.label14, this.comboBox2, this.label15, this.numericUpDown1, this.numericUpDown2, this.label16, this.comboBox3, this.label17, this.label18, this.numericUpDown3, this.label19, this.numericUpDown4, this.comboBox4, this.label20, this.comboBox5, this.label21, this.comboBox6, this.label22, this.comboBox7, this.label23, this.comboBox8, this.label24, this.label25, this.maskedTextBox1, this.comboBox9, this.label26, this.label27, this.comboBox10, this.label28, this.label29, this.maskedTextBox2, this.textBox3, this.label30, this.label31, this.label32, this.label33 });
             this.panel1.Controls.AddRange(new Control[] { this.button1 });
             this.button2.Location = new Point(100, 6);
             this.panel1.Dock = DockStyle.Bottom; this.panel1.Height = 40;

@@ -150,9 +150,10 @@ namespace ZendaDex.Frm3Rtgl
             e.Cancel = true;
         }
 
+        /// <summary>A new registration opened from a person's 儿童管理 starts from that person (身份代码, name, sex, birth date).</summary>
         private void LoadRecord(object sender, EventArgs e)
         {
-            ZendaDex.FrmSQ.SqBind.Show(this, dataRow);
+            ZendaDex.FrmSQ.SqBind.Show(this, dataRow ?? (parentForm as FrmRtglBrow)?.Person);
         }
 
         /// <summary>Every list left empty takes its first item.</summary>

@@ -36,7 +36,6 @@ namespace ZendaDex.Frm3Rtgl
             this.tsbRefresh.Click += new System.EventHandler(this.ActionButton_Click);
             this.Load += new System.EventHandler(this.ActionButton_Click);
             this.splitContainer_mian.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.gridview_mian_CellMouseDoubleClick);
-            this.splitContainer_mian.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.gridview_mian_CellMouseDoubleClick_1);
             this.Controls.AddRange(new Control[] { this.panelHead, this.toolStripMain, this.statusStripMain });
             this.ClientSize = new Size(900, 560);
             this.Text = "儿童体检记录";

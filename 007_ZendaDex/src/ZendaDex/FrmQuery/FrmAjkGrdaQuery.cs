@@ -47,5 +47,25 @@ namespace ZendaDex.FrmQuery
         {
             txtQuery.Focus();
         }
+
+        /// <summary>The archive field that 查询 searches, picked from the query box's context menu (姓名 first).</summary>
+        private string _field = "sq_xm";
+
+        private void QueryType_Click(object sender, EventArgs e)
+        {
+            ToolStripMenuItem item = (ToolStripMenuItem)sender;
+            _field = (string)item.Tag;
+            label3.Text = "查询类型：" + item.Text;
+        }
+
+        /// <summary>Finds the archives (sq_jtgrb) whose chosen field holds the text and opens the person's records.</summary>
+        private void BtnQuery_Click(object sender, EventArgs e)
+        {
+            string text = txtQuery.Text.Trim();
+            if (text == "") { txtQuery.Focus(); return; }
+            System.Data.DataTable dt = new ZendaDex.Logic.RecordManager().GetTable(_field + " like '%" + text.Replace("'", "''") + "%'");
+            if (dt.Rows.Count == 0) { TorbeTro.SelteVia.ZnGeneral.JbMess("没有找到符合条件的档案！"); return; }
+            new ZendaDex.Frm.FrmGrdaxxBrow(dt, dt.Rows[0], "修改", _field).ShowDialog();
+        }
     }
 }

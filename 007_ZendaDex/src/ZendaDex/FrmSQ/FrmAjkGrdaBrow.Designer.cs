@@ -128,7 +128,7 @@ namespace ZendaDex.FrmSQ
             this.comboBox1.Width = 100;
             this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox1.Items.AddRange(new object[] { "姓名", "档案卡号", "家庭编号", "身份证号" });
-            this.listBox1.Items.AddRange(new object[] { "用药情况", "双向转诊", "会诊记录", "接诊记录", "家庭病床", "住院记录", "就诊记录", "主要问题", "慢病管理" });
+            this.listBox1.Items.AddRange(new object[] { "用药情况", "双向转诊", "会诊记录", "接诊记录", "家庭病床", "住院记录", "就诊记录", "主要问题", "慢病管理", "个人档案" });
             this.Controls.Add(this.splitContainer1);
             this.splitContainer1.Panel2.Controls.Add(this.tabControl1);
             this.tabPage1.Controls.Add(this.dataGridView1);

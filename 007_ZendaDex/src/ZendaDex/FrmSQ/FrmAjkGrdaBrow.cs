@@ -119,6 +119,8 @@ namespace ZendaDex.FrmSQ
         {
             DataRow dr = CurrentRow;
             if (dr == null) return;
+            // 个人档案: the person's container (children's, women's, chronic screens and prescriptions)
+            if (listBox1.SelectedIndex == 9) { new FrmGrdaxxBrow(_dtSource, dr, "修改", "").ShowDialog(); return; }
             DockContent frm = listBox1.SelectedIndex switch
             {
                 1 => new FrmIzzBrow(_dtSource, dr, "edit"),

@@ -19,7 +19,8 @@ namespace ZendaDex.FrmSQ
                 {
                     if (c is DateTimePicker d) { if (DateTime.TryParse(dr[col].ToString(), out DateTime t)) d.Value = t; }
                     else if (c is NumericUpDown n) { if (decimal.TryParse(dr[col].ToString(), out decimal x)) n.Value = Math.Max(n.Minimum, Math.Min(n.Maximum, x)); }
-                    else if (c is CheckBox k) k.Checked = dr[col].ToString() == "1";
+                    else if (c is CheckBox k) k.Checked = dr[col].ToString() == "1" || dr[col] is bool b && b;
+                    else if (c is Panel g) foreach (Control r in g.Controls) { if (r is RadioButton b) b.Checked = b.Text == dr[col].ToString(); }
                     else c.Text = dr[col].ToString();
                 }
                 Show(c, dr);
@@ -44,13 +45,20 @@ namespace ZendaDex.FrmSQ
                 PropertyInfo p = c.Tag is string col ? model.GetType().GetProperty(col) : null;
                 if (p != null)
                 {
-                    string s = c is DateTimePicker d ? d.Value.ToString("yyyy-MM-dd") : c is CheckBox k ? (k.Checked ? "1" : "0") : c.Text.Trim();
+                    string s = c is DateTimePicker d ? d.Value.ToString("yyyy-MM-dd") : c is CheckBox k ? (k.Checked ? "1" : "0") : c is Panel g ? Checked(g) : c.Text.Trim();
                     Type u = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
                     decimal.TryParse(s, out decimal x);
                     p.SetValue(model, u == typeof(string) ? s : Convert.ChangeType(x, u), null);
                 }
                 Fill(c, model);
             }
+        }
+
+        /// <summary>A panel of choices stores the caption of its checked radio button.</summary>
+        private static string Checked(Panel g)
+        {
+            foreach (Control r in g.Controls) if (r is RadioButton b && b.Checked) return b.Text;
+            return "";
         }
 
         /// <summary>The where text of the rows whose column holds the value (quotes doubled).</summary>

@@ -29,6 +29,8 @@ namespace ZendaDex.InspectionForms
         private MyTextBox txt_xh;
         private Label label_No;
         private Label label_name;
+        private MyTextBox txt_nr;
+        private Label label_nr;
 
         /// <summary>
         /// Keeps the row, the table and the text argument for use when saving; InitializeComponent
@@ -51,14 +53,18 @@ namespace ZendaDex.InspectionForms
         {
             if (row == null) return;
             txt_xh.Text = (_SqlDt.Rows.IndexOf(row) + 1).ToString();
-            txt_name.Text = row[_SqlRowSum].ToString();
+            ZendaDex.FrmSQ.SqBind.Show(this, row);
         }
 
-        /// <summary>The name goes to the template row (a new row of the list when none was given).</summary>
+        /// <summary>Stores the template (名称, 内容) in sq_jkzd and shows it in the list (a new row when none was given).</summary>
         private void SaveButton_Click(object sender, EventArgs e)
         {
-            if (row == null) { row = _SqlDt.NewRow(); _SqlDt.Rows.Add(row); }
+            App.Model.DiagnosisRecord model = new App.Model.DiagnosisRecord();
+            ZendaDex.FrmSQ.SqBind.Fill(this, model, row);
+            ZendaDex.Logic.JkzdLogic bll = new ZendaDex.Logic.JkzdLogic();
+            if (row == null) { row = _SqlDt.NewRow(); row["id"] = bll.Add(model); _SqlDt.Rows.Add(row); } else bll.Update(model);
             row[_SqlRowSum] = txt_name.Text.Trim();
+            row["cflr"] = txt_nr.Text.Trim();
             DialogResult = DialogResult.OK;
         }
     }

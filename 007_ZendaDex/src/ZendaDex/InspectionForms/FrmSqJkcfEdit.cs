@@ -101,25 +101,23 @@ namespace ZendaDex.InspectionForms
             label1.Text = dtJksd.Rows[0]["sq_xm"] + "  " + dtJksd.Rows[0]["sq_sb"] + "  " + dtJksd.Rows[0]["sq_csrq"];
         }
 
-        /// <summary>处方内容 from a template of the prescriptions already written.</summary>
+        /// <summary>名称 and 处方内容 from a stored template (sq_jkzd).</summary>
         private void TemplateButton_Click(object sender, EventArgs e)
         {
-            dtYbdm = mySqJkcf.GetFiels("distinct cfmc, cflr", "");
+            dtYbdm = new JkzdLogic().GetTable("");
             InspectionTemplateForm f = new InspectionTemplateForm(dtYbdm);
             if (f.ShowDialog() == DialogResult.OK && f.RunDrMb != null) { cmb_jkdj.Text = f.RunDrMb["cfmc"].ToString(); txt_zjjldw.Text = f.RunDrMb["cflr"].ToString(); }
         }
 
-        /// <summary>Writes the prescription (new when no row was given).</summary>
+        /// <summary>Writes the prescription of the resident of the 健康代码 (new when no row was given); an unknown code is not saved.</summary>
         private void SaveButton_Click(object sender, EventArgs e)
         {
-            if (dtJksd == null) SelectJkdm();
+            SelectJkdm();
+            if (dtJksd.Rows.Count == 0) return;
             ZendaDex.FrmSQ.SqBind.Fill(this, mySqJkcfModel, dr);
-            if (dtJksd != null && dtJksd.Rows.Count > 0)
-            {
-                DataRow p = dtJksd.Rows[0];
-                mySqJkcfModel.sq_xm = p["sq_xm"].ToString(); mySqJkcfModel.sq_pym = p["sq_pym"].ToString(); mySqJkcfModel.sq_wbm = p["sq_wbm"].ToString();
-                mySqJkcfModel.sq_sb = p["sq_sb"].ToString(); mySqJkcfModel.sq_csrq = p["sq_csrq"].ToString();
-            }
+            DataRow p = dtJksd.Rows[0];
+            mySqJkcfModel.sq_xm = p["sq_xm"].ToString(); mySqJkcfModel.sq_pym = p["sq_pym"].ToString(); mySqJkcfModel.sq_wbm = p["sq_wbm"].ToString();
+            mySqJkcfModel.sq_sb = p["sq_sb"].ToString(); mySqJkcfModel.sq_csrq = p["sq_csrq"].ToString();
             mySqJkcfModel.cfys = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
             if (dr == null) mySqJkcf.Add(mySqJkcfModel); else mySqJkcf.Update(mySqJkcfModel);
             DialogResult = DialogResult.OK;

@@ -44,7 +44,6 @@ namespace ZendaDex.InspectionForms
             this.tstxt_CondValue.TextChanged += new System.EventHandler(this.ActionButton_Click);
             this.Load += new System.EventHandler(this.ActionButton_Click);
             this.gridview_mian.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.gridview_mian_CellMouseDoubleClick);
-            this.gridview_mian.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.gridview_mian_CellMouseDoubleClick_1);
             this.Controls.AddRange(new Control[] { this.panel_head, this.toolStripMain, this.statusStripMain });
             this.ClientSize = new Size(900, 560);
             this.Text = "健康处方";

@@ -70,7 +70,7 @@ namespace ZendaDex.InspectionForms
         {
             DataRow dr = sender == tsbNew || _BindingSource.Current == null ? null : ((DataRowView)_BindingSource.Current).Row;
             if (sender == tsbDelete) { if (dr != null && ZnGeneral.JbMess("确定删除当前记录吗？", "yesno")) mySqJkcf.Delete((int)dr["id"]); }
-            else if (sender != tsbRefresh && sender != this && (dr != null || sender == tsbNew)) new FrmSqJkcfEdit(dt, dr, dr == null ? "新增" : "修改").ShowDialog();
+            else if (sender != tsbRefresh && sender != this && sender != tstxt_CondValue && (dr != null || sender == tsbNew)) new FrmSqJkcfEdit(dt, dr, dr == null ? "新增" : "修改").ShowDialog();
             string s = tstxt_CondValue.Text.Trim().Replace("'", "''");
             dt = mySqJkcf.GetTable(s == "" ? "" : (tslbName.Text == "健康代码" ? "sq_sfdm" : "sq_xm") + " like '%" + s + "%'");
             _BindingSource.DataSource = dt;

@@ -38,7 +38,6 @@ namespace ZendaDex.InspectionForms
             this.tsbClose.Click += new System.EventHandler(this.tsbClose_Click);
             this.Load += new System.EventHandler(this.tsbRefresh_Click);
             this.gridview_mian.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.DataGridView_Mian_CellMouseDoubleClick);
-            this.gridview_mian.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.DataGridView_Mian_CellMouseDoubleClick_1);
             this.Controls.AddRange(new Control[] { this.panel_head, this.toolStripMain });
             this.ClientSize = new Size(900, 560);
             this.Text = "健康教育";

@@ -99,13 +99,20 @@ namespace ZendaDex.LnrForms
         }
 
 
-        /// <summary>The residents of the age range (from 出生日期), by name when one is typed; 全部 / 清除 empty the name.</summary>
+        /// <summary>全部 / 清除 empty the name and the sex before the query.</summary>
+        private void ClearQuery(object sender, System.EventArgs e)
+        {
+            textBox1.Text = "";
+            comboBox1.SelectedIndex = -1;
+        }
+
+        /// <summary>The residents of the age range (from 出生日期), by name and sex when given.</summary>
         private void LoadData()
         {
-            if (ActiveControl != button1) textBox1.Text = "";
             System.DateTime d = System.DateTime.Today;
             _filter = "sq_csrq<='" + d.AddYears(-(int)numericUpDown1.Value).ToString("yyyy-MM-dd") + "' and sq_csrq>'" + d.AddYears(-(int)numericUpDown2.Value - 1).ToString("yyyy-MM-dd") + "'"
-                + (textBox1.Text.Trim() == "" ? "" : " and sq_xm like '%" + textBox1.Text.Trim().Replace("'", "''") + "%'");
+                + (textBox1.Text.Trim() == "" ? "" : " and sq_xm like '%" + textBox1.Text.Trim().Replace("'", "''") + "%'")
+                + (comboBox1.Text == "" ? "" : " and sq_sb='" + comboBox1.Text + "'");
             _dataTable = _recordManager.GetTable(_filter);
             _bindingSource.DataSource = _dataTable;
             dataGridView1.DataSource = _bindingSource;

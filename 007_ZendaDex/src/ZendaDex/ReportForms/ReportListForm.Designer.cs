@@ -45,7 +45,6 @@ namespace ZendaDex.ReportForms
             this.txt_UpperWorkCode.TextChanged += new System.EventHandler(this.butRefresh_Click);
             this.Load += new System.EventHandler(this.butRefresh_Click);
             this.gridview_mian.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.gridview_mian_CellMouseDoubleClick);
-            this.gridview_mian.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.gridview_mian_CellMouseDoubleClick_1);
             this.Controls.AddRange(new Control[] { this.splitContainer1, this.panelHead });
             this.ClientSize = new Size(900, 560);
             this.Text = "卫生监督信息登记";
