@@ -81,22 +81,16 @@ namespace Registration.Forms
                 "其他传染病", "订正病名", "退卡原因", "报告单位", "报告单位电话", "报告医生", "填卡日期", "备注" };
             string[] columns = { "kpbh", "bklb", "fzxm", "jzxm", "sfzh", "xb", "csrq", "gzdw", "lxdh1", "brsy", "xzz", "fzzy", "blfl1", "blfl2",
                 "fbrq", "zdrq", "swrq", "jlcrb", "ylcrb", "blcrb", "qtcrb", "dzbm", "tkyy", "bgdw", "lxdh2", "bgr", "tkrq", "bz" };
-            for (int i = 0; i < labels.Length; i++)
-            {
-                labels[i].Text = captions[i]; labels[i].AutoSize = true;
-                labels[i].Location = new Point(10 + i % 3 * 290, 14 + i / 3 * 32);
-                inputs[i].Tag = columns[i]; inputs[i].Location = new Point(115 + i % 3 * 290, 10 + i / 3 * 32); inputs[i].Size = new Size(170, 24);
-            }
             this.radioButton1.Location = new Point(0, 2); this.radioButton1.AutoSize = true; this.radioButton2.Location = new Point(85, 2); this.radioButton2.AutoSize = true;
             this.radioButton3.Location = new Point(0, 2); this.radioButton3.AutoSize = true; this.radioButton4.Location = new Point(60, 2); this.radioButton4.AutoSize = true;
+            this.panel1.Height = 24; this.panel2.Height = 24;
             this.panel1.Controls.AddRange(new Control[] { this.radioButton1, this.radioButton2 });
             this.panel2.Controls.AddRange(new Control[] { this.radioButton3, this.radioButton4 });
             this.myButtonPelmenia1.Location = new Point(10, 6); this.myButtonPelmenia1.Size = new Size(85, 28);
             this.myButtonPelmenia2.Location = new Point(100, 6); this.myButtonPelmenia2.Size = new Size(85, 28);
             this.myButtonPelmenia3.Location = new Point(190, 6); this.myButtonPelmenia3.Size = new Size(85, 28);
             this.myPanel1.AutoScroll = true;
-            this.myPanel1.Controls.AddRange(labels);
-            this.myPanel1.Controls.AddRange(inputs);
+            ZendaDex.FrmSQ.SqBind.Place(this.myPanel1, labels, inputs, captions, columns);
             this.myPanel2.Controls.AddRange(new Control[] { this.myButtonPelmenia1, this.myButtonPelmenia2, this.myButtonPelmenia3 });
             this.myPanel2.Dock = DockStyle.Bottom; this.myPanel2.Height = 40;
             this.myPanel1.Dock = DockStyle.Fill;

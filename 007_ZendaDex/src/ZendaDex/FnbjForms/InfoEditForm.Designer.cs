@@ -54,13 +54,13 @@ namespace ZendaDex.FnbjForms
             this.nud7.Location = new Point(355, 70); this.nud7.Tag = "rc";
             this.label9.Location = new Point(490, 74); this.label9.Text = "产次";
             this.txtBz.Location = new Point(595, 70); this.txtBz.Tag = "cc";
-            this.label10.Location = new Point(10, 104); this.label10.Text = "自然流产";
+            this.label10.Location = new Point(10, 104); this.label10.Text = "足月产";
             this.nud8.Location = new Point(115, 100); this.nud8.Tag = "zyc";
             this.label11.Location = new Point(250, 104); this.label11.Text = "难产";
             this.nud9.Location = new Point(355, 100); this.nud9.Tag = "nc";
-            this.label15.Location = new Point(490, 104); this.label15.Text = "zc";
+            this.label15.Location = new Point(490, 104); this.label15.Text = "早产";
             this.nud10.Location = new Point(595, 100); this.nud10.Tag = "zc";
-            this.label26.Location = new Point(10, 134); this.label26.Text = "早产";
+            this.label26.Location = new Point(10, 134); this.label26.Text = "自然流产";
             this.nud11.Location = new Point(115, 130); this.nud11.Tag = "zrlc";
             this.label27.Location = new Point(250, 134); this.label27.Text = "引流";
             this.nud12.Location = new Point(355, 130); this.nud12.Tag = "yl";
@@ -98,6 +98,7 @@ namespace ZendaDex.FnbjForms
             this.Load += new System.EventHandler(this.LoadRecord);
             this.btnSave.Click += new System.EventHandler(this.SaveButton_Click);
             this.FormClosing += new FormClosingEventHandler(this.InfoEditForm_FormClosing);
+            this.HideOnClose = true;
             this.Controls.AddRange(new Control[] { this.panel2, this.myPanel1, this.panel1 });
             this.ClientSize = new Size(820, 560);
             this.Text = "妇女基本信息";

@@ -100,8 +100,8 @@ namespace ZendaDex.FnbjForms
         }
 
         /// <summary>
-        /// Closing is always cancelled, so this window can never be closed by the user or by
-        /// Close(); it stays alive for the life of its dock host.
+        /// Closing is always cancelled, so Close() never disposes this window; its tab's close box
+        /// hides it (HideOnClose) and it stays alive for the life of its dock host.
         /// </summary>
         private void InfoEditForm_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -115,10 +115,17 @@ namespace ZendaDex.FnbjForms
             ZendaDex.FrmSQ.SqBind.Show(this, myMasterRow);
         }
 
-        /// <summary>Writes the basic information (a new record when opened without a row).</summary>
+        /// <summary>Writes the basic information (a new record when opened without a row); name, codes, sex and birth
+        /// date come from the archive of the 身份代码.</summary>
         private void SaveButton_Click(object sender, System.EventArgs e)
         {
             ZendaDex.FrmSQ.SqBind.Fill(this, myModel, myMasterRow);
+            DataTable p = new RecordManager().GetTable(ZendaDex.FrmSQ.SqBind.Where("sq_sfdm", txtSid.Text.Trim()));
+            if (p.Rows.Count > 0)
+            {
+                myModel.sq_xm = p.Rows[0]["sq_xm"].ToString(); myModel.sq_pym = p.Rows[0]["sq_pym"].ToString(); myModel.sq_wbm = p.Rows[0]["sq_wbm"].ToString();
+                myModel.sq_sb = p.Rows[0]["sq_sb"].ToString();
+            }
             if (myMasterRow == null) myBll.Add(myModel); else myBll.Update(myModel);
             ZnGeneral.JbMess("保存成功！");
         }

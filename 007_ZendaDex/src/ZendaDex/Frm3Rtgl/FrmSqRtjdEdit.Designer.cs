@@ -102,6 +102,7 @@ namespace ZendaDex.Frm3Rtgl
             this.button2.Click += new System.EventHandler(this.FillFirstItemButton_Click);
             this.comboBox1.SelectionChangeCommitted += new System.EventHandler(this.IssuedSelectionCommitted);
             this.FormClosing += new FormClosingEventHandler(this.Form_FormClosing);
+            this.HideOnClose = true;
             this.Load += new System.EventHandler(this.LoadRecord);
             this.Controls.AddRange(new Control[] { this.panel2, this.panel1, this.panel3, this.panel4 });
             this.ClientSize = new Size(820, 560);

@@ -32,54 +32,17 @@ namespace ZendaDex.Frm3Rtgl
             this.label_shrlx = new Label();
             this.SuspendLayout();
             this.butEnter.Text = "保存"; this.butCancel.Text = "关闭"; this.butHelp.Text = "帮助"; this.button_chooseUserUseCardCode.Text = "...";
-            this.cmbSyshrylx.Location = new Point(10, 10); this.cmbSyshrylx.Tag = "sfys";
-            this.label_EquipmentInspectionCompany.Location = new Point(250, 14); this.label_EquipmentInspectionCompany.Text = "tgfy";
-            this.cmbField1.Location = new Point(355, 10); this.cmbField1.Tag = "tgfy";
-            this.label_mainCourse.Location = new Point(490, 14); this.label_mainCourse.Text = "tgfypj";
-            this.cmbField2.Location = new Point(595, 10); this.cmbField2.Tag = "tgfypj";
-            this.label1.Location = new Point(10, 44); this.label1.Text = "tgjc";
-            this.cmbField3.Location = new Point(115, 40); this.cmbField3.Tag = "tgjc";
-            this.label111.Location = new Point(250, 44); this.label111.Text = "fypg";
-            this.cmbField4.Location = new Point(355, 40); this.cmbField4.Tag = "fypg";
-            this.label2.Location = new Point(490, 44); this.label2.Text = "fbqk";
-            this.cmbField5.Location = new Point(595, 40); this.cmbField5.Tag = "fbqk";
-            this.label3.Location = new Point(10, 74); this.label3.Text = "gms";
-            this.cmbField6.Location = new Point(115, 70); this.cmbField6.Tag = "gms";
-            this.cmbField7.Location = new Point(250, 70); this.cmbField7.Tag = "qt";
-            this.label4.Location = new Point(490, 74); this.label4.Text = "转诊";
-            this.cmbField8.Location = new Point(595, 70); this.cmbField8.Tag = "zz";
-            this.label5.Location = new Point(10, 104); this.label5.Text = "诊断";
-            this.cmbField9.Location = new Point(115, 100); this.cmbField9.Tag = "zd";
-            this.label6.Location = new Point(250, 104); this.label6.Text = "bcfsrq";
-            this.cmbField10.Location = new Point(355, 100); this.cmbField10.Tag = "bcfsrq";
-            this.label7.Location = new Point(490, 104);
-            this.label8.Location = new Point(10, 134);
-            this.cmbField11.Location = new Point(115, 130);
-            this.txtField1.Location = new Point(250, 130);
-            this.label9.Location = new Point(490, 134);
-            this.txt_zjdm.Location = new Point(595, 130);
-            this.label10.Location = new Point(10, 164);
-            this.label11.Location = new Point(250, 164);
-            this.label12.Location = new Point(490, 164);
-            this.label13.Location = new Point(10, 194);
-            this.label14.Location = new Point(250, 194);
-            this.label15.Location = new Point(490, 194);
-            this.label16.Location = new Point(10, 224);
-            this.cmbField12.Location = new Point(115, 220);
-            this.label_inHealthDate.Location = new Point(250, 224);
-            this.label_patientName.Location = new Point(490, 224);
-            this.dispatch_dateTimeInHealthDate.Location = new Point(595, 220);
-            this.dispatch_mttxtPatientName.Location = new Point(10, 250);
-            this.label_hurtCourse.Location = new Point(250, 254);
-            this.label_InspectionCompany.Location = new Point(490, 254);
-            this.cmbSyhrIdentityType.Location = new Point(595, 250);
-            this.label_shrlx.Location = new Point(10, 284);
             this.butCancel.Location = new Point(10, 6); this.butCancel.Size = new Size(85, 28);
             this.butEnter.Location = new Point(100, 6); this.butEnter.Size = new Size(85, 28);
             this.butHelp.Location = new Point(190, 6); this.butHelp.Size = new Size(85, 28);
             this.button_chooseUserUseCardCode.Location = new Point(280, 6); this.button_chooseUserUseCardCode.Size = new Size(85, 28);
             this.panelBlock111.AutoScroll = true;
-            this.panelBlock111.Controls.AddRange(new Control[] { this.cmbSyshrylx, this.label_EquipmentInspectionCompany, this.cmbField1, this.label_mainCourse, this.cmbField2, this.label1, this.cmbField3, this.label111, this.cmbField4, this.label2, this.cmbField5, this.label3, this.cmbField6, this.cmbField7, this.label4, this.cmbField8, this.label5, this.cmbField9, this.label6, this.cmbField10, this.label7, this.label8, this.cmbField11, this.txtField1, this.label9, this.txt_zjdm, this.label10, this.label11, this.label12, this.label13, this.label14, this.label15, this.label16, this.cmbField12, this.label_inHealthDate, this.label_patientName, this.dispatch_dateTimeInHealthDate, this.dispatch_mttxtPatientName, this.label_hurtCourse, this.label_InspectionCompany, this.cmbSyhrIdentityType, this.label_shrlx });
+            // Each column of the record with its caption; the other inputs declared for this screen are not placed.
+            ZendaDex.FrmSQ.SqBind.Place(this.panelBlock111,
+                new Label[] { this.label_EquipmentInspectionCompany, this.label_mainCourse, this.label1, this.label111, this.label2, this.label3, this.label4, this.label5, this.label6, this.label7, this.label8 },
+                new Control[] { this.dispatch_dateTimeInHealthDate, this.cmbField1, this.cmbField2, this.cmbField3, this.cmbField4, this.cmbField5, this.cmbField6, this.cmbField7, this.cmbField9, this.cmbField8, this.cmbSyshrylx },
+                new[] { "本次随访日期", "体格发育", "体格发育评价", "体格检查", "发育评估", "发病情况", "过敏史", "其他", "诊断", "转诊", "随访医生" },
+                new[] { "bcfsrq", "tgfy", "tgfypj", "tgjc", "fypg", "fbqk", "gms", "qt", "zd", "zz", "sfys" });
             this.panelFoot.Controls.AddRange(new Control[] { this.butCancel, this.butEnter, this.butHelp, this.button_chooseUserUseCardCode });
             this.panelFoot.Dock = DockStyle.Bottom; this.panelFoot.Height = 40;
             this.panelBlock111.Dock = DockStyle.Fill;

@@ -467,7 +467,6 @@ namespace ZendaDex.FrmSQ
             this.tabPage2.Controls.Add(this.comboBox19);
             this.tabPage2.Controls.Add(this.label20);
             this.tabPage2.Controls.Add(this.comboBox20);
-            this.tabPage2.Controls.Add(this.comboBox21);
             this.tabPage1.Controls.Add(this.label21);
             this.tabPage1.Controls.Add(this.textBox1);
             this.tabPage1.Controls.Add(this.label22);

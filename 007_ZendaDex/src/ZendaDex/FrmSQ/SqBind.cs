@@ -54,6 +54,18 @@ namespace ZendaDex.FrmSQ
             }
         }
 
+        /// <summary>Designer layout of an edit screen: each caption before its input, three to a row, the input bound by Tag to
+        /// its column. Only these inputs are placed, so every value typed on the screen is stored.</summary>
+        public static void Place(Control panel, Label[] labels, Control[] inputs, string[] captions, string[] columns)
+        {
+            for (int i = 0; i < inputs.Length; i++)
+            {
+                labels[i].Text = captions[i]; labels[i].AutoSize = true; labels[i].Location = new System.Drawing.Point(10 + i % 3 * 290, 14 + i / 3 * 32);
+                inputs[i].Tag = columns[i]; inputs[i].Location = new System.Drawing.Point(115 + i % 3 * 290, 10 + i / 3 * 32); inputs[i].Width = 170;
+                panel.Controls.Add(labels[i]); panel.Controls.Add(inputs[i]);
+            }
+        }
+
         /// <summary>A panel of choices stores the caption of its checked radio button.</summary>
         private static string Checked(Panel g)
         {
