@@ -161,6 +161,11 @@ CREATE TABLE sq_mbgxb (  -- DiseaseSurvey
   lx nvarchar(500), szxx nvarchar(500), wxyy nvarchar(500), qbxs nvarchar(500), bfz nvarchar(500), yyqk nvarchar(500),
   xdt nvarchar(500), ndt nvarchar(500), xx nvarchar(500), ct nvarchar(500), nxgzy nvarchar(500), bz nvarchar(500),
   dcr nvarchar(500), bdcr nvarchar(500), dcrq nvarchar(500));
+CREATE TABLE sq_mbgxy (  -- DiseaseRiskRecord (高血压登记)
+  id int IDENTITY(1,1) PRIMARY KEY, sq_sfdm nvarchar(500), upid nvarchar(500), gxrq nvarchar(500), jbmc nvarchar(500),
+  glfj nvarchar(500), lx nvarchar(500), cczdsj nvarchar(500), zyzz nvarchar(500), bfz nvarchar(500), lxy nvarchar(500),
+  ynfy nvarchar(500), nfyy nvarchar(500), fyfy nvarchar(500), fywzl nvarchar(500), gxyjcs nvarchar(500), ybzk nvarchar(500),
+  shfs nvarchar(500), dcr nvarchar(500), dcrq nvarchar(500));
 CREATE TABLE sq_mbjsjb (  -- ResidentHealthRecord
   id int IDENTITY(1,1) PRIMARY KEY, sq_sfdm nvarchar(500), upid nvarchar(500), gxrq nvarchar(500), jbmc nvarchar(500),
   jfrxm nvarchar(500), jfrgx nvarchar(500), jfrzz nvarchar(500), jfrdh nvarchar(500), xqlxr nvarchar(500),

@@ -678,7 +678,7 @@ namespace ZendaDex.Frm {
             else if (sender == this.toolStripButton6) f = new ZendaDex.FnbjForms.FunctionBrowseForm(this._dataTable, this._drMain, this._mode);
             else if (sender == this.toolStripButton7) f = new ZendaDex.FnbjForms.FrmSqFnfmjlBrow(this._dataTable, this._drMain, this._mode);
             else if (sender == this.toolStripButton8) f = new ZendaDex.FnbjForms.FrmSqFnchfsBrow(this._dataTable, this._drMain, this._mode);
-            else if (sender == this.toolStripButton9) f = new ZendaDex.Tnb.FrmGxyBrow(null, this._drMain, "sq_mbsfgxy");
+            else if (sender == this.toolStripButton9) f = new ZendaDex.Tnb.FrmGxyBrow(null, this._drMain, "sq_mbgxy");
             else if (sender == this.toolStripButton10) f = new ZendaDex.Tnb.TnbBrowser("tnb", "糖尿病");
             else if (sender == this.toolStripButton11) f = new ZendaDex.InspectionForms.InspectionListForm();
             if (f != null) f.Show(this.dockPanel1);

@@ -54,6 +54,7 @@ namespace ZendaDex.DALFactory
 		internal static IJtgrlzywtbRepository CreateSqJtgrlzywtb() { return (IJtgrlzywtbRepository)Create("SqJtgrlzywtb"); }
 		internal static ISqMbglmain CreateSqMbglmain() { return (ISqMbglmain)Create("SqMbglmain"); }
 		internal static IMbgxbRepository CreateSqMbgxb() { return (IMbgxbRepository)Create("SqMbgxb"); }
+		internal static IMbgxyRepository CreateSqMbgxy() { return (IMbgxyRepository)Create("SqMbgxy"); }
 		internal static IMbjsjbRepository CreateSqMbjsjb() { return (IMbjsjbRepository)Create("SqMbjsjb"); }
 		internal static IMbmxzqgRepository CreateSqMbmxzqg() { return (IMbmxzqgRepository)Create("SqMbmxzqg"); }
 		internal static IMbtnbRepository CreateSqMbtnb() { return (IMbtnbRepository)Create("SqMbtnb"); }

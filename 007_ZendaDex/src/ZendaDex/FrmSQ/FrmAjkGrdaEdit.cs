@@ -126,6 +126,9 @@ namespace ZendaDex.FrmSQ
             numericUpDown3.Value = numericUpDown1.Value > 0 ? Math.Round(numericUpDown2.Value / (numericUpDown1.Value * numericUpDown1.Value / 10000), 2) : 0;
         }
 
+        /// <summary>The id of the archive this window added; a later 保存 updates it.</summary>
+        private int newId;
+
         /// <summary>Saves the archive; a new one takes its archive card number (else the time) as its person code.</summary>
         private void SaveRecord(object sender, EventArgs e)
         {
@@ -135,10 +138,10 @@ namespace ZendaDex.FrmSQ
                 return;
             }
             SqBind.Fill(this, ModelSqJtgrb, DrEdit);
-            if (DrEdit == null)
+            if (DrEdit == null && newId == 0)
             {
                 ModelSqJtgrb.sq_sfdm = textBox2.Text.Trim() == "" ? DateTime.Now.ToString("yyyyMMddHHmmssfff") : textBox2.Text.Trim();
-                BllSqJtgrb.Add(ModelSqJtgrb);
+                ModelSqJtgrb.id = newId = BllSqJtgrb.Add(ModelSqJtgrb);
             }
             else
             {

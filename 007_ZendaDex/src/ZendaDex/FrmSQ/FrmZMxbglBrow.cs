@@ -158,6 +158,7 @@ namespace ZendaDex.FrmSQ
             string w = SqBind.Where("sq_sfdm", dRow["sq_sfdm"]);
             switch (Jbmc)
             {
+                case "高血压": dtFs = new Logic.GxyService().GetTable(w); break;
                 case "糖尿病": dtFs = new Logic.TnbService().GetTable(w); break;
                 case "冠心病": dtFs = new Logic.GxbService().GetTable(w); break;
                 case "心脑血管病": dtFs = new Logic.XnxgService().GetTable(w); break;
@@ -192,7 +193,7 @@ namespace ZendaDex.FrmSQ
         private void OpenCard(string jbmc, DataRow dr)
         {
             string sfdm = dRow["sq_sfdm"].ToString(), mode = dr == null ? "add" : "edit";
-            Form frm = jbmc == "糖尿病" ? new FrmBjbglEditTnb(sfdm, dRow, dr, mode) : jbmc == "冠心病" ? new FrmBjbglEditGxb(sfdm, dRow, dr, mode)
+            Form frm = jbmc == "高血压" ? new FrmBjbglEditGxy(sfdm, dRow, dr, mode) : jbmc == "糖尿病" ? new FrmBjbglEditTnb(sfdm, dRow, dr, mode) : jbmc == "冠心病" ? new FrmBjbglEditGxb(sfdm, dRow, dr, mode)
                 : jbmc == "心脑血管病" ? new FrmBjbglEditXnxg(sfdm, dRow, dr, mode) : jbmc == "肿瘤" ? new FrmBjbglEditZl(sfdm, dRow, dr, mode)
                 : jbmc == "残疾" ? new FrmBjbglEditZacj(sfdm, dRow, dr, mode) : jbmc == "慢性支气管炎" ? new DetailEditForm(sfdm, dRow, dr, mode)
                 : jbmc == "精神疾病" ? (Form)new FrmBjbglEditJsjb(sfdm, dRow, dr, mode) : null;
