@@ -32,6 +32,7 @@ namespace ZendaDex.EditForms
             this.Controls.AddRange(new Control[] { this.panel1, this.toolStrip1 });
             this.ClientSize = new Size(900, 560);
             this.Text = "计划免疫接种卡";
+            ZendaDex.FrmSQ.SqPrint.Wire(this.Gv, "prt_SqJzk", this.toolStripMenuItem1, this.toolStripMenuItem2);
             this.ResumeLayout(false);
         }
     }

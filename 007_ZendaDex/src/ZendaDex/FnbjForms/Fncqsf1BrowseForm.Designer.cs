@@ -38,6 +38,7 @@ namespace ZendaDex.FnbjForms
             this.Controls.AddRange(new Control[] { this.panel1, this.toolStrip1 });
             this.ClientSize = new Size(900, 560);
             this.Text = "第1次产前随访";
+            ZendaDex.FrmSQ.SqPrint.Wire(this.dataGridView1, "prt_SqFncqsf1", this.toolStripMenuItem1, this.toolStripMenuItem2, this.toolStripMenuItem3, this.toolStripMenuItem4);
             this.ResumeLayout(false);
         }
     }

@@ -68,6 +68,7 @@ namespace ZendaDex.FnbjForms
             this.Controls.AddRange(new Control[] { this.panel1, this.toolStrip1, this.statusStrip1 });
             this.ClientSize = new Size(900, 560);
             this.Text = "妇女基本信息";
+            ZendaDex.FrmSQ.SqPrint.Wire(this.dataGridView1, "prt_SqFnjbxx", this.toolStripMenuItem1, this.toolStripMenuItem2, this.toolStripMenuItem3, this.toolStripMenuItem4);
             this.ResumeLayout(false);
         }
     }

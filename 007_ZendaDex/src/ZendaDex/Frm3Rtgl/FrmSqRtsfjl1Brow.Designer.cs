@@ -43,6 +43,7 @@ namespace ZendaDex.Frm3Rtgl
             this.Controls.AddRange(new Control[] { this.panel1, this.toolStrip1, this.statusStrip1 });
             this.ClientSize = new Size(900, 560);
             this.Text = "儿童健康检查";
+            ZendaDex.FrmSQ.SqPrint.Wire(this.dataGridView1, "prt_SqRtsfjl1", this.toolStripMenuItem1, this.toolStripMenuItem2);
             this.ResumeLayout(false);
         }
     }

@@ -408,7 +408,8 @@ namespace ZendaDex.FrmSQ
             this.button4.Text = "档案密码";
             this.button4.Location = new Point(200, 6);
             this.button4.Size = new Size(85, 28);
-            this.button5.Text = "";
+            this.button5.Text = "档案打印";
+            this.button5.Location = new Point(290, 6);
             this.button5.Size = new Size(85, 28);
             this.button6.Text = "";
             this.button6.Size = new Size(85, 28);
@@ -520,6 +521,8 @@ namespace ZendaDex.FrmSQ
             this.myPanel1.Controls.Add(this.buttonPelmenia1);
             this.myPanel1.Controls.Add(this.buttonPelmenia2);
             this.myPanel1.Controls.Add(this.button4);
+            this.myPanel1.Controls.Add(this.button5);
+            this.button5.Click += new System.EventHandler(this.PrintClick);
             this.tabControl1.Controls.Add(this.tabPage1);
             this.tabControl1.Controls.Add(this.tabPage1);
             this.tabControl1.Controls.Add(this.tabPage2);

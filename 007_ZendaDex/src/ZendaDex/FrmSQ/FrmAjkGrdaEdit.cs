@@ -156,6 +156,12 @@ namespace ZendaDex.FrmSQ
             if (DrEdit != null) new FrmAjkGrPassEdit(DrEdit).ShowDialog();
         }
 
+        /// <summary>档案打印: the print choices of the person's archive.</summary>
+        private void PrintClick(object sender, EventArgs e)
+        {
+            if (DrEdit != null) new FrmSqxxPrint(DrEdit).ShowDialog();
+        }
+
         /// <summary>Closing is refused (FormClosing), so leaving hides the window.</summary>
         private void HideClick(object sender, EventArgs e)
         {

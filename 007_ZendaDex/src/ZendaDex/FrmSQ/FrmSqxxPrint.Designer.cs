@@ -46,5 +46,14 @@ namespace ZendaDex.FrmSQ
         private void IgnoreEvent(object sender, System.EventArgs e)
         {
         }
+
+        /// <summary>Previews the chosen part of the person's archive: the rows of its table (button Tag: report, table).</summary>
+        private void PrintClick(object sender, System.EventArgs e)
+        {
+            string[] t = ((Control)sender).Tag.ToString().Split(',');
+            dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + t[1] + " where sq_sfdm=@sfdm", new[] { new System.Data.SqlClient.SqlParameter("@sfdm", currentRow["sq_sfdm"].ToString()) });
+            htPrintHeard = new Hashtable { { "姓名", currentRow["sq_xm"].ToString() } };
+            ZendaDex.FrmSQ.SqPrint.Run(t[0], dt, htPrintHeard, 0);
+        }
     }
 }

@@ -80,3 +80,42 @@ namespace ZendaDex.FrmSQ
         }
     }
 }
+
+namespace ZendaDex.FrmSQ
+{
+    using System.Collections;
+    using System.Data;
+    using System.IO;
+    using System.Windows.Forms;
+    using grproLib;
+
+    /// <summary>
+    /// Reports of the 007 screens: rows printed through their report template prt_use\&lt;name&gt;.grf (PrintClass.PrtRun).
+    /// Mode 0 打印预览, 1 打印, 2 导出Excel, 3 导出文本.
+    /// </summary>
+    public static class SqPrint
+    {
+        public static void Run(string name, DataTable dt, Hashtable hs, int mode)
+        {
+            if (dt == null) return;
+            GridppReport report = new GridppReport();
+            if (mode < 3) { new TorbeTro.NorbeNor.PrtClass.PrintClass().PrtRun(report, name, hs, dt, mode); return; }
+            if (!report.LoadFromFile(Path.Combine(TorbeTro.SelteVia.ZnGeneral.IniPath("prt_use"), name + ".grf"))) { TorbeTro.SelteVia.ZnGeneral.JbMess("报表不存在,请单击“报表还原”！"); return; }
+            DataSet ds = new DataSet();
+            ds.Tables.Add(dt.Copy());
+            report.PrepareRecordset();
+            report.LoadDataFromXML(ds.GetXml());
+            report.ExportDirect(GRExportType.gretTXT, name + ".txt", true, false);
+        }
+
+        /// <summary>A list's 打印预览 / 打印 / 导出Excel / 导出文本 items print the rows its grid shows.</summary>
+        public static void Wire(DataGridView grid, string name, params ToolStripItem[] items)
+        {
+            for (int i = 0; i < items.Length; i++)
+            {
+                int mode = i;
+                items[i].Click += (s, e) => Run(name, (grid.DataSource is BindingSource b ? b.DataSource : grid.DataSource) as DataTable, null, mode);
+            }
+        }
+    }
+}

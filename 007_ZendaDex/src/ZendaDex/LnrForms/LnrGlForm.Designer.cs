@@ -70,6 +70,7 @@ namespace ZendaDex.LnrForms
             this.Controls.AddRange(new Control[] { this.panel1, this.toolStrip1, this.statusStrip1 });
             this.ClientSize = new Size(900, 560);
             this.Text = "老年人管理";
+            ZendaDex.FrmSQ.SqPrint.Wire(this.dataGridView1, "prt_SqLnr", this.toolStripMenuItem1, this.toolStripMenuItem2, this.toolStripMenuItem3, this.toolStripMenuItem4);
             this.ResumeLayout(false);
         }
     }

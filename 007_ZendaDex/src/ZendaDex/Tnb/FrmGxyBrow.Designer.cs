@@ -70,6 +70,7 @@ namespace ZendaDex.Tnb
             this.Controls.AddRange(new Control[] { this.splitContainer1, this.toolStrip1 });
             this.ClientSize = new Size(960, 600);
             this.Text = "高血压管理";
+            ZendaDex.FrmSQ.SqPrint.Wire(this.dgvMain, "prt_SqMbgl", this.toolStripMenuItem1, this.toolStripMenuItem2);
             this.ResumeLayout(false);
         }
     }

@@ -98,6 +98,7 @@ namespace ZendaDex.Tnb
             this.Controls.AddRange(new Control[] { this.splitContainer1, this.panelQuery, this.toolStripMain, this.statusStrip1 });
             this.ClientSize = new Size(960, 640);
             this.Text = "慢病管理";
+            ZendaDex.FrmSQ.SqPrint.Wire(this.dgvMain, "prt_SqMbgl", this.toolStripMenuItem1, this.toolStripMenuItem2, this.toolStripMenuItem3, this.toolStripMenuItem4);
             this.ResumeLayout(false);
         }
     }
