@@ -66,6 +66,20 @@ namespace ZendaDex.FrmSQ
             }
         }
 
+        /// <summary>What a detail dialog holds as one text: each filled input as "caption:value" (its Tag is the caption; a
+        /// ticked box, and a date whose box is ticked, by its caption), joined by "；".</summary>
+        public static string Describe(Control parent)
+        {
+            System.Collections.Generic.List<string> l = new System.Collections.Generic.List<string>();
+            foreach (Control c in parent.Controls)
+            {
+                string s = !(c.Tag is string t) ? Describe(c) : c is CheckBox k ? (k.Checked ? t : "") : c is DateTimePicker d ? (d.Checked ? t + ":" + d.Value.ToString("yyyy-MM-dd") : "")
+                    : c is NumericUpDown n ? (n.Value != 0 ? t + ":" + n.Value : "") : c.Text.Trim() != "" ? t + ":" + c.Text.Trim() : "";
+                if (s != "") l.Add(s);
+            }
+            return string.Join("；", l.ToArray());
+        }
+
         /// <summary>A panel of choices stores the caption of its checked radio button.</summary>
         private static string Checked(Panel g)
         {
