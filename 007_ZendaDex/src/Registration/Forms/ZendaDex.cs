@@ -301,6 +301,10 @@ namespace ZendaDex.Properties {
 
         internal static Bitmap Image00263 { get; }
 
+        internal static Bitmap on { get; }
+
+        internal static Bitmap off { get; }
+
         internal static Bitmap _002631 { get; }
 
         internal static Bitmap _02131 { get; }

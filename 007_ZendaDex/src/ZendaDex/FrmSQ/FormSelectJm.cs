@@ -94,6 +94,22 @@ namespace ZendaDex.FrmSQ
         }
         #endregion
 
+        /// <summary>The archives (sq_jtgrb) whose name holds the typed text.</summary>
+        void QueryJm(object sender, EventArgs e)
+        {
+            connJm = "sq_xm like '%" + textBoxXm.Text.Trim().Replace("'", "''") + "%'";
+            dtblJm = new ZendaDex.Logic.RecordManager().GetTable(connJm);
+            dtSource.DataSource = dtblJm;
+            dataGridViewSelectJm.DataSource = dtSource;
+        }
+
+        /// <summary>确定: the current row of the list is the choice.</summary>
+        void buttonOk_Click(object sender, EventArgs e)
+        {
+            drSqjtgrb = dtSource.Current == null ? null : ((DataRowView)dtSource.Current).Row;
+            if (drSqjtgrb != null) DialogResult = DialogResult.OK;
+        }
+
         #region 多选框点击变换
 
      /// <summary>

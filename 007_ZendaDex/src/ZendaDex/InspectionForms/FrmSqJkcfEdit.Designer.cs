@@ -54,7 +54,7 @@ namespace ZendaDex.InspectionForms
             this.panel_main.AutoScroll = true;
             this.panel_main.Controls.AddRange(new Control[] { this.label_inHealthDate, this.cmb_jkdj, this.label_IDCARDCODE, this.txt_jkdm, this.label_INSURANCECARDCODE, this.txt_zjjldw, this.dtpInHealthDate, this.label_patientName, this.label1, this.label2, this.label3, this.label4, this.label13, this.label5, this.label6, this.label7, this.label8, this.label9, this.label10, this.label11, this.label12 });
             this.panel_bottom.Controls.AddRange(new Control[] { this.butEnter, this.butCancel, this.button1 });
-            this.JkdmButton.SetBounds(230, 40, 24, 22); this.JkdmButton.BringToFront();
+            this.JkdmButton.SetBounds(457, 10, 24, 22); this.JkdmButton.BringToFront();
             this.panel_bottom.Dock = DockStyle.Bottom; this.panel_bottom.Height = 40;
             this.panel_main.Dock = DockStyle.Fill;
             this.panelTop.Dock = DockStyle.Top; this.panelTop.Height = 0;

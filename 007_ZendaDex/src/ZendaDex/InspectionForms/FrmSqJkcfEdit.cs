@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using ZendaDex.FrmSQ;
 using System.Windows.Forms;
 
 using BraraRen.MyContral;
@@ -93,8 +94,16 @@ namespace ZendaDex.InspectionForms
             ZendaDex.FrmSQ.SqBind.Show(this, dr);
         }
 
-        /// <summary>The resident of the 健康代码 (身份代码) typed in: name, sex and birth date go with the prescription.</summary>
+        /// <summary>The ... beside the 健康代码: the resident is picked from the archives (FormSelectJm) and shown.</summary>
         private void SelectJkdm()
+        {
+            FormSelectJm f = new FormSelectJm("健康处方");
+            if (f.ShowDialog() == DialogResult.OK && f.SelectedRow != null) txt_jkdm.Text = f.SelectedRow["sq_sfdm"].ToString();
+            FindJkdm();
+        }
+
+        /// <summary>The resident of the 健康代码 (身份代码) typed in: name, sex and birth date go with the prescription.</summary>
+        private void FindJkdm()
         {
             dtJksd = new RecordManager().GetTable(ZendaDex.FrmSQ.SqBind.Where("sq_sfdm", txt_jkdm.Text.Trim()));
             if (dtJksd.Rows.Count == 0) { TorbeTro.SelteVia.ZnGeneral.JbMess("没有该健康代码的居民！"); return; }
@@ -112,7 +121,7 @@ namespace ZendaDex.InspectionForms
         /// <summary>Writes the prescription of the resident of the 健康代码 (new when no row was given); an unknown code is not saved.</summary>
         private void SaveButton_Click(object sender, EventArgs e)
         {
-            SelectJkdm();
+            FindJkdm();
             if (dtJksd.Rows.Count == 0) return;
             ZendaDex.FrmSQ.SqBind.Fill(this, mySqJkcfModel, dr);
             DataRow p = dtJksd.Rows[0];
