@@ -77,6 +77,7 @@ namespace ZendaDex.FnbjForms
             else if (sender == toolStripButton5) f = new FrmSqFnchfsBrow(dtbl_sqjtgrbtjb, dr_sq, str_jtbh);
             else if (sender == toolStripButton6) f = new SearchBrowseForm();
             else if (sender == toolStripButton7) f = new FeeBrowseForm(dtbl_sqjtgrbtjb, dr_sq, str_jtbh);
+            else if (sender == toolStripButton9) f = new ConfigBrowseForm(dtbl_sqjtgrbtjb, dr_sq, str_jtbh);
             if (f != null) f.Show(dockPanel1);
         }
 
