@@ -36,7 +36,7 @@ namespace ZnTests
             FieldInfo type = factory.GetField("AccessSqltype", Any | BindingFlags.Static);
             object setting = type.GetValue(null);
             Assert.Equal("SqlServer", setting);
-            Assert.Equal(52, creates.Length);
+            Assert.Equal(53, creates.Length);
             try
             {
                 foreach (string db in new[] { "SqlServer", "Access" })

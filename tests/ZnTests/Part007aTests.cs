@@ -209,5 +209,174 @@ namespace ZnTests
             Assert.Equal("222", new RecordManager().GetTable("id=" + id).Rows[0]["sq_mm"]);
             Assert.Equal("钱七", new RecordManager().GetTable("id=" + id).Rows[0]["sq_xm"]);
         }
+        /// <summary>An archive in sq_jtgrb, as the list reads it back.</summary>
+        private static DataRow Archive(string sfdm, string xm, string sb = "男", string csrq = "1950-01-01")
+        {
+            RunSqlCommon.RunMysql("insert into sq_jtgrb (sq_sfdm, sq_xm, sq_sb, sq_csrq, sq_sfzh) values ('" + sfdm + "', N'" + xm + "', N'" + sb + "', '" + csrq + "', 'ID" + sfdm + "')");
+            return new RecordManager().GetTable("sq_sfdm='" + sfdm + "'").Rows[0];
+        }
+
+        [Fact]
+        public void CerebrovascularMenuListsThePeopleRegisteredForIt()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            string sfdm = "X" + DateTime.Now.Ticks;
+            new SqMbglmain().Add(new App.Model.SqMbglmain { sq_sfdm = sfdm, jbmc = "心脑血管病" });   // as 慢病管理's 登记 names it
+            DataRow entry = valvalio.MyClass.MyFunction.GetDllXmlToDataTable(System.IO.Path.Combine(Desktop.OutDir, "ZnResources.dll"), "SystemMenu").Select("Code='0761'")[0];
+            string[] args = entry["Args"].ToString().Split(',');
+            using (var list = new ZendaDex.Tnb.TnbBrowser(args[0], args[1]))
+            {
+                Call(list, "Query_Click");
+                Assert.Contains(Get<DataTable>(list, "_dtMain").Rows.Cast<DataRow>(), r => r["sq_sfdm"].ToString() == sfdm);
+            }
+        }
+
+        [Fact]
+        public void PersonalQueryOpensTheArchiveOfTheChosenField()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            string sfdm = "Q" + DateTime.Now.Ticks;
+            Archive(sfdm, "查询人");
+            using (var q = new ZendaDex.FrmQuery.FrmAjkGrdaQuery())
+            {
+                Get<ToolStripMenuItem>(q, "menuItem2").PerformClick();
+                Set(q, "txtQuery", "ID" + sfdm);
+                string opened = null;
+                Part007Ui.Answer(() => Call(q, "BtnQuery_Click"), f => opened = ((ZendaDex.Frm.FrmGrdaxxBrow)f)._drMain["sq_xm"].ToString());
+                Assert.Equal("查询人", opened);
+                Set(q, "txtQuery", "无此号" + sfdm);
+                Assert.Contains(Part007Ui.Answer(() => Call(q, "BtnQuery_Click")), m => m.Contains("没有找到符合条件的档案！"));
+            }
+        }
+
+        [Fact]
+        public void ElderlyRefreshKeepsTheNameAndTheSex()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            string name = "老" + DateTime.Now.Ticks;
+            Archive("L1" + name, name + "甲");
+            Archive("L2" + name, name + "乙", "女");
+            using (var f = new ZendaDex.LnrForms.LnrGlForm())
+            {
+                Set(f, "textBox1", name);
+                Get<ComboBox>(f, "comboBox1").Text = "女";
+                Call(f, "OnQueryClick");
+                Assert.Equal(name + "乙", Get<DataTable>(f, "_dataTable").Rows.Cast<DataRow>().Single()["sq_xm"]);
+                Assert.Equal(name, Get<Control>(f, "textBox1").Text);
+                Call(f, "ClearQuery");
+                Assert.Equal("", Get<Control>(f, "textBox1").Text);
+            }
+        }
+
+        [Fact]
+        public void SecondSaveOfANewArchiveUpdatesIt()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            string dakh = "S" + DateTime.Now.Ticks;
+            using (var edit = new FrmAjkGrdaEdit(null, null, "", "add", null))
+            {
+                Set(edit, "textBox3", "两次保存");
+                Set(edit, "textBox2", dakh);
+                Part007Ui.Answer(() => { Call(edit, "SaveRecord"); Set(edit, "textBox9", "139"); Call(edit, "SaveRecord"); });
+            }
+            DataTable t = new RecordManager().GetTable("sq_dakh='" + dakh + "'");
+            Assert.Equal("139", t.Rows.Cast<DataRow>().Single()["sq_lxdh"]);
+        }
+
+        [Fact]
+        public void HypertensionCardShowsInThePersonsHypertensionScreen()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            DataRow person = Archive("G" + DateTime.Now.Ticks, "高血压人");
+            string sfdm = person["sq_sfdm"].ToString();
+            new SqMbglmain().Add(new App.Model.SqMbglmain { sq_sfdm = sfdm, jbmc = "高血压" });
+            using (var card = new FrmBjbglEditGxy(sfdm, person, null, "add"))
+            {
+                Set(card, "comboBox1", "二级管理");
+                Call(card, "SaveRecord");
+            }
+            using (var grda = new ZendaDex.Frm.FrmGrdaxxBrow(person.Table, person, "修改", ""))
+            {
+                Call(grda, "ToolButton_Click", Get<ToolStripButton>(grda, "toolStripButton9"), EventArgs.Empty);
+                var gxy = (ZendaDex.Tnb.FrmGxyBrow)grda.dockPanel1.Contents.Single();
+                gxy.GetType().GetMethod("RefreshData", Any).Invoke(gxy, null);
+                var bs = Get<BindingSource>(gxy, "_bsMain");
+                bs.Position = bs.Find("sq_sfdm", sfdm);
+                Call(gxy, "MainGridCellMouseClick", null, null);
+                Assert.Equal("二级管理", Get<DataTable>(gxy, "_dtDetail1").Rows.Cast<DataRow>().Single()["glfj"]);
+            }
+        }
+
+        [Fact]
+        public void ResidentPickerFillsTheHealthCode()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            string name = "选" + DateTime.Now.Ticks;
+            DataRow person = Archive("J" + DateTime.Now.Ticks, name);
+            using (var edit = new ZendaDex.InspectionForms.FrmSqJkcfEdit(null, null, "新增"))
+            {
+                Part007Ui.Answer(() => Call(edit, "JkdmButton_Click"), f => { Set(f, "textBoxXm", name); Call(f, "buttonOk_Click"); });
+                Assert.Equal(person["sq_sfdm"], Get<Control>(edit, "txt_jkdm").Text);
+            }
+        }
+
+        [Fact]
+        public void HistoryDialogHandsBackWhatWasChosen()
+        {
+            using (var f = new FrmAjkGrdaxxJcs())
+            {
+                Set(f, "comboBox1", "高血压");
+                Set(f, "textBox1", "哮喘");
+                Call(f, "OkClick");
+                Assert.Equal("父亲:高血压；其他:哮喘", f.RunStrXx);
+            }
+        }
+
+        [Fact]
+        public void ArchivePrintPreviewsThePersonsRecords()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            DataRow person = Archive("P" + DateTime.Now.Ticks, "打印人");
+            RunSqlCommon.RunMysql("insert into sq_jtgrhbcb (sq_sfdm, yy) values ('" + person["sq_sfdm"] + "', N'骨折')");
+            using (var f = new FrmSqxxPrint(person))
+            {
+                string seen = null;
+                Part007Ui.Answer(() => Call(f, "PrintClick", Get<Control>(f, "buttonFrame8"), EventArgs.Empty), p =>
+                {
+                    var r = p.Controls.OfType<AxgrproLib.AxGRPrintViewer>().Single().Report;
+                    seen = r.Title + r.DetailGrid.Recordset.RecordCount + r.FieldByName("建床原因").AsString + r.ParameterByName("姓名").AsString;
+                });
+                Assert.Equal("家庭病床1骨折打印人", seen);
+            }
+        }
+    }
+
+    /// <summary>Runs a step of a 007 screen: message boxes are answered Yes and their texts kept; another window that opens
+    /// modally is handed to onForm and closed.</summary>
+    internal static class Part007Ui
+    {
+        internal static System.Collections.Generic.List<string> Answer(Action a, Action<Form> onForm = null)
+        {
+            var said = new System.Collections.Generic.List<string>();
+            var seen = new System.Collections.Generic.HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var t = new Timer { Interval = 150 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Visible || !seen.Add(f)) continue;
+                    if (f.GetType().Name.Contains("MessageBox"))
+                    {
+                        said.Add(string.Join(" ", f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))));
+                        f.DialogResult = DialogResult.Yes;
+                    }
+                    else if (f.Modal) { onForm?.Invoke(f); f.Close(); }
+                }
+            };
+            t.Start();
+            try { a(); }
+            finally { t.Stop(); }
+            return said;
+        }
     }
 }

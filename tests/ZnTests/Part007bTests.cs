@@ -66,6 +66,7 @@ namespace ZnTests
                 using (var dose = new ZendaDex.EditForms.JtgrkmyjzbEditor(null, null, saved))
                 {
                     Bound(dose, "ymqc").Text = "乙肝疫苗";
+                    ((CheckBox)Bound(dose, "isjz")).Checked = true;
                     Call(dose, "SaveButton_Click");
                 }
                 Call(card, "LoadDetail", null);
@@ -75,6 +76,9 @@ namespace ZnTests
             {
                 Get<TextBox>(list, "txtQuery").Text = name;
                 Assert.Single(Get<DataTable>(list, "_dtMain").Rows);
+                Assert.Single(Get<DataTable>(list, "_dtDetail").Rows);
+                Get<RadioButton>(list, "radioButton4").Checked = true;   // 已接种
+                Call(list, "dgYmjz_CellClick", null, null);
                 Assert.Single(Get<DataTable>(list, "_dtDetail").Rows);
             }
         }
@@ -106,6 +110,7 @@ namespace ZnTests
             using (var edit = new ZendaDex.FnbjForms.FrmSqFncqsf1Edit("新增", woman, null, "", null))
             {
                 Bound(edit, "rz").Text = "12";
+                Bound(edit, "tz").Text = "62.5";   // 体重 is typed, not picked as a date
                 Call(edit, "SaveButton_Click");
             }
             using (var list = new ZendaDex.FnbjForms.Fncqsf1BrowseForm(null, woman, ""))
@@ -121,6 +126,7 @@ namespace ZnTests
                 }
                 Call(list, "LoadData", null);
                 Assert.Equal("16", Get<DataTable>(list, "_dataTable").Rows.Cast<DataRow>().Single()["rz"]);
+                Assert.Equal("62.5", Get<DataTable>(list, "_dataTable").Rows.Cast<DataRow>().Single()["tz"]);
             }
         }
 
@@ -176,6 +182,110 @@ namespace ZnTests
                 main.Position = Get<DataTable>(list, "_dtMain").Rows.Cast<DataRow>().ToList().FindIndex(r => r["sq_sfdm"].ToString() == sfdm);
                 Call(list, "MainGridCellMouseClick", null, null);
                 Assert.Single(Get<DataTable>(list, "_dtDetail2").Rows);
+            }
+        }
+        private static DataRow Archive(string sfdm, string xm)
+        {
+            RunSqlCommon.RunMysql("insert into sq_jtgrb (sq_sfdm, sq_xm, sq_sb, sq_csrq) values ('" + sfdm + "', N'" + xm + "', N'女', '1950-01-01')");
+            return new ZendaDex.Logic.RecordManager().GetTable("sq_sfdm='" + sfdm + "'").Rows[0];
+        }
+
+        [Fact]
+        public void InfectiousDiseaseCardStoresWhatIsTyped()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            string kpbh = Key("K");
+            using (var card = new Registration.Forms.FrmSqCrbbgkEdit(null, null, "新增"))
+            {
+                Bound(card, "kpbh").Text = kpbh;
+                Bound(card, "sfzh").Text = "110101";
+                Get<RadioButton>(card, "radioButton2").Checked = true;
+                Call(card, "OkButton_Click");
+            }
+            DataRow r = RunSqlCommon.GetDataTableSql("select * from sq_crbbgk where kpbh='" + kpbh + "'").Rows.Cast<DataRow>().Single();
+            Assert.Equal("110101", r["sfzh"]);
+            Assert.Equal("订正报告", r["bklb"]);
+        }
+
+        [Fact]
+        public void ChildRegisteredFromThePersonsScreenCarriesItsCode()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            DataRow person = Archive(Key("RT"), Key("孩"));
+            using (var rtgl = new ZendaDex.Frm3Rtgl.FrmRtglBrow(null, person, "修改"))
+            using (var edit = new ZendaDex.Frm3Rtgl.FrmSqRtjdEdit(null, null, "修改", rtgl))
+            {
+                Call(edit, "LoadRecord");
+                Part007Ui.Answer(() => Call(edit, "SaveButton_Click"));
+            }
+            DataRow r = new ZendaDex.Logic.RouteProgressService().GetTable("sq_sfdm='" + person["sq_sfdm"] + "'").Rows.Cast<DataRow>().Single();
+            Assert.Equal(person["sq_xm"], r["sq_xm"]);
+        }
+
+        [Fact]
+        public void WomanInfoTakesTheNameOfTheArchive()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            DataRow person = Archive(Key("FN"), Key("妇"));
+            using (var edit = new ZendaDex.FnbjForms.InfoEditForm("新增", null, null, null))
+            {
+                Bound(edit, "sq_sfdm").Text = person["sq_sfdm"].ToString();
+                Part007Ui.Answer(() => Call(edit, "SaveButton_Click"));
+            }
+            using (var list = new ZendaDex.FnbjForms.FnjbxxBrowseForm())
+            {
+                Get<TextBox>(list, "textBox1").Text = person["sq_xm"].ToString();
+                Call(list, "QueryButton_Click", Get<Control>(list, "button1"), EventArgs.Empty);
+                Assert.Equal(person["sq_sfdm"], Get<DataTable>(list, "_dataTable").Rows.Cast<DataRow>().Single()["sq_sfdm"]);
+            }
+        }
+
+        [Fact]
+        public void PrescriptionOfAnUnknownCodeIsRefusedAndTheQueryBoxOnlyFilters()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            string name = Key("错码");
+            using (var edit = new ZendaDex.InspectionForms.FrmSqJkcfEdit(null, null, "新增"))
+            {
+                Get<Control>(edit, "txt_jkdm").Text = name;
+                Get<Control>(edit, "cmb_jkdj").Text = name;
+                Assert.Contains(Part007Ui.Answer(() => Call(edit, "SaveButton_Click")), m => m.Contains("没有该健康代码的居民"));
+            }
+            Assert.Equal(0, RunSqlCommon.GetDataTableSql("select id from sq_jkcf where cfmc=N'" + name + "'").Rows.Count);
+            using (var list = new ZendaDex.InspectionForms.InspectionListForm())
+            {
+                int opened = 0;
+                Part007Ui.Answer(() => Get<ToolStripTextBox>(list, "tstxt_CondValue").Text = name, f => opened++);
+                Assert.Equal(0, opened);
+            }
+        }
+
+        [Fact]
+        public void PrescriptionTemplateIsStoredAndOfferedAgain()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            string name = Key("模板");
+            using (var edit = new ZendaDex.InspectionForms.FrmJkcfMbEdit(null, new ZendaDex.Logic.JkzdLogic().GetTable(""), "cfmc"))
+            {
+                Get<Control>(edit, "txt_name").Text = name;
+                Get<Control>(edit, "txt_nr").Text = "低盐饮食";
+                Call(edit, "SaveButton_Click");
+            }
+            Assert.Equal("低盐饮食", new ZendaDex.Logic.JkzdLogic().GetTable("cfmc=N'" + name + "'").Rows.Cast<DataRow>().Single()["cflr"]);
+        }
+
+        [Fact]
+        public void ListPrintPreviewShowsItsRows()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            Archive(Key("LN"), Key("老"));
+            using (var f = new ZendaDex.LnrForms.LnrGlForm())
+            {
+                Call(f, "OnQueryClick");
+                int rows = Get<DataTable>(f, "_dataTable").Rows.Count, shown = -1;
+                Part007Ui.Answer(() => Get<ToolStripMenuItem>(f, "toolStripMenuItem1").PerformClick(),
+                    p => shown = p.Controls.OfType<AxgrproLib.AxGRPrintViewer>().Single().Report.DetailGrid.Recordset.RecordCount);
+                Assert.Equal(rows, shown);
             }
         }
     }
