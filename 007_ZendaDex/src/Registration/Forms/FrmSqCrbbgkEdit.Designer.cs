@@ -81,8 +81,8 @@ namespace Registration.Forms
                 "其他传染病", "订正病名", "退卡原因", "报告单位", "报告单位电话", "报告医生", "填卡日期", "备注" };
             string[] columns = { "kpbh", "bklb", "fzxm", "jzxm", "sfzh", "xb", "csrq", "gzdw", "lxdh1", "brsy", "xzz", "fzzy", "blfl1", "blfl2",
                 "fbrq", "zdrq", "swrq", "jlcrb", "ylcrb", "blcrb", "qtcrb", "dzbm", "tkyy", "bgdw", "lxdh2", "bgr", "tkrq", "bz" };
-            this.radioButton1.Location = new Point(0, 2); this.radioButton1.AutoSize = true; this.radioButton2.Location = new Point(85, 2); this.radioButton2.AutoSize = true;
-            this.radioButton3.Location = new Point(0, 2); this.radioButton3.AutoSize = true; this.radioButton4.Location = new Point(60, 2); this.radioButton4.AutoSize = true;
+            this.radioButton1.SetBounds(0, 2, 84, 20); this.radioButton2.SetBounds(86, 2, 84, 20);
+            this.radioButton3.SetBounds(0, 2, 50, 20); this.radioButton4.SetBounds(60, 2, 50, 20);
             this.panel1.Height = 24; this.panel2.Height = 24;
             this.panel1.Controls.AddRange(new Control[] { this.radioButton1, this.radioButton2 });
             this.panel2.Controls.AddRange(new Control[] { this.radioButton3, this.radioButton4 });
