@@ -301,6 +301,10 @@ namespace ZendaDex.Properties {
 
         internal static Bitmap Image00263 { get; }
 
+        internal static Bitmap on { get; }
+
+        internal static Bitmap off { get; }
+
         internal static Bitmap _002631 { get; }
 
         internal static Bitmap _02131 { get; }
@@ -678,7 +682,7 @@ namespace ZendaDex.Frm {
             else if (sender == this.toolStripButton6) f = new ZendaDex.FnbjForms.FunctionBrowseForm(this._dataTable, this._drMain, this._mode);
             else if (sender == this.toolStripButton7) f = new ZendaDex.FnbjForms.FrmSqFnfmjlBrow(this._dataTable, this._drMain, this._mode);
             else if (sender == this.toolStripButton8) f = new ZendaDex.FnbjForms.FrmSqFnchfsBrow(this._dataTable, this._drMain, this._mode);
-            else if (sender == this.toolStripButton9) f = new ZendaDex.Tnb.FrmGxyBrow(null, this._drMain, "sq_mbsfgxy");
+            else if (sender == this.toolStripButton9) f = new ZendaDex.Tnb.FrmGxyBrow(null, this._drMain, "sq_mbgxy");
             else if (sender == this.toolStripButton10) f = new ZendaDex.Tnb.TnbBrowser("tnb", "糖尿病");
             else if (sender == this.toolStripButton11) f = new ZendaDex.InspectionForms.InspectionListForm();
             if (f != null) f.Show(this.dockPanel1);
@@ -724,6 +728,9 @@ namespace ZendaDex.Frm3Rtgl {
         private ToolStripSeparator toolStripSeparator2;
         private ToolStripButton toolStripButton6;
         private IContainer components = null;
+
+        /// <summary>The person whose child screens this window holds.</summary>
+        internal DataRow Person { get { return this._dataRow; } }
 
         public FrmRtglBrow(DataTable dataTable, DataRow dataRow, string mode) {
             this._instance = this;
