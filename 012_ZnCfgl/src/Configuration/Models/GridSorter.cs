@@ -20,5 +20,31 @@ namespace Configuration.Models
         public void DgvSort(DataTable dt)
         {
         }
+
+        /// <summary>
+        /// 共享处方良方: the template prescriptions (Cf_lfmainx) shared with the operator's department go into dt.
+        /// Returns {operator, department}; the department is what FrmClass.GetLf narrows on.
+        /// </summary>
+        public string[] GetGxCfLf(ref DataTable dt)
+        {
+            string[] info = { ZnPublicClass.StrCzy, ZnPublicClass.StrKs };
+            dt = FrmClass.GetLf(info[1], "");
+            return info;
+        }
+
+        /// <summary>
+        /// 常用 (query entry): the shared template prescriptions are offered in a picker; the one chosen is left in the
+        /// sender's Tag (a tool item or control) for the caller to enter.
+        /// </summary>
+        public void QueryLr(object sender)
+        {
+            GetGxCfLf(ref dt_zysfz);
+            using (var frm = new TorbeTro.ZnForm.FrmGridSel(640, 420, "常用方", "zl_mc", dt_zysfz))
+            {
+                DataRow dr = frm.ShowDialog() == DialogResult.OK ? frm.RunDr : null;
+                if (sender is ToolStripItem tsi) tsi.Tag = dr;
+                else if (sender is Control ctl) ctl.Tag = dr;
+            }
+        }
     }
 }
