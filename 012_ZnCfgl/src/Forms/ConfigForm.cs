@@ -932,5 +932,463 @@ namespace ZnCfgl.Forms
         {
         }
         #endregion
+
+        #region 处方录入
+        /// <summary>Column of cf_cfmxbx each patient/visit control shows.</summary>
+        private Control[] rowControls;
+        private readonly string[] rowColumns = { "CF_XM", "CF_XB", "CF_NL", "CF_DH", "CF_CFZ", "CF_CFH", "CF_KS", "CF_YS", "CF_FKFS", "CF_HYKH", "CF_LX", "CF_TS", "CF_CBZD", "CF_YWGMS", "CF_YZ" };
+
+        /// <summary>Builds the screen, loads its lists and starts a new prescription (start argument "中": a herbal one).</summary>
+        private void InitializeData()
+        {
+            InitializeComponent();
+            rowControls = new Control[] { myTextBox1, myComboBox1, myTextBox2, myTextBox5, myComboBox5, myTextBox6, myComboBox2, myComboBox3, myComboBox4, myTextBox7, myComboBox6, numEditBox1, myTextBox3, myTextBox4, myTextBox8 };
+            myCommon.DictCommbox(152, myComboBox2);
+            DataTable dtYs = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select yhxm from sy_user order by yhxm");
+            if (dtYs != null) foreach (DataRow dr in dtYs.Rows) myComboBox3.Items.Add(dr["yhxm"].ToString());
+            dataTable3 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from cf_cfmxbx where 1=2");
+            dataTable6 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select ypbm, ypmc, gg, xdw, lsj from yp_ypxxb order by ypmc") ?? new DataTable();
+            dataTable7 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select xmbm, xmmc, dj from yp_sfxm order by xmmc") ?? new DataTable();
+            Bind(flexGrid1, bindingSource5, dataTable6, "ypbm:编码,ypmc:药品名称,gg:规格,xdw:单位,lsj:单价");
+            Bind(flexGrid2, bindingSource6, dataTable7, "xmbm:编码,xmmc:项目名称,dj:单价");
+            BindingSource[] lists = { bindingSource1, bindingSource2, bindingSource3, bindingSource4, bindingSource5, bindingSource6, bindingSource7, bindingSource8 };
+            ListChangedEventHandler[] handlers = { List1Changed, List2Changed, List3Changed, List4Changed, List5Changed, List6Changed, List7Changed, List8Changed };
+            for (int i = 0; i < lists.Length; i++) lists[i].ListChanged += handlers[i];
+            RefreshGridData();
+            NewCf();
+            if (startArgument == "中") myComboBox6.Text = "中";
+        }
+
+        private static void Bind(Control grid, BindingSource bs, DataTable dt, string strCaptions)
+        {
+            bs.DataSource = dt;
+            if (grid is C1FlexGrid fg) fg.DataSource = bs; else ((DataGridView)grid).DataSource = bs;
+            Configuration.Models.Cfgl.SetCaptions(grid, strCaptions);
+        }
+
+        /// <summary>Reloads today's prescriptions, the templates, the waiting patients, the fee packages and the patient's history.</summary>
+        private void RefreshGridData()
+        {
+            dataTable2 = cfgl.GetCfList(DateTime.Today, DateTime.Today, "") ?? dataTable3.Clone();
+            Bind(flexGrid3, bindingSource2, dataTable2, "CF_CFH:处方号,CF_XM:姓名,CF_LX:类别,CF_CBZD:诊断,CF_HJ:金额,CF_ZT:状态,CF_YS:医生");
+            dataTable4 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from CF_CFMAIN order by CF_MC") ?? new DataTable();
+            dataTable4.TableName = "CF_CFMAIN";
+            Bind(flexGrid4, bindingSource3, dataTable4, "CF_MC:模板名称,CF_LX:类别,CF_CBZD:诊断,CF_HJ:金额");
+            dataTable8 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from yy_ghb where zt = N'待诊' order by id") ?? new DataTable();
+            dataTable8.TableName = "yy_ghb";
+            Bind(flexGrid6, bindingSource7, dataTable8, "xm:姓名,xb:性别,nl:年龄,ks:科室,ys:医生,ghrq:挂号日期");
+            dataTable9 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from CF_FYTCB order by FYID, id") ?? new DataTable();
+            Bind(flexGrid7, bindingSource8, dataTable9, "FYID:套餐,XMMC:项目,DW:单位,SL:数量,DJ:单价,JE:金额");
+            LoadHistory();
+        }
+
+        /// <summary>The earlier prescriptions of the patient on screen.</summary>
+        private void LoadHistory()
+        {
+            dataTable5 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from cf_cfmxbx where CF_XM = @xm order by ID desc",
+                new[] { new System.Data.SqlClient.SqlParameter("@xm", myTextBox1.Text.Trim()) }) ?? dataTable3.Clone();
+            Bind(flexGrid5, bindingSource4, dataTable5, "CF_CFRQ:日期,CF_CFH:处方号,CF_LX:类别,CF_CBZD:诊断,CF_HJ:金额,CF_ZT:状态");
+        }
+
+        /// <summary>An empty prescription of the operator's department.</summary>
+        private void NewCf()
+        {
+            dataTable3.Rows.Clear();
+            currentRow = dataTable3.NewRow();
+            currentRow["CF_LX"] = myComboBox6.Text.Length > 0 ? myComboBox6.Text : "西";
+            currentRow["CF_CFZ"] = treatmentType;
+            currentRow["CF_FKFS"] = "自费";
+            currentRow["CF_TS"] = 1;
+            currentRow["CF_KS"] = ZnPublicClass.StrKs;
+            currentRow["CF_YS"] = ZnPublicClass.StrCzy;
+            dataTable3.Rows.Add(currentRow);
+            number1 = 0;
+            ShowItems(cfgl.GetCfqNew());
+            ShowRow();
+            drugsChanged = false;
+        }
+
+        /// <summary>A saved prescription shown again (its row and items), to read or change.</summary>
+        private void LoadCf(DataRow dr)
+        {
+            dataTable3.Rows.Clear();
+            dataTable3.ImportRow(dr);
+            currentRow = dataTable3.Rows[0];
+            ShowItems(cfgl.GetCfq(currentRow["CF_CFQX"]));
+            ShowRow();
+            drugsChanged = false;
+        }
+
+        private void ShowItems(DataTable dt)
+        {
+            dataTable1 = dt;
+            Bind(dataGridView1, bindingSource1, dataTable1, "XH:序号,LX:类别,YPMC:名称,XY_GG:规格,XY_DW:单位,XY_DJL:单剂量,XY_ZJL:数量,XY_SJ:单价,XY_SE:金额,XY_YM:用法");
+            HandleList1Changed(bindingSource1, new ListChangedEventArgs(ListChangedType.Reset, -1));
+        }
+
+        private void ShowRow()
+        {
+            for (int i = 0; i < rowColumns.Length; i++) rowControls[i].Text = currentRow[rowColumns[i]].ToString();
+            label17.Text = currentRow["CF_ZT"].ToString();
+        }
+
+        private void ReadRow()
+        {
+            for (int i = 0; i < rowColumns.Length; i++)
+            {
+                if (rowColumns[i] == "CF_CFH") continue;
+                string s = rowControls[i].Text.Trim();
+                currentRow[rowColumns[i]] = rowColumns[i] == "CF_TS" ? (object)Math.Max(1, ZnGeneral.GetValueInt(s)) : s;
+            }
+        }
+
+        /// <summary>Adds an item line: kind (西药/中药/检查), code, name, spec, unit and price; a herb's amount is one dose times the doses.</summary>
+        private void AddItem(string strLx, object xmbm, object mc, object gg, object dw, object dj)
+        {
+            DataRow dr = dataTable1.NewRow();
+            dr["LX"] = strLx;
+            dr["XMBM"] = xmbm;
+            dr["YPMC"] = mc;
+            dr["XY_GG"] = gg;
+            dr["XY_DW"] = dw;
+            dr["XY_SJ"] = ZnGeneral.GetValueDecimal(dj);
+            dr["XY_DJL"] = 1m;
+            dr["XY_ZJL"] = strLx == "中药" ? Math.Max(1, ZnGeneral.GetValueInt(numEditBox1.Text)) : 1m;
+            dataTable1.Rows.Add(dr);
+            drugRowCount = dataTable1.Rows.Count;
+        }
+
+        /// <summary>Adds the item lines of a saved prescription or template (its CF_CFQX text).</summary>
+        private void AddItems(object strCfqx)
+        {
+            foreach (DataRow dr in cfgl.GetCfq(strCfqx).Rows) dataTable1.ImportRow(dr);
+        }
+
+        private DataRow Current(BindingSource bs)
+        {
+            return bs.Current is DataRowView v ? v.Row : null;
+        }
+
+        /// <summary>The patient of a registration (yy_ghb) on the prescription.</summary>
+        private void SetPatient(DataRow drGh)
+        {
+            if (drGh == null) return;
+            if (drugsChanged || currentRow["ID"] != DBNull.Value) NewCf();
+            myTextBox1.Text = drGh["xm"].ToString();
+            myComboBox1.Text = drGh["xb"].ToString();
+            myTextBox2.Text = drGh["nl"].ToString();
+            if (drGh["ks"].ToString().Length > 0) myComboBox2.Text = drGh["ks"].ToString();
+            if (drGh["ys"].ToString().Length > 0) myComboBox3.Text = drGh["ys"].ToString();
+            number1 = ZnGeneral.GetValueInt(drGh["id"]);
+            LoadHistory();
+            myComboBox5.Text = dataTable5.Rows.Count > 0 ? "复" : "初";
+        }
+
+        private void HandleMouse1(object sender, MouseEventArgs e)
+        {
+            DataRow dr = Current(bindingSource5);
+            if (dr != null) AddItem(myComboBox6.Text == "中" ? "中药" : "西药", dr["ypbm"], dr["ypmc"], dr["gg"], dr["xdw"], dr["lsj"]);
+        }
+
+        private void HandleMouse2(object sender, MouseEventArgs e)
+        {
+            DataRow dr = Current(bindingSource6);
+            if (dr != null) AddItem("检查", dr["xmbm"], dr["xmmc"], "", "次", dr["dj"]);
+        }
+
+        private void HandleMouse3(object sender, MouseEventArgs e)
+        {
+            DataRow dr = Current(bindingSource2);
+            if (dr != null) LoadCf(dr);
+        }
+
+        /// <summary>A template's items, diagnosis and advice go onto the prescription.</summary>
+        private void HandleMouse4(object sender, MouseEventArgs e)
+        {
+            DataRow dr = Current(bindingSource3);
+            if (dr == null) return;
+            AddItems(dr["CF_CFQX"]);
+            if (myTextBox3.Text.Length == 0) myTextBox3.Text = dr["CF_CBZD"].ToString();
+            if (myTextBox8.Text.Length == 0) myTextBox8.Text = dr["CF_YZ"].ToString();
+        }
+
+        /// <summary>The items of one of the patient's earlier prescriptions are prescribed again.</summary>
+        private void HandleMouse5(object sender, MouseEventArgs e)
+        {
+            DataRow dr = Current(bindingSource4);
+            if (dr != null) AddItems(dr["CF_CFQX"]);
+        }
+
+        private void HandleMouse6(object sender, MouseEventArgs e)
+        {
+            SetPatient(Current(bindingSource7));
+        }
+
+        /// <summary>Every item of the package clicked.</summary>
+        private void HandleMouse7(object sender, MouseEventArgs e)
+        {
+            DataRow dr = Current(bindingSource8);
+            if (dr == null) return;
+            foreach (DataRow d in dataTable9.Select("FYID='" + dr["FYID"].ToString().Replace("'", "''") + "'"))
+            {
+                AddItem("检查", d["XMBM"], d["XMMC"], "", d["DW"], d["DJ"]);
+                dataTable1.Rows[dataTable1.Rows.Count - 1]["XY_ZJL"] = Math.Max(1m, ZnGeneral.GetValueDecimal(d["SL"]));
+            }
+        }
+
+        /// <summary>Double-click on an item line: its quantity is entered by hand.</summary>
+        private void HandleMouse8(object sender, MouseEventArgs e)
+        {
+            DataRow dr = Current(bindingSource1);
+            if (dr == null) return;
+            using (var frm = new FySgsfForm(dr))
+                if (frm.ShowDialog(this) == DialogResult.OK) dr["XY_ZJL"] = (decimal)frm.Quantity;
+        }
+
+        private void HandleTextBox(TextBox tb)
+        {
+            if (tb == textBox2) ZnGeneral.BsQueryAll(tb.Text, new[] { "ypmc", "ypbm" }, bindingSource5);
+            else if (tb == textBox3) ZnGeneral.BsQueryAll(tb.Text, new[] { "xmmc", "xmbm" }, bindingSource6);
+            else if (tb == textBox6) ZnGeneral.BsQueryAll(tb.Text, new[] { "CF_XM", "CF_CFH" }, bindingSource2);
+            else if (tb == textBox7) ZnGeneral.BsQueryAll(tb.Text, new[] { "CF_MC", "CF_PYM" }, bindingSource3);
+        }
+
+        /// <summary>Doses or kind changed: a herbal prescription's amounts are one dose times the doses.</summary>
+        private void HandleControlChanged(object sender, EventArgs e)
+        {
+            if (dataTable1 == null || myComboBox6.Text != "中") return;
+            int iTs = Math.Max(1, ZnGeneral.GetValueInt(numEditBox1.Text));
+            foreach (DataRow dr in dataTable1.Rows)
+                if (dr.RowState != DataRowState.Deleted && dr["LX"].ToString() == "中药") dr["XY_ZJL"] = ZnGeneral.GetValueDecimal(dr["XY_DJL"]) * iTs;
+        }
+
+        /// <summary>The item lines changed: each line's amount and the prescription's total follow.</summary>
+        private void HandleList1Changed(object sender, ListChangedEventArgs e)
+        {
+            if (flag1 || dataTable1 == null) return;
+            flag1 = true;
+            try
+            {
+                newDrugCost = 0;
+                foreach (DataRow dr in dataTable1.Rows)
+                {
+                    if (dr.RowState == DataRowState.Deleted) continue;
+                    decimal d = Math.Round(ZnGeneral.GetValueDecimal(dr["XY_SJ"]) * ZnGeneral.GetValueDecimal(dr["XY_ZJL"]), 2);
+                    if (ZnGeneral.GetValueDecimal(dr["XY_SE"]) != d) dr["XY_SE"] = d;
+                    newDrugCost += d;
+                }
+                numEditBox2.Text = newDrugCost.ToString("0.00");
+                if (e.ListChangedType != ListChangedType.Reset) drugsChanged = true;
+            }
+            finally { flag1 = false; }
+        }
+
+        private void CountTab(TabPage tp, BindingSource bs)
+        {
+            string s = tp.Text.Split('(')[0];
+            tp.Text = bs.Count > 0 ? s + "(" + bs.Count + ")" : s;
+        }
+
+        private void HandleList2Changed(object sender, ListChangedEventArgs e) { CountTab(tabPage3, bindingSource2); }
+        private void HandleList3Changed(object sender, ListChangedEventArgs e) { CountTab(tabPage4, bindingSource3); }
+        private void HandleList4Changed(object sender, ListChangedEventArgs e) { CountTab(tabPage5, bindingSource4); }
+        private void HandleList5Changed(object sender, ListChangedEventArgs e) { CountTab(tabPage1, bindingSource5); }
+        private void HandleList6Changed(object sender, ListChangedEventArgs e) { CountTab(tabPage2, bindingSource6); }
+        private void HandleList7Changed(object sender, ListChangedEventArgs e) { CountTab(tabPage6, bindingSource7); }
+        private void HandleList8Changed(object sender, ListChangedEventArgs e) { CountTab(tabPage7, bindingSource8); }
+
+        private void ReloadSplitLayout()
+        {
+            dataGridView1.AutoResizeColumns();
+        }
+
+        /// <summary>
+        /// The workstation's commands: N new, S save, E change the prescription chosen in today's list, D delete, F charge,
+        /// T template, M save as template, J earlier exam slip, K exam order, L common prescription, Q waiting patient,
+        /// C first/return visit, H prescription number, Z diagnosis, V call the patient, 1-3, 6, 7 settings.
+        /// </summary>
+        private void RunCommand(string strCmd)
+        {
+            switch (strCmd)
+            {
+                case "N":
+                    if (drugsChanged)
+                        using (var ts = new FrmNewTs()) if (ts.ShowDialog(this) != DialogResult.OK) return;
+                    NewCf();
+                    break;
+                case "S": SaveCf(); break;
+                case "E":
+                    if (Current(bindingSource2) == null) { ZnGeneral.JbMess("请在今日处方中选择要修改的处方！"); return; }
+                    LoadCf(Current(bindingSource2));
+                    break;
+                case "D": DeleteCf(); break;
+                case "F": ChargeCf(); break;
+                case "T":
+                    ReadRow();
+                    currentRow["CF_CFQX"] = cfgl.DtToString(dataTable1);
+                    using (var fz = new FzForm(currentRow["CF_LX"].ToString(), true) { drCfmain = currentRow })
+                        if (fz.ShowDialog(this) == DialogResult.OK)
+                        {
+                            ShowItems(cfgl.GetCfq(currentRow["CF_CFQX"]));
+                            ShowRow();
+                            drugsChanged = true;
+                        }
+                    break;
+                case "M":
+                    ReadRow();
+                    DataRow drMb = dataTable4.NewRow();
+                    foreach (string c in new[] { "CF_LX", "CF_KS", "CF_YS", "CF_CBZD", "CF_TS", "CF_YZ" }) drMb[c] = currentRow[c];
+                    drMb["CF_CFQX"] = cfgl.DtToString(dataTable1);
+                    drMb["CF_HJ"] = newDrugCost;
+                    drMb["CF_CFRQ"] = DateTime.Now;
+                    using (var fa = new FrmFzAddEdit(dataTable4, drMb)) fa.ShowDialog(this);
+                    RefreshGridData();
+                    break;
+                case "J":
+                    LoadHistory();
+                    using (var jc = new Frm调检查单(dataTable5))
+                        if (jc.ShowDialog(this) == DialogResult.OK && jc.DrRun != null) AddItems(jc.DrRun["CF_CFQX"]);
+                    break;
+                case "K":
+                    DataTable dtSrc = dataTable7, dtResult = dataTable1;
+                    using (var fz = new Frm辅助检查单("检查", myTextBox1.Text, myComboBox1.Text, myTextBox2.Text, myTextBox3.Text, ref dtSrc, ref dtResult, DateTime.Now))
+                        fz.ShowDialog(this);
+                    break;
+                case "L":
+                    if (toolButton11.Tag is DataRow drLf)
+                        myTextBox8.Text = (myTextBox8.Text + " " + drLf["zl_mc"] + " " + drLf["zl_lfsm"]).Trim();
+                    break;
+                case "Q":
+                    using (var gh = new RegistrationForm { _strCfz = "cf_cfmxbx" })
+                        if (gh.ShowDialog(this) == DialogResult.OK) SetPatient(gh.RegistrationRowProperty);
+                    RefreshGridData();
+                    break;
+                case "C":
+                    ReadRow();
+                    using (var fc = new Frm初复诊选择(currentRow) { _strCfz = "cf_cfmxbx" })
+                        if (fc.ShowDialog(this) == DialogResult.OK) myComboBox5.Text = currentRow["CF_CFZ"].ToString();
+                    break;
+                case "H":
+                    using (var fh = new FrmCfhEdit(currentRow["CF_LX"].ToString() == "中" ? "Z" : "X", currentRow))
+                        if (fh.ShowDialog(this) == DialogResult.OK) myTextBox6.Text = currentRow["CF_CFH"].ToString();
+                    break;
+                case "Z":
+                    using (var fq = new FrmZZquery(myTextBox3, TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select BM, MC from tb_icd10mc order by BM") ?? new DataTable()))
+                        fq.ShowDialog(this);
+                    break;
+                case "V":
+                    if (myTextBox1.Text.Trim().Length == 0) { ZnGeneral.JbMess("请先选择病人！"); return; }
+                    using (var fs = new FrmSoundSet(new[] { "请" + myTextBox1.Text.Trim() + "到" + myComboBox2.Text + "就诊" })) fs.ShowDialog(this);
+                    break;
+                case "1": using (var f1 = new FrmCfqColSet()) f1.ShowDialog(this); break;
+                case "2": using (var f2 = new RelationSettingsForm()) f2.ShowDialog(this); break;
+                case "3":
+                    DataRow drTc = Current(bindingSource6);
+                    if (drTc == null) { ZnGeneral.JbMess("请先在检查治疗项目中选择套餐项目！"); return; }
+                    using (var f3 = new FyTcszForm(drTc["xmbm"].ToString())) f3.ShowDialog(this);
+                    RefreshGridData();
+                    break;
+                case "6":
+                    using (var f6 = new FrmZcycfYpSel())
+                        if (f6.ShowDialog(this) == DialogResult.OK && f6.StrYpxm != null)
+                            foreach (string strYp in f6.StrYpxm)
+                                foreach (DataRow dr in dataTable6.Select("ypmc='" + strYp.Replace("'", "''") + "'"))
+                                    AddItem("中成药", dr["ypbm"], dr["ypmc"], dr["gg"], dr["xdw"], dr["lsj"]);
+                    break;
+                case "7": using (var f7 = new FrmZnSound()) f7.ShowDialog(this); break;
+            }
+        }
+
+        /// <summary>
+        /// Saves the prescription on screen. Paid by member card, the card's balance must cover it together with the
+        /// card's other unpaid prescriptions (预存款验证).
+        /// </summary>
+        private void SaveCf()
+        {
+            ReadRow();
+            if (currentRow["CF_FKFS"].ToString() == "会员卡")
+            {
+                DataTable dtHy = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from da_hyinfo where hykh = @kh",
+                    new[] { new System.Data.SqlClient.SqlParameter("@kh", currentRow["CF_HYKH"].ToString()) });
+                if (dtHy == null || dtHy.Rows.Count == 0) { ZnGeneral.JbMess("会员卡号不存在！"); return; }
+                object o = TorbeTro.MyDataConnection.DbHelperMsSql.GetSingle("", "select sum(CF_HJ) from cf_cfmxbx where CF_HYKH = @kh and CF_ZT = N'未收费' and ID <> @id",
+                    new System.Data.SqlClient.SqlParameter("@kh", currentRow["CF_HYKH"].ToString()), new System.Data.SqlClient.SqlParameter("@id", ZnGeneral.GetValueInt(currentRow["ID"])));
+                patientDrugCost = ZnGeneral.GetValueDecimal(o);
+                decimal dYe = ZnGeneral.GetValueDecimal(dtHy.Rows[0]["ye"]);
+                if (patientDrugCost + newDrugCost > dYe)
+                {
+                    ZnGeneral.JbMess(string.Format("会员卡余额不足！余额 {0:0.00}，未收费处方 {1:0.00}，本处方 {2:0.00}", dYe, patientDrugCost, newDrugCost));
+                    return;
+                }
+            }
+            string strMess = cfgl.SaveCf(currentRow, dataTable1);
+            if (strMess.Length > 0) { ZnGeneral.JbMess(strMess); return; }
+            if (number1 > 0)
+                TorbeTro.MyDataConnection.DbHelperMsSql.ExecuteSql("", "update yy_ghb set zt = N'已诊' where id = @id", new System.Data.SqlClient.SqlParameter("@id", number1));
+            drugsChanged = false;
+            ShowRow();
+            RefreshGridData();
+            ZnGeneral.JbMess("处方已保存：" + currentRow["CF_CFH"]);
+        }
+
+        private void DeleteCf()
+        {
+            if (currentRow["ID"] == DBNull.Value) { NewCf(); return; }
+            if (currentRow["CF_ZT"].ToString() == "已收费") { ZnGeneral.JbMess("已收费的处方不能删除！"); return; }
+            if (!ZnGeneral.JbMess("确定删除处方 " + currentRow["CF_CFH"] + " 吗？", "yesno")) return;
+            TorbeTro.MyDataConnection.RunSqlCommon.RunDataDel(currentRow);
+            NewCf();
+            RefreshGridData();
+        }
+
+        /// <summary>
+        /// Charges the saved prescription: by member card (ChargeForm: the amount taken from the card's balance, a purchase
+        /// in da_hyxf) or at the settlement (MzfyForm: paid and owed).
+        /// </summary>
+        private void ChargeCf()
+        {
+            if (currentRow["ID"] == DBNull.Value || drugsChanged) { ZnGeneral.JbMess("请先保存处方！"); return; }
+            if (currentRow["CF_ZT"].ToString() == "已收费") { ZnGeneral.JbMess("该处方已收费！"); return; }
+            decimal dJe = ZnGeneral.GetValueDecimal(currentRow["CF_HJ"]);
+            string strKh = currentRow["CF_HYKH"].ToString();
+            DataTable dtHy = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from da_hyinfo where hykh = @kh",
+                new[] { new System.Data.SqlClient.SqlParameter("@kh", strKh) }) ?? new DataTable();
+            decimal dPaid, dOwed = 0;
+            if (currentRow["CF_FKFS"].ToString() == "会员卡")
+            {
+                if (dtHy.Rows.Count == 0) { ZnGeneral.JbMess("会员卡号不存在！"); return; }
+                using (var fc = new ChargeForm(dJe))
+                {
+                    if (fc.ShowDialog(this) != DialogResult.OK) return;
+                    dPaid = fc.decKlye;
+                }
+                if (dPaid > ZnGeneral.GetValueDecimal(dtHy.Rows[0]["ye"])) { ZnGeneral.JbMess("会员卡余额不足！"); return; }
+                TorbeTro.MyDataConnection.DbHelperMsSql.ExecuteSql("", "update da_hyinfo set ye = ye - @je where hykh = @kh",
+                    new System.Data.SqlClient.SqlParameter("@je", dPaid), new System.Data.SqlClient.SqlParameter("@kh", strKh));
+                TorbeTro.MyDataConnection.DbHelperMsSql.ExecuteSql("", "insert into da_hyxf (hykh, je, rq) values (@kh, @je, @rq)",
+                    new System.Data.SqlClient.SqlParameter("@kh", strKh), new System.Data.SqlClient.SqlParameter("@je", dPaid), new System.Data.SqlClient.SqlParameter("@rq", DateTime.Now));
+                dOwed = Math.Max(0, dJe - dPaid);
+            }
+            else
+            {
+                using (var fy = new MzfyForm(dJe, 0, dJe, strKh, 0, false, currentRow["CF_XM"].ToString(), 0, dataTable3, dataTable1, dtHy, null, null, null, dJe, null))
+                {
+                    if (fy.ShowDialog(this) != DialogResult.OK) return;
+                    dOwed = fy.ArrearsAmount;
+                    dPaid = fy.TotalAmount - fy.DiscountAmount - dOwed;
+                }
+            }
+            currentRow["CF_ZT"] = "已收费";
+            currentRow["CF_SFY"] = ZnPublicClass.StrCzy;
+            currentRow["CF_SFRQ"] = DateTime.Now;
+            currentRow["CF_GRJF"] = dPaid;
+            currentRow["XFJE"] = dOwed;
+            TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(currentRow);
+            currentRow.AcceptChanges();
+            ShowRow();
+            RefreshGridData();
+            ZnGeneral.JbMess(string.Format("收费成功：实收 {0:0.00}{1}", dPaid, dOwed > 0 ? string.Format("，欠费 {0:0.00}", dOwed) : ""));
+        }
+        #endregion
 	}
 }

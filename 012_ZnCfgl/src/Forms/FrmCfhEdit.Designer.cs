@@ -1,10 +1,4 @@
-using System;
-using System.ComponentModel;
-using System.Data;
 using System.Windows.Forms;
-using TorbeTro.MyControl;
-using TorbeTro.SelteVia;
-using valvalio.MyClass;
 
 namespace ZnCfgl.Forms
 {
@@ -20,26 +14,28 @@ namespace ZnCfgl.Forms
 			this.label7 = new System.Windows.Forms.Label();
 			this.tbxInit = new System.Windows.Forms.TextBox();
 			this.label1 = new System.Windows.Forms.Label();
-			this.btnCancel.Text = "取消";
+			this.label1.Text = "原处方号";
+			this.label1.SetBounds(16, 20, 70, 21);
+			this.tbxInit.SetBounds(90, 17, 160, 21);
+			this.tbxInit.ReadOnly = true;
+			this.label7.Text = "新处方号";
+			this.label7.SetBounds(16, 52, 70, 21);
+			this.tbxName.SetBounds(90, 49, 160, 21);
+			this.myPanel2.Controls.AddRange(new Control[] { this.label1, this.tbxInit, this.label7, this.tbxName });
+			this.myPanel2.Dock = DockStyle.Fill;
 			this.btnSave.Text = "保存";
-			this.label7.AutoSize = true;
-			this.label1.AutoSize = true;
-			this.myPanel2.Dock = System.Windows.Forms.DockStyle.Top;
-			this.myPanel2.Height = 38;
-			this.myPanel3.Dock = System.Windows.Forms.DockStyle.Top;
-			this.myPanel3.Height = 38;
-			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.myPanel3, this.myPanel2 });
-			this.btnCancel.SetBounds(8, 8, 75, 25);
-			this.btnSave.SetBounds(89, 8, 75, 25);
-			this.tbxName.SetBounds(170, 8, 110, 21);
-			this.label7.SetBounds(286, 8, 70, 21);
-			this.tbxInit.SetBounds(362, 8, 110, 21);
-			this.label1.SetBounds(478, 8, 70, 21);
-			this.myPanel3.Controls.AddRange(new System.Windows.Forms.Control[] { this.btnCancel, this.btnSave, this.tbxName, this.label7, this.tbxInit, this.label1 });
+			this.btnSave.SetBounds(90, 8, 75, 27);
+			this.btnSave.Click += this.btnSave_Click;
+			this.btnCancel.Text = "取消";
+			this.btnCancel.SetBounds(175, 8, 75, 27);
 			this.btnCancel.Click += this.btnCancel_Click;
+			this.myPanel3.Controls.AddRange(new Control[] { this.btnSave, this.btnCancel });
+			this.myPanel3.Dock = DockStyle.Bottom;
+			this.myPanel3.Height = 44;
+			this.Controls.AddRange(new Control[] { this.myPanel2, this.myPanel3 });
 			this.Text = "处方号编辑";
-			this.ClientSize = new System.Drawing.Size(640, 420);
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.ClientSize = new System.Drawing.Size(280, 136);
+			this.StartPosition = FormStartPosition.CenterParent;
 		}
 	}
 }

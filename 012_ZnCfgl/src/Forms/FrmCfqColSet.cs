@@ -102,6 +102,35 @@ namespace ZnCfgl.Forms
         public FrmCfqColSet()
         {
             InitializeComponent();
+            string[] v = Configuration.Models.Cfgl.GetSySet("处方区域设置").Split(',');
+            for (int i = 0; i < 6; i++)
+            {
+                int j = i < v.Length ? System.Array.IndexOf(new[] { "左", "中", "右" }, v[i]) : -1;
+                Row(i)[j < 0 ? 1 : j].Checked = true;
+            }
+        }
+
+        /// <summary>The left/centre/right choices of row i: 处方区, 开药人, 审核人, 配药人, 经治医生, 处方号.</summary>
+        private System.Windows.Forms.RadioButton[] Row(int i)
+        {
+            switch (i)
+            {
+                case 0: return new[] { rdbNF左, rdbNF中, rdbNF右 };
+                case 1: return new[] { rdb开药左, rdb开药中, rdb开药右 };
+                case 2: return new[] { rdb审核左, rdb审核中, rdb审核右 };
+                case 3: return new[] { rdb配药左, rdb配药中, rdb配药右 };
+                case 4: return new[] { rdb经治医生左, rdb经治医生中, rdb经治医生右 };
+                default: return new[] { rdbKYR左, rdbKYR中, rdbKYR右 };
+            }
+        }
+
+        /// <summary>The six positions are saved as the setting 处方区域设置 ("左,中,右,...").</summary>
+        void buttonFrameConfirm_Click(object sender, EventArgs e)
+        {
+            var v = new string[6];
+            for (int i = 0; i < 6; i++) v[i] = System.Array.Find(Row(i), r => r.Checked).Text;
+            Configuration.Models.Cfgl.SetSySet("处方区域设置", string.Join(",", v));
+            DialogResult = DialogResult.OK;
         }
         void buttonFrameCancel_Click(object sender, EventArgs e)
         {

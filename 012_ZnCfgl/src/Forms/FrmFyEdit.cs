@@ -78,6 +78,45 @@ namespace ZnCfgl.Forms
             this.strEditDelete = strEditDelete;
             this.strFyId = FyId;
             InitializeComponent();
+            dtItems = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select xmbm, xmmc, dj from yp_sfxm order by xmmc") ?? new System.Data.DataTable();
+            foreach (System.Data.DataRow dr in dtItems.Rows) myComboBox1.Items.Add(dr["xmmc"].ToString());
+            myComboBox1.Text = drFyinfo["XMMC"].ToString();
+            myTextBox1.Text = drFyinfo["XMBM"].ToString();
+            myComboBox2.Text = drFyinfo["DW"] == System.DBNull.Value ? "次" : drFyinfo["DW"].ToString();
+            myNumericUpDown1.Value = System.Math.Max(1, TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(drFyinfo["SL"]));
+            myNumericUpDown2.Value = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(drFyinfo["DJ"]);
+        }
+
+        /// <summary>The fee items (yp_sfxm) a package item is chosen from.</summary>
+        private readonly System.Data.DataTable dtItems;
+
+        private void Item_Changed(object sender, EventArgs e)
+        {
+            System.Data.DataRow[] rows = dtItems.Select("xmmc='" + myComboBox1.Text.Replace("'", "''") + "'");
+            if (rows.Length == 0) return;
+            myTextBox1.Text = rows[0]["xmbm"].ToString();
+            myNumericUpDown2.Value = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(rows[0]["dj"]);
+        }
+
+        private void Amount_Changed(object sender, EventArgs e)
+        {
+            label18.Text = (myNumericUpDown1.Value * myNumericUpDown2.Value).ToString("0.00");
+        }
+
+        /// <summary>Saves the package item in CF_FYTCB under the package's fee code (a new one added, an edited one written back).</summary>
+        private void Save_Click(object sender, EventArgs e)
+        {
+            if (myComboBox1.Text.Trim().Length == 0) { TorbeTro.SelteVia.ZnGeneral.JbMess("请选择项目！"); return; }
+            drFyinfo["FYID"] = strFyId;
+            drFyinfo["XMBM"] = myTextBox1.Text.Trim();
+            drFyinfo["XMMC"] = myComboBox1.Text.Trim();
+            drFyinfo["DW"] = myComboBox2.Text.Trim();
+            drFyinfo["SL"] = myNumericUpDown1.Value;
+            drFyinfo["DJ"] = myNumericUpDown2.Value;
+            drFyinfo["JE"] = myNumericUpDown1.Value * myNumericUpDown2.Value;
+            if (strEditDelete == "add") TorbeTro.MyDataConnection.RunSqlCommon.RunDataAdd(drFyinfo);
+            else TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(drFyinfo);
+            DialogResult = DialogResult.OK;
         }
 
         

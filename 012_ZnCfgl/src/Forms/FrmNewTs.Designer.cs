@@ -1,6 +1,4 @@
-using System;
 using System.Windows.Forms;
-using valvalio.MyClass;
 
 namespace ZnCfgl.Forms
 {
@@ -15,22 +13,21 @@ namespace ZnCfgl.Forms
 			this.label3 = new System.Windows.Forms.Label();
 			this.label4 = new System.Windows.Forms.Label();
 			this.checkBox1 = new System.Windows.Forms.CheckBox();
-			this.label1.AutoSize = true;
-			this.label2.AutoSize = true;
-			this.label3.AutoSize = true;
-			this.label4.AutoSize = true;
-			this.button1.SetBounds(8, 8, 75, 25);
-			this.button2.SetBounds(89, 8, 75, 25);
-			this.label1.SetBounds(170, 8, 70, 21);
-			this.label2.SetBounds(246, 8, 70, 21);
-			this.label3.SetBounds(322, 8, 70, 21);
-			this.label4.SetBounds(398, 8, 70, 21);
-			this.checkBox1.SetBounds(474, 8, 90, 21);
-			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.button1, this.button2, this.label1, this.label2, this.label3, this.label4, this.checkBox1 });
+			this.label1.Text = "当前处方已修改，尚未保存。";
+			this.label2.Text = "新开处方将放弃这些修改，是否新开？";
+			this.label1.SetBounds(20, 20, 300, 21);
+			this.label2.SetBounds(20, 46, 300, 21);
+			this.button1.Text = "确定";
+			this.button1.DialogResult = DialogResult.OK;
+			this.button1.SetBounds(140, 84, 75, 27);
+			this.button2.Text = "取消";
+			this.button2.SetBounds(225, 84, 75, 27);
 			this.button2.Click += this.button2_Click;
+			this.Controls.AddRange(new Control[] { this.label1, this.label2, this.button1, this.button2 });
+			this.AcceptButton = this.button1;
 			this.Text = "提示";
-			this.ClientSize = new System.Drawing.Size(640, 420);
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.ClientSize = new System.Drawing.Size(330, 126);
+			this.StartPosition = FormStartPosition.CenterParent;
 		}
 	}
 }

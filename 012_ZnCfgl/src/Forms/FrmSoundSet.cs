@@ -2,6 +2,7 @@ using valvalio.MyClass;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SpeechLib;
+using TorbeTro.SelteVia;
 
 namespace ZnCfgl.Forms
 {
@@ -54,6 +55,34 @@ namespace ZnCfgl.Forms
         {
             _strSounds = sounds;
             InitializeComponent();
+            string[] v = (Configuration.Models.Cfgl.GetSySet("语音设置") + ",,").Split(',');
+            speechRate = v[0].Length > 0 ? ZnGeneral.GetValueInt(v[0]) : 0;
+            volume = v[1].Length > 0 ? ZnGeneral.GetValueInt(v[1]) : 100;
+            trackBar1.Value = System.Math.Max(-10, System.Math.Min(10, speechRate));
+            trackBar2.Value = System.Math.Max(0, System.Math.Min(100, volume));
+            textBox1.Text = _strSounds != null && _strSounds.Length > 0 ? _strSounds[0] : "";
+            textBox2.Text = v[2].Length > 0 ? v[2] : "2";
+        }
+
+        /// <summary>Speaks the call as many times as set, at the chosen rate and volume; what was said is sSound.</summary>
+        private void Speak_Click(object sender, System.EventArgs e)
+        {
+            if (textBox1.Text.Trim().Length == 0) { ZnGeneral.JbMess("请输入呼叫内容！"); return; }
+            speechRate = trackBar1.Value;
+            volume = trackBar2.Value;
+            _voice.Rate = speechRate;
+            _voice.Volume = volume;
+            int n = System.Math.Max(1, ZnGeneral.GetValueInt(textBox2.Text));
+            sSound = new string[n];
+            for (int i = 0; i < n; i++) { sSound[i] = textBox1.Text.Trim(); _voice.Speak(sSound[i], SpeechVoiceSpeakFlags.SVSFlagsAsync); }
+            label5.Text = "已呼叫：" + textBox1.Text.Trim();
+        }
+
+        /// <summary>Rate, volume and repeats are saved as the setting 语音设置.</summary>
+        private void Save_Click(object sender, System.EventArgs e)
+        {
+            Configuration.Models.Cfgl.SetSySet("语音设置", trackBar1.Value + "," + trackBar2.Value + "," + System.Math.Max(1, ZnGeneral.GetValueInt(textBox2.Text)));
+            label5.Text = "设置已保存";
         }
     }
 }

@@ -1,9 +1,3 @@
-using Configuration.Models;
-using TorbeTro;
-using TorbeTro.SelteVia;
-using valvalio.MyClass;
-using System.ComponentModel;
-using System.Data;
 using System.Windows.Forms;
 
 namespace ZnCfgl.Forms
@@ -12,17 +6,20 @@ namespace ZnCfgl.Forms
 	{
 		private void InitializeComponent()
 		{
-			this.toolStrip1 = new ToolStrip();
-			this.toolStripButton1 = new ToolStripButton();
-			this.toolStripButton2 = new ToolStripButton();
+			this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+			this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+			this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
 			this.flexGrid1 = new TorbeTro.MyControl.MyC1FlexGrid();
-			this.toolStrip1.Items.Add(this.toolStripButton1);
-			this.toolStrip1.Items.Add(this.toolStripButton2);
-			this.flexGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.flexGrid1, this.toolStrip1 });
-			this.Text = "中成药选择";
-			this.ClientSize = new System.Drawing.Size(640, 420);
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2 });
+			this.toolStripButton1.Text = "确定";
+			this.toolStripButton1.Click += this.Ok_Click;
+			this.toolStripButton2.Text = "取消";
+			this.toolStripButton2.Click += (s, e) => this.Close();
+			this.flexGrid1.Dock = DockStyle.Fill;
+			this.Controls.AddRange(new Control[] { this.flexGrid1, this.toolStrip1 });
+			this.Text = "中成药选择（勾选后确定）";
+			this.ClientSize = new System.Drawing.Size(520, 420);
+			this.StartPosition = FormStartPosition.CenterParent;
 		}
 	}
 }

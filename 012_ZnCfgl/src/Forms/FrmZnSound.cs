@@ -51,6 +51,43 @@ namespace ZnCfgl.Forms
         public FrmZnSound()
         {
             InitializeComponent();
+            StrList = Configuration.Models.Cfgl.GetSySet("语音呼叫内容");
+            if (StrList.Length == 0) StrList = "请{0}到诊室就诊";
+            listBox1.Items.AddRange(StrList.Split('|'));
+            string[] v = (Configuration.Models.Cfgl.GetSySet("语音设置") + ",").Split(',');
+            _rate = v[0].Length > 0 ? TorbeTro.SelteVia.ZnGeneral.GetValueInt(v[0]) : 0;
+            _volume = v[1].Length > 0 ? TorbeTro.SelteVia.ZnGeneral.GetValueInt(v[1]) : 100;
+            trackBar1.Value = System.Math.Max(-10, System.Math.Min(10, _rate));
+            trackBar2.Value = System.Math.Max(0, System.Math.Min(100, _volume));
+        }
+
+        /// <summary>A call phrase edited (index -1: a new one) in FrmZnSoundListBoxSet.</summary>
+        private void EditItem(int i)
+        {
+            using (var frm = new FrmZnSoundListBoxSet(i < 0 ? "" : listBox1.Items[i].ToString()))
+            {
+                if (frm.ShowDialog(this) != DialogResult.OK || frm.StrText.Length == 0) return;
+                if (i < 0) listBox1.Items.Add(frm.StrText); else listBox1.Items[i] = frm.StrText;
+            }
+        }
+
+        private void Listen_Click(object sender, System.EventArgs e)
+        {
+            if (listBox1.SelectedItem == null) return;
+            if (_voice == null) _voice = new SpVoiceClass();
+            _voice.Rate = trackBar1.Value;
+            _voice.Volume = trackBar2.Value;
+            _voice.Speak(string.Format(listBox1.SelectedItem.ToString(), "张三"), SpeechVoiceSpeakFlags.SVSFlagsAsync);
+        }
+
+        /// <summary>The phrases (StrList, joined by |) and the rate and volume are saved as settings.</summary>
+        private void Save_Click(object sender, System.EventArgs e)
+        {
+            StrList = string.Join("|", System.Linq.Enumerable.Cast<object>(listBox1.Items));
+            Configuration.Models.Cfgl.SetSySet("语音呼叫内容", StrList);
+            string[] v = (Configuration.Models.Cfgl.GetSySet("语音设置") + ",,").Split(',');
+            Configuration.Models.Cfgl.SetSySet("语音设置", trackBar1.Value + "," + trackBar2.Value + "," + (v[2].Length > 0 ? v[2] : "2"));
+            DialogResult = DialogResult.OK;
         }
     }
 }

@@ -166,6 +166,7 @@ namespace ZnCfgl.Forms
             _resultTable = resultTable;
             _date = date;
             InitializeComponent();
+            RefreshData();
         }
 
         private void CloseButton_Click(object sender, System.EventArgs e)
@@ -192,5 +193,59 @@ namespace ZnCfgl.Forms
             HandleSelection(sender, e);
         }
 
+
+        /// <summary>The exam items of the source table and an empty list of those chosen; the patient's details on show.</summary>
+        private void RefreshData()
+        {
+            myTextBox1.Text = _arg1;
+            myTextBox2.Text = _arg2;
+            myTextBox3.Text = _arg3;
+            myTextBox4.Text = _arg4;
+            comboBox1.Text = _kind;
+            dateTimePicker1.Value = _date;
+            _table1 = _sourceTable == null ? new DataTable() : _sourceTable.Copy();
+            _bindingSource1.DataSource = _table1;
+            flexGrid1.DataSource = _bindingSource1;
+            Configuration.Models.Cfgl.SetCaptions(flexGrid1, "xmbm:编码,xmmc:项目名称,dj:单价");
+            _table2 = _resultTable.Clone();
+            _bindingSource2.DataSource = _table2;
+            flexGrid2.DataSource = _bindingSource2;
+            Configuration.Models.Cfgl.SetCaptions(flexGrid2, "YPMC:项目名称,XY_ZJL:数量,XY_SJ:单价");
+            label7.Text = "";
+        }
+
+        /// <summary>
+        /// 选择 (or a double-click) puts the exam item into the chosen list; 确定 adds the chosen items to the prescription
+        /// (state A) with the purpose in their usage.
+        /// </summary>
+        private void HandleSelection(object sender, System.EventArgs e)
+        {
+            if (_table2 == null) RefreshData();
+            if (sender != toolStripButton3)
+            {
+                if (!(_bindingSource1.Current is DataRowView v)) return;
+                _selectedRow = v.Row;
+                if (_table2.Select("XMBM='" + _selectedRow["xmbm"].ToString().Replace("'", "''") + "'").Length > 0) return;
+                DataRow dr = _table2.NewRow();
+                dr["LX"] = comboBox1.Text.Length > 0 ? comboBox1.Text : "检查";
+                dr["XMBM"] = _selectedRow["xmbm"];
+                dr["YPMC"] = _selectedRow["xmmc"];
+                dr["XY_DW"] = "次";
+                dr["XY_SJ"] = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(_selectedRow["dj"]);
+                dr["XY_ZJL"] = 1m;
+                dr["XY_SE"] = dr["XY_SJ"];
+                _table2.Rows.Add(dr);
+                label7.Text = "已选 " + _table2.Rows.Count + " 项";
+                return;
+            }
+            if (_table2.Rows.Count == 0) { TorbeTro.SelteVia.ZnGeneral.JbMess("请先选择检查项目！"); return; }
+            if (_state == "A")
+                foreach (DataRow dr in _table2.Rows)
+                {
+                    dr["XY_YM"] = myTextBox5.Text;
+                    _resultTable.ImportRow(dr);
+                }
+            DialogResult = DialogResult.OK;
+        }
     }
 }

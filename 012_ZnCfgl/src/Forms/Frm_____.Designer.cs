@@ -1,5 +1,3 @@
-using System.ComponentModel;
-using System.Data;
 using System.Windows.Forms;
 
 namespace ZnCfgl.Forms
@@ -17,29 +15,28 @@ namespace ZnCfgl.Forms
 			this.btnSave = new TorbeTro.MyControl.MyButtonPelmenia();
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
 			this.panel1 = new System.Windows.Forms.Panel();
-			this.rdb复诊.Text = "复诊";
+			this.label1.Text = "病人";
+			this.label1.SetBounds(16, 14, 250, 21);
 			this.rdb初诊.Text = "初诊";
-			this.label14.AutoSize = true;
-			this.label1.AutoSize = true;
-			this.btnCancel.Text = "取消";
+			this.rdb初诊.SetBounds(30, 28, 80, 24);
+			this.rdb复诊.Text = "复诊";
+			this.rdb复诊.SetBounds(130, 28, 80, 24);
+			this.groupBox1.Text = "本次就诊";
+			this.groupBox1.SetBounds(16, 40, 250, 70);
+			this.groupBox1.Controls.AddRange(new Control[] { this.rdb初诊, this.rdb复诊 });
 			this.btnSave.Text = "保存";
-			this.rdb复诊.SetBounds(8, 8, 90, 21);
-			this.rdb初诊.SetBounds(104, 8, 90, 21);
-			this.label14.SetBounds(200, 8, 70, 21);
-			this.label1.SetBounds(276, 8, 70, 21);
-			this.panel4.Dock = System.Windows.Forms.DockStyle.Top;
-			this.panel4.Height = 38;
-			this.groupBox1.Dock = System.Windows.Forms.DockStyle.Top;
-			this.groupBox1.Height = 38;
-			this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
-			this.panel1.Height = 38;
-			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.panel1, this.groupBox1, this.panel4, this.rdb复诊, this.rdb初诊, this.label14, this.label1 });
-			this.btnCancel.SetBounds(8, 8, 75, 25);
-			this.btnSave.SetBounds(89, 8, 75, 25);
-			this.panel4.Controls.AddRange(new System.Windows.Forms.Control[] { this.btnCancel, this.btnSave });
+			this.btnSave.SetBounds(100, 8, 75, 27);
+			this.btnSave.Click += this.BtnSave_Click;
+			this.btnCancel.Text = "取消";
+			this.btnCancel.SetBounds(190, 8, 75, 27);
+			this.btnCancel.Click += (s, e) => this.Close();
+			this.panel4.Controls.AddRange(new Control[] { this.btnSave, this.btnCancel });
+			this.panel4.Dock = DockStyle.Bottom;
+			this.panel4.Height = 44;
+			this.Controls.AddRange(new Control[] { this.label1, this.groupBox1, this.panel4 });
 			this.Text = "初复诊选择";
-			this.ClientSize = new System.Drawing.Size(640, 420);
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.ClientSize = new System.Drawing.Size(284, 170);
+			this.StartPosition = FormStartPosition.CenterParent;
 		}
 	}
 }

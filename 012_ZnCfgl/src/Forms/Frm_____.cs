@@ -39,6 +39,16 @@ namespace ZnCfgl.Forms
             // cannot change later. Null is stored as given.
             row = rowIn;
             InitializeComponent();
+            label1.Text = "病人：" + row["CF_XM"];
+            rdb复诊.Checked = row["CF_CFZ"].ToString() == "复";
+            rdb初诊.Checked = !rdb复诊.Checked;
+        }
+
+        /// <summary>The visit (初/复) goes into the prescription's CF_CFZ.</summary>
+        private void BtnSave_Click(object sender, System.EventArgs e)
+        {
+            row["CF_CFZ"] = rdb复诊.Checked ? "复" : "初";
+            DialogResult = DialogResult.OK;
         }
     }
 }

@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using BraraRen.MyContral;
-using TorbeTro.SelteVia;
-using valvalio.MyClass;
 
 namespace ZnCfgl.Forms
 {
@@ -16,22 +13,24 @@ namespace ZnCfgl.Forms
 			this.tNumEditBox1 = new TorbeTro.MyControl.MyTextNumBox();
 			this.label2 = new System.Windows.Forms.Label();
 			this.label3 = new System.Windows.Forms.Label();
-			this.label1.AutoSize = true;
-			this.label2.AutoSize = true;
-			this.label3.AutoSize = true;
-			this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
-			this.myPanel1.Height = 38;
-			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.myPanel1 });
-			this.label1.SetBounds(8, 8, 70, 21);
-			this.button1.SetBounds(84, 8, 75, 25);
-			this.button2.SetBounds(165, 8, 75, 25);
-			this.tNumEditBox1.SetBounds(246, 8, 80, 21);
-			this.label2.SetBounds(332, 8, 70, 21);
-			this.label3.SetBounds(408, 8, 70, 21);
-			this.myPanel1.Controls.AddRange(new System.Windows.Forms.Control[] { this.label1, this.button1, this.button2, this.tNumEditBox1, this.label2, this.label3 });
+			this.label1.SetBounds(16, 16, 280, 21);
+			this.label2.Text = "数量";
+			this.label2.SetBounds(16, 48, 40, 21);
+			this.tNumEditBox1.SetBounds(60, 45, 80, 21);
+			this.label3.SetBounds(146, 48, 150, 21);
+			this.button1.Text = "确定";
+			this.button1.SetBounds(130, 84, 75, 27);
+			this.button1.Click += this.Ok_Click;
+			this.button2.Text = "取消";
+			this.button2.SetBounds(215, 84, 75, 27);
+			this.button2.Click += (s, e) => this.Close();
+			this.myPanel1.Controls.AddRange(new Control[] { this.label1, this.label2, this.tNumEditBox1, this.label3, this.button1, this.button2 });
+			this.myPanel1.Dock = DockStyle.Fill;
+			this.Controls.Add(this.myPanel1);
+			this.AcceptButton = this.button1;
 			this.Text = "手工收费";
-			this.ClientSize = new System.Drawing.Size(640, 420);
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.ClientSize = new System.Drawing.Size(310, 126);
+			this.StartPosition = FormStartPosition.CenterParent;
 		}
 	}
 }

@@ -34,6 +34,18 @@ namespace ZnCfgl.Forms
         {
             this.drSgsf = drSgsf;
             InitializeComponent();
+            label1.Text = drSgsf["YPMC"] + " " + drSgsf["XY_GG"];
+            label3.Text = drSgsf["XY_DW"] + "  单价 " + TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(drSgsf["XY_SJ"]).ToString("0.00");
+            tNumEditBox1.Text = System.Math.Max(1, TorbeTro.SelteVia.ZnGeneral.GetValueInt(drSgsf["XY_ZJL"])).ToString();
+        }
+
+        /// <summary>The quantity entered, a whole number of at least one.</summary>
+        private void Ok_Click(object sender, System.EventArgs e)
+        {
+            int i = TorbeTro.SelteVia.ZnGeneral.GetValueInt(tNumEditBox1.Text);
+            if (i < 1) { TorbeTro.SelteVia.ZnGeneral.JbMess("数量必须大于0！"); return; }
+            Quantity = i;
+            DialogResult = System.Windows.Forms.DialogResult.OK;
         }
     }
 }

@@ -27,6 +27,32 @@ namespace ZnCfgl.Forms
             // passed; a null argument throws here.
             _strFyid = FyFyidStr.ToUpper();
             InitializeComponent();
+            LoadFyinfo();
+        }
+
+        /// <summary>The items of the package (CF_FYTCB rows of its fee code).</summary>
+        private void LoadFyinfo()
+        {
+            dtFyinfo = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from CF_FYTCB where FYID = @id order by id",
+                new[] { new System.Data.SqlClient.SqlParameter("@id", _strFyid) }) ?? dtFyinfo;
+            dtFyinfo.TableName = "CF_FYTCB";
+            bindSrcFyinfo.DataSource = dtFyinfo;
+            dataGridView1.DataSource = bindSrcFyinfo;
+            Configuration.Models.Cfgl.SetCaptions(dataGridView1, "XMBM:编码,XMMC:项目,DW:单位,SL:数量,DJ:单价,JE:金额");
+            Text = "费用套餐设置 - " + _strFyid;
+        }
+
+        private void Add_Click(object sender, EventArgs e)
+        {
+            using (var frm = new FrmFyEdit("add", dtFyinfo.NewRow(), dtFyinfo, _strFyid)) frm.ShowDialog(this);
+            LoadFyinfo();
+        }
+
+        private void Delete_Click(object sender, EventArgs e)
+        {
+            if (bindSrcFyinfo.Current == null || !TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除该套餐项目吗？", "yesno")) return;
+            TorbeTro.MyDataConnection.RunSqlCommon.RunDataDel(((System.Data.DataRowView)bindSrcFyinfo.Current).Row);
+            LoadFyinfo();
         }
         
         private readonly MyCommon myCommon1 = new MyCommon();
@@ -53,7 +79,8 @@ namespace ZnCfgl.Forms
         private void FyCodeEditNameClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0 || bindSrcFyinfo.Current == null) return;
-            new FrmFyEdit("edit", ((System.Data.DataRowView)bindSrcFyinfo.Current).Row, dtFyinfo, _strFyid).ShowDialog(this);
+            using (var frm = new FrmFyEdit("edit", ((System.Data.DataRowView)bindSrcFyinfo.Current).Row, dtFyinfo, _strFyid)) frm.ShowDialog(this);
+            LoadFyinfo();
         }
 }
 }

@@ -122,6 +122,23 @@ namespace ZnCfgl.Forms
             this._decFyje = decFyje;
             this._dtFy21hj = fy21hj;
             InitializeComponent();
+            label4.Text = PayerName;
+            label5.Text = _decFyje.ToString("0.00");
+            tNumEditBox1.Text = DiscountAmount.ToString("0.00");
+            textBox1.Text = (_decFyje - DiscountAmount).ToString("0.00");
+            if (_dtFyDetail != null)
+            {
+                dataGridView1.DataSource = _dtFyDetail;
+                Configuration.Models.Cfgl.SetCaptions(dataGridView1, "YPMC:名称,XY_ZJL:数量,XY_SJ:单价,XY_SE:金额");
+            }
+        }
+
+        /// <summary>Discount or the amount paid changed: the change due, or what is left owing, shows.</summary>
+        private void AmountChanged(object sender, EventArgs e)
+        {
+            DiscountAmount = ZnGeneral.GetValueDecimal(tNumEditBox1.Text);
+            decimal d = ZnGeneral.GetValueDecimal(textBox1.Text) - (_decFyje - DiscountAmount);
+            label6.Text = d >= 0 ? "找零 " + d.ToString("0.00") : "欠费 " + (-d).ToString("0.00");
         }
 
 

@@ -40,6 +40,17 @@ namespace ZnCfgl.Forms
         public RelationSettingsForm()
         {
             InitializeComponent();
+            string v = Configuration.Models.Cfgl.GetSySet("处方疗法关系设置");
+            System.Windows.Forms.CheckBox[] cbs = { cb正常选中, cb不可选, cb替代, cb本次禁用 };
+            for (int i = 0; i < cbs.Length; i++) cbs[i].Checked = i < v.Length ? v[i] == '1' : i == 0;
+        }
+
+        /// <summary>The four choices are saved as the setting 处方疗法关系设置 (one 0/1 each).</summary>
+        void btnConfirm_Click(object sender, EventArgs e)
+        {
+            System.Windows.Forms.CheckBox[] cbs = { cb正常选中, cb不可选, cb替代, cb本次禁用 };
+            Configuration.Models.Cfgl.SetSySet("处方疗法关系设置", string.Concat(System.Array.ConvertAll(cbs, c => c.Checked ? "1" : "0")));
+            DialogResult = DialogResult.OK;
         }
         void btnCancel_Click(object sender, EventArgs e)
         {
