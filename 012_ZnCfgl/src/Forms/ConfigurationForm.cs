@@ -10,6 +10,7 @@ using System.ComponentModel;
 using valvalio.MyClass;
 using TorbeTro.MyControl;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Collections;
 using MenuItem = System.Windows.Forms.MenuItem;
 using System.Windows.Forms.VisualStyles;
@@ -66,7 +67,7 @@ namespace ZnCfgl.Forms
         /// </summary>
         static ConfigurationForm()
         {
-            RuntimeBootstrap.Startup();
+            obvozo.Startup();
         }
         /// <summary>
         /// This starts as an empty string rather than null, so comparisons against it before the
@@ -644,6 +645,205 @@ namespace ZnCfgl.Forms
             // tab is active.
             ZnGeneral.ShowHelp("3002");
         }
+        #region 处方
+        /// <summary>The prescription on screen (one row of cf_cfmxbx's shape).</summary>
+        private DataRow MainRow
+        {
+            get { return dataTable11.Rows[0]; }
+        }
+
+        /// <summary>Lists of the four regions and an empty herbal prescription.</summary>
+        private void OnFormLoad(object sender, EventArgs e)
+        {
+            dataTable11 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from cf_cfmxbx where 1=2");
+            dataTable3 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select ypbm, ypmc, gg, xdw, lsj from yp_ypxxb order by ypmc") ?? new DataTable();
+            bindingSource3.DataSource = dataTable3;
+            flexGrid3.DataSource = bindingSource3;
+            Cfgl.SetCaptions(flexGrid3, "ypbm:编码,ypmc:药名,gg:规格,xdw:单位,lsj:单价");
+            dataTable5 = dataTable3.Copy();
+            bindingSource5.DataSource = dataTable5;
+            jjDataGridView1.DataSource = bindingSource5;
+            Cfgl.SetCaptions(jjDataGridView1, "ypmc:中成药,gg:规格,xdw:单位,lsj:单价");
+            isFirstLoad = false;
+            OnRefreshClick(sender, e);
+            NewPrescription();
+        }
+
+        /// <summary>The department's herbal templates and the doctor's favourite Western drugs (those he has prescribed, most used first).</summary>
+        private void OnRefreshClick(object sender, EventArgs e)
+        {
+            dataTable2 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from CF_CFMAIN where CF_LX = N'中' and (coalesce(CF_KS, '') = '' or CF_KS = @ks) order by CF_MC",
+                new[] { new SqlParameter("@ks", ZnPublicClass.StrKs ?? "") }) ?? new DataTable();
+            bindingSource2.DataSource = dataTable2;
+            myDataGridView1.DataSource = bindingSource2;
+            Cfgl.SetCaptions(myDataGridView1, "CF_MC:处方名称,CF_CBZD:主治,CF_TS:贴数,CF_HJ:金额");
+            dataTable4 = prescriptionConfig.GetCfqNew();
+            dataTable4.Columns.Add("CS", typeof(int));
+            DataTable dtCf = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select CF_CFQX from cf_cfmxbx where CF_YS = @ys",
+                new[] { new SqlParameter("@ys", ZnPublicClass.StrCzy ?? "") }) ?? new DataTable();
+            foreach (DataRow drCf in dtCf.Rows)
+                foreach (DataRow dr in prescriptionConfig.GetCfq(drCf["CF_CFQX"]).Rows)
+                {
+                    if (dr["LX"].ToString() != "西药") continue;
+                    DataRow drSc = dataTable4.Select("XMBM='" + dr["XMBM"].ToString().Replace("'", "''") + "'").FirstOrDefault();
+                    if (drSc == null) { drSc = dataTable4.NewRow(); drSc.ItemArray = dr.ItemArray; drSc["CS"] = 0; dataTable4.Rows.Add(drSc); }
+                    drSc["CS"] = (int)drSc["CS"] + 1;
+                }
+            dataTable4.DefaultView.Sort = "CS desc";
+            bindingSource4.DataSource = dataTable4.DefaultView;
+            myDataGridView2.DataSource = bindingSource4;
+            Cfgl.SetCaptions(myDataGridView2, "YPMC:药名,XY_GG:规格,XY_DW:单位,XY_SJ:单价,CS:次数");
+        }
+
+        private void NewPrescription()
+        {
+            dataTable11.Rows.Clear();
+            DataRow dr = dataTable11.NewRow();
+            dr["CF_LX"] = "中";
+            dr["CF_TS"] = 1;
+            dr["CF_CFZ"] = "初";
+            dr["CF_FKFS"] = "自费";
+            dataTable11.Rows.Add(dr);
+            ShowPrescription(prescriptionConfig.GetCfqNew());
+            isEditing = false;
+        }
+
+        private void ShowPrescription(DataTable dtItems)
+        {
+            isLoading = true;
+            dataTable1 = dtItems;
+            bindingSource1.DataSource = dataTable1;
+            flexGrid2.DataSource = bindingSource1;
+            Cfgl.SetCaptions(flexGrid2, "XH:序号,LX:类别,YPMC:药名,XY_GG:规格,XY_DJL:每贴量,XY_ZJL:总量,XY_DW:单位,XY_SJ:单价,XY_SE:金额,XY_YM:用法");
+            Control[] boxes = { myTextBox1, myTextBox2, myTextBox3, myTextBox6, myComboBox1, numEditBox1, myTextBox38, myTextBox39 };
+            for (int i = 0; i < boxes.Length; i++) boxes[i].Text = MainRow[mainColumns[i]].ToString();
+            myTextBox37.Text = dataTable1.Rows.Count > 0 ? dataTable1.Rows[0]["XY_YM"].ToString() : "";
+            isLoading = false;
+            bindingSource1.ListChanged -= OnItemsChanged;
+            bindingSource1.ListChanged += OnItemsChanged;
+            OnItemsChanged(null, null);
+        }
+
+        /// <summary>cf_cfmxbx column of the boxes, in ShowPrescription's order.</summary>
+        private readonly string[] mainColumns = { "CF_XM", "CF_XB", "CF_NL", "CF_CBZD", "CF_LX", "CF_TS", "CF_YZ", "CF_CFH" };
+
+        /// <summary>Amounts follow quantity and price; the fee lines and the total follow the items.</summary>
+        private void OnItemsChanged(object sender, ListChangedEventArgs e)
+        {
+            if (isLoading || dataTable1 == null) return;
+            isLoading = true;
+            decimal dHj = 0;
+            foreach (DataRow dr in dataTable1.Rows)
+            {
+                if (dr.RowState == DataRowState.Deleted) continue;
+                decimal d = Math.Round(ZnGeneral.GetValueDecimal(dr["XY_SJ"]) * ZnGeneral.GetValueDecimal(dr["XY_ZJL"]), 2);
+                if (ZnGeneral.GetValueDecimal(dr["XY_SE"]) != d) dr["XY_SE"] = d;
+                dHj += d;
+            }
+            numEditBox2.Text = dHj.ToString("0.00");
+            bindingSource6.DataSource = prescriptionConfig.GetFyb(dataTable1);
+            flexGrid4.DataSource = bindingSource6;
+            Cfgl.SetCaptions(flexGrid4, "YP_FYM:费用码,YP_MC:费用,FY_JE:金额");
+            if (e != null) isEditing = true;
+            isLoading = false;
+        }
+
+        /// <summary>The doses changed: each herb's total is its dose times the doses.</summary>
+        private void OnDosesChanged(object sender, EventArgs e)
+        {
+            if (isLoading || dataTable1 == null) return;
+            int iTs = Math.Max(1, ZnGeneral.GetValueInt(numEditBox1.Text));
+            foreach (DataRow dr in dataTable1.Select("LX='中药'")) dr["XY_ZJL"] = ZnGeneral.GetValueDecimal(dr["XY_DJL"]) * iTs;
+        }
+
+        private void AddItem(string strLx, object xmbm, object mc, object gg, object dw, object dj, decimal dDjl)
+        {
+            DataRow dr = dataTable1.NewRow();
+            dr["LX"] = strLx;
+            dr["XMBM"] = xmbm;
+            dr["YPMC"] = mc;
+            dr["XY_GG"] = gg;
+            dr["XY_DW"] = dw;
+            dr["XY_SJ"] = ZnGeneral.GetValueDecimal(dj);
+            dr["XY_DJL"] = dDjl;
+            dr["XY_ZJL"] = strLx == "中药" ? dDjl * Math.Max(1, ZnGeneral.GetValueInt(numEditBox1.Text)) : dDjl;
+            dr["XY_YM"] = myTextBox37.Text;
+            dataTable1.Rows.Add(dr);
+        }
+
+        private static DataRow Current(BindingSource bs)
+        {
+            return bs.Current is DataRowView v ? v.Row : null;
+        }
+
+        /// <summary>科室中处方: the department's herbal template, its herbs, doses and indication.</summary>
+        private void HandleFirstGridMouse(object sender, MouseEventArgs e)
+        {
+            DataRow dr = Current(bindingSource2);
+            if (dr == null) return;
+            foreach (DataRow d in prescriptionConfig.GetCfq(dr["CF_CFQX"]).Rows) dataTable1.ImportRow(d);
+            if (ZnGeneral.GetValueInt(dr["CF_TS"]) > 0) numEditBox1.Text = dr["CF_TS"].ToString();
+            if (myTextBox6.Text.Trim().Length == 0) myTextBox6.Text = dr["CF_CBZD"].ToString();
+        }
+
+        /// <summary>中药配方: a herb, 10 a dose.</summary>
+        private void HandleSecondGridMouse(object sender, MouseEventArgs e)
+        {
+            DataRow dr = Current(bindingSource3);
+            if (dr != null) AddItem("中药", dr["ypbm"], dr["ypmc"], dr["gg"], dr["xdw"], dr["lsj"], 10m);
+        }
+
+        /// <summary>西药收藏夹: a favourite Western drug.</summary>
+        private void HandleThirdGridMouse(object sender, MouseEventArgs e)
+        {
+            if (!(bindingSource4.Current is DataRowView v)) return;
+            AddItem("西药", v["XMBM"], v["YPMC"], v["XY_GG"], v["XY_DW"], v["XY_SJ"], 1m);
+        }
+
+        /// <summary>中成药处方: a patent medicine.</summary>
+        private void HandleFourthGridMouse(object sender, MouseEventArgs e)
+        {
+            DataRow dr = Current(bindingSource5);
+            if (dr != null) AddItem("中成药", dr["ypbm"], dr["ypmc"], dr["gg"], dr["xdw"], dr["lsj"], 1m);
+        }
+
+        /// <summary>The common prescription picked (the sorter left it in the button's Tag) goes into the advice.</summary>
+        private void OnQueryEntered(object sender, EventArgs e)
+        {
+            if (toolStripButton4.Tag is DataRow dr) myTextBox38.Text = (myTextBox38.Text + " " + dr["zl_mc"] + " " + dr["zl_lfsm"]).Trim();
+        }
+
+        private void OnNewClick(object sender, EventArgs e)
+        {
+            if (isEditing && !ZnGeneral.JbMess("当前处方尚未保存，是否新开？", "yesno")) return;
+            NewPrescription();
+        }
+
+        private void OnSaveClick(object sender, EventArgs e)
+        {
+            string[] cols = { "CF_XM", "CF_XB", "CF_NL", "CF_CBZD", "CF_LX", "CF_YZ" };
+            Control[] boxes = { myTextBox1, myTextBox2, myTextBox3, myTextBox6, myComboBox1, myTextBox38 };
+            foreach (DataRow dr in dataTable1.Select("LX='中药'"))
+                if (dr["XY_YM"].ToString().Length == 0) dr["XY_YM"] = myTextBox37.Text.Trim();
+            for (int i = 0; i < cols.Length; i++) MainRow[cols[i]] = boxes[i].Text.Trim();
+            MainRow["CF_TS"] = Math.Max(1, ZnGeneral.GetValueInt(numEditBox1.Text));
+            string strMess = prescriptionConfig.SaveCf(MainRow, dataTable1);
+            if (strMess.Length > 0) { ZnGeneral.JbMess(strMess); return; }
+            myTextBox39.Text = MainRow["CF_CFH"].ToString();
+            isEditing = false;
+            OnRefreshClick(sender, e);
+            ZnGeneral.JbMess("处方已保存：" + MainRow["CF_CFH"]);
+        }
+
+        private void OnDeleteClick(object sender, EventArgs e)
+        {
+            if (MainRow["ID"] == DBNull.Value) { NewPrescription(); return; }
+            if (MainRow["CF_ZT"].ToString() == "已收费") { ZnGeneral.JbMess("已收费的处方不能删除！"); return; }
+            if (!ZnGeneral.JbMess("确定删除处方 " + MainRow["CF_CFH"] + " 吗？", "yesno")) return;
+            TorbeTro.MyDataConnection.RunSqlCommon.RunDataDel(MainRow);
+            NewPrescription();
+        }
+        #endregion
         #endregion
         #endregion
     }
