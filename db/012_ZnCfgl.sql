@@ -80,3 +80,9 @@ CREATE TABLE YX_FZXXB (id int IDENTITY(1,1) PRIMARY KEY, hyid int NULL, kh nvarc
   rq datetime NULL);
 CREATE TABLE YX_YGTCB (id int IDENTITY(1,1) PRIMARY KEY, hyid int NULL, xm nvarchar(50) NULL, cfh nvarchar(20) NULL, je decimal(18,2) NULL,
   tcje decimal(18,2) NULL, rq datetime NULL, zt nvarchar(10) NULL);
+
+-- 门诊日志 (FrmQueryMzrz): one line a prescription with the patient's details.
+CREATE VIEW query_mzrz AS SELECT ID AS id, CF_CFRQ AS rq, CF_CFH AS cfh, CF_XM AS xm, CF_XB AS xb, CF_NL AS nl, CF_DZ AS dz, CF_DH AS dh, CF_ZY AS zy,
+  CF_CFZ AS cfz, FBRQ AS fbrq, CF_CBZD AS zd, CF_KS AS ks, CF_YS AS ys, CF_HJ AS je, CF_ZT AS zt FROM cf_cfmxbx;
+-- 辅助检查执行查询 (FrmQueryFzZwgl): the prescriptions whose exam items are executed (ZY_ZXSJ of each item line in CF_CFQX).
+CREATE VIEW query_cfmxbx_cx AS SELECT ID, CF_CFH, CF_CFRQ, CF_XM, CF_XB, CF_NL, CF_KS, CF_YS, CF_LX, CF_HJ, CF_ZT, CF_SFRQ, CF_CFQX FROM cf_cfmxbx;

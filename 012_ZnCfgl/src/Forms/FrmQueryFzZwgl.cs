@@ -4,6 +4,7 @@ using valvalio.MyClass;
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
 
@@ -175,6 +176,54 @@ namespace ZnCfgl.Forms
         {
             var dlg = new SaveFileDialog { Filter = "Excel|*.xls" };
             if (dlg.ShowDialog() == DialogResult.OK) grid.SaveExcel(dlg.FileName);
+        }
+
+        /// <summary>The exam, lab and treatment items of the range's prescriptions (query_cfmxbx_cx), the patient's name holding the text: not yet executed above, executed below.</summary>
+        private void BtnQuery_Click(object sender, EventArgs e)
+        {
+            _dt1 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTableName + " where CF_CFRQ >= @d1 and CF_CFRQ < @d2 and CF_XM like @xm order by ID",
+                new[] { new System.Data.SqlClient.SqlParameter("@d1", mydatetime1.dateTimePicker1.Value.Date), new System.Data.SqlClient.SqlParameter("@d2", mydatetime1.dateTimePicker2.Value.Date.AddDays(1)),
+                    new System.Data.SqlClient.SqlParameter("@xm", "%" + textBox1.Text.Trim() + "%") }) ?? new DataTable();
+            _dt2 = new ZnCfgl.FrmQuery.CfglQueryCls().GetItems(_dt1, "检查,检验,治疗");
+            _dtData.Clear();
+            if (_dtData.Columns.Count == 0)
+            {
+                _dtData.Columns.Add("选择", typeof(bool));
+                foreach (DataColumn dc in _dt2.Columns) _dtData.Columns.Add(dc.ColumnName, dc.DataType);
+            }
+            foreach (DataRow dr in _dt2.Rows) { _dtData.ImportRow(dr); _dtData.Rows[_dtData.Rows.Count - 1]["选择"] = false; }
+            _binding1.DataSource = new DataView(_dtData) { RowFilter = "ZY_ZXSJ is null or ZY_ZXSJ = ''" };
+            flexGrid1.DataSource = _binding1;
+            _binding2.DataSource = new DataView(_dtData) { RowFilter = "ZY_ZXSJ <> ''" };
+            flexGrid2.DataSource = _binding2;
+            const string strCols = "选择:选择,CF_CFRQ:开单日期,CF_CFH:处方号,CF_XM:姓名,CF_KS:科室,CF_YS:医生,LX:类别,YPMC:项目,XY_ZJL:数量,XY_SE:金额,CF_ZT:收费,ZY_ZXSJ:执行时间";
+            Cfgl.SetCaptions(flexGrid1, strCols);
+            Cfgl.SetCaptions(flexGrid2, strCols);
+            for (int c = flexGrid1.Cols.Fixed; c < flexGrid1.Cols.Count; c++) flexGrid1.Cols[c].AllowEditing = flexGrid1.Cols[c].Name == "选择";
+            RefreshGridTotal(flexGrid1);
+        }
+
+        /// <summary>
+        /// The items ticked are executed now: their execution time (ZY_ZXSJ) is written into their prescription's item text.
+        /// In the fingerprint mode the executor must sign with the reader, which is not installed.
+        /// </summary>
+        private void BtnExecute_Click(object sender, EventArgs e)
+        {
+            if (_strMode == "指纹") { ShowNoFingerprintDevice(); return; }
+            DataRow[] rows = _dtData.Select("选择 = true and (ZY_ZXSJ is null or ZY_ZXSJ = '')");
+            if (rows.Length == 0) { ZnGeneral.JbMess("请先选择要执行的项目！"); return; }
+            string strNow = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            foreach (var g in rows.GroupBy(r => (int)r["ID"]))
+            {
+                object o = TorbeTro.MyDataConnection.DbHelperMsSql.GetSingle("", "select CF_CFQX from cf_cfmxbx where ID = @id", new System.Data.SqlClient.SqlParameter("@id", g.Key));
+                DataTable dtCfq = _cfgl.GetCfq(o);
+                foreach (DataRow dr in g)
+                    foreach (DataRow d in dtCfq.Select("XH=" + ZnGeneral.GetValueInt(dr["XH"]))) d["ZY_ZXSJ"] = strNow;
+                TorbeTro.MyDataConnection.DbHelperMsSql.ExecuteSql("", "update cf_cfmxbx set CF_CFQX = @q where ID = @id",
+                    new System.Data.SqlClient.SqlParameter("@q", _cfgl.DtToString(dtCfq)), new System.Data.SqlClient.SqlParameter("@id", g.Key));
+            }
+            BtnQuery_Click(sender, e);
+            ZnGeneral.JbMess("已执行 " + rows.Length + " 项");
         }
 }
 }

@@ -67,5 +67,30 @@ namespace ZnCfgl.Forms
             // The help here is only a short message box, not a help topic page.
             ZnGeneral.JbMess("提示：\r\n\r\n查询统计已付费单据！");
         }
+
+        /// <summary>The paid slips (charged prescriptions) of the range holding items of the kind chosen; below, the items of the slip chosen.</summary>
+        private void BtnQuery_Click(object sender, EventArgs e)
+        {
+            var queryCls = new ZnCfgl.FrmQuery.CfglQueryCls();
+            DateTime[] d = queryCls.GetQzrq(mydatetime1.RunQzrq);
+            _dt1 = queryCls.GetCf(d[0], d[1], true);
+            _dt3 = queryCls.GetItems(_dt1, comboBox1.Text == "全部" ? "检验,检查,治疗" : comboBox1.Text);
+            foreach (DataRow dr in _dt1.Select())
+                if (_dt3.Select("ID=" + dr["ID"]).Length == 0) dr.Delete();
+            _dt1.AcceptChanges();
+            _binding1.DataSource = _dt1;
+            flexGrid1.DataSource = _binding1;
+            Configuration.Models.Cfgl.SetCaptions(flexGrid1, "CF_SFRQ:收费日期,CF_CFH:单据号,CF_XM:姓名,CF_XB:性别,CF_NL:年龄,CF_KS:科室,CF_YS:医生,CF_HJ:金额");
+            label2.Text = "已付费单据 " + _dt1.Rows.Count + " 张";
+            Slip_Changed(sender, e);
+        }
+
+        private void Slip_Changed(object sender, EventArgs e)
+        {
+            if (_dt3 == null) return;
+            _binding2.DataSource = new DataView(_dt3) { RowFilter = "ID=" + (_binding1.Position >= 0 && _binding1.Position < _binding1.Count && _binding1.Current is DataRowView v ? v["ID"] : -1) };
+            flexGrid2.DataSource = _binding2;
+            Configuration.Models.Cfgl.SetCaptions(flexGrid2, "LX:类别,YPMC:项目,XY_ZJL:数量,XY_SJ:单价,XY_SE:金额,ZY_ZXSJ:执行时间");
+        }
     }
 }

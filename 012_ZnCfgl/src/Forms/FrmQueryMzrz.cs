@@ -102,5 +102,29 @@ namespace ZnCfgl.Forms
             // Fixed help topic key for this screen.
             ZnGeneral.ShowHelp("300801");
         }
+
+        /// <summary>The outpatient log (query_mzrz) of the range: the department, name and first/return visits chosen.</summary>
+        private void BtnQuery_Click(object sender, EventArgs e)
+        {
+            DateTime[] d = new ZnCfgl.FrmQuery.CfglQueryCls().GetQzrq(mydatetime1.RunQzrq);
+            _strWhere = "rq >= @d1 and rq < @d2 and (@ks = '' or ks = @ks) and coalesce(xm, '') like @xm and (coalesce(cfz, '') <> N'复' and @c = 1 or cfz = N'复' and @f = 1)";
+            _dt1 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTableName + " where " + _strWhere + " order by rq",
+                new[] { new System.Data.SqlClient.SqlParameter("@d1", d[0]), new System.Data.SqlClient.SqlParameter("@d2", d[1].AddDays(1)), new System.Data.SqlClient.SqlParameter("@ks", comboBox1.Text.Trim()),
+                    new System.Data.SqlClient.SqlParameter("@xm", "%" + textBox1.Text.Trim() + "%"), new System.Data.SqlClient.SqlParameter("@c", checkBox1.Checked ? 1 : 0), new System.Data.SqlClient.SqlParameter("@f", checkBox2.Checked ? 1 : 0) }) ?? new DataTable();
+            _dt1.TableName = _strTableName;
+            if (comboBox1.Items.Count == 0)
+                foreach (DataRow dr in _dt1.Rows) if (dr["ks"].ToString().Length > 0 && !comboBox1.Items.Contains(dr["ks"].ToString())) comboBox1.Items.Add(dr["ks"].ToString());
+            _binding.DataSource = _dt1;
+            flexGrid1.DataSource = _binding;
+            Cfgl.SetCaptions(flexGrid1, "rq:日期,cfh:处方号,xm:姓名,xb:性别,nl:年龄,zy:职业,dz:住址,dh:电话,cfz:初复诊,fbrq:发病日期,zd:诊断,ks:科室,ys:医生");
+            RefreshTotal();
+        }
+
+        /// <summary>The number of visits listed, first visits among them.</summary>
+        private void RefreshTotal()
+        {
+            DataTable dt = _binding.DataSource as DataTable;
+            label1.Text = dt == null ? "" : string.Format("合计：{0} 人次，其中复诊 {1} 人次", dt.Rows.Count, dt.Select("cfz = '复'").Length);
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Data.OleDb;
@@ -74,6 +75,33 @@ namespace ZnCfgl.FrmQuery
         private void Close_Click(object sender, EventArgs e)
         {
             Close();
+        }
+
+        /// <summary>The drugs prescribed from the date chosen to today (charged ones, or all), summed by drug; below, the prescriptions of the drug chosen.</summary>
+        private void Query_Click(object sender, EventArgs e)
+        {
+            var queryCls = new CfglQueryCls();
+            dataTable1 = queryCls.GetItems(queryCls.GetCf(dateTime1.dateTimePicker1.Value.Date, DateTime.Today, radioButton1.Checked), "西药,中药,中成药");
+            dataTable2 = new DataTable();
+            dataTable2.Columns.Add("药品");
+            dataTable2.Columns.Add("规格");
+            dataTable2.Columns.Add("单位");
+            dataTable2.Columns.Add("数量", typeof(decimal));
+            dataTable2.Columns.Add("金额", typeof(decimal));
+            foreach (var g in dataTable1.Rows.Cast<DataRow>().Where(r => r["YPMC"].ToString().Contains(textBox1.Text.Trim())).GroupBy(r => r["YPMC"].ToString()))
+                dataTable2.Rows.Add(g.Key, g.First()["XY_GG"], g.First()["XY_DW"], g.Sum(r => ZnGeneral.GetValueDecimal(r["XY_ZJL"])), g.Sum(r => ZnGeneral.GetValueDecimal(r["XY_SE"])));
+            bindingSource1.DataSource = dataTable2;
+            grid1.DataSource = bindingSource1;
+            Drug_Changed(sender, e);
+        }
+
+        private void Drug_Changed(object sender, EventArgs e)
+        {
+            if (dataTable1 == null) return;
+            string strYp = bindingSource1.Position >= 0 && bindingSource1.Position < bindingSource1.Count && bindingSource1.Current is DataRowView v ? v["药品"].ToString() : "";
+            bindingSource2.DataSource = new DataView(dataTable1) { RowFilter = "YPMC='" + strYp.Replace("'", "''") + "'" };
+            grid2.DataSource = bindingSource2;
+            Cfgl.SetCaptions(grid2, "CF_CFRQ:日期,CF_CFH:处方号,CF_XM:姓名,CF_YS:医生,XY_ZJL:数量,XY_SJ:单价,XY_SE:金额,CF_ZT:状态");
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Data.OleDb;
@@ -72,6 +73,35 @@ namespace ZnCfgl.FrmQuery
         private void Close_Click(object sender, EventArgs e)
         {
             Close();
+        }
+
+        /// <summary>The exam, lab and treatment items prescribed in the range: counted and summed by item, by department, by doctor, and listed.</summary>
+        private void Query_Click(object sender, EventArgs e)
+        {
+            var queryCls = new CfglQueryCls();
+            DateTime[] d = queryCls.GetQzrq(dateRange1.RunQzrq);
+            dataTable4 = queryCls.GetItems(queryCls.GetCf(d[0], d[1], false), "检查,检验,治疗");
+            DataGridView[] views = { mergeView1, mergeView2, mergeView3 };
+            string[] keys = { "YPMC", "CF_KS", "CF_YS" }, captions = { "项目", "科室", "医生" };
+            BindingSource[] sources = { bindingSource1, bindingSource2, bindingSource3 };
+            for (int i = 0; i < 3; i++)
+            {
+                DataTable dt = new DataTable();
+                dt.Columns.Add(captions[i]);
+                dt.Columns.Add("次数", typeof(int));
+                dt.Columns.Add("金额", typeof(decimal));
+                foreach (var g in dataTable4.Rows.Cast<DataRow>().GroupBy(r => r[keys[i]].ToString()))
+                    dt.Rows.Add(g.Key, g.Count(), g.Sum(r => ZnGeneral.GetValueDecimal(r["XY_SE"])));
+                sources[i].DataSource = dt;
+                views[i].DataSource = sources[i];
+            }
+            dataTable1 = (DataTable)bindingSource1.DataSource;
+            dataTable2 = (DataTable)bindingSource2.DataSource;
+            dataTable3 = (DataTable)bindingSource3.DataSource;
+            bindingSource4.DataSource = dataTable4;
+            grid1.DataSource = bindingSource4;
+            Configuration.Models.Cfgl.SetCaptions(grid1, "CF_CFRQ:日期,CF_CFH:处方号,CF_XM:姓名,CF_KS:科室,CF_YS:医生,YPMC:项目,XY_ZJL:数量,XY_SE:金额,CF_ZT:状态");
+            label1.Text = CfglQueryCls.GetTotal(dataTable4, "XY_SE");
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
 using BraraRen.MyContral;
@@ -79,6 +80,39 @@ namespace ZnCfgl.FrmQuery
         {
             // Without this repaint, merged cells can be left drawn at the old scroll offset.
             Refresh();
+        }
+
+        /// <summary>
+        /// The items charged in the range (all, drugs or exam/treatment items), narrowed by name, department and doctor:
+        /// summed by item above, listed below.
+        /// </summary>
+        private void Query_Click(object sender, EventArgs e)
+        {
+            var queryCls = new CfglQueryCls();
+            DateTime[] d = queryCls.GetQzrq(dateRange1.RunQzrq);
+            dataTable1 = queryCls.GetItems(queryCls.GetCf(d[0], d[1], true), radioButton2.Checked ? "西药,中药,中成药" : radioButton3.Checked ? "检查,检验,治疗" : "");
+            if (comboBox1.Items.Count == 0)
+            {
+                foreach (string s in dataTable1.Rows.Cast<DataRow>().Select(r => r["CF_KS"].ToString()).Where(s => s.Length > 0).Distinct()) comboBox1.Items.Add(s);
+                foreach (string s in dataTable1.Rows.Cast<DataRow>().Select(r => r["CF_YS"].ToString()).Where(s => s.Length > 0).Distinct()) comboBox2.Items.Add(s);
+            }
+            dataTable2 = dataTable1.Clone();
+            foreach (DataRow dr in dataTable1.Rows)
+                if (dr["YPMC"].ToString().Contains(textBox1.Text.Trim()) && (comboBox1.Text.Length == 0 || dr["CF_KS"].ToString() == comboBox1.Text)
+                    && (comboBox2.Text.Length == 0 || dr["CF_YS"].ToString() == comboBox2.Text)) dataTable2.ImportRow(dr);
+            dataTable3 = new DataTable();
+            dataTable3.Columns.Add("项目");
+            dataTable3.Columns.Add("类别");
+            dataTable3.Columns.Add("数量", typeof(decimal));
+            dataTable3.Columns.Add("金额", typeof(decimal));
+            foreach (var g in dataTable2.Rows.Cast<DataRow>().GroupBy(r => r["YPMC"].ToString()))
+                dataTable3.Rows.Add(g.Key, g.First()["LX"], g.Sum(r => ZnGeneral.GetValueDecimal(r["XY_ZJL"])), g.Sum(r => ZnGeneral.GetValueDecimal(r["XY_SE"])));
+            bindingSource1.DataSource = dataTable3;
+            mergeView1.DataSource = bindingSource1;
+            bindingSource2.DataSource = dataTable2;
+            grid1.DataSource = bindingSource2;
+            Cfgl.SetCaptions(grid1, "CF_CFRQ:日期,CF_CFH:处方号,CF_XM:姓名,CF_KS:科室,CF_YS:医生,LX:类别,YPMC:名称,XY_ZJL:数量,XY_SJ:单价,XY_SE:金额");
+            label1.Text = CfglQueryCls.GetTotal(dataTable2, "XY_SE");
         }
     }
 }

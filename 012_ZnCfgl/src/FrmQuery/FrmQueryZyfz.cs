@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Data.OleDb;
@@ -86,6 +87,20 @@ namespace ZnCfgl.FrmQuery
         private void Help_Click(object sender, EventArgs e)
         {
             ZnGeneral.ShowHelp(helpId);
+        }
+
+        /// <summary>The inpatient fee lines of the range (of the department chosen), or with 汇总 their sums by patient and category.</summary>
+        private void Query_Click(object sender, EventArgs e)
+        {
+            DateTime[] d = queryCls.GetQzrq(dateRange1.RunQzrq);
+            dataTable = queryCls.GetZyFy(d[0], d[1]);
+            if (comboBox1.Items.Count == 0)
+                foreach (string s in dataTable.Rows.Cast<DataRow>().Select(r => r["ks"].ToString()).Where(s => s.Length > 0).Distinct()) comboBox1.Items.Add(s);
+            if (comboBox1.Text.Length > 0) dataTable = new DataView(dataTable) { RowFilter = "ks='" + comboBox1.Text.Replace("'", "''") + "'" }.ToTable();
+            if (checkBox1.Checked) dataTable = CfglQueryCls.Pivot(dataTable, "xm", "lb", "je", "姓名");
+            bindingSource.DataSource = dataTable;
+            grid1.DataSource = bindingSource;
+            if (!checkBox1.Checked) Configuration.Models.Cfgl.SetCaptions(grid1, "rq:日期,zyh:住院号,xm:姓名,ks:科室,ys:医生,lb:类别,xmmc:项目,sl:数量,dj:单价,je:金额");
         }
     }
 }

@@ -65,5 +65,14 @@ namespace ZnCfgl.FrmQuery
         {
             Query_Click(sender, e);
         }
+
+        /// <summary>The outpatient income of each day of the range (charged prescriptions), one column a fee (StrWhere adds no condition).</summary>
+        private void Query_Click(object sender, EventArgs e)
+        {
+            DateTime[] d = queryCls.GetQzrq(dateRange1.RunQzrq);
+            dataTable = queryCls.GetFyTotal(queryCls.GetCf(d[0], d[1], true), "CF_CFRQ", "日期");
+            bindingSource.DataSource = dataTable;
+            queryCls.ShowFyTotal(mergeView1, dataTable);
+        }
     }
 }

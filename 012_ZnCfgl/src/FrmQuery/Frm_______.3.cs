@@ -77,5 +77,14 @@ namespace ZnCfgl.FrmQuery
         {
 
         }
+
+        /// <summary>Each doctor's income of the range (charged prescriptions, or all with 全部), one column a fee.</summary>
+        private void Query_Click(object sender, EventArgs e)
+        {
+            DateTime[] d = queryCls.GetQzrq(dateRange1.RunQzrq);
+            dataTable = queryCls.GetFyTotal(queryCls.GetCf(d[0], d[1], radioButton1.Checked), "CF_YS", "医生");
+            bindingSource.DataSource = dataTable;
+            queryCls.ShowFyTotal(mergeView1, dataTable);
+        }
     }
 }

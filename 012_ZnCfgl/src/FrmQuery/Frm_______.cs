@@ -68,5 +68,15 @@ namespace ZnCfgl.FrmQuery
         {
 
         }
+
+        /// <summary>The inpatient income of the range by day (or by department / doctor), one column a fee category.</summary>
+        private void Query_Click(object sender, EventArgs e)
+        {
+            DateTime[] d = queryCls.GetQzrq(dateRange1.RunQzrq);
+            string strRow = checkBox1.Checked ? "ks" : checkBox2.Checked ? "ys" : "rq";
+            dataTable = CfglQueryCls.Pivot(queryCls.GetZyFy(d[0], d[1]), strRow, "lb", "je", checkBox1.Checked ? "科室" : checkBox2.Checked ? "医生" : "日期");
+            bindingSource.DataSource = dataTable;
+            grid1.DataSource = bindingSource;
+        }
     }
 }

@@ -73,5 +73,15 @@ namespace ZnCfgl.FrmQuery
         {
 
         }
+
+        /// <summary>The outpatient income (charged prescriptions) of the date range, by day or by department, one column a fee.</summary>
+        private void Query_Click(object sender, EventArgs e)
+        {
+            DateTime[] d = queryCls.GetQzrq(dateRange1.RunQzrq);
+            dataTable = queryCls.GetFyTotal(queryCls.GetCf(d[0], d[1], true), radioButton1.Checked ? "CF_CFRQ" : "CF_KS", radioButton1.Checked ? "日期" : "科室");
+            bindingSource.DataSource = dataTable;
+            grid1.DataSource = bindingSource;
+            label1.Text = CfglQueryCls.GetTotal(dataTable, "合计");
+        }
     }
 }
