@@ -23,21 +23,28 @@ CREATE TABLE da_hyinfo (
   xm nvarchar(50) NULL,
   xb nvarchar(4) NULL,
   dh varchar(30) NULL,
-  ye decimal(18,2) NULL           -- card balance
+  ye decimal(18,2) NULL,          -- card balance
+  csrq datetime NULL,
+  dz nvarchar(100) NULL,
+  kkrq datetime NULL,             -- card issued
+  bz nvarchar(200) NULL
 );
 
 CREATE TABLE da_hycz (
   id int IDENTITY(1,1) PRIMARY KEY,
   hykh varchar(30) NULL,
   je decimal(18,2) NULL,
-  rq datetime NULL
+  rq datetime NULL,
+  fs nvarchar(20) NULL,           -- paid by
+  czy nvarchar(50) NULL
 );
 
 CREATE TABLE da_hyxf (
   id int IDENTITY(1,1) PRIMARY KEY,
   hykh varchar(30) NULL,
   je decimal(18,2) NULL,
-  rq datetime NULL
+  rq datetime NULL,
+  czy nvarchar(50) NULL
 );
 
 CREATE TABLE Cf_DictFym (

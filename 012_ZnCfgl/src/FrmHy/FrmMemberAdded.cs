@@ -86,6 +86,7 @@ namespace ZnCfgl.FrmHy
             // row has to check _strType first.
             _strType = "新增";
             InitializeComponent();
+            Text = "新增会员";
         }
         #endregion
         #region 修改
@@ -99,6 +100,49 @@ namespace ZnCfgl.FrmHy
             _drGet = drdata;
             _dtXt = dtXt;
             InitializeComponent();
+            Text = _strType + "会员";
+            Control[] boxes = { myTextBox1, myTextBox2, myComboBox1, myTextBox3, myTextBox4, myTextBox5, myTextNumBox1 };
+            for (int i = 0; i < boxes.Length; i++) boxes[i].Text = _drGet[_columns[i]].ToString();
+            if (_drGet["csrq"] != DBNull.Value) myDateTimePicker1.Value = (DateTime)_drGet["csrq"];
+            if (_drGet["kkrq"] != DBNull.Value) myDateTimePicker2.Value = (DateTime)_drGet["kkrq"];
+            myTextNumBox1.ReadOnly = true;
+            label8.Text = "余额";
+        }
+
+        /// <summary>da_hyinfo column of each box (the balance last).</summary>
+        private readonly string[] _columns = { "hykh", "xm", "xb", "dh", "dz", "bz", "ye" };
+
+        /// <summary>
+        /// Saves the member: card number and name are required, the card number unique. A new member's deposit is the
+        /// card's first top-up (da_hycz).
+        /// </summary>
+        private void Save_Click(object sender, EventArgs e)
+        {
+            string strKh = myTextBox1.Text.Trim();
+            if (strKh.Length == 0) { TorbeTro.SelteVia.ZnGeneral.JbMess("会员卡号不能为空！"); return; }
+            if (myTextBox2.Text.Trim().Length == 0) { TorbeTro.SelteVia.ZnGeneral.JbMess("姓名不能为空！"); return; }
+            DataRow dr = _strType == "新增" ? _dtXt.NewRow() : _drGet;
+            _dtGet = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select id from da_hyinfo where hykh = @kh and id <> @id",
+                new[] { new System.Data.SqlClient.SqlParameter("@kh", strKh), new System.Data.SqlClient.SqlParameter("@id", TorbeTro.SelteVia.ZnGeneral.GetValueInt(dr["id"])) });
+            if (_dtGet != null && _dtGet.Rows.Count > 0) { TorbeTro.SelteVia.ZnGeneral.JbMess("会员卡号已存在！"); return; }
+            Control[] boxes = { myTextBox1, myTextBox2, myComboBox1, myTextBox3, myTextBox4, myTextBox5 };
+            for (int i = 0; i < boxes.Length; i++) dr[_columns[i]] = boxes[i].Text.Trim();
+            dr["csrq"] = myDateTimePicker1.Value.Date;
+            dr["kkrq"] = myDateTimePicker2.Value.Date;
+            if (_strType == "新增")
+            {
+                decimal dYe = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(myTextNumBox1.Text);
+                dr["ye"] = dYe;
+                _dtXt.TableName = "da_hyinfo";
+                TorbeTro.MyDataConnection.RunSqlCommon.RunDataAdd(dr);
+                _dtXt.Rows.Add(dr);
+                if (dYe > 0)
+                    TorbeTro.MyDataConnection.DbHelperMsSql.ExecuteSql("", "insert into da_hycz (hykh, je, rq, fs, czy) values (@kh, @je, @rq, N'现金', @czy)",
+                        new System.Data.SqlClient.SqlParameter("@kh", strKh), new System.Data.SqlClient.SqlParameter("@je", dYe),
+                        new System.Data.SqlClient.SqlParameter("@rq", DateTime.Now), new System.Data.SqlClient.SqlParameter("@czy", TorbeTro.SelteVia.ZnPublicClass.StrCzy ?? ""));
+            }
+            else TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(dr);
+            DialogResult = DialogResult.OK;
         }
         #endregion
 

@@ -95,7 +95,26 @@ namespace ZnCfgl.FrmHy
         private void btnQuery_Click(object sender, EventArgs e)
         {
             _dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strDa_hyinfo + " where hykh like @q or xm like @q", new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("@q", "%" + txtQuery.Text.Trim() + "%") });
-            c1FlexGrid1.DataSource = _dt;
+            bindingSource1.DataSource = _dt;
+            c1FlexGrid1.DataSource = bindingSource1;
+            Configuration.Models.Cfgl.SetCaptions(c1FlexGrid1, "hykh:会员卡号,xm:姓名,xb:性别,dh:电话,ye:余额,kkrq:开卡日期");
+            Member_Changed(sender, e);
+        }
+
+        /// <summary>The top-ups (da_hycz) and purchases (da_hyxf) of the member chosen.</summary>
+        private void Member_Changed(object sender, EventArgs e)
+        {
+            string strKh = bindingSource1.Position >= 0 && bindingSource1.Position < bindingSource1.Count && bindingSource1.Current is DataRowView v ? v["hykh"].ToString() : "";
+            var p = new[] { new System.Data.SqlClient.SqlParameter("@kh", strKh) };
+            _dt2 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select rq, je, fs, czy from " + _strda_hycz + " where hykh = @kh order by rq", p) ?? new DataTable();
+            _dt3 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select rq, je, czy from " + _strda_hyxf + " where hykh = @kh order by rq",
+                new[] { new System.Data.SqlClient.SqlParameter("@kh", strKh) }) ?? new DataTable();
+            bindingSource2.DataSource = _dt2;
+            c1FlexGrid2.DataSource = bindingSource2;
+            Configuration.Models.Cfgl.SetCaptions(c1FlexGrid2, "rq:充值日期,je:充值金额,fs:方式,czy:操作员");
+            bindingSource3.DataSource = _dt3;
+            c1FlexGrid3.DataSource = bindingSource3;
+            Configuration.Models.Cfgl.SetCaptions(c1FlexGrid3, "rq:消费日期,je:消费金额,czy:操作员");
         }
         #endregion
 }

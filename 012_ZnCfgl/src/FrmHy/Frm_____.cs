@@ -59,6 +59,44 @@ namespace ZnCfgl.FrmHy
             _drRow = drRow;
             _strTitle = strTitle;
             InitializeComponent();
+            myTextBox1.Text = _drRow["hykh"].ToString();
+            myTextBox1.ReadOnly = true;
+            ReadCard_Click(this, EventArgs.Empty);
+        }
+
+        /// <summary>The card's member (da_hyinfo): name and balance; the amount is entered next.</summary>
+        private void ReadCard_Click(object sender, EventArgs e)
+        {
+            _dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from da_hyinfo where hykh = @kh",
+                new[] { new System.Data.SqlClient.SqlParameter("@kh", myTextBox1.Text.Trim()) }) ?? new DataTable();
+            myTextBox2.Text = _dt.Rows.Count > 0 ? _dt.Rows[0]["xm"].ToString() : "";
+            myTextNumBox2.Text = _dt.Rows.Count > 0 ? TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(_dt.Rows[0]["ye"]).ToString("0.00") : "0";
+            if (_dt.Rows.Count == 0 && sender != this) { TorbeTro.SelteVia.ZnGeneral.JbMess("会员卡号不存在！"); return; }
+            butOk_Click(sender, e);
+        }
+
+        /// <summary>
+        /// A top-up (会员卡充值) adds the amount to the balance and is kept in da_hycz; a purchase (会员卡消费) takes it off the
+        /// balance, which must cover it, and is kept in da_hyxf.
+        /// </summary>
+        private void Confirm_Click(object sender, EventArgs e)
+        {
+            if (_dt == null || _dt.Rows.Count == 0) { TorbeTro.SelteVia.ZnGeneral.JbMess("请先读取会员卡！"); return; }
+            decimal dJe = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(txt消费金额.Text);
+            if (dJe <= 0) { TorbeTro.SelteVia.ZnGeneral.JbMess("金额必须大于0！"); return; }
+            bool bXf = _strTitle.Contains("消费");
+            decimal dYe = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(_dt.Rows[0]["ye"]);
+            if (bXf && dJe > dYe) { TorbeTro.SelteVia.ZnGeneral.JbMess("会员卡余额不足！"); return; }
+            var kh = new System.Data.SqlClient.SqlParameter("@kh", myTextBox1.Text.Trim());
+            TorbeTro.MyDataConnection.DbHelperMsSql.ExecuteSql("", "update da_hyinfo set ye = coalesce(ye, 0) + @je where hykh = @kh",
+                new System.Data.SqlClient.SqlParameter("@je", bXf ? -dJe : dJe), kh);
+            var p = new[] { new System.Data.SqlClient.SqlParameter("@kh", myTextBox1.Text.Trim()), new System.Data.SqlClient.SqlParameter("@je", dJe),
+                new System.Data.SqlClient.SqlParameter("@rq", DateTime.Now), new System.Data.SqlClient.SqlParameter("@czy", TorbeTro.SelteVia.ZnPublicClass.StrCzy ?? ""),
+                new System.Data.SqlClient.SqlParameter("@fs", myComboBox1.Text) };
+            TorbeTro.MyDataConnection.DbHelperMsSql.ExecuteSql("", bXf ? "insert into da_hyxf (hykh, je, rq, czy) values (@kh, @je, @rq, @czy)"
+                : "insert into da_hycz (hykh, je, rq, czy, fs) values (@kh, @je, @rq, @czy, @fs)", bXf ? new[] { p[0], p[1], p[2], p[3] } : p);
+            TorbeTro.SelteVia.ZnGeneral.JbMess((bXf ? "消费成功" : "充值成功") + "，余额 " + (dYe + (bXf ? -dJe : dJe)).ToString("0.00"));
+            DialogResult = DialogResult.OK;
         }
         #endregion
 

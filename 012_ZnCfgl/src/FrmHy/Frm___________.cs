@@ -65,5 +65,24 @@ namespace ZnCfgl.FrmHy
             Close();
         }
         #endregion
+
+        #region 查询
+        /// <summary>The top-ups (da_hycz) and purchases (da_hyxf) of the date range, of the cards whose number or holder holds the text.</summary>
+        private void btnQuery_Click(object sender, EventArgs e)
+        {
+            string strSql = "select c.rq, N'充值' as lx, c.hykh, h.xm, c.je, c.fs, c.czy from da_hycz c left join da_hyinfo h on h.hykh = c.hykh where c.rq >= @d1 and c.rq < @d2 and (coalesce(c.hykh, '') like @q or coalesce(h.xm, '') like @q)";
+            string strXf = "select x.rq, N'消费' as lx, x.hykh, h.xm, x.je, '' as fs, x.czy from da_hyxf x left join da_hyinfo h on h.hykh = x.hykh where x.rq >= @d1 and x.rq < @d2 and (coalesce(x.hykh, '') like @q or coalesce(h.xm, '') like @q)";
+            strSql = comboBox1.Text == "充值" ? strSql : comboBox1.Text == "消费" ? strXf : strSql + " union all " + strXf;
+            _dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql(strSql + " order by rq", new[] {
+                new System.Data.SqlClient.SqlParameter("@d1", myDateTime191.dateTimePicker1.Value.Date), new System.Data.SqlClient.SqlParameter("@d2", myDateTime191.dateTimePicker2.Value.Date.AddDays(1)),
+                new System.Data.SqlClient.SqlParameter("@q", "%" + txtQuery.Text.Trim() + "%") }) ?? new DataTable();
+            _bs.DataSource = _dt;
+            c1FlexGrid1.DataSource = _bs;
+            Configuration.Models.Cfgl.SetCaptions(c1FlexGrid1, "rq:日期,lx:类型,hykh:会员卡号,xm:姓名,je:金额,fs:方式,czy:操作员");
+            decimal dCz = 0, dXf = 0;
+            foreach (DataRow dr in _dt.Rows) if (dr["lx"].ToString() == "充值") dCz += TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["je"]); else dXf += TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["je"]);
+            label3.Text = string.Format("充值合计 {0:0.00}，消费合计 {1:0.00}", dCz, dXf);
+        }
+        #endregion
     }
 }
