@@ -1385,6 +1385,11 @@ namespace ZnCfgl.Forms
             currentRow["XFJE"] = dOwed;
             TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(currentRow);
             currentRow.AcceptChanges();
+            // A patient brought by a marketer (营销患者, YX_FZXXB) earns the marketer his rate of what was paid (YX_YGTCB).
+            TorbeTro.MyDataConnection.DbHelperMsSql.ExecuteSql("", "insert into YX_YGTCB (hyid, xm, cfh, je, tcje, rq, zt) select f.hyid, f.xm, @cfh, @je, round(@je * coalesce(h.tcbl, 0) / 100, 2), @rq, N'正常' " +
+                "from YX_FZXXB f join YX_HYXXB h on h.id = f.hyid where f.xm = @xm and coalesce(h.zt, N'在职') <> N'离职'",
+                new System.Data.SqlClient.SqlParameter("@cfh", currentRow["CF_CFH"].ToString()), new System.Data.SqlClient.SqlParameter("@je", dPaid),
+                new System.Data.SqlClient.SqlParameter("@rq", DateTime.Now), new System.Data.SqlClient.SqlParameter("@xm", currentRow["CF_XM"].ToString()));
             ShowRow();
             RefreshGridData();
             ZnGeneral.JbMess(string.Format("收费成功：实收 {0:0.00}{1}", dPaid, dOwed > 0 ? string.Format("，欠费 {0:0.00}", dOwed) : ""));

@@ -69,6 +69,35 @@ namespace ZnCfgl.Forms
             WsSource = _dr.Table;
 
             InitializeComponent();
+            Text = "文书" + _strCzlx;
+            Cl.DictCommbox(152, comboBox2);
+            Control[] boxes = Boxes();
+            for (int i = 0; i < boxes.Length; i++) boxes[i].Text = _dr[_columns[i]].ToString();
+            if (_dr["rq"] != DBNull.Value) dateTimePicker1.Value = (DateTime)_dr["rq"];
+            if (_strCzlx == "新增") { textBox3.Text = ZnPublicClass.StrCzy; comboBox2.Text = ZnPublicClass.StrKs; }
+        }
+
+        /// <summary>HZ_WSB column of each box, in Boxes() order.</summary>
+        private readonly string[] _columns = { "wsbh", "wsmc", "wslx", "ks", "zz", "ys", "bz", "nr" };
+
+        private Control[] Boxes()
+        {
+            return new Control[] { textBox1, textBox2, comboBox1, comboBox2, textBox3, numEditBox1, textBox4, textBox7 };
+        }
+
+        /// <summary>Saves the document: a name is required and a number unique among the documents; a new one joins the list.</summary>
+        private void BtnSave_Click(object sender, EventArgs e)
+        {
+            if (textBox2.Text.Trim().Length == 0) { ZnGeneral.JbMess("文书名称不能为空！"); return; }
+            string strBh = textBox1.Text.Trim();
+            foreach (DataRow dr in WsSource.Rows)
+                if (dr != _dr && dr.RowState != DataRowState.Deleted && strBh.Length > 0 && dr["wsbh"].ToString() == strBh) { ZnGeneral.JbMess("文书编号已存在！"); return; }
+            Control[] boxes = Boxes();
+            for (int i = 0; i < boxes.Length; i++) _dr[_columns[i]] = _columns[i] == "ys" ? (object)ZnGeneral.GetValueInt(boxes[i].Text) : boxes[i].Text.Trim();
+            _dr["rq"] = dateTimePicker1.Value;
+            if (_strCzlx == "新增") { TorbeTro.MyDataConnection.RunSqlCommon.RunDataAdd(_dr); WsSource.Rows.Add(_dr); }
+            else TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(_dr);
+            DialogResult = DialogResult.OK;
         }
 
         private void BtnCancel_Click(object sender, EventArgs e)

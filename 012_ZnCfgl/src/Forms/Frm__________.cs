@@ -80,6 +80,23 @@ namespace ZnCfgl.Forms
             _dataTable.TableName = _strTableName;
             _bindingSource1.DataSource = _dataTable;
             flexGrid1.DataSource = _bindingSource1;
+            Configuration.Models.Cfgl.SetCaptions(flexGrid1, "mc:名称,gs:计算公式,bz:备注");
+        }
+
+        /// <summary>新增 (a new row) or 修改 (the row chosen) in Frm儿童剂量计算公式编辑, then the list again.</summary>
+        private void EditFormula(string strState)
+        {
+            DataRow dr = strState == "新增" ? _dataTable.NewRow() : _bindingSource1.Current is DataRowView v ? v.Row : null;
+            if (dr == null) { ZnGeneral.JbMess("请选择要修改的公式！"); return; }
+            using (var frm = new Frm儿童剂量计算公式编辑(dr, strState)) frm.ShowDialog(this);
+            LoadData();
+        }
+
+        private void DeleteButton_Click(object sender, EventArgs e)
+        {
+            if (!(_bindingSource1.Current is DataRowView v) || !ZnGeneral.JbMess("确定删除公式 " + v["mc"] + " 吗？", "yesno")) return;
+            TorbeTro.MyDataConnection.RunSqlCommon.RunDataDel(v.Row);
+            LoadData();
         }
 }
 }

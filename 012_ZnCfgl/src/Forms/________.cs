@@ -71,6 +71,38 @@ namespace ZnCfgl.Forms
             _dr = dr;
             _strState = str;
             InitializeComponent();
+            Text = "儿童剂量计算公式" + _strState;
+            textBox1.Text = _dr["mc"].ToString();
+            comboBox1.Text = _dr["gs"].ToString();
+            comboBox2.Text = _dr["bz"].ToString();
+        }
+
+        /// <summary>The child's dose by the formula from the sample adult dose, weight and age; null when the formula does not compute.</summary>
+        private decimal? Compute()
+        {
+            string strGs = comboBox1.Text.Trim().Replace("成人量", numericUpDown1.Value.ToString()).Replace("体重", numericUpDown2.Value.ToString())
+                .Replace("年龄", numericUpDown3.Value.ToString()).Replace("体表面积", Math.Round(numericUpDown2.Value * 0.035m + 0.1m, 3).ToString());
+            try { return Math.Round(Convert.ToDecimal(new DataTable().Compute(strGs, "")), 2); }
+            catch (Exception) { return null; }
+        }
+
+        private void Check_Changed(object sender, EventArgs e)
+        {
+            decimal? d = Compute();
+            label7.Text = d == null ? "公式不正确" : "儿童剂量 = " + d;
+        }
+
+        /// <summary>Saves the formula (a name and a formula that computes are required): a new one added, a changed one written back.</summary>
+        private void BtnSave_Click(object sender, EventArgs e)
+        {
+            if (textBox1.Text.Trim().Length == 0) { ZnGeneral.JbMess("名称不能为空！"); return; }
+            if (comboBox1.Text.Trim().Length == 0 || Compute() == null) { ZnGeneral.JbMess("公式不正确！"); return; }
+            _dr["mc"] = textBox1.Text.Trim();
+            _dr["gs"] = comboBox1.Text.Trim();
+            _dr["bz"] = comboBox2.Text.Trim();
+            if (_strState == "新增") TorbeTro.MyDataConnection.RunSqlCommon.RunDataAdd(_dr);
+            else TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(_dr);
+            DialogResult = DialogResult.OK;
         }
 
         private void BtnCancel_Click(object sender, EventArgs e)

@@ -115,5 +115,50 @@ namespace ZnCfgl.YX
         {
             btnSearch_Click(sender, e);
         }
+
+        /// <summary>查询: the commissions (YX_YGTCB) of the range and state chosen, summed by marketer.</summary>
+        private void Oper()
+        {
+            dt_yx_ygtcb = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select t.*, h.xm as yxy from " + _strYX_YGTCB + " t left join " + _strTable +
+                " h on h.id = t.hyid where t.rq >= @d1 and t.rq < @d2 and (@zt = N'全部' or coalesce(t.zt, N'正常') = @zt) and coalesce(h.xm, '') like @xm order by t.rq",
+                new[] { new System.Data.SqlClient.SqlParameter("@d1", MyDtr_rq1.dateTimePicker1.Value.Date), new System.Data.SqlClient.SqlParameter("@d2", MyDtr_rq1.dateTimePicker2.Value.Date.AddDays(1)),
+                    new System.Data.SqlClient.SqlParameter("@zt", MyCmb_zt.Text.Length > 0 ? MyCmb_zt.Text : "全部"), new System.Data.SqlClient.SqlParameter("@xm", "%" + txtName.Text.Trim() + "%") }) ?? new System.Data.DataTable();
+            dt_yx_ygtcb.TableName = _strYX_YGTCB;
+            dt_yx_hyxxb = new System.Data.DataTable(_strTable);
+            dt_yx_hyxxb.Columns.Add("hyid", typeof(int));
+            dt_yx_hyxxb.Columns.Add("营销员");
+            dt_yx_hyxxb.Columns.Add("单数", typeof(int));
+            dt_yx_hyxxb.Columns.Add("金额", typeof(decimal));
+            dt_yx_hyxxb.Columns.Add("提成", typeof(decimal));
+            foreach (var g in System.Linq.Enumerable.GroupBy(System.Linq.Enumerable.Cast<System.Data.DataRow>(dt_yx_ygtcb.Rows), r => TorbeTro.SelteVia.ZnGeneral.GetValueInt(r["hyid"])))
+                dt_yx_hyxxb.Rows.Add(g.Key, System.Linq.Enumerable.First(g)["yxy"], System.Linq.Enumerable.Count(g),
+                    System.Linq.Enumerable.Sum(g, r => TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(r["je"])), System.Linq.Enumerable.Sum(g, r => TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(r["tcje"])));
+            bs1.DataSource = dt_yx_hyxxb;
+            flexgrid.DataSource = bs1;
+            Configuration.Models.Cfgl.SetCaptions(flexgrid, "营销员:营销员,单数:单数,金额:金额,提成:提成");
+            label2.Text = "提成合计 " + System.Linq.Enumerable.Sum(System.Linq.Enumerable.Cast<System.Data.DataRow>(dt_yx_hyxxb.Rows), r => (decimal)r["提成"]).ToString("0.00");
+            ShowPerson();
+        }
+
+        /// <summary>作废: the commission chosen is voided (zt 作废) after the question strMess asks; then the list again.</summary>
+        private void Oper(bool bZf, string strMess)
+        {
+            if (!(bs2.Position >= 0 && bs2.Position < bs2.Count && bs2.Current is System.Data.DataRowView v)) { TorbeTro.SelteVia.ZnGeneral.JbMess("请先查询并选择提成记录！"); return; }
+            if (v["zt"].ToString() == "作废") { TorbeTro.SelteVia.ZnGeneral.JbMess("该提成已作废！"); return; }
+            if (!TorbeTro.SelteVia.ZnGeneral.JbMess(strMess + "：" + v["xm"] + " " + v["cfh"] + "，确定吗？", "yesno")) return;
+            TorbeTro.MyDataConnection.DbHelperMsSql.ExecuteSql("", "update " + _strYX_YGTCB + " set zt = @zt where id = @id",
+                new System.Data.SqlClient.SqlParameter("@zt", bZf ? "作废" : "正常"), new System.Data.SqlClient.SqlParameter("@id", v["id"]));
+            Oper();
+        }
+
+        /// <summary>The commissions of the marketer chosen.</summary>
+        private void ShowPerson()
+        {
+            if (dt_yx_ygtcb == null) return;
+            object id = bs1.Position >= 0 && bs1.Position < bs1.Count && bs1.Current is System.Data.DataRowView v ? v["hyid"] : -1;
+            bs2.DataSource = new System.Data.DataView(dt_yx_ygtcb) { RowFilter = "hyid=" + id };
+            flexgrid_person.DataSource = bs2;
+            Configuration.Models.Cfgl.SetCaptions(flexgrid_person, "rq:日期,xm:患者,cfh:处方号,je:金额,tcje:提成,zt:状态");
+        }
     }
 }
