@@ -1,14 +1,15 @@
 using System;
-using System.Data;
+using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using TorbeTro.MyDataConnection;
 using Xunit;
 
 namespace ZnTests
 {
-    /// <summary>011 CfWebCall: the record templates kept here, the unreachable template service, the helpers.</summary>
+    /// <summary>011 CfWebCall: the record templates listed, looked up and located; a review through the template service's stand-in.</summary>
     public class Part011Tests
     {
         private const BindingFlags F = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
@@ -23,40 +24,60 @@ namespace ZnTests
 
         private static void Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, F).Invoke(o, args);
 
+        private static string Insert(string mc)
+        {
+            RunSqlCommon.RunMysql("insert into QUERY_CFBLMB (MBMC, ZD, ZT) values (N'" + mc + "', N'上呼吸道感染', '0')");
+            return RunSqlCommon.GetDataTableSql("select max(ID) from QUERY_CFBLMB").Rows[0][0].ToString();
+        }
+
+        private static string Shown(Control c) =>
+            string.Join(" ", c.Controls.Cast<Control>().Select(x => (x is TextBoxBase ? x.Text : "") + " " + Shown(x)));
+
         [Fact]
-        public void TemplatesAreListedAndLocatedById()
+        public void TemplatesAreListedLookedUpAndLocatedById()
         {
             Assert.True(Db(), "the SQL Server replacement answers");
-            RunSqlCommon.RunMysql("insert into QUERY_CFBLMB (MBMC, ZD) values (N'测011感冒', N'上呼吸道感染')");
-            string id = RunSqlCommon.GetDataTableSql("select max(ID) from QUERY_CFBLMB").Rows[0][0].ToString();
+            Insert("测011胃炎");
+            string id = Insert("测011感冒");
             using (var f = new CfWebCall.BlMz.FrmBlMz())
             {
-                Call(f, "LoadData");
+                f.Show();
                 Assert.Contains(Get<TreeView>(f, "treeView1").Nodes.Cast<TreeNode>(), n => n.Text == "测011感冒" && (string)n.Tag == id);
+                Get<ToolStripTextBox>(f, "toolStripTextBox1").Text = id;
+                Call(f, "BSearch_Click", f, EventArgs.Empty);
+                Assert.Contains("测011感冒", Shown(Get<TabPage>(f, "TabPage1")));
+                Get<valvalio.MyClass.MyCommon>(f, "_CComm").FunFormValueclear(Get<TabPage>(f, "TabPage1"));
                 Get<TextBox>(f, "searchnode").Text = id;
                 Call(f, "FlexGridSearch");
-                var grid = Get<TorbeTro.MyControl.MyC1FlexGrid>(f, "flexGridComXmmc");
-                Assert.True(grid.Rows.Count > 1);
+                Assert.Equal(id, ((System.Data.DataRowView)Get<BindingSource>(f, "_bindingSource").Current)["ID"].ToString());
+                Assert.Contains("测011感冒", Shown(Get<TabPage>(f, "TabPage1")));
             }
         }
 
         [Fact]
-        public void TemplateServiceIsNotReachable()
+        public void ATemplateIsReviewedThroughTheTemplateService()
         {
-            object ws = Activator.CreateInstance(typeof(CfWebCall.BlMz.FrmSh).Assembly.GetType("CfWebCall.WebReference.Index"));
-            Assert.ThrowsAny<Exception>(() => ws.GetType().GetMethod("GetMzblSh").Invoke(ws, new object[] { "1" }));
-        }
-
-        [Fact]
-        public void ARecordIsFoundOnlyInATableWithRows()
-        {
-            var dt = new DataTable();
-            Assert.False(CfWebCall.MyVariable.FunCheckDataTable(out _, dt));
-            Assert.False(CfWebCall.MyVariable.FunCheckDataTable(out _, null));
-            dt.Columns.Add("ID");
-            dt.Rows.Add("1");
-            Assert.True(CfWebCall.MyVariable.FunCheckDataTable(out DataTable r, dt));
-            Assert.Same(dt, r);
+            Assert.True(Db(), "the SQL Server replacement answers");
+            string id = Insert("测011审核");
+            // The stand-in of stubs/CfWebCall beside the program, on a port of this run's own (the database's port + 61).
+            int port = int.Parse(Regex.Match(DbHelperMsSql.ConnectionString, @",(\d+)").Groups[1].Value) + 61;
+            var stub = Process.Start(new ProcessStartInfo("mono", "CfWebCallStub.exe " + port) { UseShellExecute = false, WorkingDirectory = Desktop.OutDir });
+            try
+            {
+                for (int i = 0; i < 50; i++)
+                    try { using (new System.Net.Sockets.TcpClient("127.0.0.1", port)) break; }
+                    catch (Exception) { System.Threading.Thread.Sleep(100); }
+                using (var f = new CfWebCall.BlMz.FrmSh())
+                {
+                    Get<CfWebCall.WebReference.Index>(f, "_ws").Url = "http://127.0.0.1:" + port + "/CfWebCall/Index.asmx";
+                    Get<ToolStripTextBox>(f, "toolStripTextBox1").Text = id;
+                    Call(f, "Searchid_KeyDown", f, new KeyEventArgs(Keys.Enter));
+                    Assert.Equal("测011审核", Get<Control>(f, "myTextBox2").Text);
+                    Assert.Equal("[" + id + "]审核成功!", Part012Tests.Answer(() => Call(f, "Shen")).Single());
+                }
+            }
+            finally { if (!stub.HasExited) stub.Kill(); }
+            Assert.Equal("1", RunSqlCommon.GetDataTableSql("select ZT from QUERY_CFBLMB where ID = " + id).Rows[0][0]);
         }
     }
 }

@@ -689,8 +689,8 @@ namespace ZnCfgl.Forms
                     if (drSc == null) { drSc = dataTable4.NewRow(); drSc.ItemArray = dr.ItemArray; drSc["CS"] = 0; dataTable4.Rows.Add(drSc); }
                     drSc["CS"] = (int)drSc["CS"] + 1;
                 }
-            dataTable4.DefaultView.Sort = "CS desc";
-            bindingSource4.DataSource = dataTable4.DefaultView;
+            bindingSource4.DataSource = dataTable4;
+            bindingSource4.Sort = "CS desc";
             myDataGridView2.DataSource = bindingSource4;
             Cfgl.SetCaptions(myDataGridView2, "YPMC:药名,XY_GG:规格,XY_DW:单位,XY_SJ:单价,CS:次数");
         }

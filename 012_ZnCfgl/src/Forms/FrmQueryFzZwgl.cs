@@ -192,9 +192,11 @@ namespace ZnCfgl.Forms
                 foreach (DataColumn dc in _dt2.Columns) _dtData.Columns.Add(dc.ColumnName, dc.DataType);
             }
             foreach (DataRow dr in _dt2.Rows) { _dtData.ImportRow(dr); _dtData.Rows[_dtData.Rows.Count - 1]["选择"] = false; }
-            _binding1.DataSource = new DataView(_dtData) { RowFilter = "ZY_ZXSJ is null or ZY_ZXSJ = ''" };
+            _binding1.DataSource = new DataView(_dtData);
+            _binding1.Filter = "ISNULL(ZY_ZXSJ, '') = ''";
             flexGrid1.DataSource = _binding1;
-            _binding2.DataSource = new DataView(_dtData) { RowFilter = "ZY_ZXSJ <> ''" };
+            _binding2.DataSource = new DataView(_dtData);
+            _binding2.Filter = "ISNULL(ZY_ZXSJ, '') <> ''";
             flexGrid2.DataSource = _binding2;
             const string strCols = "选择:选择,CF_CFRQ:开单日期,CF_CFH:处方号,CF_XM:姓名,CF_KS:科室,CF_YS:医生,LX:类别,YPMC:项目,XY_ZJL:数量,XY_SE:金额,CF_ZT:收费,ZY_ZXSJ:执行时间";
             Cfgl.SetCaptions(flexGrid1, strCols);
@@ -210,7 +212,7 @@ namespace ZnCfgl.Forms
         private void BtnExecute_Click(object sender, EventArgs e)
         {
             if (_strMode == "指纹") { ShowNoFingerprintDevice(); return; }
-            DataRow[] rows = _dtData.Select("选择 = true and (ZY_ZXSJ is null or ZY_ZXSJ = '')");
+            DataRow[] rows = _dtData.Select("选择 = true and ISNULL(ZY_ZXSJ, '') = ''");
             if (rows.Length == 0) { ZnGeneral.JbMess("请先选择要执行的项目！"); return; }
             string strNow = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             foreach (var g in rows.GroupBy(r => (int)r["ID"]))

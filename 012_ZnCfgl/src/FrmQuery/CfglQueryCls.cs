@@ -114,12 +114,12 @@ namespace ZnCfgl.FrmQuery
 
         /// <summary>
         /// The inpatient fee lines (zy_cfq, their admission zy_fzxxb, the patient tb_blfzxx1) executed from d1 to d2:
-        /// date, admission number, name, department, doctor, category (xy_cd), item, quantity, price, amount.
+        /// date, admission number, name, department, doctor, category (lx, else xy_cd), item, quantity, price, amount.
         /// </summary>
         public DataTable GetZyFy(DateTime d1, DateTime d2)
         {
-            return RunSqlCommon.GetDataTableSql("select substring(c.zy_zxsj, 1, 10) as rq, f.zy_zyh as zyh, b.xx_xm as xm, b.xx_ks as ks, f.zzys as ys, " +
-                "c.xy_cd as lb, c.ypmc as xmmc, c.xy_xdwl as sl, c.xy_sj as dj, c.xy_se as je from zy_cfq c join zy_fzxxb f on f.id = c.glid " +
+            return RunSqlCommon.GetDataTableSql("select substring(c.zy_zxsj, 1, 10) as rq, f.zy_zyh as zyh, b.xx_xm as xm, coalesce(c.ks, b.xx_ks) as ks, f.zzys as ys, " +
+                "coalesce(c.lx, c.xy_cd) as lb, c.ypmc as xmmc, c.xy_xdwl as sl, c.xy_sj as dj, c.xy_se as je from zy_cfq c join zy_fzxxb f on f.id = c.glid " +
                 "left join tb_blfzxx1 b on b.xx_zyh = f.zy_zyh where substring(c.zy_zxsj, 1, 10) >= @d1 and substring(c.zy_zxsj, 1, 10) <= @d2 order by c.zy_zxsj",
                 new[] { new SqlParameter("@d1", d1.ToString("yyyy-MM-dd")), new SqlParameter("@d2", d2.ToString("yyyy-MM-dd")) }) ?? new DataTable();
         }

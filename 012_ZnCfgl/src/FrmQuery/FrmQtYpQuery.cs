@@ -99,7 +99,8 @@ namespace ZnCfgl.FrmQuery
         {
             if (dataTable1 == null) return;
             string strYp = bindingSource1.Position >= 0 && bindingSource1.Position < bindingSource1.Count && bindingSource1.Current is DataRowView v ? v["药品"].ToString() : "";
-            bindingSource2.DataSource = new DataView(dataTable1) { RowFilter = "YPMC='" + strYp.Replace("'", "''") + "'" };
+            bindingSource2.DataSource = dataTable1;
+            bindingSource2.Filter = "YPMC='" + strYp.Replace("'", "''") + "'";
             grid2.DataSource = bindingSource2;
             Cfgl.SetCaptions(grid2, "CF_CFRQ:日期,CF_CFH:处方号,CF_XM:姓名,CF_YS:医生,XY_ZJL:数量,XY_SJ:单价,XY_SE:金额,CF_ZT:状态");
         }

@@ -156,7 +156,8 @@ namespace ZnCfgl.YX
         {
             if (dt_yx_ygtcb == null) return;
             object id = bs1.Position >= 0 && bs1.Position < bs1.Count && bs1.Current is System.Data.DataRowView v ? v["hyid"] : -1;
-            bs2.DataSource = new System.Data.DataView(dt_yx_ygtcb) { RowFilter = "hyid=" + id };
+            bs2.DataSource = dt_yx_ygtcb;
+            bs2.Filter = "hyid=" + id;
             flexgrid_person.DataSource = bs2;
             Configuration.Models.Cfgl.SetCaptions(flexgrid_person, "rq:日期,xm:患者,cfh:处方号,je:金额,tcje:提成,zt:状态");
         }

@@ -49,12 +49,26 @@ namespace CfWebCall.BlMz
             this.toolStripButton7 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton8 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton9 = new System.Windows.Forms.ToolStripButton();
-            this.searchid.Location = new Point(6, 6);
-            this.searchnode.Location = new Point(120, 6);
-            this.splitContainer2.Panel1.Controls.Add(this.searchid);
-            this.splitContainer2.Panel1.Controls.Add(this.searchnode);
+            // The template's fields, each box tagged with its QUERY_CFBLMB column (查询 / 定位 show the template in them).
+            var lblId = new Label { Text = "按编号查询", Location = new Point(6, 9), AutoSize = true };
+            var lblNode = new Label { Text = "按编号定位", Location = new Point(190, 9), AutoSize = true };
+            this.searchid.Location = new Point(76, 6);
+            this.searchnode.Location = new Point(260, 6);
+            var detail = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 4, AutoScroll = true };
+            string[] cols = { "MBMC", "模板名称", "KS", "科室", "ZS", "主诉", "ZD", "诊断", "XBS", "现病史", "JWS", "既往史", "GRS", "个人史", "GMS", "过敏史",
+                "TGJC", "体格检查", "FZJC", "辅助检查", "CL", "处理", "JY", "建议" };
+            for (int c = 0; c < cols.Length; c += 2)
+            {
+                detail.Controls.Add(new Label { Text = cols[c + 1], AutoSize = true, Anchor = AnchorStyles.Left });
+                detail.Controls.Add(new TextBox { Tag = cols[c], ReadOnly = true, Width = 260 });
+            }
+            var search = new Panel { Dock = DockStyle.Top, Height = 32 };
+            search.Controls.AddRange(new Control[] { lblId, this.searchid, lblNode, this.searchnode });
+            this.splitContainer2.Panel1.Controls.Add(detail);
+            this.splitContainer2.Panel1.Controls.Add(search);
             this.splitContainer2.Orientation = Orientation.Horizontal;
-            this.splitContainer2.SplitterDistance = 34;
+            this.splitContainer2.Size = new Size(680, 560);
+            this.splitContainer2.SplitterDistance = 250;
             this.splitContainer2.Dock = DockStyle.Fill;
             this.flexGridComXmmc.Dock = DockStyle.Fill;
             this.flexGridComXmmc.AllowEditing = false;
@@ -83,6 +97,8 @@ namespace CfWebCall.BlMz
             this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripLabel1, this.toolStripTextBox1, this.toolStripButton1, this.toolStripButton2, this.toolStripButton3 });
             this.Controls.Add(this.toolStrip1);
             this.treeView1.NodeMouseClick += this.TreeView1_NodeMouseClick;
+            // The 编号 the tree puts in toolStripTextBox1 is the one 查询 and 定位 look for.
+            this.toolStripTextBox1.TextChanged += (s, e) => this.searchid.Text = this.searchnode.Text = this.toolStripTextBox1.Text;
             this.searchid.KeyDown += this.Searchid_KeyDown;
             this.searchnode.KeyDown += this.Searchnode_KeyDown;
             this.Load += (s, e) => this.LoadData();

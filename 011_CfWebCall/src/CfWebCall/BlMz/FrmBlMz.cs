@@ -176,6 +176,7 @@ namespace CfWebCall.BlMz
                     // throws.
                     DataRow dataRow = ((DataRowView)flexGridComXmmc.Rows[i].DataSource)
                                             .Row;
+                    flexGridComXmmc.Row = i;
                     FunSearch2(dataRow);
                     break;
                 }

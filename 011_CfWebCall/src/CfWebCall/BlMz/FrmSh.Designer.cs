@@ -340,6 +340,7 @@ namespace CfWebCall.BlMz
             this.treeView1.NodeMouseClick += this.TreeView1_NodeMouseClick;
             this.toolStripTextBox1.KeyDown += this.Searchid_KeyDown;
             this.toolStripTextBox2.KeyDown += this.Searchnode_KeyDown;
+            this.toolStripSeparator1.Tag = "";
             this.toolStripTextBox1.Name = "toolStripTextBox1";
             this.toolStripTextBox2.Name = "toolStripTextBox2";
             this.ClientSize = new Size(900, 600);

@@ -48,14 +48,14 @@ namespace CfWebCall.WebReference {
             }
         }
 
-        public string Url {
-            get;
-            set;
+        public new string Url {
+            get { return base.Url; }
+            set { base.Url = value; }
         }
         
-        public bool UseDefaultCredentials {
-            get;
-            set;
+        public new bool UseDefaultCredentials {
+            get { return base.UseDefaultCredentials; }
+            set { base.UseDefaultCredentials = value; }
         }
 
         public event GetLoginCompletedEventHandler GetLoginCompleted;
