@@ -1136,13 +1136,18 @@ namespace ZnCfgl.Forms
             }
         }
 
-        /// <summary>Double-click on an item line: its quantity is entered by hand.</summary>
+        /// <summary>Double-click on an item line: its usage (用法 column) or unit (单位) is chosen, else its quantity entered by hand.</summary>
         private void HandleMouse8(object sender, MouseEventArgs e)
         {
             DataRow dr = Current(bindingSource1);
             if (dr == null) return;
-            using (var frm = new FySgsfForm(dr))
-                if (frm.ShowDialog(this) == DialogResult.OK) dr["XY_ZJL"] = (decimal)frm.Quantity;
+            string strCol = dataGridView1.CurrentCell == null ? "" : dataGridView1.CurrentCell.OwningColumn.DataPropertyName;
+            if (strCol == "XY_YM")
+                using (var frm = new ListSettingsForm("处方用法", "用法")) { if (frm.ShowDialog(this) == DialogResult.OK) dr["XY_YM"] = frm.StrYf; }
+            else if (strCol == "XY_DW")
+                using (var frm = new UnitSelectForm(dr)) { if (frm.ShowDialog(this) == DialogResult.OK) dr["XY_DW"] = frm.StrDw; }
+            else
+                using (var frm = new FySgsfForm(dr)) { if (frm.ShowDialog(this) == DialogResult.OK) dr["XY_ZJL"] = (decimal)frm.Quantity; }
         }
 
         private void HandleTextBox(TextBox tb)

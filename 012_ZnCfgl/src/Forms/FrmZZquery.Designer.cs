@@ -39,6 +39,14 @@ namespace ZnCfgl.Forms
 			this.StartPosition = FormStartPosition.CenterParent;
 		}
 
+		private ImageList imageList;
+
+		private TreeView treeView;
+
+		private SplitContainer splitContainer;
+
+		private FlowLayoutPanel flowPanel;
+
 		private TextBox textBox;
 
 		private TorbeTro.MyControl.MyC1FlexGrid grid;

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
 using TorbeTro.MyControl;
@@ -95,5 +96,38 @@ namespace ZnCfgl.FrmMzZySy
 		}
 		#endregion
 
+
+		#region 注射输液
+		/// <summary>Usages that mark an injection (注射) or an infusion (输液).</summary>
+		private static readonly string[][] usages = { new[] { "注射", "肌注", "静注", "皮下", "皮试" }, new[] { "静滴", "输液", "点滴" } };
+
+		/// <summary>
+		/// The injection and infusion lines (by their usage) of the charged prescriptions of the range, of the patients whose
+		/// name holds strXm, one row a line.
+		/// </summary>
+		private void LoadData(string strXm)
+		{
+			var queryCls = new ZnCfgl.FrmQuery.CfglQueryCls();
+			dataTable1 = queryCls.GetItems(queryCls.GetCf(dateTime1.dateTimePicker1.Value.Date, dateTime1.dateTimePicker2.Value.Date, true), "");
+			string[] kinds = radioButton2.Checked ? usages[0] : radioButton3.Checked ? usages[1] : usages[0].Concat(usages[1]).ToArray();
+			dataTable2 = dataTable1.Clone();
+			foreach (DataRow dr in dataTable1.Rows)
+				if (dr["CF_XM"].ToString().Contains(strXm) && kinds.Any(k => dr["XY_YM"].ToString().Contains(k))) dataTable2.ImportRow(dr);
+			bindingSource.DataSource = dataTable2;
+			grid1.DataSource = bindingSource;
+			fieldNames = new[] { "CF_CFRQ:日期", "CF_CFH:处方号", "CF_XM:姓名", "YPMC:药品", "XY_GG:规格", "XY_ZJL:数量", "XY_DW:单位", "XY_YM:用法", "XY_DS:频次", "CF_YS:医生" };
+			Cfgl.SetCaptions(grid1, string.Join(",", fieldNames));
+			LoadDetail();
+		}
+
+		/// <summary>All the injection and infusion lines of the prescription chosen, listed below.</summary>
+		private void LoadDetail()
+		{
+			selectedId = bindingSource.Position >= 0 && bindingSource.Position < bindingSource.Count && bindingSource.Current is DataRowView v ? v["ID"].ToString() : null;
+			dataTable3 = dataTable2 == null || selectedId == null ? null : new DataView(dataTable2) { RowFilter = "ID=" + selectedId }.ToTable();
+			label2.Text = dataTable3 == null || dataTable3.Rows.Count == 0 ? "" : dataTable3.Rows[0]["CF_XM"] + "（" + dataTable3.Rows[0]["CF_CFH"] + "）\n" +
+				string.Join("\n", dataTable3.Rows.Cast<DataRow>().Select(r => r["YPMC"] + " " + r["XY_GG"] + " × " + r["XY_ZJL"] + r["XY_DW"] + "  " + r["XY_YM"] + " " + r["XY_DS"]));
+		}
+		#endregion
 	}
 }
