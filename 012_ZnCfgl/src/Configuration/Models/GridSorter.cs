@@ -39,12 +39,9 @@ namespace Configuration.Models
         public void QueryLr(object sender)
         {
             GetGxCfLf(ref dt_zysfz);
-            using (var frm = new TorbeTro.ZnForm.FrmGridSel(640, 420, "常用方", "zl_mc", dt_zysfz))
-            {
-                DataRow dr = frm.ShowDialog() == DialogResult.OK ? frm.RunDr : null;
-                if (sender is ToolStripItem tsi) tsi.Tag = dr;
-                else if (sender is Control ctl) ctl.Tag = dr;
-            }
+            DataRow dr = ZnGeneral.GridShow(dt_zysfz, "常用方");
+            if (sender is ToolStripItem tsi) tsi.Tag = dr;
+            else if (sender is Control ctl) ctl.Tag = dr;
         }
     }
 }
