@@ -12,6 +12,7 @@ namespace valvalio.MyContral
             Mydatetime01.Layout(this, label1, comboBox1, dateTimePicker1, label2, dateTimePicker2);
             this.dateTimePicker1.ValueChanged += new System.EventHandler(this.dateTimePicker1_ValueChanged);
             this.dateTimePicker2.ValueChanged += new System.EventHandler(this.dateTimePicker2_ValueChanged);
+            this.SetQzrq();
         }
     }
 }
