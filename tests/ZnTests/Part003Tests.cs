@@ -22,21 +22,28 @@ namespace ZnTests
 
         private static void Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, F).Invoke(o, args);
 
+        private static int N(string sql) => Convert.ToInt32(DbHelperMsSql.GetSingle("", sql));
+
+        /// <summary>A patient admitted as zyh (tb_blfzxx1 + zy_fzxxb, no lines), as the inpatient list gives it.</summary>
         private static DataRow Patient(string zyh)
         {
-            RunSqlCommon.RunMysql("delete from zy_rydj where zyh = '" + zyh + "'");
-            RunSqlCommon.RunMysql("insert into zy_rydj (zyh, xm, ks, bq, rysj) values ('" + zyh + "', N'测003', N'内科', N'一病区', '2026-01-05')");
-            DataTable dt = RunSqlCommon.GetDataTableSql("select * from zy_rydj where zyh = '" + zyh + "'");
-            dt.TableName = "zy_rydj";
-            return dt.Rows[0];
+            RunSqlCommon.RunMysql("delete from zy_cfq where glid in (select id from zy_fzxxb where zy_zyh = '" + zyh + "')");
+            RunSqlCommon.RunMysql("delete from zy_fzxxb where zy_zyh = '" + zyh + "'");
+            RunSqlCommon.RunMysql("delete from tb_blfzxx1 where xx_zyh = '" + zyh + "'");
+            RunSqlCommon.RunMysql("insert into tb_blfzxx1 (xx_zyh, xx_xm, xx_rykb, xx_ks, xx_ryrq) values ('" + zyh + "', N'测003', N'内科', N'一病区', '2026-01-05 08:00:00')");
+            RunSqlCommon.RunMysql("insert into zy_fzxxb (zy_zyh, ybbs) values ('" + zyh + "', 0)");
+            return RunSqlCommon.GetDataTableSql("select * from QueryBlfzxxZyFzxy where zy_zyh = '" + zyh + "'").Rows[0];
         }
 
         [Fact]
         public void AdmissionIsSavedAndListed()
         {
             Assert.True(Db(), "the SQL Server replacement answers");
-            RunSqlCommon.RunMysql("delete from zy_rydj where zyh = 'Z0031'");
-            var dt = RunSqlCommon.GetDataTableSql("select * from zy_rydj where 1=0");
+            RunSqlCommon.RunMysql("delete from zy_fzxxb where zy_zyh = 'Z0031'");
+            RunSqlCommon.RunMysql("delete from tb_blfzxx1 where xx_zyh = 'Z0031'");
+            int before = N("select count(*) from zy_fzxxb") + N("select count(*) from tb_blfzxx1");
+            var dt = RunSqlCommon.GetDataTableSql("select * from QueryBlfzxxZyFzxy where 1=0");
+            dt.Rows.Add(dt.NewRow());   // an uncommitted row of the list, as a grid's new-row placeholder leaves it
             using (var f = new ZenriRix.Frm.FrmRydjEdit(null, dt.NewRow(), "住院"))
             {
                 Get<TextBox>(f, "myTextBox1").Text = "Z0031";
@@ -45,9 +52,10 @@ namespace ZnTests
                 Call(f, "Save_Click", null, EventArgs.Empty);
                 Assert.Equal(DialogResult.OK, f.DialogResult);
             }
-            DataRow dr = RunSqlCommon.GetDataTableSql("select * from zy_rydj where zyh = 'Z0031'").Rows[0];
-            Assert.Equal("测003入院", dr["xm"]);
-            Assert.Equal("外科", dr["ks"]);
+            DataRow dr = RunSqlCommon.GetDataTableSql("select * from QueryBlfzxxZyFzxy where zy_zyh = 'Z0031'").Rows[0];
+            Assert.Equal("测003入院", dr["xx_xm"]);
+            Assert.Equal("外科", dr["xx_rykb"]);
+            Assert.Equal(before + 2, N("select count(*) from zy_fzxxb") + N("select count(*) from tb_blfzxx1"));
         }
 
         [Fact]
@@ -61,7 +69,7 @@ namespace ZnTests
                 Get<ComboBox>(f, "myComboBox1").Text = "病危";
                 Call(f, "Ok_Click", null, EventArgs.Empty);
             }
-            Assert.Equal("病危", RunSqlCommon.GetDataTableSql("select bqzt from zy_rydj where zyh = 'Z0032'").Rows[0][0]);
+            Assert.Equal("病危", RunSqlCommon.GetDataTableSql("select bqzt from zy_fzxxb where zy_zyh = 'Z0032'").Rows[0][0]);
         }
 
         [Fact]
@@ -69,7 +77,6 @@ namespace ZnTests
         {
             Assert.True(Db(), "the SQL Server replacement answers");
             DataRow p = Patient("Z0033");
-            RunSqlCommon.RunMysql("delete from zy_fymx where zyh = 'Z0033'");
             RunSqlCommon.RunMysql("insert into yp_sfxm (xmbm, xmmc, dj) values ('X003', N'测003护理费', 12.5)");
             using (var f = new ZenriRix.FrmFsz.FrmZysfEdit(p, RunSqlCommon.GetDataTableSql("select * from yp_ypxxb")))
             {
@@ -78,18 +85,19 @@ namespace ZnTests
                 var items = Get<BindingSource>(f, "bsMaster");
                 items.Position = items.Find("xmbm", "X003");
                 Call(f, "AddItem_Click", null, EventArgs.Empty);
-                Get<DataTable>(f, "dtSlave").Rows[0]["sl"] = 2;
+                Get<DataTable>(f, "dtSlave").Rows[0]["xy_xdwl"] = 2;
                 Call(f, "Save_Click", null, EventArgs.Empty);
             }
-            Assert.Equal(25m, Convert.ToDecimal(RunSqlCommon.GetDataTableSql("select je from zy_fymx where zyh = 'Z0033'").Rows[0][0]));
+            Assert.Equal(25m, Convert.ToDecimal(RunSqlCommon.GetDataTableSql("select xy_se from zy_cfq where glid = " + p["id"]).Rows[0][0]));
+            Assert.Equal(25m, Convert.ToDecimal(RunSqlCommon.GetDataTableSql("select zy_yyje from zy_fzxxb where zy_zyh = 'Z0033'").Rows[0][0]));
             using (var q = new ZenriRix.FrmQuery.Frm住院清单查询())
             {
                 Get<valvalio.MyContral.Mydatetime01>(q, "dateRange").dateTimePicker1.Value = new DateTime(2026, 1, 1);
                 Call(q, "btnQuery_Click", null, EventArgs.Empty);
-                Get<BindingSource>(q, "_bindingSource1").Position = Get<BindingSource>(q, "_bindingSource1").Find("zyh", "Z0033");
+                Get<BindingSource>(q, "_bindingSource1").Position = Get<BindingSource>(q, "_bindingSource1").Find("zy_zyh", "Z0033");
                 Call(q, "RunReport", "收费项目汇总");
                 var dt = (DataTable)Get<DataGridView>(q, "dgvSummary").DataSource;
-                Assert.Equal("测003护理费", dt.Rows[0]["xmmc"]);
+                Assert.Equal("测003护理费", dt.Rows[0]["xy_ym"]);
             }
         }
 
@@ -97,17 +105,18 @@ namespace ZnTests
         public void ArrearsListShowsPatientsWhoseFeesExceedPrepayments()
         {
             Assert.True(Db(), "the SQL Server replacement answers");
-            Patient("Z0034");
-            RunSqlCommon.RunMysql("delete from zy_fymx where zyh = 'Z0034'");
-            RunSqlCommon.RunMysql("delete from zy_yjk where zyh = 'Z0034'");
-            RunSqlCommon.RunMysql("insert into zy_yjk (zyh, je, rq) values ('Z0034', 100, '2026-01-05')");
-            RunSqlCommon.RunMysql("insert into zy_fymx (zyh, xmmc, sl, je, rq) values ('Z0034', N'床位费', 1, 150, '2026-01-06')");
+            DataRow p = Patient("Z0034");
+            RunSqlCommon.RunMysql("delete from zy_yjk where zy_zyh = 'Z0034'");
+            RunSqlCommon.RunMysql("insert into zy_yjk (zy_zyh, je, rq) values ('Z0034', 100, '2026-01-05')");
+            RunSqlCommon.RunMysql("insert into zy_cfq (glid, xy_ym, xy_xdwl, xy_sj, xy_se, zy_zxsj) values (" + p["id"] + ", N'床位费', 1, 150, 150, '2026-01-06 09:00:00')");
+            RunSqlCommon.RunMysql("update zy_fzxxb set zy_yjkze = 100, zy_yyje = 150 where zy_zyh = 'Z0034'");
             using (var f = new ZenriRix.FrmQuery.FrmZyqfQuery())
             {
                 Get<RadioButton>(f, "radioButton2").Checked = true;
+                Get<valvalio.MyContral.Mydatetime05>(f, "myDatetime1").RunQzrq = "2026-01-01,2026-01-31";
                 Call(f, "btnQuery_Click", null, EventArgs.Empty);
                 var bs = Get<BindingSource>(f, "_bindingSource");
-                int i = bs.Find("zyh", "Z0034");
+                int i = bs.Find("zy_zyh", "Z0034");
                 Assert.True(i >= 0);
                 Assert.Equal(-50m, Convert.ToDecimal(((DataRowView)bs[i])["ye"]));
                 foreach (DataRowView r in bs) Assert.True(Convert.ToDecimal(r["ye"]) < 0);
@@ -119,8 +128,8 @@ namespace ZnTests
         {
             Assert.True(Db(), "the SQL Server replacement answers");
             DataRow p = Patient("Z0035");
-            RunSqlCommon.RunMysql("delete from zy_yz where zyh = 'Z0035'");
-            RunSqlCommon.RunMysql("insert into zy_yz (zyh, yzlx, yzmc, kssj) values ('Z0035', N'长期', N'一级护理', '2026-01-05'), ('Z0035', N'临时', N'血常规', '2026-01-05')");
+            RunSqlCommon.RunMysql("delete from zy_yz where zy_zyh = 'Z0035'");
+            RunSqlCommon.RunMysql("insert into zy_yz (zy_zyh, yzlx, yzmc, kssj) values ('Z0035', N'长期', N'一级护理', '2026-01-05'), ('Z0035', N'临时', N'血常规', '2026-01-05')");
             using (var f = new ZenriRix.FrmFsz.FrmYzzx(p))
             {
                 Get<RadioButton>(f, "radioButton1").Checked = true;
@@ -129,10 +138,11 @@ namespace ZnTests
                 Assert.Single(bs);
                 Assert.Equal("一级护理", ((DataRowView)bs[0])["yzmc"]);
             }
-            RunSqlCommon.RunMysql("insert into zy_fymx (zyh, xmmc, sl, je, rq, zt, cjyy) values ('Z0035', N'血常规', -1, -20, '2026-01-07', N'冲减', N'重复记账')");
+            RunSqlCommon.RunMysql("insert into zy_cfq (glid, xy_ym, xy_xdwl, xy_se, zy_zxsj, zt, cjyy) values (" + p["id"] + ", N'血常规', -1, -20, '2026-01-07 10:00:00', N'冲减', N'重复记账')");
             using (var q = new ZenriRix.FrmQuery.Frm住院医嘱冲减查询("Z0035"))
             {
                 Get<TextBox>(q, "txtInput").Text = "Z0035";
+                Get<valvalio.MyContral.Mydatetime05>(q, "dateRange").RunQzrq = "2026-01-01,2026-01-31";
                 Call(q, "LoadData");
                 var bs = Get<BindingSource>(q, "_bindingSource");
                 Assert.Single(bs);

@@ -7,9 +7,12 @@ using TorbeTro.MyDataConnection;
 
 namespace ZenriRix.Cls
 {
-    /// <summary>Inpatient lists: rows of a table or query view in a date range ("d1,d2", null: all dates), of one patient when strZyh is given.</summary>
+    /// <summary>Inpatient lists: rows of a table or query view in a date range ("d1,d2", null: all dates), of one admission number (zy_zyh) when strZyh is given.</summary>
     internal static class ZyQuery
     {
+        /// <summary>The admissions with their patients (tb_blfzxx1 + zy_fzxxb).</summary>
+        internal const string Patients = "QueryBlfzxxZyFzxy";
+
         internal static DataTable Query(string strTable, string strDateField, string strQzrq, string strZyh)
         {
             return Query(strTable, strDateField, strQzrq, strZyh, "");
@@ -23,12 +26,12 @@ namespace ZenriRix.Cls
             if (q.Length > 1)
             {
                 where += " and " + strDateField + ">=@d1 and " + strDateField + "<=@d2";
-                ps.Add(new SqlParameter("@d1", DateTime.Parse(q[0])));
-                ps.Add(new SqlParameter("@d2", DateTime.Parse(q[1]).AddDays(1).AddSeconds(-1)));
+                ps.Add(new SqlParameter("@d1", DateTime.Parse(q[0]).ToString("yyyy-MM-dd")));
+                ps.Add(new SqlParameter("@d2", DateTime.Parse(q[1]).ToString("yyyy-MM-dd") + " 23:59:59"));
             }
             if (!string.IsNullOrEmpty(strZyh))
             {
-                where += " and zyh=@zyh";
+                where += " and zy_zyh=@zyh";
                 ps.Add(new SqlParameter("@zyh", strZyh));
             }
             DataTable dt = RunSqlCommon.GetDataTableSql("select * from " + strTable + " where " + where + (strOrder.Length > 0 ? " order by " + strOrder : ""), ps.ToArray());
@@ -36,13 +39,94 @@ namespace ZenriRix.Cls
             return dt;
         }
 
+        /// <summary>The patients in hospital (not discharged: ybbs 0 or 1).</summary>
+        internal static DataTable InHospital()
+        {
+            return RunSqlCommon.GetDataTableSql("select * from " + Patients + " where coalesce(ybbs, 0) <= 1 order by zy_zyh");
+        }
+
+        /// <summary>The fee lines of an admission (zy_fzxxb.id), with its number and patient name, to edit and save.</summary>
+        internal static DataTable Lines(object glid)
+        {
+            return RunSqlCommon.GetDataTableSql("select * from query_fzxm where glid=@id order by zy_zxsj, id", new[] { new SqlParameter("@id", glid ?? DBNull.Value) });
+        }
+
+        /// <summary>A new fee line of the admission row (of QueryBlfzxxZyFzxy), dated now, by the operator.</summary>
+        internal static DataRow NewLine(DataTable dtLines, DataRow drPatient)
+        {
+            DataRow dr = dtLines.NewRow();
+            dr["glid"] = drPatient["id"];
+            dr["zy_zyh"] = drPatient["zy_zyh"];
+            dr["xx_xm"] = drPatient["xx_xm"];
+            dr["zy_zxsj"] = Now();
+            dr["zy_xdr"] = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
+            dr["ISSC"] = 0;
+            return dr;
+        }
+
+        /// <summary>Saves lines of query_fzxm into zy_cfq (amount xy_se = quantity × price of the new and changed ones) and keeps their admissions' totals in step.</summary>
+        internal static bool SaveLines(DataTable dtLines, string strLx)
+        {
+            foreach (string col in new[] { "zy_zyh", "xx_xm", "FYM", "MC" })
+                if (dtLines.Columns.Contains(col)) dtLines.Columns[col].ColumnMapping = MappingType.Hidden;
+            var glids = new List<object>();
+            foreach (DataRow dr in dtLines.Select("", "", DataViewRowState.Added | DataViewRowState.ModifiedCurrent | DataViewRowState.Deleted))
+            {
+                DataRowVersion v = dr.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current;
+                if (!glids.Contains(dr["glid", v])) glids.Add(dr["glid", v]);
+                if (dr.RowState != DataRowState.Deleted)
+                    dr["xy_se"] = Math.Round(TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["xy_xdwl"]) * TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["xy_sj"]), 2);
+            }
+            if (!new valvalio.MyClass.MyCommon().FunInsertUpdateAll("zy_cfq", strLx, dtLines)) return false;
+            foreach (object glid in glids) UpdateTotals(glid);
+            return true;
+        }
+
+        /// <summary>The admission's prepaid total (zy_yjkze, from zy_yjk) and spent total (zy_yyje, from its zy_cfq lines).</summary>
+        internal static void UpdateTotals(object glid)
+        {
+            DbHelperMsSql.ExecuteSql("update zy_fzxxb set zy_yyje=(select coalesce(sum(xy_se), 0) from zy_cfq where glid=@id), "
+                + "zy_yjkze=(select coalesce(sum(je), 0) from zy_yjk where zy_yjk.zy_zyh=zy_fzxxb.zy_zyh) where id=@id", new SqlParameter("@id", glid ?? DBNull.Value));
+        }
+
+        /// <summary>Saves an admission row of QueryBlfzxxZyFzxy: its xx_ columns into tb_blfzxx1 (key blid), the others into zy_fzxxb (key id).</summary>
+        internal static void SaveAdmission(DataRow dr)
+        {
+            dr["zy_zyh"] = dr["xx_zyh"];
+            dr["id"] = Save("zy_fzxxb", dr, "id");
+            dr["blid"] = Save("tb_blfzxx1", dr, "blid");
+        }
+
+        /// <summary>The row's values in the table's columns of the same name: an update of the row keyed strKey, or an insert when it has none; returns the key.</summary>
+        private static object Save(string strTable, DataRow src, string strKey)
+        {
+            DataTable dt = RunSqlCommon.GetDataTableSql("select * from " + strTable + " where id=@id", new[] { new SqlParameter("@id", src.IsNull(strKey) ? (object)(-1) : src[strKey]) });
+            dt.TableName = strTable;
+            DataRow dr = dt.Rows.Count > 0 ? dt.Rows[0] : dt.NewRow();
+            foreach (DataColumn dc in dt.Columns)
+                if (!dc.ColumnName.Equals("id", StringComparison.OrdinalIgnoreCase) && src.Table.Columns.Contains(dc.ColumnName)) dr[dc] = src[dc.ColumnName];
+            if (dr.RowState == DataRowState.Detached)
+            {
+                dt.Rows.Add(dr);
+                RunSqlCommon.RunDataAdd(dr);
+            }
+            else RunSqlCommon.RunDataEdit(dr);
+            return dr["id"];
+        }
+
+        /// <summary>Date and time as the inpatient tables keep them ('yyyy-MM-dd HH:mm:ss').</summary>
+        internal static string Now()
+        {
+            return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+        }
+
         /// <summary>A patient's list of the kind strType (预交款, 收费明细, 医嘱日期, 费用名, 收费项目汇总, 明细拆零, 汇总拆零).</summary>
         internal static DataTable Report(string strType, string strZyh)
         {
-            string sql = strType == "预交款" ? "select * from zy_yjk where zyh=@zyh order by rq"
-                : strType == "医嘱日期" ? "select * from zy_yz where zyh=@zyh order by kssj"
-                : strType == "收费明细" || strType == "明细拆零" ? "select * from zy_fymx where zyh=@zyh order by rq"
-                : "select xmmc, dw, dj, sum(sl) as sl, sum(je) as je from zy_fymx where zyh=@zyh group by xmmc, dw, dj order by xmmc";
+            string sql = strType == "预交款" ? "select * from zy_yjk where zy_zyh=@zyh order by rq"
+                : strType == "医嘱日期" ? "select * from zy_yz where zy_zyh=@zyh order by kssj"
+                : strType == "收费明细" || strType == "明细拆零" ? "select * from query_fzxm where zy_zyh=@zyh order by zy_zxsj"
+                : "select xy_ym, xy_dw, xy_sj, sum(xy_xdwl) as xy_xdwl, sum(xy_se) as xy_se from query_fzxm where zy_zyh=@zyh group by xy_ym, xy_dw, xy_sj order by xy_ym";
             return RunSqlCommon.GetDataTableSql(sql, new[] { new SqlParameter("@zyh", strZyh ?? "") });
         }
 

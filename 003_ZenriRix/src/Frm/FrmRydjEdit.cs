@@ -153,7 +153,7 @@ namespace ZenriRix.Frm
 
             InitializeComponent();
             _myCommon.FunDataRowToControl(this, _dr);
-            if (_dr["rysj"] is DateTime d) myDateTimePicker1.Value = d;
+            if (DateTime.TryParse(_dr["xx_ryrq"].ToString(), out DateTime d)) myDateTimePicker1.Value = d;
         }
 
         /// <summary>
@@ -176,13 +176,23 @@ namespace ZenriRix.Frm
 	    /// Entering the group box moves focus straight to the department combo so keyboard entry
 	    /// starts there.
 	    /// </summary>
-	    /// <summary>Saves the admission row (入院时间 from the first picker).</summary>
+	    /// <summary>Saves this admission row alone: the patient (tb_blfzxx1) and the admission (zy_fzxxb); 入院时间 from the first picker.</summary>
 	    private void Save_Click(object sender, EventArgs e)
 	    {
 		    _myCommon.FunControlToDataRow(_dr, this);
-		    _dr["rysj"] = myDateTimePicker1.Value;
+		    _dr["xx_ryrq"] = myDateTimePicker1.Value.ToString("yyyy-MM-dd HH:mm:ss");
+		    try
+		    {
+			    ZenriRix.Cls.ZyQuery.SaveAdmission(_dr);
+		    }
+		    catch (Exception ex)
+		    {
+			    ZnGeneral.JbMess("保存：" + ex.Message);
+			    return;
+		    }
 		    if (_dr.RowState == DataRowState.Detached) _dr.Table.Rows.Add(_dr);
-		    if (_myCommon.FunInsertUpdateAll("zy_rydj", "保存", _dr.Table)) DialogResult = DialogResult.OK;
+		    _dr.AcceptChanges();
+		    DialogResult = DialogResult.OK;
 	    }
 
 	    private void gbxBah_Enter(object sender, EventArgs e)

@@ -48,10 +48,12 @@ namespace ZenriRix.Frm
             this.myPanel1.Dock = DockStyle.Top;
             this.myPanel1.Height = 36;
             this.myDataGridView1.Dock = DockStyle.Fill;
+            this.myDataGridView1.ReadOnly = true;
+            this.myDataGridView1.AllowUserToAddRows = false;
             this.Controls.Add(this.myDataGridView1);
             this.Controls.Add(this.myPanel1);
             this.myButtonPelmenia1.Click += this.Add_Click;
-            this.myButtonPelmenia2.Click += (s, e) => { if (this._Bs医疗卡.Current is DataRowView drv && TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除该笔预交款吗？", "yesno")) { drv.Row.Delete(); this._myCommon.FunUpdate9999("zy_yjk", this._dt医疗卡); } };
+            this.myButtonPelmenia2.Click += (s, e) => { if (this._Bs医疗卡.Current is DataRowView drv && TorbeTro.SelteVia.ZnGeneral.JbMess("确定删除该笔预交款吗？", "yesno")) { drv.Row.Delete(); this._myCommon.FunUpdate9999("zy_yjk", this._dt医疗卡); ZenriRix.Cls.ZyQuery.UpdateTotals(this._dr["id"]); } };
             this.myButtonPelmenia3.Click += this.buttonCancel_Click;
             this.Load += (s, e) => this.LoadData();
             this.ClientSize = new Size(600, 400);

@@ -51,8 +51,8 @@ namespace ZenriRix.Frm
 		/// <summary>The patient's prepayments (zy_yjk).</summary>
 		private void LoadData()
 		{
-			label3.Text = _dr["xm"] + "  " + _dr["zyh"];
-			_dt医疗卡 = ZenriRix.Cls.ZyQuery.Query("zy_yjk", "rq", null, _dr["zyh"].ToString(), "rq");
+			label3.Text = _dr["xx_xm"] + "  " + _dr["zy_zyh"];
+			_dt医疗卡 = ZenriRix.Cls.ZyQuery.Query("zy_yjk", "rq", null, _dr["zy_zyh"].ToString(), "rq");
 			_Bs医疗卡.DataSource = _dt医疗卡;
 			myDataGridView1.DataSource = _Bs医疗卡;
 		}
@@ -61,13 +61,17 @@ namespace ZenriRix.Frm
 		private void Add_Click(object sender, System.EventArgs e)
 		{
 			DataRow dr = _dt医疗卡.NewRow();
-			dr["zyh"] = _dr["zyh"];
-			dr["xm"] = _dr["xm"];
+			dr["zy_zyh"] = _dr["zy_zyh"];
+			dr["xm"] = _dr["xx_xm"];
 			using (var f = new FrmYjkEdit(dr))
 				if (f.ShowDialog(this) == DialogResult.OK)
 				{
 					_dt医疗卡.Rows.Add(dr);
-					if (_myCommon.FunInsertUpdateAll("zy_yjk", "交款", _dt医疗卡)) LoadData();
+					if (_myCommon.FunInsertUpdateAll("zy_yjk", "交款", _dt医疗卡))
+					{
+						ZenriRix.Cls.ZyQuery.UpdateTotals(_dr["id"]);
+						LoadData();
+					}
 				}
 		}
 

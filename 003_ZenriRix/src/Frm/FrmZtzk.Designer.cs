@@ -33,7 +33,7 @@ namespace ZenriRix.Frm
             this.label1.Location = new Point(12, 16);
             this.label1.AutoSize = true;
             this.myPanel1.Controls.Add(this.label1);
-            this.label2.Tag = "xm";
+            this.label2.Tag = "xx_xm";
             this.label2.Location = new Point(100, 12);
             this.label2.Width = 180;
             this.myPanel1.Controls.Add(this.label2);
@@ -41,7 +41,7 @@ namespace ZenriRix.Frm
             this.label3.Location = new Point(12, 46);
             this.label3.AutoSize = true;
             this.myPanel1.Controls.Add(this.label3);
-            this.label4.Tag = "zyh";
+            this.label4.Tag = "zy_zyh";
             this.label4.Location = new Point(100, 42);
             this.label4.Width = 180;
             this.myPanel1.Controls.Add(this.label4);
@@ -49,7 +49,7 @@ namespace ZenriRix.Frm
             this.label5.Location = new Point(12, 76);
             this.label5.AutoSize = true;
             this.myPanel1.Controls.Add(this.label5);
-            this.label6.Tag = "ks";
+            this.label6.Tag = "xx_rykb";
             this.label6.Location = new Point(100, 72);
             this.label6.Width = 180;
             this.myPanel1.Controls.Add(this.label6);
@@ -57,7 +57,7 @@ namespace ZenriRix.Frm
             this.label7.Location = new Point(12, 106);
             this.label7.AutoSize = true;
             this.myPanel1.Controls.Add(this.label7);
-            this.label8.Tag = "ch";
+            this.label8.Tag = "xx_cwh";
             this.label8.Location = new Point(100, 102);
             this.label8.Width = 180;
             this.myPanel1.Controls.Add(this.label8);
@@ -65,7 +65,7 @@ namespace ZenriRix.Frm
             this.label9.Location = new Point(12, 136);
             this.label9.AutoSize = true;
             this.myPanel1.Controls.Add(this.label9);
-            this.label10.Tag = "zd";
+            this.label10.Tag = "xx_ryzd";
             this.label10.Location = new Point(100, 132);
             this.label10.Width = 180;
             this.myPanel1.Controls.Add(this.label10);

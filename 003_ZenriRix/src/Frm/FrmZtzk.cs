@@ -47,7 +47,8 @@ namespace ZenriRix.Frm
 		private void Ok_Click(object sender, System.EventArgs e)
 		{
 			_drPatInfo["bqzt"] = myComboBox1.Text;
-			if (_myCommon.FunInsertUpdateAll("zy_rydj", "保存", _drPatInfo.Table)) DialogResult = DialogResult.OK;
+			ZenriRix.Cls.ZyQuery.SaveAdmission(_drPatInfo);
+			DialogResult = DialogResult.OK;
 		}
 	}
 }

@@ -59,6 +59,12 @@ namespace ZenriRix.Frm
             this.toolStripMenuItem6 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripMenuItem();
             this.tabPage1.Text = "住院病人";
+            foreach (var g in new[] { this.myDataGridView1, this.myDataGridView2, this.myDataGridView3, this.myDataGridView4, this.myDataGridView5 })
+            {
+                g.ReadOnly = true;
+                g.AllowUserToAddRows = false;
+                g.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            }
             this.myDataGridView1.Dock = DockStyle.Fill;
             this.tabPage1.Controls.Add(this.myDataGridView1);
             this.myTabControl1.Controls.Add(this.tabPage1);

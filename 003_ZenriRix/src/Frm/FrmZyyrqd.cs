@@ -121,7 +121,7 @@ namespace ZenriRix.Frm
 
 		private void LoadData()
 		{
-			_dt医保住院患者信息 = ZenriRix.Cls.ZyQuery.Query("zy_rydj", "rysj", null, "", "rysj");
+			_dt医保住院患者信息 = ZenriRix.Cls.ZyQuery.Query(ZyQuery.Patients, "xx_ryrq", null, "", "xx_ryrq");
 			_bs1.DataSource = _dt医保住院患者信息;
 			myDataGridView1.DataSource = _bs1;
 		}
@@ -140,14 +140,15 @@ namespace ZenriRix.Frm
 			if (!(_bs1.Current is DataRowView drv)) return;
 			DataRow dr = drv.Row;
 			using (var f = new Frm担保金(ref dr))
-				if (f.ShowDialog(this) == DialogResult.OK) _myCommon.FunInsertUpdateAll("zy_rydj", "保存", _dt医保住院患者信息);
+				if (f.ShowDialog(this) == DialogResult.OK) ZyQuery.SaveAdmission(dr);
 		}
 
 		/// <summary>Admission of a new patient (入院登记).</summary>
 		private void 新增病人()
 		{
 			DataRow dr = _dt医保住院患者信息.NewRow();
-			dr["rysj"] = DateTime.Now;
+			dr["xx_ryrq"] = ZyQuery.Now();
+			dr["ybbs"] = 0;
 			EditPatient(dr);
 		}
 

@@ -101,11 +101,11 @@ namespace ZenriRix.FrmFsz
         /// <summary>Patients in hospital (of the chosen ward) and the orders of the first.</summary>
         private void LoadData()
         {
-            dtMaster = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from zy_rydj where cysj is null order by zyh");
+            dtMaster = Cls.ZyQuery.InHospital();
             if (cboBq.Items.Count == 0)
-                foreach (DataRow dr in dtMaster.DefaultView.ToTable(true, "bq").Rows) cboBq.Items.Add(dr["bq"].ToString());
+                foreach (DataRow dr in dtMaster.DefaultView.ToTable(true, "xx_ks").Rows) cboBq.Items.Add(dr["xx_ks"].ToString());
             bsMaster.DataSource = dtMaster;
-            bsMaster.Filter = cboBq.Text.Length > 0 ? "bq='" + cboBq.Text.Replace("'", "''") + "'" : "";
+            bsMaster.Filter = cboBq.Text.Length > 0 ? "xx_ks='" + cboBq.Text.Replace("'", "''") + "'" : "";
             gridMaster.DataSource = bsMaster;
             ShowDetail(gridMaster, null);
         }
@@ -113,7 +113,7 @@ namespace ZenriRix.FrmFsz
         /// <summary>The current patient's orders.</summary>
         private void ShowDetail(object sender, DataGridViewCellEventArgs e)
         {
-            string zyh = bsMaster.Current is DataRowView drv ? drv["zyh"].ToString() : "-";
+            string zyh = bsMaster.Current is DataRowView drv ? drv["zy_zyh"].ToString() : "-";
             dtSlave = Cls.ZyQuery.Query("zy_yz", "kssj", null, zyh, "kssj");
             bsSlave.DataSource = dtSlave;
             gridSlave.DataSource = bsSlave;

@@ -232,7 +232,7 @@ namespace ZenriRix.FrmFsz
         {
             if (i == 1)
             {
-                dtMaster = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from zy_rydj where cysj is null order by zyh");
+                dtMaster = Cls.ZyQuery.InHospital();
                 bsMaster.DataSource = dtMaster;
                 gridMaster.DataSource = bsMaster;
                 this.ShowOrderDetail();
@@ -242,9 +242,9 @@ namespace ZenriRix.FrmFsz
             if (sender == toolStripButton1)
             {
                 DataRow dr = dtSlave.NewRow();
-                dr["zyh"] = drPatient["zyh"];
-                dr["xm"] = drPatient["xm"];
-                dr["ks"] = drPatient["ks"];
+                dr["zy_zyh"] = drPatient["zy_zyh"];
+                dr["xm"] = drPatient["xx_xm"];
+                dr["ks"] = drPatient["xx_rykb"];
                 dr["yzlx"] = radioButton2.Checked ? "临时" : "长期";
                 dr["kssj"] = DateTime.Now;
                 dr["ys"] = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
@@ -269,7 +269,7 @@ namespace ZenriRix.FrmFsz
         private void ShowOrderDetail()
         {
             drPatient = bsMaster.Current is DataRowView drv ? drv.Row : null;
-            dtSlave = Cls.ZyQuery.Query("zy_yz", "kssj", null, drPatient == null ? "-" : drPatient["zyh"].ToString(), "kssj");
+            dtSlave = Cls.ZyQuery.Query("zy_yz", "kssj", null, drPatient == null ? "-" : drPatient["zy_zyh"].ToString(), "kssj");
             bsSlave.DataSource = dtSlave;
             myC1FlexGrid1.DataSource = bsSlave;
         }

@@ -88,7 +88,7 @@ namespace ZenriRix.FrmFsz
         /// <summary>The orders: long-term, temporary, stopped, all.</summary>
         private void LoadData()
         {
-            _table5 = ZenriRix.Cls.ZyQuery.Query("zy_yz", "kssj", null, "", "zyh, kssj");
+            _table5 = ZenriRix.Cls.ZyQuery.Query("zy_yz", "kssj", null, "", "zy_zyh, kssj");
             string[] f = { "yzlx='长期'", "yzlx='临时'", "tzsj is not null", "" };
             RowMergeView[] g = { rowMergeView1, rowMergeView2, rowMergeView3, rowMergeView4 };
             BindingSource[] b = { _bindingSource1, _bindingSource2, _bindingSource3, _bindingSource4 };

@@ -110,11 +110,11 @@ namespace ZenriRix.FrmFsz
         /// <summary>The patient's orders to execute, long-term or temporary.</summary>
         private void Query_Click(object sender, EventArgs e)
         {
-            dtMaster = Cls.ZyQuery.Query("zy_yz", "kssj", null, _dr["zyh"].ToString(), "kssj");
+            dtMaster = Cls.ZyQuery.Query("zy_yz", "kssj", null, _dr["zy_zyh"].ToString(), "kssj");
             bsMaster.DataSource = dtMaster;
             bsMaster.Filter = radioButton1.Checked ? "yzlx='长期'" : radioButton2.Checked ? "yzlx='临时'" : "";
             gridMaster.DataSource = bsMaster;
-            toolStripStatusLabel1.Text = _dr["xm"] + " " + _dr["zyh"];
+            toolStripStatusLabel1.Text = _dr["xx_xm"] + " " + _dr["zy_zyh"];
         }
 
         public FrmYzzx(DataRow _bqinfo)

@@ -101,7 +101,7 @@ namespace ZenriRix.FrmFsz
             this.toolStripMenuItem1.Click += this.Menu_Click;
             this.toolStripMenuItem2.Click += this.Menu_Click;
             this.dataGridView1.CellMouseDoubleClick += this.Grid_CellMouseDoubleClick;
-            this.toolStripComboBox1.TextChanged += (s, e) => this._common.BsQuery(this.toolStripComboBox1.Text, new[] { "zyh", "xm" }, this._bindingSource1);
+            this.toolStripComboBox1.TextChanged += (s, e) => this._common.BsQuery(this.toolStripComboBox1.Text, new[] { "zy_zyh", "xx_xm" }, this._bindingSource1);
             this.Load += this.Menu_Click;
             this.ClientSize = new Size(900, 600);
             this.Text = "住院处方收费";

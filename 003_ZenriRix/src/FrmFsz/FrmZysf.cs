@@ -149,7 +149,7 @@ namespace ZenriRix.FrmFsz
         /// <summary>Patients in hospital; prescriptions waiting to be charged (query_cfqxfy).</summary>
         private void LoadData()
         {
-            _table1 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from zy_rydj where cysj is null order by zyh");
+            _table1 = ZenriRix.Cls.ZyQuery.InHospital();
             _bindingSource1.DataSource = _table1;
             dataGridView1.DataSource = _bindingSource1;
             _table2 = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + _strTableCfq);

@@ -84,7 +84,7 @@ namespace ZenriRix.FrmFsz
             dtItems = tscLb.SelectedIndex == 1 ? TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from yp_sfxm") : _dtYpxxb;
             bsMaster.DataSource = dtItems;
             gridMaster.DataSource = bsMaster;
-            dtSlave = Cls.ZyQuery.Query("zy_fymx", "rq", null, drPatient["zyh"].ToString(), "rq");
+            dtSlave = Cls.ZyQuery.Lines(drPatient["id"]);
             bsSlave.DataSource = dtSlave;
             gridSlave.DataSource = bsSlave;
         }
@@ -94,18 +94,15 @@ namespace ZenriRix.FrmFsz
         {
             if (!(bsMaster.Current is DataRowView it)) return;
             bool yp = tscLb.SelectedIndex != 1;
-            DataRow dr = dtSlave.NewRow();
-            dr["zyh"] = drPatient["zyh"];
-            dr["xm"] = drPatient["xm"];
-            dr["fym"] = it[yp ? "ypbm" : "xmbm"];
-            dr["xmmc"] = it[yp ? "ypmc" : "xmmc"];
-            if (yp) { dr["gg"] = it["gg"]; dr["dw"] = it["xdw"]; }
-            dr["dj"] = it[yp ? "lsj" : "dj"];
-            dr["sl"] = 1;
-            dr["je"] = dr["dj"];
-            dr["rq"] = DateTime.Now;
-            dr["ks"] = drPatient["ks"];
-            dr["czy"] = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
+            DataRow dr = Cls.ZyQuery.NewLine(dtSlave, drPatient);
+            dr["lx"] = yp ? "药品" : "项目";
+            dr["xmbm"] = it[yp ? "ypbm" : "xmbm"];
+            dr["xy_ym"] = it[yp ? "ypmc" : "xmmc"];
+            if (yp) { dr["xy_gg"] = it["gg"]; dr["xy_dw"] = it["xdw"]; }
+            dr["xy_sj"] = it[yp ? "lsj" : "dj"];
+            dr["xy_xdwl"] = 1;
+            dr["xy_se"] = dr["xy_sj"];
+            dr["ks"] = drPatient["xx_rykb"];
             dtSlave.Rows.Add(dr);
         }
 
@@ -114,9 +111,7 @@ namespace ZenriRix.FrmFsz
         {
             gridSlave.EndEdit();
             bsSlave.EndEdit();
-            foreach (DataRow dr in dtSlave.Select("", "", DataViewRowState.Added | DataViewRowState.ModifiedCurrent))
-                dr["je"] = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["sl"]) * TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["dj"]);
-            if (myCommon.FunInsertUpdateAll("zy_fymx", "收费", dtSlave)) LoadDetail();
+            if (Cls.ZyQuery.SaveLines(dtSlave, "收费")) LoadDetail();
         }
 
         private void RefreshPanel(object sender, EventArgs e)

@@ -53,7 +53,7 @@ namespace ZenriRix.FrmFsz
         /// <summary>Fee lines of the patient typed (未冲减: the charges not yet written off).</summary>
         private void O0O0l11()
         {
-            _table4 = ZenriRix.Cls.ZyQuery.Query("zy_fymx", "rq", null, toolStripTextBox1.Text.Trim(), "rq");
+            _table4 = ZenriRix.Cls.ZyQuery.Query("query_fzxm", "zy_zxsj", null, toolStripTextBox1.Text.Trim(), "zy_zxsj");
             _bindingSource.DataSource = _table4;
             _bindingSource.Filter = toolStripComboBox1.SelectedIndex == 0 ? "zt is null or zt=''" : "";
             dataGridView1.DataSource = _bindingSource;
@@ -69,15 +69,16 @@ namespace ZenriRix.FrmFsz
                 DataRow dr = _table4.NewRow();
                 dr.ItemArray = drv.Row.ItemArray;
                 dr["id"] = DBNull.Value;
-                dr["sl"] = -TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(drv["sl"]);
-                dr["je"] = -TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(drv["je"]);
-                dr["rq"] = DateTime.Now;
-                dr["czy"] = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
+                dr["xy_xdwl"] = -TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(drv["xy_xdwl"]);
+                dr["xy_se"] = -TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(drv["xy_se"]);
+                dr["zy_zxsj"] = ZenriRix.Cls.ZyQuery.Now();
+                dr["zy_xdr"] = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
+                dr["ISSC"] = 0;
                 dr["zt"] = "冲减";
                 dr["cjyy"] = f.RunStr;
                 drv["zt"] = "已冲减";
                 _table4.Rows.Add(dr);
-                if (_common.FunInsertUpdateAll("zy_fymx", "冲减", _table4)) O0O0l11();
+                if (ZenriRix.Cls.ZyQuery.SaveLines(_table4, "冲减")) O0O0l11();
             }
         }
 

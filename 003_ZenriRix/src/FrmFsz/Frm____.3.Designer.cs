@@ -34,7 +34,7 @@ namespace ZenriRix.FrmFsz
             this.label1.Location = new Point(12, 16);
             this.label1.AutoSize = true;
             this.Controls.Add(this.label1);
-            this.textBox1.Tag = "zyh";
+            this.textBox1.Tag = "zy_zyh";
             this.textBox1.Location = new Point(100, 12);
             this.textBox1.Width = 180;
             this.Controls.Add(this.textBox1);
@@ -42,7 +42,7 @@ namespace ZenriRix.FrmFsz
             this.label2.Location = new Point(12, 46);
             this.label2.AutoSize = true;
             this.Controls.Add(this.label2);
-            this.textBox2.Tag = "xm";
+            this.textBox2.Tag = "xx_xm";
             this.textBox2.Location = new Point(100, 42);
             this.textBox2.Width = 180;
             this.Controls.Add(this.textBox2);
@@ -50,7 +50,7 @@ namespace ZenriRix.FrmFsz
             this.label3.Location = new Point(12, 76);
             this.label3.AutoSize = true;
             this.Controls.Add(this.label3);
-            this.textBox3.Tag = "xmmc";
+            this.textBox3.Tag = "xy_ym";
             this.textBox3.Location = new Point(100, 72);
             this.textBox3.Width = 180;
             this.Controls.Add(this.textBox3);
@@ -58,7 +58,7 @@ namespace ZenriRix.FrmFsz
             this.label4.Location = new Point(12, 106);
             this.label4.AutoSize = true;
             this.Controls.Add(this.label4);
-            this.textBox4.Tag = "gg";
+            this.textBox4.Tag = "xy_gg";
             this.textBox4.Location = new Point(100, 102);
             this.textBox4.Width = 180;
             this.Controls.Add(this.textBox4);
@@ -66,7 +66,7 @@ namespace ZenriRix.FrmFsz
             this.label5.Location = new Point(12, 136);
             this.label5.AutoSize = true;
             this.Controls.Add(this.label5);
-            this.textBox5.Tag = "sl";
+            this.textBox5.Tag = "xy_xdwl";
             this.textBox5.Location = new Point(100, 132);
             this.textBox5.Width = 180;
             this.Controls.Add(this.textBox5);
@@ -74,7 +74,7 @@ namespace ZenriRix.FrmFsz
             this.label6.Location = new Point(12, 166);
             this.label6.AutoSize = true;
             this.Controls.Add(this.label6);
-            this.textBox6.Tag = "dj";
+            this.textBox6.Tag = "xy_sj";
             this.textBox6.Location = new Point(100, 162);
             this.textBox6.Width = 180;
             this.Controls.Add(this.textBox6);
@@ -82,7 +82,7 @@ namespace ZenriRix.FrmFsz
             this.label7.Location = new Point(12, 196);
             this.label7.AutoSize = true;
             this.Controls.Add(this.label7);
-            this.textBox7.Tag = "je";
+            this.textBox7.Tag = "xy_se";
             this.textBox7.Location = new Point(100, 192);
             this.textBox7.Width = 180;
             this.Controls.Add(this.textBox7);
@@ -90,7 +90,7 @@ namespace ZenriRix.FrmFsz
             this.label8.Location = new Point(12, 226);
             this.label8.AutoSize = true;
             this.Controls.Add(this.label8);
-            this.textBox8.Tag = "rq";
+            this.textBox8.Tag = "zy_zxsj";
             this.textBox8.Location = new Point(100, 222);
             this.textBox8.Width = 180;
             this.Controls.Add(this.textBox8);

@@ -60,7 +60,7 @@ namespace ZenriRix.FrmFsz
             this.label3.Location = new Point(12, 106);
             this.label3.AutoSize = true;
             this.Controls.Add(this.label3);
-            this.txtClinic.Tag = "zyh";
+            this.txtClinic.Tag = "zy_zyh";
             this.txtClinic.Location = new Point(100, 102);
             this.txtClinic.Width = 180;
             this.Controls.Add(this.txtClinic);
@@ -68,7 +68,7 @@ namespace ZenriRix.FrmFsz
             this.label2.Location = new Point(12, 136);
             this.label2.AutoSize = true;
             this.Controls.Add(this.label2);
-            this.txtClinicDate.Tag = "rysj";
+            this.txtClinicDate.Tag = "xx_ryrq";
             this.txtClinicDate.Location = new Point(100, 132);
             this.txtClinicDate.Width = 180;
             this.Controls.Add(this.txtClinicDate);
@@ -76,7 +76,7 @@ namespace ZenriRix.FrmFsz
             this.label5.Location = new Point(12, 166);
             this.label5.AutoSize = true;
             this.Controls.Add(this.label5);
-            this.txtBalanceDate.Tag = "cysj";
+            this.txtBalanceDate.Tag = "xx_cyrq";
             this.txtBalanceDate.Location = new Point(100, 162);
             this.txtBalanceDate.Width = 180;
             this.Controls.Add(this.txtBalanceDate);
@@ -84,7 +84,7 @@ namespace ZenriRix.FrmFsz
             this.label4.Location = new Point(12, 196);
             this.label4.AutoSize = true;
             this.Controls.Add(this.label4);
-            this.txtSettleStaff.Tag = "xm";
+            this.txtSettleStaff.Tag = "xx_xm";
             this.txtSettleStaff.Location = new Point(100, 192);
             this.txtSettleStaff.Width = 180;
             this.Controls.Add(this.txtSettleStaff);

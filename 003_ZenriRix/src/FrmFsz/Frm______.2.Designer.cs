@@ -28,7 +28,7 @@ namespace ZenriRix.FrmFsz
             this.label1.Location = new Point(12, 16);
             this.label1.AutoSize = true;
             this.Controls.Add(this.label1);
-            this.textBox1.Tag = "zyh";
+            this.textBox1.Tag = "zy_zyh";
             this.textBox1.Location = new Point(100, 12);
             this.textBox1.Width = 180;
             this.Controls.Add(this.textBox1);
@@ -36,7 +36,7 @@ namespace ZenriRix.FrmFsz
             this.label2.Location = new Point(12, 46);
             this.label2.AutoSize = true;
             this.Controls.Add(this.label2);
-            this.textBox2.Tag = "xm";
+            this.textBox2.Tag = "xx_xm";
             this.textBox2.Location = new Point(100, 42);
             this.textBox2.Width = 180;
             this.Controls.Add(this.textBox2);
@@ -44,7 +44,7 @@ namespace ZenriRix.FrmFsz
             this.label3.Location = new Point(12, 76);
             this.label3.AutoSize = true;
             this.Controls.Add(this.label3);
-            this.textBox3.Tag = "xmmc";
+            this.textBox3.Tag = "xy_ym";
             this.textBox3.Location = new Point(100, 72);
             this.textBox3.Width = 180;
             this.Controls.Add(this.textBox3);
@@ -52,7 +52,7 @@ namespace ZenriRix.FrmFsz
             this.label4.Location = new Point(12, 106);
             this.label4.AutoSize = true;
             this.Controls.Add(this.label4);
-            this.textBox4.Tag = "je";
+            this.textBox4.Tag = "xy_se";
             this.textBox4.Location = new Point(100, 102);
             this.textBox4.Width = 180;
             this.Controls.Add(this.textBox4);
@@ -60,7 +60,7 @@ namespace ZenriRix.FrmFsz
             this.label5.Location = new Point(12, 136);
             this.label5.AutoSize = true;
             this.Controls.Add(this.label5);
-            this.textBox5.Tag = "rq";
+            this.textBox5.Tag = "zy_zxsj";
             this.textBox5.Location = new Point(100, 132);
             this.textBox5.Width = 180;
             this.Controls.Add(this.textBox5);

@@ -41,8 +41,8 @@ namespace ZenriRix.FrmFsz
         /// <summary>Saves the fee line with the new billing time.</summary>
         private void Ok_Click(object sender, System.EventArgs e)
         {
-            _row["rq"] = dateTimePicker1.Value;
-            if (new valvalio.MyClass.MyCommon().FunInsertUpdateAll("zy_fymx", "修改", _row.Table)) DialogResult = DialogResult.OK;
+            _row["zy_zxsj"] = dateTimePicker1.Value.ToString("yyyy-MM-dd HH:mm:ss");
+            if (ZenriRix.Cls.ZyQuery.SaveLines(_row.Table, "修改")) DialogResult = DialogResult.OK;
         }
         /*functions*/
         /*&&&&&&&&&&&*/

@@ -63,7 +63,7 @@ namespace ZenriRix.FrmFz {
         /// </summary>
         /// <summary>The department's fee items in the range (all departments when none is given).</summary>
         private void LoadData() {
-            DataTable dt = ZenriRix.Cls.ZyQuery.Query(this._tableName, "rq", this.dateRange.RunQzrq, "");
+            DataTable dt = ZenriRix.Cls.ZyQuery.Query(this._tableName, "zy_zxsj", this.dateRange.RunQzrq, "");
             this._filter = string.IsNullOrEmpty(this._deptCode) ? "" : "ks='" + this._deptCode.Replace("'", "''") + "'";
             this._bindingSource.DataSource = new DataView(dt, this._filter, "", DataViewRowState.CurrentRows).ToTable();
             this._myCommon.BsQuery(this.txtSearch.Text, this._searchColumns, this._bindingSource);

@@ -86,7 +86,7 @@ namespace ZenriRix.FrmFz
             this.btnQuery.Click += this.btnQuery_Click;
             this.btnAdd.Click += this.Add_Click;
             this.btnDelete.Click += (s, e) => { if (this._bindingSource2.Current is DataRowView drv) drv.Delete(); };
-            this.btnSave.Click += (s, e) => this._myCommon.FunInsertUpdateAll("zy_fymx", "记账", this._dtItems);
+            this.btnSave.Click += (s, e) => { if (ZyQuery.SaveLines(this._dtItems, "记账")) this.ShowItems(); };
             this.btnClose.Click += (s, e) => this.Close();
             this._bindingSource1.CurrentChanged += (s, e) => this.ShowItems();
             this.Load += (s, e) => this.LoadData();

@@ -61,29 +61,26 @@ namespace ZenriRix.FrmFz {
         /// </summary>
         /// <summary>Patients in hospital (not discharged), by number or name.</summary>
         private void LoadData() {
-            this._dtZyZyq = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from zy_rydj where cysj is null order by zyh");
+            this._dtZyZyq = ZyQuery.InHospital();
             this._bindingSource1.DataSource = this._dtZyZyq;
-            this._myCommon.BsQuery(this.txtSearch.Text, new[] { "zyh", "xm" }, this._bindingSource1);
+            this._myCommon.BsQuery(this.txtSearch.Text, new[] { "zy_zyh", "xx_xm" }, this._bindingSource1);
             this.dgvPatients.DataSource = this._bindingSource1;
             this.ShowItems();
         }
 
         /// <summary>The current patient's fee lines; new lines are typed into the grid.</summary>
         private void ShowItems() {
-            string zyh = this._bindingSource1.Current is DataRowView drv ? drv["zyh"].ToString() : "";
-            this._dtItems = ZyQuery.Query("zy_fymx", "rq", null, zyh.Length > 0 ? zyh : "-", "rq");
+            this._dtItems = ZyQuery.Lines(this._bindingSource1.Current is DataRowView drv ? drv["id"] : -1);
             this._bindingSource2.DataSource = this._dtItems;
             this.gridItems.DataSource = this._bindingSource2;
         }
 
         private void Add_Click(object sender, EventArgs e) {
             if (!(this._bindingSource1.Current is DataRowView drv)) return;
-            DataRow dr = this._dtItems.NewRow();
-            dr["zyh"] = drv["zyh"];
-            dr["xm"] = drv["xm"];
+            DataRow dr = ZyQuery.NewLine(this._dtItems, drv.Row);
+            dr["lx"] = "项目";
             dr["ks"] = TorbeTro.SelteVia.ZnPublicClass.StrKs;
-            dr["rq"] = this.dtpDate.Value;
-            dr["czy"] = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
+            dr["zy_zxsj"] = this.dtpDate.Value.ToString("yyyy-MM-dd HH:mm:ss");
             this._dtItems.Rows.Add(dr);
             this._bindingSource2.Position = this._bindingSource2.Count - 1;
         }

@@ -66,12 +66,12 @@ namespace ZenriRix.FrmQuery
 		/// <summary>Auxiliary-department fees in the range; left the departments with their totals.</summary>
 		private void Query_Click(object sender, EventArgs e)
 		{
-			_dtShow = ZenriRix.Cls.ZyQuery.Query("query_fzxm", "rq", myDatetime1.RunQzrq, "");
+			_dtShow = ZenriRix.Cls.ZyQuery.Query("query_fzxm", "zy_zxsj", myDatetime1.RunQzrq, "");
 			_bsShow.DataSource = _dtShow;
 			rowMergeView1.DataSource = _bsShow;
 			_dtFzlb = _dtShow.DefaultView.ToTable(true, "ks");
 			_dtFzlb.Columns.Add("je", typeof(decimal));
-			foreach (DataRow dr in _dtFzlb.Rows) dr["je"] = _dtShow.Compute("sum(je)", "ks='" + dr["ks"].ToString().Replace("'", "''") + "'");
+			foreach (DataRow dr in _dtFzlb.Rows) dr["je"] = _dtShow.Compute("sum(xy_se)", "ks='" + dr["ks"].ToString().Replace("'", "''") + "'");
 			_bsFzlb.DataSource = _dtFzlb;
 			myDataGridView1.DataSource = _bsFzlb;
 			FzlbFilter();
@@ -80,7 +80,7 @@ namespace ZenriRix.FrmQuery
 		/// <summary>The fees of the chosen department, further by patient number or name.</summary>
 		private void FzlbFilter()
 		{
-			_myCommon.BsQuery(tTextBoxEx1.Text, new[] { "zyh", "xm" }, _bsShow);
+			_myCommon.BsQuery(tTextBoxEx1.Text, new[] { "zy_zyh", "xx_xm" }, _bsShow);
 			if (_bsFzlb.Current is DataRowView drv) _bsShow.Filter = (string.IsNullOrEmpty(_bsShow.Filter) ? "" : "(" + _bsShow.Filter + ") and ") + "ks='" + drv["ks"].ToString().Replace("'", "''") + "'";
 		}
 

@@ -61,7 +61,7 @@ namespace ZenriRix.FrmQuery
 		/// <summary>Fee lines in the range, of one patient when a number is given.</summary>
 		private void Query_Click(object sender, EventArgs e)
 		{
-			_dtShow = ZenriRix.Cls.ZyQuery.Query("zy_fymx", "rq", ZenriRix.Cls.ZyQuery.Qzrq(myDateTime1.dateTimePicker1, myDateTime1.dateTimePicker2), textBox1.Text.Trim(), "rq");
+			_dtShow = ZenriRix.Cls.ZyQuery.Query("query_fzxm", "zy_zxsj", ZenriRix.Cls.ZyQuery.Qzrq(myDateTime1.dateTimePicker1, myDateTime1.dateTimePicker2), textBox1.Text.Trim(), "zy_zxsj");
 			_bindingSource1.DataSource = _dtShow;
 			myC1FlexGrid1.DataSource = _bindingSource1;
 		}

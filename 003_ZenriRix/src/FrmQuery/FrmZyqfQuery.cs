@@ -72,9 +72,9 @@ namespace ZenriRix.FrmQuery
 		/// <summary>Patients' prepaid, spent and balance; 欠费: the balance below zero.</summary>
 		private void btnQuery_Click(object sender, EventArgs e)
 		{
-			_dtShow = ZenriRix.Cls.ZyQuery.Query(_strTableName, "rq", myDatetime1.RunQzrq, "");
+			_dtShow = ZenriRix.Cls.ZyQuery.Query(_strTableName, "xx_ryrq", myDatetime1.RunQzrq, "");
 			_bindingSource.DataSource = _dtShow;
-			_myCommon.BsQuery(tTextBoxEx1.Text, new[] { "zyh", "xm" }, _bindingSource);
+			_myCommon.BsQuery(tTextBoxEx1.Text, new[] { "zy_zyh", "xx_xm" }, _bindingSource);
 			if (radioButton2.Checked) _bindingSource.Filter = string.IsNullOrEmpty(_bindingSource.Filter) ? "ye<0" : "(" + _bindingSource.Filter + ") and ye<0";
 			myC1FlexGrid1.DataSource = _bindingSource;
 		}

@@ -110,16 +110,16 @@ namespace ZenriRix.FrmQuery {
 
         /// <summary>Patients admitted in the range (of the department when one is chosen).</summary>
         private void btnQuery_Click(object sender, EventArgs e) {
-            this._dtList = ZyQuery.Query("zy_rydj", "rysj", ZyQuery.Qzrq(this.dateRange.dateTimePicker1, this.dateRange.dateTimePicker2), "");
+            this._dtList = ZyQuery.Query(ZyQuery.Patients, "xx_ryrq", ZyQuery.Qzrq(this.dateRange.dateTimePicker1, this.dateRange.dateTimePicker2), "");
             this._bindingSource1.DataSource = this._dtList;
-            this._bindingSource1.Filter = this.cboDepartment.Text.Length > 0 ? "ks='" + this.cboDepartment.Text.Replace("'", "''") + "'" : "";
+            this._bindingSource1.Filter = this.cboDepartment.Text.Length > 0 ? "xx_rykb='" + this.cboDepartment.Text.Replace("'", "''") + "'" : "";
             this.dgvPatients.DataSource = this._bindingSource1;
         }
 
         /// <summary>The current patient's list of that kind on its page.</summary>
         private void RunReport(string strType) {
             DataRowView drv = this._bindingSource1.Current as DataRowView;
-            DataTable dt = ZyQuery.Report(strType, drv == null ? "" : drv["zyh"].ToString());
+            DataTable dt = ZyQuery.Report(strType, drv == null ? "" : drv["zy_zyh"].ToString());
             int i = Array.IndexOf(new[] { "预交款", "收费明细", "医嘱日期", "费用名" }, strType == "明细拆零" ? "收费明细" : strType);
             DataGridView[] grids = { this.dgvList1, this.dgvList2, this.dgvList3, this.dgvList4, this.dgvSummary };
             grids[i < 0 ? 4 : i].DataSource = dt;

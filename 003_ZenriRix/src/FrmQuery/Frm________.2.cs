@@ -57,7 +57,7 @@ namespace ZenriRix.FrmQuery {
 
         /// <summary>The lines in the range, of the patient number typed (or given).</summary>
         private void LoadData() {
-            this._bindingSource.DataSource = ZenriRix.Cls.ZyQuery.Query(_strTableName, "rq", this.dateRange.RunQzrq, this.txtInput.Text.Trim(), "rq");
+            this._bindingSource.DataSource = ZenriRix.Cls.ZyQuery.Query(_strTableName, "zy_zxsj", this.dateRange.RunQzrq, this.txtInput.Text.Trim(), "zy_zxsj");
             this.grid.DataSource = this._bindingSource;
         }
 

@@ -47,7 +47,7 @@ namespace ZenriRix.FrmQuery {
         /// </summary>
         /// <summary>Each patient's ledger total against the sum of the fee lines; 不符: those that differ.</summary>
         private void LoadData() {
-            this._bindingSource.DataSource = ZenriRix.Cls.ZyQuery.Query(_strTable, "rq", this.dateRange.RunQzrq, "");
+            this._bindingSource.DataSource = ZenriRix.Cls.ZyQuery.Query(_strTable, "xx_ryrq", this.dateRange.RunQzrq, "");
             this._bindingSource.Filter = this.rbOption2.Checked ? "zzje<>mxje" : "";
             this.grid.DataSource = this._bindingSource;
         }

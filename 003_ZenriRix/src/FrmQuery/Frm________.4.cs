@@ -105,15 +105,15 @@ namespace ZenriRix.FrmQuery {
         /// </summary>
         /// <summary>Patients discharged in the range (of the department when one is chosen).</summary>
         private void RefreshData() {
-            this._dtList1 = ZyQuery.Query("zy_rydj", "cysj", ZyQuery.Qzrq(this.dateRange.dateTimePicker1, this.dateRange.dateTimePicker2), "");
+            this._dtList1 = ZyQuery.Query(ZyQuery.Patients, "xx_cyrq", ZyQuery.Qzrq(this.dateRange.dateTimePicker1, this.dateRange.dateTimePicker2), "");
             this._bindingSource1.DataSource = this._dtList1;
-            this._bindingSource1.Filter = this.tscboDepartment.Text.Length > 0 ? "ks='" + this.tscboDepartment.Text.Replace("'", "''") + "'" : "";
+            this._bindingSource1.Filter = this.tscboDepartment.Text.Length > 0 ? "xx_rykb='" + this.tscboDepartment.Text.Replace("'", "''") + "'" : "";
             this.dgvPatients.DataSource = this._bindingSource1;
         }
 
         /// <summary>The current patient's fee lines, their totals per item, prepayments and orders.</summary>
         private void ShowLists() {
-            string zyh = this._bindingSource1.Current is DataRowView drv ? drv["zyh"].ToString() : "";
+            string zyh = this._bindingSource1.Current is DataRowView drv ? drv["zy_zyh"].ToString() : "";
             this.dgvList1.DataSource = ZyQuery.Report("收费明细", zyh);
             this.dgvList2.DataSource = ZyQuery.Report("收费项目汇总", zyh);
             this.dgvList3.DataSource = ZyQuery.Report("预交款", zyh);

@@ -61,10 +61,10 @@ namespace ZenriRix.FrmQuery {
         /// </summary>
         /// <summary>Fees of the range summed per patient, per item and per department.</summary>
         private void btnQuery_Click(object sender, EventArgs e) {
-            DataTable dt = ZyQuery.Query("zy_fymx", "rq", ZyQuery.Qzrq(this.dateRange.dateTimePicker1, this.dateRange.dateTimePicker2), "");
+            DataTable dt = ZyQuery.Query("query_fzxm", "zy_zxsj", ZyQuery.Qzrq(this.dateRange.dateTimePicker1, this.dateRange.dateTimePicker2), "");
             if (this.cboDepartment.Text.Length > 0) dt = new DataView(dt, "ks='" + this.cboDepartment.Text.Replace("'", "''") + "'", "", DataViewRowState.CurrentRows).ToTable();
-            this.dgvList1.DataSource = Sum(dt, "zyh", "xm");
-            this.dgvList2.DataSource = Sum(dt, "xmmc", "dw");
+            this.dgvList1.DataSource = Sum(dt, "zy_zyh", "xx_xm");
+            this.dgvList2.DataSource = Sum(dt, "xy_ym", "xy_dw");
             this.dgvList3.DataSource = Sum(dt, "ks");
         }
 
@@ -75,8 +75,8 @@ namespace ZenriRix.FrmQuery {
             r.Columns.Add("je", typeof(decimal));
             foreach (DataRow dr in r.Rows) {
                 string f = strKey + "='" + dr[strKey].ToString().Replace("'", "''") + "'";
-                dr["sl"] = dt.Compute("sum(sl)", f);
-                dr["je"] = dt.Compute("sum(je)", f);
+                dr["sl"] = dt.Compute("sum(xy_xdwl)", f);
+                dr["je"] = dt.Compute("sum(xy_se)", f);
             }
             return r;
         }
