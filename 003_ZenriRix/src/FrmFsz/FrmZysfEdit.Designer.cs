@@ -35,6 +35,8 @@ namespace ZenriRix.FrmFsz
             this.splitContainer1.Dock = DockStyle.Fill;
             this.gridMaster.Dock = DockStyle.Fill;
             this.gridMaster.ReadOnly = true;
+            this.gridMaster.AllowUserToAddRows = false;
+            this.gridMaster.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.gridSlave.Dock = DockStyle.Fill;
             this.splitContainer1.SplitterDistance = 360;
             this.splitContainer1.Panel1.Controls.Add(this.gridMaster);
@@ -55,7 +57,7 @@ namespace ZenriRix.FrmFsz
             this.tbExit.Click += (s, e) => this.Close();
             this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.lbLb, this.tscLb, this.tbUpdate, this.tbDelete, this.tbSave, this.toolStripButton1, this.tbExit });
             this.Controls.Add(this.toolStrip1);
-            this.tscLb.SelectedIndexChanged += this.ReloadData;
+            this.tscLb.SelectedIndexChanged += (s, e) => this.LoadItems();
             this.gridMaster.CellDoubleClick += (s, e) => this.AddItem_Click(s, e);
             this.gridSlave.AllowUserToAddRows = false;
             this.Load += this.ReloadData;

@@ -81,12 +81,19 @@ namespace ZenriRix.FrmFsz
         /// <summary>The catalogue of the chosen kind and the patient's fee lines.</summary>
         private void LoadDetail()
         {
-            dtItems = tscLb.SelectedIndex == 1 ? TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from yp_sfxm") : _dtYpxxb;
-            bsMaster.DataSource = dtItems;
-            gridMaster.DataSource = bsMaster;
+            LoadItems();
             dtSlave = Cls.ZyQuery.Lines(drPatient["id"]);
             bsSlave.DataSource = dtSlave;
             gridSlave.DataSource = bsSlave;
+        }
+
+        /// <summary>The catalogue of the chosen kind (类别); lines not yet saved stay. The grid is bound again so its columns follow the catalogue (Mono keeps the first ones).</summary>
+        private void LoadItems()
+        {
+            dtItems = tscLb.SelectedIndex == 1 ? TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from yp_sfxm") : _dtYpxxb;
+            gridMaster.DataSource = null;
+            bsMaster.DataSource = dtItems;
+            gridMaster.DataSource = bsMaster;
         }
 
         /// <summary>The picked drug or item becomes a fee line of the patient (quantity 1, edited in the grid).</summary>

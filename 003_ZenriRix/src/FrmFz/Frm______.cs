@@ -75,9 +75,21 @@ namespace ZenriRix.FrmFz {
             this.gridItems.DataSource = this._bindingSource2;
         }
 
+        /// <summary>A charge item picked from yp_sfxm becomes a line of the current patient at its price (quantity 1, edited in the grid).</summary>
         private void Add_Click(object sender, EventArgs e) {
             if (!(this._bindingSource1.Current is DataRowView drv)) return;
+            object price;
+            using (var f = new TorbeTro.ZnForm.FrmGridSel(0, 0, "选择收费项目", "xmbm,xmmc", TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select xmbm, xmmc, dj from yp_sfxm order by xmbm"))) {
+                if (f.ShowDialog(this) != DialogResult.OK || f.RunDr == null) return;
+                this._keyCode = f.RunDr["xmbm"].ToString();
+                this._keyName = f.RunDr["xmmc"].ToString();
+                price = f.RunDr["dj"];
+            }
             DataRow dr = ZyQuery.NewLine(this._dtItems, drv.Row);
+            dr["xmbm"] = this._keyCode;
+            dr["xy_ym"] = this._keyName;
+            dr["xy_sj"] = price;
+            dr["xy_xdwl"] = 1;
             dr["lx"] = "项目";
             dr["ks"] = TorbeTro.SelteVia.ZnPublicClass.StrKs;
             dr["zy_zxsj"] = this.dtpDate.Value.ToString("yyyy-MM-dd HH:mm:ss");
