@@ -1,6 +1,6 @@
 -- 003 ZenriRix: inpatients (住院). tb_blfzxx1: the patient of an admission (xx_zyh); zy_fzxxb: one row per admission (payment,
--- doctor, prepaid and spent totals, insurance amounts; ybbs 0/1 in hospital, 2 discharged, 3 settled); zy_cfq: the fee lines of an
--- admission (glid = zy_fzxxb.id; zt 冲减 / 已冲减 / 退药). Dates of tb_blfzxx1 and zy_cfq are text 'yyyy-MM-dd HH:mm:ss'.
+-- doctor, prepaid and spent totals, insurance amounts and state ybbs: the desks list ≤1, discharged and settled ≥2); zy_cfq: the fee lines of an
+-- admission (glid = zy_fzxxb.id; zt 冲减 / 已冲减 / 退药 / 已退药). A patient is discharged when xx_cyrq is set. Dates of tb_blfzxx1 and zy_cfq are text 'yyyy-MM-dd HH:mm:ss'.
 IF OBJECT_ID('tb_blfzxx1') IS NULL
 CREATE TABLE tb_blfzxx1 (id int IDENTITY(1,1) PRIMARY KEY, xx_zyh varchar(20) NULL, xx_bah varchar(20) NULL, xx_xm nvarchar(50) NULL,
   xx_xb nvarchar(4) NULL, xx_nl varchar(10) NULL, xx_csrq nvarchar(20) NULL, xx_sfz varchar(20) NULL, xx_ylzh varchar(30) NULL,

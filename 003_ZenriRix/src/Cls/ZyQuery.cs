@@ -39,10 +39,10 @@ namespace ZenriRix.Cls
             return dt;
         }
 
-        /// <summary>The patients in hospital (not discharged: ybbs 0 or 1).</summary>
+        /// <summary>The patients in hospital (no discharge date).</summary>
         internal static DataTable InHospital()
         {
-            return RunSqlCommon.GetDataTableSql("select * from " + Patients + " where coalesce(ybbs, 0) <= 1 order by zy_zyh");
+            return RunSqlCommon.GetDataTableSql("select * from " + Patients + " where coalesce(xx_cyrq, '') = '' order by zy_zyh");
         }
 
         /// <summary>The fee lines of an admission (zy_fzxxb.id), with its number and patient name, to edit and save.</summary>

@@ -99,7 +99,11 @@ namespace ZenriRix.Frm
             this.toolStripMenuItem1.Text = "预交款";
             this.toolStripMenuItem2.Text = "担保金";
             this.toolStripMenuItem3.Text = "病情状态";
-            this.toolStripDropDownButton1.DropDownItems.AddRange(new ToolStripItem[] { this.toolStripMenuItem1, this.toolStripMenuItem2, this.toolStripMenuItem3 });
+            this.toolStripMenuItem4.Text = "住院诊断";
+            this.toolStripMenuItem5.Text = "出院（结账日期）";
+            this.toolStripDropDownButton1.DropDownItems.AddRange(new ToolStripItem[] { this.toolStripMenuItem1, this.toolStripMenuItem2, this.toolStripMenuItem3, this.toolStripSeparator1, this.toolStripMenuItem4, this.toolStripMenuItem5 });
+            this.toolStripMenuItem4.Click += (s, e) => this.OpenPatient(dr => new Frm住院诊断编辑(dr));
+            this.toolStripMenuItem5.Click += this.Discharge_Click;
             this.toolStripMenuItem1.Click += (s, e) => this.OpenPatient(dr => new FrmYjk(dr, valvalio.MyClass.CfPublic.GetYbLx()));
             this.toolStripMenuItem2.Click += this.Guarantee_Click;
             this.toolStripMenuItem3.Click += (s, e) => this.OpenPatient(dr => new FrmZtzk(dr));

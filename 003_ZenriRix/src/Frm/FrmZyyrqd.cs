@@ -143,6 +143,18 @@ namespace ZenriRix.Frm
 				if (f.ShowDialog(this) == DialogResult.OK) ZyQuery.SaveAdmission(dr);
 		}
 
+		/// <summary>Discharge of the current patient: the balance date (结账日期) set in Frm修改时间 becomes xx_cyrq, with the discharge department.</summary>
+		private void Discharge_Click(object sender, EventArgs e)
+		{
+			if (!(_bs1.Current is DataRowView drv)) return;
+			DataRow dr = drv.Row;
+			using (var f = new ZenriRix.FrmFsz.Frm修改时间(dr, ZnPublicClass.StrCzy, ZnPublicClass.StrKs, ZyQuery.Now()))
+				if (f.ShowDialog(this) != DialogResult.OK) return;
+			if (dr.IsNull("xx_cykb")) dr["xx_cykb"] = dr["xx_rykb"];
+			ZyQuery.SaveAdmission(dr);
+			LoadData();
+		}
+
 		/// <summary>Admission of a new patient (入院登记).</summary>
 		private void 新增病人()
 		{

@@ -39,32 +39,32 @@ namespace ZenriRix.Frm
             this.myComboBox1 = new TorbeTro.MyControl.MyComboBox();
             this.myPanel1.Dock = DockStyle.Top;
             this.myPanel1.Height = 34;
-            this.myTextBox1.Location = new Point(6, 6);
-            this.myButtonPelmenia1.Location = new Point(116, 6);
-            this.myTextBox2.Location = new Point(196, 6);
+            // Each diagnosis: caption, code, pick (ICD-10), name.
+            var rows = new[] { new Control[] { this.label1, this.myTextBox1, this.myButtonPelmenia1, this.myTextBox2 }, new Control[] { this.label2, this.myTextBox3, this.myButtonPelmenia2, this.myTextBox4 },
+                new Control[] { this.label3, this.myTextBox5, this.myButtonPelmenia3, this.myTextBox6 }, new Control[] { this.label4, this.myTextBox7, this.myButtonPelmenia4, this.myTextBox8 } };
+            string[] tags = { "BQZD_DM", "xx_ryzd", "QZZD_DM", "QZZD_MC", "BFZ_DM", "BFZ_MC", "QTZD_DM", "QTZD_MC" };
+            for (int i = 0; i < rows.Length; i++)
+            {
+                int y = 6 + i % 3 * 28;
+                rows[i][0].SetBounds(6, y + 4, 70, 18);
+                rows[i][1].SetBounds(80, y, 100, 21);
+                rows[i][2].SetBounds(184, y, 40, 23);
+                rows[i][2].Text = "…";
+                rows[i][3].SetBounds(228, y, 420, 21);
+                rows[i][1].Tag = tags[i * 2];
+                rows[i][3].Tag = tags[i * 2 + 1];
+                TextBox code = (TextBox)rows[i][1], name = (TextBox)rows[i][3];
+                rows[i][2].Click += (s, e) => this.PickIcd(code, name);
+            }
             this.label1.Text = "入院诊断";
-            this.label1.Location = new Point(306, 10);
-            this.myTextBox3.Location = new Point(406, 6);
-            this.myButtonPelmenia2.Location = new Point(516, 6);
-            this.myTextBox4.Location = new Point(596, 6);
             this.label2.Text = "出院诊断";
-            this.label2.Location = new Point(706, 10);
-            this.myTextBox5.Location = new Point(6, 34);
-            this.myButtonPelmenia3.Location = new Point(116, 34);
-            this.myTextBox6.Location = new Point(196, 34);
             this.label3.Text = "并发症";
-            this.label3.Location = new Point(306, 38);
-            this.myPanel2.Dock = DockStyle.Top;
-            this.myPanel2.Height = 64;
-            this.panel1.Dock = DockStyle.Fill;
-            this.myTextBox7.Location = new Point(6, 6);
-            this.myButtonPelmenia4.Location = new Point(116, 6);
-            this.myTextBox8.Location = new Point(196, 6);
             this.label4.Text = "其他诊断";
-            this.label4.Location = new Point(306, 10);
-            this.label5.Text = "myComboBox1";
-            this.label5.Location = new Point(406, 10);
-            this.myComboBox1.Location = new Point(506, 6);
+            this.myPanel2.Dock = DockStyle.Top;
+            this.myPanel2.Height = 92;
+            this.panel1.Dock = DockStyle.Fill;
+            this.label5.Visible = false;
+            this.myComboBox1.Visible = false;
             this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripLabel1, this.toolStripComboBox1, this.toolStripButton3, this.toolStripSeparator1 });
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.myPanel2);
@@ -92,10 +92,11 @@ namespace ZenriRix.Frm
             this.toolStripButton2.Text = "清除";
             this.toolStripButton3.Text = "关闭";
             this.toolStripLabel1.Text = "诊断类别";
-            this.toolStripButton1.Click += (s, e) => this.DialogResult = DialogResult.OK;
+            this.toolStripButton1.Click += this.Ok_Click;
             this.toolStripButton2.Click += (s, e) => _mycommon.FunFormValueclear(this.myPanel2);
             this.toolStripButton3.Click += (s, e) => this.Close();
-            this.ClientSize = new Size(900, 200);
+            this.ClientSize = new Size(680, 190);
+            this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "住院诊断编辑";
         }
     }

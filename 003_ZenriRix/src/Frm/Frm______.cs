@@ -8,6 +8,7 @@ namespace ZenriRix.Frm
 	{
 	    readonly string _strYBLX;
 		readonly DataTable _dtDiag;
+		readonly DataRow _dr;
         private static readonly MyCommon _mycommon = new MyCommon();
 		private System.ComponentModel.IContainer components = null;
 
@@ -49,6 +50,32 @@ namespace ZenriRix.Frm
 			_strYBLX = CfPublic.GetYbLx();
 			_dtDiag = null;
 			InitializeComponent();
+		}
+
+		/// <summary>The diagnoses of an admission row (of the inpatient list), saved with it on 确定.</summary>
+		public Frm住院诊断编辑(DataRow dr) : this()
+		{
+			_dr = dr;
+			_mycommon.FunDataRowToControl(this, _dr);
+		}
+
+		/// <summary>The code and name picked from the ICD-10 dictionary.</summary>
+		private void PickIcd(TextBox code, TextBox name)
+		{
+			using (var f = new valvalio.frm.FrmDicd10())
+				if (f.ShowDialog(this) == DialogResult.OK && f.RunStrA != null)
+				{
+					code.Text = f.RunStrA[0];
+					name.Text = f.RunStrA[1];
+				}
+		}
+
+		private void Ok_Click(object sender, System.EventArgs e)
+		{
+			if (_dr == null) return;
+			_mycommon.FunControlToDataRow(_dr, this);
+			ZenriRix.Cls.ZyQuery.SaveAdmission(_dr);
+			DialogResult = DialogResult.OK;
 		}
 	}
 }

@@ -37,9 +37,11 @@ namespace ZenriRix.FrmFsz
             this.toolStripButton1.Click += this.Refresh_Click;
             this.toolStripButton2.Text = "冲减";
             this.toolStripButton2.Click += (s, e) => this.OOlO0ll001ll0O01OO0(s, null);
+            this.toolStripButton3.Text = "退药";
+            this.toolStripButton3.Click += (s, e) => this.OOlO0ll001ll0O01OO0(s, null);
             this.toolStripButton4.Text = "关闭";
             this.toolStripButton4.Click += this.Close_Click;
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripLabel2, this.toolStripTextBox1, this.toolStripLabel1, this.toolStripComboBox1, this.toolStripButton1, this.toolStripButton2, this.toolStripButton4 });
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripLabel2, this.toolStripTextBox1, this.toolStripLabel1, this.toolStripComboBox1, this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4 });
             this.Controls.Add(this.toolStrip1);
             this.toolStripComboBox1.Items.AddRange(new object[] { "未冲减", "全部" });
             this.toolStripComboBox1.SelectedIndex = 0;

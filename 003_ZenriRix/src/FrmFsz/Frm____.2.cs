@@ -59,10 +59,11 @@ namespace ZenriRix.FrmFsz
             dataGridView1.DataSource = _bindingSource;
         }
 
-        /// <summary>Writes off the current line: a negative line with the reason (zt 冲减) is saved.</summary>
+        /// <summary>Writes off the current line: a negative line with the reason (zt 冲减) is saved; from 退药 it is a drug return (zt 退药).</summary>
         private void OOlO0ll001ll0O01OO0(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (!(_bindingSource.Current is DataRowView drv)) return;
+            string kind = sender == toolStripButton3 ? "退药" : "冲减";
             using (var f = new Frm冲减原因(drv.Row, drv.Row))
             {
                 if (f.ShowDialog(this) != DialogResult.OK) return;
@@ -74,11 +75,11 @@ namespace ZenriRix.FrmFsz
                 dr["zy_zxsj"] = ZenriRix.Cls.ZyQuery.Now();
                 dr["zy_xdr"] = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
                 dr["ISSC"] = 0;
-                dr["zt"] = "冲减";
+                dr["zt"] = kind;
                 dr["cjyy"] = f.RunStr;
-                drv["zt"] = "已冲减";
+                drv["zt"] = "已" + kind;
                 _table4.Rows.Add(dr);
-                if (ZenriRix.Cls.ZyQuery.SaveLines(_table4, "冲减")) O0O0l11();
+                if (ZenriRix.Cls.ZyQuery.SaveLines(_table4, kind)) O0O0l11();
             }
         }
 
