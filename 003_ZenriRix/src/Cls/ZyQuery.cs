@@ -130,6 +130,13 @@ namespace ZenriRix.Cls
             return RunSqlCommon.GetDataTableSql(sql, new[] { new SqlParameter("@zyh", strZyh ?? "") });
         }
 
+        /// <summary>The rows as a table on paper, through the print preview (or the print dialog).</summary>
+        internal static void Print(string strTitle, DataTable dt, bool bPreview = true)
+        {
+            using (var grid = new TorbeTro.MyControl.MyC1FlexGrid { DataSource = dt })
+                grid.PrintGrid(strTitle, (bPreview ? C1.Win.C1FlexGrid.PrintGridFlags.ShowPreviewDialog : C1.Win.C1FlexGrid.PrintGridFlags.ShowPrintDialog) | C1.Win.C1FlexGrid.PrintGridFlags.FitToPageWidth, strTitle, "{0}");
+        }
+
         /// <summary>The picked range of two pickers as "d1,d2".</summary>
         internal static string Qzrq(DateTimePicker d1, DateTimePicker d2)
         {

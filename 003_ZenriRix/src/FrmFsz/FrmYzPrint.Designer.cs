@@ -55,7 +55,21 @@ namespace ZenriRix.FrmFsz
             this.gridMaster.ReadOnly = true;
             this.splitContainer1.Panel1.Controls.Add(this.gridMaster);
             this.splitContainer1.Panel2.Controls.Add(this.gridSlave);
-            this.tlUtil.DropDownItems.AddRange(new ToolStripItem[] { this.tlbHelp, this.tlbExit });
+            this.tlUtil.DropDownItems.AddRange(new ToolStripItem[] { new ToolStripMenuItem("无医嘱提示", null, this.NoOrders_Click), new ToolStripMenuItem("打印设置", null, this.Settings_Click), this.tlbHelp, this.tlbExit });
+            this.toolStripDropDownButton1.Text = "输出";
+            this.toolStripMenuItem1.Text = "续打";
+            this.toolStripMenuItem1.Click += this.ContinuePrint_Click;
+            this.tlExcel.Text = "导出Excel";
+            this.tlExcel.Click += this.Export_Click;
+            this.tlPic.Text = "导出图片";
+            this.tlPic.Click += this.Export_Click;
+            this.toolStripDropDownButton1.DropDownItems.AddRange(new ToolStripItem[] { this.toolStripMenuItem1, this.toolStripSeparator2, this.tlExcel, this.tlPic });
+            foreach (var g in new[] { this.gridMaster, this.gridSlave })
+            {
+                g.ReadOnly = true;
+                g.AllowUserToAddRows = false;
+                g.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            }
             this.tlbHelp.Text = "帮助";
             this.tlbExit.Text = "退出";
             this.statusStrip1.Items.Add(this.toolStripStatusLabel1);
@@ -65,7 +79,7 @@ namespace ZenriRix.FrmFsz
             this.torefresh.Text = "刷新";
             this.torefresh.Click += this.torefresh_Click;
             this.toCheckAll.Text = "全选";
-            this.toCheckAll.Click += (s, e) => this.gridSlave.SelectAll();
+            this.toCheckAll.Click += (s, e) => { foreach (DataGridViewRow r in this.gridSlave.Rows) r.Selected = true; };
             this.toUnCheck.Text = "全不选";
             this.toUnCheck.Click += (s, e) => this.gridSlave.ClearSelection();
             this.tlbSave.Text = "打印";
@@ -73,7 +87,7 @@ namespace ZenriRix.FrmFsz
             this.toolStripButton1.Text = "执行表";
             this.toolStripButton1.Click += this.Execute_Click;
             this.tlUtil.Text = "工具";
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.label3, this.cboBq, this.torefresh, this.toCheckAll, this.toUnCheck, this.tlbSave, this.toolStripButton1, this.tlUtil });
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.label3, this.cboBq, this.torefresh, this.toCheckAll, this.toUnCheck, this.tlbSave, this.toolStripButton1, this.toolStripDropDownButton1, this.tlUtil });
             this.Controls.Add(this.toolStrip1);
             this.tlbHelp.Click += this.tlbHelp_Click;
             this.tlbExit.Click += this.tlbExit_Click;

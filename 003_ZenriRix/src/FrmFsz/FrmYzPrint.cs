@@ -119,12 +119,70 @@ namespace ZenriRix.FrmFsz
             gridSlave.DataSource = bsSlave;
         }
 
-        /// <summary>The selected orders are printed (marked 已打印 and saved).</summary>
+        /// <summary>The selected orders (chosen in FrmPrintSel when none is selected) are printed, then marked 已打印 and saved.</summary>
         private void Print_Click(object sender, EventArgs e)
         {
-            foreach (DataGridViewRow r in gridSlave.SelectedRows)
-                if (r.DataBoundItem is DataRowView drv) drv["dyzt"] = "已打印";
+            if (dtSlave == null) return;
+            dtPrint = dtSlave.Clone();
+            foreach (DataGridViewRow r in gridSlave.Rows)
+                if (r.Selected && r.DataBoundItem is DataRowView drv) dtPrint.ImportRow(drv.Row);
+            if (dtPrint.Rows.Count == 0)
+                using (var f = new FrmPrintSel(dtSlave))
+                {
+                    if (f.ShowDialog(this) != DialogResult.OK) return;
+                    dtPrint = f.RunDtPrint;
+                }
+            if (dtPrint.Rows.Count == 0) return;
+            DataTable dtSet = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select mc, nr from zy_yzdysz where coalesce(ty, 0) = 0 order by xh");
+            ZyQuery.Print(dtSet.Rows.Count > 0 ? (dtSet.Rows[0]["mc"] + " " + dtSet.Rows[0]["nr"]).Trim() : this.Text, dtPrint);
+            foreach (DataRow dr in dtPrint.Rows)
+                foreach (DataRow o in dtSlave.Select("id=" + dr["id"])) o["dyzt"] = "已打印";
             myCommon.FunInsertUpdateAll("zy_yz", "打印", dtSlave);
+        }
+
+        /// <summary>续打: the current patient's orders not yet printed, with their usage and frequency editable.</summary>
+        private void ContinuePrint_Click(object sender, EventArgs e)
+        {
+            if (!(bsMaster.Current is DataRowView drv)) return;
+            DataTable dt = dtSlave.Clone();
+            dt.TableName = "zy_yz";
+            var cols = new System.Collections.Hashtable { { "yf", "用法" }, { "pc", "频次" } };
+            using (var f = new Frm住院医嘱续打(dt, "zy_zyh='" + drv["zy_zyh"].ToString().Replace("'", "''") + "' and coalesce(dyzt,'')=''", cols)) f.ShowDialog(this);
+            ShowDetail(sender, null);
+        }
+
+        /// <summary>Export of the orders shown: an Excel file, or a picture of the list.</summary>
+        private void Export_Click(object sender, EventArgs e)
+        {
+            if (sender == tlExcel)
+            {
+                using (var grid = new MyC1FlexGrid { DataSource = bsSlave }) MyC1GridClass.C1GridToExcel(grid);
+                return;
+            }
+            using (var sfd = new SaveFileDialog { Filter = "图片|*.png", FileName = "医嘱.png" })
+            using (var bmp = new System.Drawing.Bitmap(gridSlave.Width, gridSlave.Height))
+            {
+                if (sfd.ShowDialog(this) != DialogResult.OK) return;
+                gridSlave.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, bmp.Width, bmp.Height));
+                bmp.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Png);
+            }
+        }
+
+        /// <summary>Patients in hospital without an order in force (FrmNoyzTs).</summary>
+        private void NoOrders_Click(object sender, EventArgs e)
+        {
+            DataTable dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select zy_zyh, xx_xm, xx_rykb, xx_ks, xx_cwh from QueryBlfzxxZyFzxy p where coalesce(xx_cyrq,'')='' "
+                + "and not exists (select 1 from zy_yz y where y.zy_zyh=p.zy_zyh and y.tzsj is null) order by zy_zyh");
+            using (var f = new FrmNoyzTs(dt)) f.ShowDialog(this);
+        }
+
+        /// <summary>Print settings (Frm医嘱打印设置) of the order sheet: the current one is edited, or a new one added.</summary>
+        private void Settings_Click(object sender, EventArgs e)
+        {
+            DataTable dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from zy_yzdysz order by xh");
+            dt.TableName = "zy_yzdysz";
+            bool add = dt.Rows.Count == 0;
+            using (var f = new Frm医嘱打印设置(add ? "ADD" : "EDIT", add ? dt.NewRow() : dt.Rows[0], dt)) f.ShowDialog(this);
         }
 
         private void Execute_Click(object sender, EventArgs e)

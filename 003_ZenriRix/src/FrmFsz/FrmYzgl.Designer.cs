@@ -191,9 +191,16 @@ namespace ZenriRix.FrmFsz
             this.toolStripButton5.Click += this.tlbQueryLr_Click;
             this.toolStripButton6.Text = "帮助";
             this.toolStripButton6.Click += this.tlbHelp_Click;
+            this.toolStripDropDownButton4.Text = "工具";
+            this.toolStripMenuItem42.Text = "调验方";
+            this.toolStripMenuItem43.Text = "修改数量用法";
+            this.toolStripMenuItem44.Text = "次数分组";
+            this.toolStripMenuItem45.Text = "历史处方";
+            this.toolStripDropDownButton4.DropDownItems.AddRange(new ToolStripItem[] { this.toolStripMenuItem42, this.toolStripMenuItem43, this.toolStripMenuItem44, this.toolStripMenuItem45 });
+            foreach (ToolStripItem it in this.toolStripDropDownButton4.DropDownItems) it.Click += this.ToolItem_Click;
             this.toolStripMenuItem1.Text = "退出";
             this.toolStripMenuItem1.Click += this.tlbExit_Click;
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4, this.toolStripButton5, this.toolStripButton6, this.toolStripMenuItem1 });
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4, this.toolStripButton5, this.toolStripDropDownButton4, this.toolStripButton6, this.toolStripMenuItem1 });
             this.Controls.Add(this.toolStrip1);
             this.gridMaster.CellMouseClick += this.gridMaster_CellMouseClick;
             this.Load += (s, e) => this.DoToolAction(this, e, 1);

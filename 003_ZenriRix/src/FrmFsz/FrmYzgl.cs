@@ -241,16 +241,35 @@ namespace ZenriRix.FrmFsz
             if (drPatient == null) return;
             if (sender == toolStripButton1)
             {
-                DataRow dr = dtSlave.NewRow();
-                dr["zy_zyh"] = drPatient["zy_zyh"];
-                dr["xm"] = drPatient["xx_xm"];
-                dr["ks"] = drPatient["xx_rykb"];
-                dr["yzlx"] = radioButton2.Checked ? "临时" : "长期";
-                dr["kssj"] = DateTime.Now;
-                dr["ys"] = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
-                dtSlave.Rows.Add(dr);
-                bsSlave.Position = bsSlave.Count - 1;
+                DataRow it = PickItem();
+                if (it != null) NewOrder(it["mc"], it["gg"], it["dw"], it["dj"], DBNull.Value);
             }
+            else if (sender == toolStripMenuItem42)
+            {
+                DataTable dt = new DataTable();
+                using (var f = new Frm调验方(ref dt))
+                    if (f.ShowDialog(this) == DialogResult.OK && f._drRun != null) NewOrder(f._drRun["zl_mc"], DBNull.Value, "剂", DBNull.Value, f._drRun["zl_lfsm"]);
+            }
+            else if (sender == toolStripMenuItem43 && bsSlave.Current is DataRowView edit)
+            {
+                using (var f = new Frm修改(edit.Row, new object[] { "口服", "静滴", "肌注", "皮下注射", "外用" }))
+                    if (f.ShowDialog(this) == DialogResult.OK)
+                    {
+                        edit["sl"] = f._iSl;
+                        edit["yf"] = f._sYh;
+                    }
+            }
+            else if (sender == toolStripMenuItem44 && bsSlave.Current is DataRowView group)
+            {
+                using (var f = new FrmValue2())
+                    if (f.ShowDialog(this) == DialogResult.OK)
+                    {
+                        group["cs"] = f.iCs;
+                        group["fz"] = f.iFz;
+                    }
+            }
+            else if (sender == toolStripMenuItem45)
+                using (var f = new Rrm历史中处方查询(drPatient["zy_zyh"].ToString())) f.ShowDialog(this);
             else if (sender == toolStripButton2 && bsSlave.Current is DataRowView stop)
             {
                 stop["tzsj"] = DateTime.Now;
@@ -263,6 +282,37 @@ namespace ZenriRix.FrmFsz
                     dr["je"] = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["sl"]) * TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["dj"]);
                 if (myCommon.FunInsertUpdateAll("zy_yz", "保存", dtSlave)) this.ShowOrderDetail();
             }
+        }
+
+        /// <summary>A drug (yp_ypxxb) or charge item (yp_sfxm) picked for a new order.</summary>
+        private DataRow PickItem()
+        {
+            dtDrugs = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select ypbm as bm, ypmc as mc, gg, xdw as dw, lsj as dj from yp_ypxxb order by ypbm");
+            dtItems = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select xmbm as bm, xmmc as mc, '' as gg, '' as dw, dj from yp_sfxm order by xmbm");
+            dtDrugs.Merge(dtItems);
+            using (var f = new TorbeTro.ZnForm.FrmGridSel(640, 420, "选择药品或项目", "bm,mc", dtDrugs))
+                return f.ShowDialog(this) == DialogResult.OK ? f.RunDr : null;
+        }
+
+        /// <summary>A new order of the current patient, long-term or temporary as chosen, from now, by the operator; quantity 1.</summary>
+        private void NewOrder(object name, object spec, object unit, object price, object usage)
+        {
+            DataRow dr = dtSlave.NewRow();
+            dr["zy_zyh"] = drPatient["zy_zyh"];
+            dr["xm"] = drPatient["xx_xm"];
+            dr["ks"] = drPatient["xx_rykb"];
+            dr["yzlx"] = radioButton2.Checked ? "临时" : "长期";
+            dr["yzmc"] = name;
+            dr["gg"] = spec;
+            dr["dw"] = unit;
+            dr["dj"] = price;
+            dr["yf"] = usage;
+            dr["sl"] = 1;
+            dr["kssj"] = DateTime.Now;
+            dr["ys"] = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
+            dr["zt"] = "执行";
+            dtSlave.Rows.Add(dr);
+            bsSlave.Position = bsSlave.Count - 1;
         }
 
         /// <summary>The orders of the current patient (typed into the grid).</summary>
@@ -314,6 +364,9 @@ namespace ZenriRix.FrmFsz
         private void tlbQueryLr_Click(object sender, EventArgs e)
         {
             this.zxycf.QueryLr(sender);
+            // the template chosen is left in the sender's Tag: it becomes an order
+            if (drPatient != null && sender is ToolStripItem tsi && tsi.Tag is DataRow dr)
+                NewOrder(dr["zl_mc"], DBNull.Value, "剂", DBNull.Value, dr["zl_lfsm"]);
         }
     }
 }

@@ -94,8 +94,8 @@ namespace ZenriRix.FrmFsz
             BindingSource[] b = { _bindingSource1, _bindingSource2, _bindingSource3, _bindingSource4 };
             for (int i = 0; i < 4; i++)
             {
-                b[i].DataSource = _table5;
-                b[i].Filter = f[i];
+                // each tab its own view: binding sources on one table share its DefaultView, and the last filter would win
+                b[i].DataSource = new DataView(_table5, f[i], "", DataViewRowState.CurrentRows);
                 g[i].DataSource = b[i];
             }
         }

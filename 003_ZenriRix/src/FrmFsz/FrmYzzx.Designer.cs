@@ -77,6 +77,16 @@ namespace ZenriRix.FrmFsz
             this.btExit.Location = new Point(325, 6);
             this.btExit.Width = 75;
             this.panel11.Controls.Add(this.btExit);
+            this.btPreView.Text = "预览";
+            this.btPreView.Location = new Point(406, 6);
+            this.btPreView.Width = 75;
+            this.panel11.Controls.Add(this.btPreView);
+            this.btPrint.Text = "打印";
+            this.btPrint.Location = new Point(487, 6);
+            this.btPrint.Width = 75;
+            this.panel11.Controls.Add(this.btPrint);
+            this.btPreView.Click += (s, e) => this.PrintSheet(true);
+            this.btPrint.Click += (s, e) => this.PrintSheet(false);
             this.panel11.Dock = DockStyle.Top;
             this.panel11.Height = 36;
             this.gridMaster.Dock = DockStyle.Fill;

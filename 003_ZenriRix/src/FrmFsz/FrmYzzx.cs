@@ -117,6 +117,14 @@ namespace ZenriRix.FrmFsz
             toolStripStatusLabel1.Text = _dr["xx_xm"] + " " + _dr["zy_zyh"];
         }
 
+        /// <summary>The orders shown, as the execution sheet on paper (preview or print).</summary>
+        private void PrintSheet(bool bPreview)
+        {
+            if (!(bsMaster.List is DataView dv)) return;
+            dtPrint = dv.ToTable();
+            Cls.ZyQuery.Print(Text + " " + toolStripStatusLabel1.Text, dtPrint, bPreview);
+        }
+
         public FrmYzzx(DataRow _bqinfo)
         {
             this._dr = _bqinfo;

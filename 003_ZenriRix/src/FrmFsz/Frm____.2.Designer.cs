@@ -39,9 +39,13 @@ namespace ZenriRix.FrmFsz
             this.toolStripButton2.Click += (s, e) => this.OOlO0ll001ll0O01OO0(s, null);
             this.toolStripButton3.Text = "退药";
             this.toolStripButton3.Click += (s, e) => this.OOlO0ll001ll0O01OO0(s, null);
+            this.toolStripDropDownButton1.Text = "修改";
+            this.toolStripMenuItem1.Text = "修改记账时间";
+            this.toolStripMenuItem1.Click += this.ChangeTime_Click;
+            this.toolStripDropDownButton1.DropDownItems.Add(this.toolStripMenuItem1);
             this.toolStripButton4.Text = "关闭";
             this.toolStripButton4.Click += this.Close_Click;
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripLabel2, this.toolStripTextBox1, this.toolStripLabel1, this.toolStripComboBox1, this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4 });
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripLabel2, this.toolStripTextBox1, this.toolStripLabel1, this.toolStripComboBox1, this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripDropDownButton1, this.toolStripButton4 });
             this.Controls.Add(this.toolStrip1);
             this.toolStripComboBox1.Items.AddRange(new object[] { "未冲减", "全部" });
             this.toolStripComboBox1.SelectedIndex = 0;
@@ -49,6 +53,8 @@ namespace ZenriRix.FrmFsz
             this.toolStripTextBox1.TextChanged += this.Filter_Changed;
             this.dataGridView1.CellMouseDoubleClick += this.Grid_CellMouseDoubleClick;
             this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.Load += this.Refresh_Click;
             this.ClientSize = new Size(900, 600);
             this.Text = "医嘱冲减";

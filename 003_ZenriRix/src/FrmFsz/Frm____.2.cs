@@ -83,6 +83,14 @@ namespace ZenriRix.FrmFsz
             }
         }
 
+        /// <summary>The billing time of the current line (Frm修改记账时间 saves it).</summary>
+        private void ChangeTime_Click(object sender, EventArgs e)
+        {
+            if (!(_bindingSource.Current is DataRowView drv)) return;
+            using (var f = new Frm修改记账时间(drv.Row))
+                if (f.ShowDialog(this) == DialogResult.OK) O0O0l11();
+        }
+
         private void Close_Click(object sender, EventArgs e)
         {
             /*关闭窗口*/
