@@ -97,6 +97,9 @@ namespace ZenriRix.Cls
             dr["blid"] = Save("tb_blfzxx1", dr, "blid");
         }
 
+        /// <summary>Columns of an admission that others keep (the totals, the insurance desks' amounts and state): an edit leaves them as they are.</summary>
+        private static readonly string[] Kept = { "zy_yjkze", "zy_yyje", "cf_ybjz", "fhbzje", "gzzfy", "cf_grjf", "ybbs" };
+
         /// <summary>The row's values in the table's columns of the same name: an update of the row keyed strKey, or an insert when it has none; returns the key.</summary>
         private static object Save(string strTable, DataRow src, string strKey)
         {
@@ -104,7 +107,8 @@ namespace ZenriRix.Cls
             dt.TableName = strTable;
             DataRow dr = dt.Rows.Count > 0 ? dt.Rows[0] : dt.NewRow();
             foreach (DataColumn dc in dt.Columns)
-                if (!dc.ColumnName.Equals("id", StringComparison.OrdinalIgnoreCase) && src.Table.Columns.Contains(dc.ColumnName)) dr[dc] = src[dc.ColumnName];
+                if (!dc.ColumnName.Equals("id", StringComparison.OrdinalIgnoreCase) && src.Table.Columns.Contains(dc.ColumnName)
+                    && (dr.RowState == DataRowState.Detached || Array.IndexOf(Kept, dc.ColumnName.ToLower()) < 0)) dr[dc] = src[dc.ColumnName];
             if (dr.RowState == DataRowState.Detached)
             {
                 dt.Rows.Add(dr);

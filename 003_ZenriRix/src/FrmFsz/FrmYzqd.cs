@@ -95,7 +95,8 @@ namespace ZenriRix.FrmFsz
             for (int i = 0; i < 4; i++)
             {
                 // each tab its own view: binding sources on one table share its DefaultView, and the last filter would win
-                b[i].DataSource = new DataView(_table5, f[i], "", DataViewRowState.CurrentRows);
+                b[i].DataSource = new DataView(_table5);
+                b[i].Filter = f[i];
                 g[i].DataSource = b[i];
             }
         }
