@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using TorbeTro.MyDataConnection;
@@ -63,13 +64,16 @@ namespace ZnTests
         {
             Assert.True(Db(), "the SQL Server replacement answers");
             DataRow p = Patient("Z0032");
+            RunSqlCommon.RunMysql("update zy_fzxxb set zy_yyje = 88 where zy_zyh = 'Z0032'");   // charged since the list was read
             using (var f = new ZenriRix.Frm.FrmZtzk(p))
             {
                 Assert.Equal("测003", Get<Label>(f, "label2").Text);
                 Get<ComboBox>(f, "myComboBox1").Text = "病危";
                 Call(f, "Ok_Click", null, EventArgs.Empty);
             }
-            Assert.Equal("病危", RunSqlCommon.GetDataTableSql("select bqzt from zy_fzxxb where zy_zyh = 'Z0032'").Rows[0][0]);
+            DataRow a = RunSqlCommon.GetDataTableSql("select bqzt, zy_yyje from zy_fzxxb where zy_zyh = 'Z0032'").Rows[0];
+            Assert.Equal("病危", a["bqzt"]);
+            Assert.Equal(88m, Convert.ToDecimal(a["zy_yyje"]));
         }
 
         [Fact]
@@ -129,7 +133,23 @@ namespace ZnTests
             Assert.True(Db(), "the SQL Server replacement answers");
             DataRow p = Patient("Z0035");
             RunSqlCommon.RunMysql("delete from zy_yz where zy_zyh = 'Z0035'");
-            RunSqlCommon.RunMysql("insert into zy_yz (zy_zyh, yzlx, yzmc, kssj) values ('Z0035', N'长期', N'一级护理', '2026-01-05'), ('Z0035', N'临时', N'血常规', '2026-01-05')");
+            using (var g = new ZenriRix.FrmFsz.FrmYzgl("住院"))
+            {
+                Call(g, "DoToolAction", g, EventArgs.Empty, 1);
+                var pats = Get<BindingSource>(g, "bsMaster");
+                pats.Position = pats.Find("zy_zyh", "Z0035");
+                Call(g, "ShowOrderDetail");
+                Call(g, "NewOrder", "一级护理", DBNull.Value, "次", 20m, DBNull.Value);
+                Get<RadioButton>(g, "radioButton2").Checked = true;
+                Call(g, "NewOrder", "血常规", DBNull.Value, "次", 15m, DBNull.Value);
+                Call(g, "DoToolAction", Get<ToolStripButton>(g, "toolStripButton4"), EventArgs.Empty, 0);
+            }
+            using (var l = new ZenriRix.FrmFsz.FrmYzqd())
+            {
+                Call(l, "LoadData");
+                int Of(string b) => Get<BindingSource>(l, b).Cast<DataRowView>().Count(r => r["zy_zyh"].ToString() == "Z0035");
+                Assert.Equal(new[] { 1, 1, 0, 2 }, new[] { Of("_bindingSource1"), Of("_bindingSource2"), Of("_bindingSource3"), Of("_bindingSource4") });
+            }
             using (var f = new ZenriRix.FrmFsz.FrmYzzx(p))
             {
                 Get<RadioButton>(f, "radioButton1").Checked = true;
@@ -156,12 +176,17 @@ namespace ZnTests
             Assert.Equal("1", ZenriRix.Cls.YbZyClass.GetYpBxlb("甲类"));
             Assert.Equal("2", ZenriRix.Cls.YbZyClass.GetYpBxlb("乙类"));
             Assert.Equal("3", ZenriRix.Cls.YbZyClass.GetYpBxlb("自费"));
-            var dt = new DataTable();
-            dt.Columns.Add("ID", typeof(int));
-            dt.Rows.Add(7);
-            DataTable copy = ZenriRix.Cls.YbZyClass.GetZyMxCl(dt, "医保");
-            copy.Rows[0]["ID"] = 1;
-            Assert.Equal(7, dt.Rows[0]["ID"]);
+            DataTable dt = RunSqlCommon.GetDataTableSql("select * from zy_cfq where 1=0");
+            dt.Rows.Add(dt.NewRow().ItemArray);
+            dt.Rows[0]["xmbm"] = "Y01"; dt.Rows[0]["xy_se"] = 9; dt.Rows[0]["yp_bxlb"] = "乙类";
+            dt.Rows.Add(dt.NewRow().ItemArray);
+            dt.Rows[1]["xmbm"] = "Y02"; dt.Rows[1]["xy_se"] = 0;
+            DataTable nh = ZenriRix.Cls.YbZyClass.GetZyMxCl(dt, "农合");
+            Assert.Single(nh.Rows);
+            Assert.Equal("2", nh.Rows[0]["xy_ds"]);
+            Assert.Equal("Y01", nh.Rows[0]["ypmc"]);
+            Assert.Equal("", ZenriRix.Cls.YbZyClass.GetZyMxCl(dt, "医保").Rows[0]["ypmc"].ToString());
+            Assert.Equal(2, dt.Rows.Count);
         }
     }
 }
