@@ -123,6 +123,28 @@ namespace TcmClinic
             this.metro2.UserClicked += this.UserMetro_Click;
             this.drugSettingsMetro.UserClicked += this.DrugSettingsMetro_Click;
             this.metro9.UserClicked += (s, e) => this._mainForm.Close();
+            // the entries of the tiles' menus: the clinic's screens
+            var open = new System.Collections.Generic.Dictionary<ToolStripMenuItem, System.Tuple<string, EventHandler>>
+            {
+                { this.menuItem1, System.Tuple.Create<string, EventHandler>("系统基本设置", this.SettingsMetro_Click) },
+                { this.menuItem2, System.Tuple.Create<string, EventHandler>("用户权限", this.UserMetro_Click) },
+                { this.menuItem3, System.Tuple.Create<string, EventHandler>("数据备份", (s, e) => new TorbeTro.ZnDataBare.FrmBackup().ShowDialog(this)) },
+                { this.menuItem4, System.Tuple.Create<string, EventHandler>("数据恢复", (s, e) => new TorbeTro.ZnDataBare.FrmResume().ShowDialog(this)) },
+                { this.menuItem5, System.Tuple.Create<string, EventHandler>("中西药品设置", this.DrugSettingsMetro_Click) },
+                { this.menuItem6, System.Tuple.Create<string, EventHandler>("帮助", (s, e) => ZnGeneral.ShowHelp()) },
+                { this.menuItem7, System.Tuple.Create<string, EventHandler>("西药设置", (s, e) => this.OpenDrugs(0)) },
+                { this.menuItem8, System.Tuple.Create<string, EventHandler>("收费项目设置", (s, e) => this.OpenDrugs(2)) },
+                { this.menuItem9, System.Tuple.Create<string, EventHandler>("退出系统", (s, e) => this._mainForm.Close()) },
+                { this.menuItem10, System.Tuple.Create<string, EventHandler>("中草药设置", (s, e) => this.OpenDrugs(1)) },
+                { this.menuItem11, System.Tuple.Create<string, EventHandler>("西药设置", (s, e) => this.OpenDrugs(0)) },
+                { this.menuItem13, System.Tuple.Create<string, EventHandler>("收费项目设置", (s, e) => this.OpenDrugs(2)) },
+                { this.menuItem21, System.Tuple.Create<string, EventHandler>("用户权限", this.UserMetro_Click) },
+            };
+            foreach (var kv in open)
+            {
+                kv.Key.Text = kv.Value.Item1;
+                kv.Key.Click += kv.Value.Item2;
+            }
             this.contextMenu1.MouseLeave += this.ContextMenu1_MouseLeave;
             this.contextMenu2.MouseLeave += this.ContextMenu2_MouseLeave;
             this.contextMenu3.MouseLeave += this.ContextMenu3_MouseLeave;

@@ -153,6 +153,11 @@ namespace TcmClinic
             new TcmClinic.Frm.Frm01用户权限浏览().Show(_mainForm.dockPanel1);
         }
 
+        private void OpenDrugs(int iType)
+        {
+            new ZnJfgl.Frm.Frm02中西药品设置浏览(iType).Show(_mainForm.dockPanel1);
+        }
+
         private void DrugSettingsMetro_Click(object sender, EventArgs e)
         {
             new ZnJfgl.Frm.Frm02中西药品设置浏览().Show(_mainForm.dockPanel1);

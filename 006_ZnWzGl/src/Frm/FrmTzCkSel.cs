@@ -49,6 +49,8 @@ namespace ZnWzGl.Frm
         {
             this.myCommon.IniWrite(ZnWzGl.WzClass.StrIni, "仓库", this.comboBox1.Text.Trim(), true);
             this.DialogResult = DialogResult.OK;
+            // opened from the menu (shown, not as a dialog) the result does not close it
+            if (!this.Modal) this.Close();
         }
     }
 }

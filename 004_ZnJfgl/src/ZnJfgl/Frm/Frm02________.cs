@@ -70,6 +70,12 @@ namespace ZnJfgl.Frm
             LoadData();
         }
 
+        /// <summary>The catalogue of one type (0 西药, 1 中草药, 2 收费项目), as the clinic's navigation opens it.</summary>
+        public Frm02中西药品设置浏览(int iType) : this()
+        {
+            cboType.SelectedIndex = iType;
+        }
+
         private void CloseButton_Click(object sender, EventArgs e)
         {
             Close();
@@ -93,6 +99,12 @@ namespace ZnJfgl.Frm
         {
             tableName = cboType.SelectedIndex == 2 ? "yp_sfxm" : "yp_ypxxb";
             dataTable = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from " + tableName);
+            // 西药 and 中草药 are the drugs of their kind (yp_ypxxb.lb; a drug of no kind is a Western drug)
+            if (cboType.SelectedIndex < 2 && dataTable.Columns.Contains("lb"))
+            {
+                dataTable = new DataView(dataTable, cboType.SelectedIndex == 1 ? "lb='中草药'" : "isnull(lb,'西药')='西药'", "", DataViewRowState.CurrentRows).ToTable();
+                dataTable.AcceptChanges();
+            }
             dataTable.TableName = tableName;
             bindingSource.DataSource = dataTable;
             grid.DataSource = bindingSource;
@@ -140,10 +152,11 @@ namespace ZnJfgl.Frm
         }
 
         /// <summary>Editor save: the form's boxes into the row (a new row joins the table), then the table is saved.</summary>
-        internal static void SaveRow(Form f, DataRow dr, DataTable dt)
+        internal static void SaveRow(Form f, DataRow dr, DataTable dt, string strLb = null)
         {
             var mc = new MyCommon();
             mc.FunControlToDataRow(dr, f);
+            if (strLb != null) mc.FunColumnValue(dr, "lb", strLb);   // the drug's kind (yp_ypxxb.lb)
             if (dr.RowState == DataRowState.Detached) dt.Rows.Add(dr);
             if (mc.FunInsertUpdateAll(dt.TableName, "保存", dt)) f.DialogResult = DialogResult.OK;
         }

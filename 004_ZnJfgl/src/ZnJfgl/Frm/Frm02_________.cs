@@ -283,7 +283,7 @@ namespace ZnJfgl.Frm
 
 		private void SaveButton_Click(object sender, EventArgs e)
 		{
-			Frm02中西药品设置浏览.SaveRow(this, editRow, sourceTable);
+			Frm02中西药品设置浏览.SaveRow(this, editRow, sourceTable, "西药");
 		}
 
 		private void HelpButton_Click(object sender, EventArgs e)

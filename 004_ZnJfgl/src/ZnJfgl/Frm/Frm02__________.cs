@@ -151,7 +151,7 @@ namespace ZnJfgl.Frm
         }
         private void SaveButton_Click(object sender, EventArgs e)
         {
-            Frm02中西药品设置浏览.SaveRow(this, dataRow, dataTable);
+            Frm02中西药品设置浏览.SaveRow(this, dataRow, dataTable, "中草药");
         }
 
         private void HelpButton_Click(object sender, EventArgs e)
