@@ -77,6 +77,7 @@ namespace ZnServer
             this.lblTitle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.dgvLoginUser.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvLoginUser.ReadOnly = true;
+            this.dgvLoginUser.AllowUserToAddRows = false;
             this.dgvLoginUser.AutoGenerateColumns = false;
             this.dgvLoginUser.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn { DataPropertyName = "yhdm", HeaderText = "用户代码" });
             this.dgvLoginUser.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn { DataPropertyName = "yhxm", HeaderText = "用户姓名", Width = 120 });

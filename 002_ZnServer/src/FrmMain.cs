@@ -111,6 +111,9 @@ namespace ZnServer
         {
             _dtLoginUser = RunSqlCommon.GetDataTableSql("select * from " + _strTable + " order by dlsj");
             _bindingSource.DataSource = _dtLoginUser;
+            // bound again with its rows: a grid bound while the source was empty keeps blank rows under Mono
+            dgvLoginUser.DataSource = null;
+            dgvLoginUser.DataSource = _bindingSource;
             tsslTime.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm");
             tsslUser.Text = "在线用户：" + _bindingSource.Count;
         }

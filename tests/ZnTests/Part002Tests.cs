@@ -49,10 +49,24 @@ namespace ZnTests
         public void MainWindowListsLoggedInUsersAndStartsAndStopsTheService()
         {
             RunSqlCommon.RunMysql("insert into sy_loginuser (yhdm, yhxm, jqmc, dlsj) values ('t002', '测试', 'PC1', '2026-01-02 08:00')");
+            using (var login = new ZendaDex.FrmSQ.FrmDaLogin())   // the program's login lists the operator online
+            {
+                login.Show();
+                Application.DoEvents();
+                F<ComboBox>(login, "cmbUser").SelectedValue = "admin";
+                F<TextBox>(login, "txtPassword").Text = "123";
+                F<Button>(login, "btnLogin").PerformClick();
+            }
             using (var frm = new FrmMain())
             {
                 frm.Show();
-                Assert.Contains(F<BindingSource>(frm, "_bindingSource").List.Cast<DataRowView>(), r => r["yhdm"].ToString() == "t002");
+                // the rows the grid shows: each one a user, and the status counts them
+                var grid = F<DataGridView>(frm, "dgvLoginUser");
+                var shown = grid.Rows.Cast<DataGridViewRow>().Select(r => "" + r.Cells[0].FormattedValue).ToList();
+                Assert.Contains("t002", shown);
+                Assert.Contains("admin", shown);
+                Assert.DoesNotContain("", shown);
+                Assert.Equal("在线用户：" + shown.Count, F<ToolStripStatusLabel>(frm, "tsslUser").Text);
                 F<ToolStripMenuItem>(frm, "menuThStart").PerformClick();
                 Assert.Equal("服务已启动", F<ToolStripStatusLabel>(frm, "tsslStatus").Text);
                 F<ToolStripMenuItem>(frm, "menuThStop").PerformClick();

@@ -95,7 +95,21 @@ namespace ZendaDex.FrmSQ
             ZnPublicClass.StrSysEn = Mycommon.IniRead("dbconfig.ini", "SysNameYw", true);
             ZendaDex.Class.ZnSqPublic.StrYhbh = dr["yhdm"].ToString();
             ZendaDex.Class.ZnSqPublic.StrYhxm = dr["yhxm"].ToString();
+            LogOnline(dr["yhdm"].ToString(), dr["yhxm"].ToString());
             DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>The operator is online (sy_loginuser, which 002's server window lists) from the login until the program ends.</summary>
+        private static void LogOnline(string strYhdm, string strYhxm)
+        {
+            string ip = "";
+            try { ip = Array.Find(System.Net.Dns.GetHostAddresses(System.Net.Dns.GetHostName()), a => a.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork)?.ToString() ?? ""; }
+            catch (System.Net.Sockets.SocketException) { }
+            const string del = "delete from sy_loginuser where yhdm=@yhdm and jqmc=@jqmc";
+            DbHelperMsSql.ExecuteSql(del + "; insert into sy_loginuser (yhdm, yhxm, jqmc, ip, dlsj) values (@yhdm, @yhxm, @jqmc, @ip, getdate())",
+                new SqlParameter("@yhdm", strYhdm), new SqlParameter("@yhxm", strYhxm), new SqlParameter("@jqmc", Environment.MachineName), new SqlParameter("@ip", ip));
+            AppDomain.CurrentDomain.ProcessExit += (s, e) =>
+                DbHelperMsSql.ExecuteSql(del, new SqlParameter("@yhdm", strYhdm), new SqlParameter("@jqmc", Environment.MachineName));
         }
 
         private void TxtPassword_KeyDown(object sender, KeyEventArgs e)
