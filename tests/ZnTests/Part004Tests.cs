@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using TorbeTro.MyDataConnection;
@@ -79,6 +80,30 @@ namespace ZnTests
                 Assert.Equal(7, Get<NumericUpDown>(f, "numericUpDown1").Value);
             }
             Assert.Equal(1, Convert.ToInt32(RunSqlCommon.GetDataTableSql("select count(*) from SY_DEMO").Rows[0][0]));
+        }
+
+        [Fact]
+        public void HerbsAreListedApartFromWesternDrugs()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            // the drug's kind is 013's catalogue column yp_ypxxb.lb
+            if (!RunSqlCommon.GetDataTableSql("select * from yp_ypxxb where 1=0").Columns.Contains("lb")) RunSqlCommon.RunMysql("alter table yp_ypxxb add lb nvarchar(20) null");
+            RunSqlCommon.RunMysql("delete from yp_ypxxb where ypbm in ('X004', 'H004')");
+            RunSqlCommon.RunMysql("insert into yp_ypxxb (ypbm, ypmc, lb) values ('X004', N'西药004', N'西药')");
+            using (var b = new ZnJfgl.Frm.Frm02中西药品设置浏览(1))
+            {
+                var dt = Get<DataTable>(b, "dataTable");
+                using (var f = new ZnJfgl.Frm.Frm02中西药品设置_中草药("新增", dt, dt.NewRow(), Get<BindingSource>(b, "bindingSource")))
+                {
+                    Get<TextBox>(f, "textBox1").Text = "H004";
+                    Get<TextBox>(f, "textBox2").Text = "当归004";
+                    Call(f, "SaveButton_Click", null, EventArgs.Empty);
+                }
+                Call(b, "LoadData");
+                var shown = Get<BindingSource>(b, "bindingSource").List;
+                Assert.Contains(shown.Cast<DataRowView>(), r => r["ypbm"].ToString() == "H004");
+                Assert.DoesNotContain(shown.Cast<DataRowView>(), r => r["ypbm"].ToString() == "X004");
+            }
         }
     }
 }

@@ -41,6 +41,26 @@ namespace ZnTests
 
         /// <summary>Adds a material, receives 10, issues 3, returns 1, and sees the stock and the in/out query.</summary>
         [Fact]
+        public void StoreChosenFromTheMenuIsKeptAndTheChooserCloses()
+        {
+            string before = ZnGeneral.IniRead(ZnWzGl.WzClass.StrIni, "仓库");
+            var f = new ZnWzGl.Frm.FrmTzCkSel();
+            try
+            {
+                f.Show();   // as the menu opens it
+                F<ComboBox>(f, "comboBox1").Text = "三号库";
+                F<Button>(f, "button1").PerformClick();
+                Assert.Equal("三号库", ZnGeneral.IniRead(ZnWzGl.WzClass.StrIni, "仓库"));
+                Assert.True(f.IsDisposed || !f.Visible);
+            }
+            finally
+            {
+                f.Dispose();
+                new valvalio.MyClass.MyCommon().IniWrite(ZnWzGl.WzClass.StrIni, "仓库", before ?? "", true);
+            }
+        }
+
+        [Fact]
         public void MaterialReceivedIssuedReturnedAndQueried()
         {
             Assert.True(Db(), "the SQL Server replacement answers");
