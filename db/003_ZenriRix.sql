@@ -28,6 +28,8 @@ CREATE TABLE zy_yz (id int IDENTITY(1,1) PRIMARY KEY, zy_zyh nvarchar(20) NULL, 
   gg nvarchar(50) NULL, sl decimal(18,2) NULL, dw nvarchar(20) NULL, yf nvarchar(50) NULL, pc nvarchar(20) NULL, dj decimal(18,4) NULL,
   je decimal(18,2) NULL, kssj datetime NULL, tzsj datetime NULL, ys nvarchar(50) NULL, ks nvarchar(50) NULL, zt nvarchar(10) NULL, dyzt nvarchar(10) NULL,
   cs int NULL, fz int NULL);  -- orders (cs times a day, fz group)
+CREATE TABLE zy_sfjl (id int IDENTITY(1,1) PRIMARY KEY, zy_zyh nvarchar(20) NULL, xm nvarchar(50) NULL, sfrq datetime NULL, sffs nvarchar(20) NULL,
+  sfnr nvarchar(500) NULL, jcjl nvarchar(500) NULL, xcsfrq datetime NULL, sfys nvarchar(50) NULL);   -- follow-ups of inpatients (住院病人's tabs)
 CREATE TABLE zy_yzdysz (id int IDENTITY(1,1) PRIMARY KEY, mc nvarchar(100) NULL, nr nvarchar(200) NULL, lx nvarchar(20) NULL, xh int NULL, ty bit NULL);  -- order sheet print settings
 CREATE TABLE Cf_lfmainx (id int IDENTITY(1,1) PRIMARY KEY, zl_lx nvarchar(20) NULL, zl_mc nvarchar(100) NULL, zl_pym nvarchar(50) NULL, zl_wbm nvarchar(50) NULL,
   zl_flgx nvarchar(50) NULL, zl_lx0 nvarchar(50) NULL, zl_lx1 nvarchar(50) NULL, zl_lx2 nvarchar(50) NULL, zl_lx3 nvarchar(50) NULL, zl_lfsm nvarchar(500) NULL);  -- prescription templates

@@ -86,6 +86,18 @@ namespace ZenriRix.Frm
             this.myTabControl1.Controls.Add(this.tabPage5);
             this.myTabControl1.Dock = DockStyle.Fill;
             this.Controls.Add(this.myTabControl1);
+            // the follow-up range (随访表 / 下次随访) and its query
+            this.myDatetime1.Location = new Point(6, 4);
+            this.myDatetime1.Width = 400;
+            this.myButtonPelmenia1.Text = "查询";
+            this.myButtonPelmenia1.Location = new Point(412, 4);
+            this.myButtonPelmenia1.Click += (s, e) => this.LoadFollowUps();
+            this.myPanel4.Controls.Add(this.myDatetime1);
+            this.myPanel4.Controls.Add(this.myButtonPelmenia1);
+            this.myPanel4.Dock = DockStyle.Top;
+            this.myPanel4.Height = 32;
+            this.Controls.Add(this.myPanel4);
+            this.myDataGridView2.ReadOnly = false;
             this.toolStripButton1.Text = "新增病人";
             this.toolStripButton1.Click += this.toolStripButton_新增病人_Click;
             this.toolStripButton2.Text = "刷新";
@@ -101,13 +113,18 @@ namespace ZenriRix.Frm
             this.toolStripMenuItem3.Text = "病情状态";
             this.toolStripMenuItem4.Text = "住院诊断";
             this.toolStripMenuItem5.Text = "出院（结账日期）";
-            this.toolStripDropDownButton1.DropDownItems.AddRange(new ToolStripItem[] { this.toolStripMenuItem1, this.toolStripMenuItem2, this.toolStripMenuItem3, this.toolStripSeparator1, this.toolStripMenuItem4, this.toolStripMenuItem5 });
+            this.toolStripMenuItem6.Text = "随访登记";
+            this.toolStripMenuItem7.Text = "保存随访";
+            this.toolStripMenuItem6.Click += this.NewFollowUp_Click;
+            this.toolStripMenuItem7.Click += (s, e) => { if (this._dt随访日期 != null && this._myCommon.FunInsertUpdateAll("zy_sfjl", "保存", this._dt随访日期)) this.LoadFollowUps(); };
+            this.toolStripDropDownButton1.DropDownItems.AddRange(new ToolStripItem[] { this.toolStripMenuItem1, this.toolStripMenuItem2, this.toolStripMenuItem3, this.toolStripSeparator1, this.toolStripMenuItem4, this.toolStripMenuItem5, this.toolStripSeparator2, this.toolStripMenuItem6, this.toolStripMenuItem7 });
             this.toolStripMenuItem4.Click += (s, e) => this.OpenPatient(dr => new Frm住院诊断编辑(dr));
             this.toolStripMenuItem5.Click += this.Discharge_Click;
             this.toolStripMenuItem1.Click += (s, e) => this.OpenPatient(dr => new FrmYjk(dr, valvalio.MyClass.CfPublic.GetYbLx()));
             this.toolStripMenuItem2.Click += this.Guarantee_Click;
             this.toolStripMenuItem3.Click += (s, e) => this.OpenPatient(dr => new FrmZtzk(dr));
             this.Load += (s, e) => this.LoadData();
+            this._bs1.CurrentChanged += (s, e) => this.LoadFollowUps();
             this.ClientSize = new Size(900, 600);
             this.Text = "住院病人";
         }

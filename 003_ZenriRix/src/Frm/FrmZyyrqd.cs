@@ -126,6 +126,39 @@ namespace ZenriRix.Frm
 			myDataGridView1.DataSource = _bs1;
 		}
 
+		/// <summary>The follow-ups (zy_sfjl) of the current patient by date and their check records; in the chosen range, every follow-up made (随访表) and due (下次随访).</summary>
+		private void LoadFollowUps()
+		{
+			_dr医保患者 = _bs1.Current is DataRowView drv ? drv.Row : null;
+			_dt随访日期 = ZyQuery.Query("zy_sfjl", "sfrq", null, _dr医保患者 == null ? "-" : _dr医保患者["zy_zyh"].ToString(), "sfrq");
+			_bs2.DataSource = _dt随访日期;
+			myDataGridView2.DataSource = _bs2;
+			_dt随访检查记录 = new DataView(_dt随访日期, "jcjl is not null and jcjl<>''", "sfrq", DataViewRowState.CurrentRows).ToTable();
+			_bs3.DataSource = _dt随访检查记录;
+			myDataGridView3.DataSource = _bs3;
+			string range = ZyQuery.Qzrq(myDatetime1.dateTimePicker1, myDatetime1.dateTimePicker2);
+			_dt随访表 = ZyQuery.Query("zy_sfjl", "sfrq", range, "", "sfrq");
+			_bs4.DataSource = _dt随访表;
+			myDataGridView4.DataSource = _bs4;
+			_dt下次随访表 = ZyQuery.Query("zy_sfjl", "xcsfrq", range, "", "xcsfrq");
+			_bs5.DataSource = _dt下次随访表;
+			myDataGridView5.DataSource = _bs5;
+		}
+
+		/// <summary>A follow-up of the current patient, today, by the operator; its content, checks and next date are typed in 随访日期.</summary>
+		private void NewFollowUp_Click(object sender, EventArgs e)
+		{
+			if (_dr医保患者 == null || _dt随访日期 == null) return;
+			DataRow dr = _dt随访日期.NewRow();
+			dr["zy_zyh"] = _dr医保患者["zy_zyh"];
+			dr["xm"] = _dr医保患者["xx_xm"];
+			dr["sfrq"] = DateTime.Today;
+			dr["sfys"] = ZnPublicClass.StrCzy;
+			_dt随访日期.Rows.Add(dr);
+			myTabControl1.SelectedTab = tabPage2;
+			_bs2.Position = _bs2.Count - 1;
+		}
+
 		/// <summary>A dialog on the current patient; the list is read again after it.</summary>
 		private void OpenPatient(Func<DataRow, Form> dlg)
 		{
