@@ -34,11 +34,10 @@ CREATE TABLE zy_yzdysz (id int IDENTITY(1,1) PRIMARY KEY, mc nvarchar(100) NULL,
 CREATE TABLE Cf_lfmainx (id int IDENTITY(1,1) PRIMARY KEY, zl_lx nvarchar(20) NULL, zl_mc nvarchar(100) NULL, zl_pym nvarchar(50) NULL, zl_wbm nvarchar(50) NULL,
   zl_flgx nvarchar(50) NULL, zl_lx0 nvarchar(50) NULL, zl_lx1 nvarchar(50) NULL, zl_lx2 nvarchar(50) NULL, zl_lx3 nvarchar(50) NULL, zl_lfsm nvarchar(500) NULL);  -- prescription templates
 -- The admissions with their patient (the inpatient list); yjje prepaid, fyje spent, ye the balance.
-CREATE VIEW QueryBlfzxxZyFzxy AS SELECT a.id, a.zy_zyh, a.zy_rq, a.zzys, a.cf_fkfs, a.ybbs, a.bqzt, a.dbr, a.dbje, a.zy_yjkze, a.zy_yyje,
-  a.cf_ybjz, a.fhbzje, a.GZZFY, a.CF_GRJF, a.BQZD_DM, a.BQZD_MC, a.QZZD_DM, a.QZZD_MC, a.BFZ_DM, a.BFZ_MC, a.QTZD_DM, a.QTZD_MC,
-  b.id AS blid, b.xx_zyh, b.xx_bah, b.xx_xm, b.xx_xb, b.xx_nl, b.xx_csrq, b.xx_sfz, b.xx_ylzh, b.xx_ks, b.xx_cwh, b.xx_rykb, b.xx_cykb,
-  b.xx_ryrq, b.xx_cyrq, b.xx_rysqk, b.xx_ryzd, b.xx_mjzzd, b.xx_rybs, b.xx_cybs, b.xx_lxrxm, b.xx_lxrgx, b.xx_lxrdh, b.xx_lxrdz, b.xx_hyzk,
-  b.xx_zy, b.xx_gzdwdz, b.xx_hkdz, b.xx_mzys, b.xx_lrrq,
+CREATE VIEW QueryBlfzxxZyFzxy AS SELECT a.id, a.zy_zyh, b.xx_xm, b.xx_xb, b.xx_nl, b.xx_rykb, b.xx_ks, b.xx_cwh, b.xx_ryrq, b.xx_ryzd, a.zzys, a.cf_fkfs,
+  a.bqzt, a.dbr, a.dbje, b.xx_cyrq, b.xx_cykb, a.zy_rq, a.ybbs, a.zy_yjkze, a.zy_yyje, a.cf_ybjz, a.fhbzje, a.GZZFY, a.CF_GRJF, a.BQZD_DM, a.BQZD_MC,
+  a.QZZD_DM, a.QZZD_MC, a.BFZ_DM, a.BFZ_MC, a.QTZD_DM, a.QTZD_MC, b.id AS blid, b.xx_zyh, b.xx_bah, b.xx_csrq, b.xx_sfz, b.xx_ylzh, b.xx_rysqk,
+  b.xx_mjzzd, b.xx_rybs, b.xx_cybs, b.xx_lxrxm, b.xx_lxrgx, b.xx_lxrdh, b.xx_lxrdz, b.xx_hyzk, b.xx_zy, b.xx_gzdwdz, b.xx_hkdz, b.xx_mzys, b.xx_lrrq,
   COALESCE(a.zy_yjkze, 0) AS yjje, COALESCE(a.zy_yyje, 0) AS fyje, COALESCE(a.zy_yjkze, 0) - COALESCE(a.zy_yyje, 0) AS ye
   FROM zy_fzxxb a JOIN tb_blfzxx1 b ON b.xx_zyh = a.zy_zyh;
 -- Fee lines with their admission number and patient name; FYM / MC: the item's code and name.

@@ -141,6 +141,42 @@ namespace ZenriRix.Cls
                 grid.PrintGrid(strTitle, (bPreview ? C1.Win.C1FlexGrid.PrintGridFlags.ShowPreviewDialog : C1.Win.C1FlexGrid.PrintGridFlags.ShowPrintDialog) | C1.Win.C1FlexGrid.PrintGridFlags.FitToPageWidth, strTitle, "{0}");
         }
 
+        private static readonly Dictionary<string, string> Names = new Dictionary<string, string>();
+
+        static ZyQuery()
+        {
+            foreach (string s in ("zy_zyh=住院号,xx_zyh=住院号,xx_xm=姓名,xm=姓名,xx_xb=性别,xx_nl=年龄,xx_rykb=科室,xx_ks=病区,xx_cwh=床号,xx_ryrq=入院时间,xx_cyrq=出院时间," +
+                "xx_cykb=出院科室,xx_ryzd=入院诊断,xx_sfz=身份证号,xx_ylzh=医疗证号,xx_lxrdh=联系电话,zzys=医生,cf_fkfs=付款方式,bqzt=病情状态,dbr=担保人,dbje=担保金额," +
+                "qzzd_mc=出院诊断,yjje=预交款,fyje=费用,ye=余额,zzje=总账金额,mxje=明细金额,xmbm=编码,xy_ym=名称,xy_gg=规格,xy_dw=单位,xy_xdwl=数量,xy_sj=单价,xy_se=金额," +
+                "zy_zxsj=记账时间,zy_xdr=操作员,ks=科室,zt=状态,cjyy=原因,lx=类别,yzlx=类型,yzmc=医嘱,gg=规格,sl=数量,dw=单位,yf=用法,pc=频次,dj=单价,je=金额," +
+                "kssj=开始时间,tzsj=停止时间,ys=医生,dyzt=打印,cs=次数,fz=分组,fs=方式,rq=日期,czy=操作员,sfrq=随访日期,sffs=随访方式,sfnr=随访内容,jcjl=检查记录," +
+                "xcsfrq=下次随访,sfys=随访医生,ypbm=编码,ypmc=名称,xdw=单位,lsj=零售价,xmmc=名称,zl_mc=名称,zl_lx=类别,zl_lfsm=说明").Split(','))
+                Names[s.Split('=')[0]] = s.Split('=')[1];
+        }
+
+        /// <summary>Chinese captions on the columns of every grid of the form as it is bound; the columns without one (keys, the insurance desks' columns) are hidden. No grid adds rows.</summary>
+        internal static void Captions(Control form)
+        {
+            foreach (Control c in form.Controls)
+            {
+                if (c is DataGridView dgv)
+                {
+                    dgv.AllowUserToAddRows = false;   // lines are added by the screens' buttons, never by a blank grid row
+                    dgv.DataBindingComplete += (s, e) => { foreach (DataGridViewColumn col in dgv.Columns) Caption(col.DataPropertyName, t => col.HeaderText = t, v => col.Visible = v); };
+                }
+                else if (c is C1.Win.C1FlexGrid.C1FlexGrid fg)
+                    fg.AfterDataRefresh += (s, e) => { foreach (C1.Win.C1FlexGrid.Column col in fg.Cols) if (col.Name != null) Caption(col.Name, t => col.Caption = t, v => col.Visible = v); };
+                Captions(c);
+            }
+        }
+
+        private static void Caption(string col, Action<string> text, Action<bool> visible)
+        {
+            bool has = Names.TryGetValue((col ?? "").ToLower(), out string t);
+            if (has) text(t);
+            visible(has);
+        }
+
         /// <summary>The picked range of two pickers as "d1,d2".</summary>
         internal static string Qzrq(DateTimePicker d1, DateTimePicker d2)
         {

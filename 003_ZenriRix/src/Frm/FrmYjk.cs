@@ -46,6 +46,7 @@ namespace ZenriRix.Frm
 			_dr = dr;
 			_strYbLx = strYbLx;
 			InitializeComponent();
+			ZenriRix.Cls.ZyQuery.Captions(this);
 		}
 
 		/// <summary>The patient's prepayments (zy_yjk).</summary>

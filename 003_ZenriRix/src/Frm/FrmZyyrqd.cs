@@ -97,6 +97,7 @@ namespace ZenriRix.Frm
         public FrmZyyrqd()
 		{
 			InitializeComponent();
+			ZenriRix.Cls.ZyQuery.Captions(this);
 		}
 
 		#region 事件函数

@@ -15,6 +15,7 @@ namespace ZenriRix.FrmFsz {
         public FrmNoyzTs(DataTable dataTable) {
             this._dtData = dataTable;
             this.InitializeComponent();
+            ZenriRix.Cls.ZyQuery.Captions(this);
         }
     }
 }

@@ -32,6 +32,7 @@ namespace ZenriRix.FrmFsz {
         public FrmPrintSel(DataTable dataTable) {
             this._dtSource = dataTable;
             this.InitializeComponent();
+            ZenriRix.Cls.ZyQuery.Captions(this);
             this._bindingSource.DataSource = this._dtSource;
             this.gridList.DataSource = this._bindingSource;
         }

@@ -93,6 +93,7 @@ namespace ZenriRix.FrmFsz
         public FrmYzPrint()
         {
             this.InitializeComponent();
+            ZenriRix.Cls.ZyQuery.Captions(this);
             // Turned off after designer setup because the designer may have left it enabled; no
             // periodic refresh runs on opening.
             this.timer1.Enabled = false;

@@ -225,6 +225,7 @@ namespace ZenriRix.FrmFsz
             // already sees the trimmed value.
             this.startParameter = parameter.Trim();
             this.InitializeComponent();
+            ZenriRix.Cls.ZyQuery.Captions(this);
         }
 
         /// <summary>The tool items by sender; i = 1 loads the patients in hospital.</summary>

@@ -77,6 +77,7 @@ namespace ZenriRix.FrmFsz
             // The component initialisation is the only constructor step; the tables stay null
             // until something assigns them.
             O0O11101OO1O0Ol01lO();
+            ZenriRix.Cls.ZyQuery.Captions(this);
         }
 
 

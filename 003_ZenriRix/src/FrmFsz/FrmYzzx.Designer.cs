@@ -96,6 +96,7 @@ namespace ZenriRix.FrmFsz
             this.btQuery.Click += this.Query_Click;
             this.btExit.Click += (s, e) => this.Close();
             this.gridMaster.ReadOnly = true;
+            this.gridMaster.AllowUserToAddRows = false;
             this.Load += this.Query_Click;
             this.ClientSize = new Size(800, 500);
             this.Text = "医嘱执行表";

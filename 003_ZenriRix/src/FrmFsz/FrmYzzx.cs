@@ -129,6 +129,7 @@ namespace ZenriRix.FrmFsz
         {
             this._dr = _bqinfo;
             this.InitializeComponent();
+            ZenriRix.Cls.ZyQuery.Captions(this);
         }
     }
 }

@@ -134,6 +134,7 @@ namespace ZenriRix.FrmFsz
         public FrmZysf()
         {
             O0l0ll1110lll0111Ol();
+            ZenriRix.Cls.ZyQuery.Captions(this);
         }
 
         public FrmZysf(string mode)
@@ -142,6 +143,7 @@ namespace ZenriRix.FrmFsz
             // mode; a null mode throws here.
             _mode = mode.ToUpper();
             O0l0ll1110lll0111Ol();
+            ZenriRix.Cls.ZyQuery.Captions(this);
         }
 
         /*功能函数*/

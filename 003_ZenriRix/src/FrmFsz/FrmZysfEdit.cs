@@ -73,6 +73,7 @@ namespace ZenriRix.FrmFsz
             this.drPatient = _dr;
             this._dtYpxxb = _dt;
             this.InitializeComponent();
+            ZenriRix.Cls.ZyQuery.Captions(this);
         }
 
         /// <summary>

@@ -60,6 +60,7 @@ namespace ZenriRix.FrmFsz
             // works from the empty original.
             _prescriptions = prescriptions;
             O0O0ll10O110OO11ll1();
+            ZenriRix.Cls.ZyQuery.Captions(this);
             _bindingSource.DataSource = _prescriptions;
             flexGrid1.DataSource = _bindingSource;
         }

@@ -48,6 +48,7 @@ namespace ZenriRix.FrmFsz
         public Frm医嘱冲减()
         {
             O0OOlO1l1O1l1110O10();
+            ZenriRix.Cls.ZyQuery.Captions(this);
         }
 
         /// <summary>Fee lines of the patient typed (未冲减: the charges not yet written off).</summary>

@@ -48,6 +48,7 @@ namespace ZenriRix.FrmFsz
             _where = where;
             _editCol = EditCol;
             this.InitializeComponent();
+            ZenriRix.Cls.ZyQuery.Captions(this);
             this.Reload();
         }
 

@@ -56,6 +56,7 @@ namespace ZenriRix.FrmFz {
         public Frm辅助科室查询(string deptCode) {
             this._deptCode = deptCode;
             this.InitializeComponent();
+            ZenriRix.Cls.ZyQuery.Captions(this);
         }
 
         /// <summary>

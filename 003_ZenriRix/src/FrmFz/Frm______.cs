@@ -54,6 +54,7 @@ namespace ZenriRix.FrmFz {
 
         public Frm辅助住院记账() {
             this.InitializeComponent();
+            ZenriRix.Cls.ZyQuery.Captions(this);
         }
 
         /// <summary>

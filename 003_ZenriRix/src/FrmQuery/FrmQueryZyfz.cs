@@ -58,6 +58,7 @@ namespace ZenriRix.FrmQuery
 		public FrmQueryZyfz()
 		{
 			InitializeComponent();
+			ZenriRix.Cls.ZyQuery.Captions(this);
 		}
 
 		/// <summary>

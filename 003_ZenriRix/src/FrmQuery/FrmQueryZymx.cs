@@ -53,6 +53,7 @@ namespace ZenriRix.FrmQuery
 		public FrmQueryZymx()
 		{
 			InitializeComponent();
+			ZenriRix.Cls.ZyQuery.Captions(this);
 		}
 
 		/// <summary>

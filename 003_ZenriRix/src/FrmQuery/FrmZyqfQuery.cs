@@ -55,6 +55,7 @@ namespace ZenriRix.FrmQuery
 		public FrmZyqfQuery()
 		{
 			InitializeComponent();
+			ZenriRix.Cls.ZyQuery.Captions(this);
 		}
 
         /// <summary>

@@ -106,6 +106,7 @@ namespace ZenriRix.FrmQuery {
 
         public Frm住院清单查询() {
             this.InitializeComponent();
+            ZenriRix.Cls.ZyQuery.Captions(this);
         }
 
         /// <summary>Patients admitted in the range (of the department when one is chosen).</summary>

@@ -44,6 +44,7 @@ namespace ZenriRix.FrmQuery {
 
         public Frm住院医嘱冲减查询() {
             this.InitializeComponent();
+            ZenriRix.Cls.ZyQuery.Captions(this);
         }
 
         /// <summary>
@@ -53,6 +54,7 @@ namespace ZenriRix.FrmQuery {
         public Frm住院医嘱冲减查询(string patientNo) {
             this._patientNo = patientNo;
             this.InitializeComponent();
+            ZenriRix.Cls.ZyQuery.Captions(this);
         }
 
         /// <summary>The lines in the range, of the patient number typed (or given).</summary>

@@ -40,6 +40,7 @@ namespace ZenriRix.FrmQuery {
 
         public Frm住院总账明细对比() {
             this.InitializeComponent();
+            ZenriRix.Cls.ZyQuery.Captions(this);
         }
 
         /// <summary>

@@ -98,6 +98,7 @@ namespace ZenriRix.FrmQuery {
 
         public Frm出院患者一日清单() {
             this.InitializeComponent();
+            ZenriRix.Cls.ZyQuery.Captions(this);
         }
 
         /// <summary>

@@ -54,6 +54,7 @@ namespace ZenriRix.FrmQuery {
         /// </summary>
         public Frm住院一日清单汇总() {
             this.InitializeComponent();
+            ZenriRix.Cls.ZyQuery.Captions(this);
         }
 
         /// <summary>
