@@ -1,15 +1,16 @@
 -- 003 ZenriRix: inpatients (住院). tb_blfzxx1: the patient of an admission (xx_zyh); zy_fzxxb: one row per admission (payment,
 -- doctor, prepaid and spent totals, insurance amounts and state ybbs: the desks list ≤1, discharged and settled ≥2); zy_cfq: the fee lines of an
--- admission (glid = zy_fzxxb.id; zt 冲减 / 已冲减 / 退药 / 已退药). A patient is discharged when xx_cyrq is set. Dates of tb_blfzxx1 and zy_cfq are text 'yyyy-MM-dd HH:mm:ss'.
+-- admission (glid = zy_fzxxb.id; zt 冲减 / 已冲减 / 退药 / 已退药). A patient is discharged when xx_cyrq is set. zy_cfq.zy_zxsj is text 'yyyy-MM-dd HH:mm:ss'.
+-- tb_blfzxx1 is created here, before 014's records use it: 014's columns (病案号, 上柜号, sealing xx_fc*) with 003's and the insurance parts'.
 IF OBJECT_ID('tb_blfzxx1') IS NULL
 CREATE TABLE tb_blfzxx1 (id int IDENTITY(1,1) PRIMARY KEY, xx_zyh varchar(20) NULL, xx_bah varchar(20) NULL, xx_xm nvarchar(50) NULL,
   xx_xb nvarchar(4) NULL, xx_nl varchar(10) NULL, xx_csrq nvarchar(20) NULL, xx_sfz varchar(20) NULL, xx_ylzh varchar(30) NULL,
-  xx_ks nvarchar(50) NULL, xx_cwh nvarchar(10) NULL, xx_rykb nvarchar(50) NULL, xx_cykb nvarchar(50) NULL, xx_ryrq nvarchar(20) NULL,
-  xx_cyrq nvarchar(20) NULL, xx_rysqk nvarchar(20) NULL, xx_ryzd nvarchar(100) NULL, xx_mjzzd nvarchar(100) NULL, xx_rybs nvarchar(20) NULL,
+  xx_ks nvarchar(50) NULL, xx_cwh nvarchar(10) NULL, xx_rykb nvarchar(50) NULL, xx_cykb nvarchar(50) NULL, xx_ryrq datetime NULL,
+  xx_cyrq datetime NULL, xx_rysqk nvarchar(20) NULL, xx_ryzd nvarchar(100) NULL, xx_mjzzd nvarchar(100) NULL, xx_rybs nvarchar(20) NULL,
   xx_cybs nvarchar(20) NULL, xx_xph nvarchar(20) NULL, xx_swrq nvarchar(20) NULL, xx_lxrxm nvarchar(50) NULL, xx_lxrgx nvarchar(20) NULL,
   xx_lxrdh nvarchar(30) NULL, xx_lxrdz nvarchar(100) NULL, xx_hyzk nvarchar(10) NULL, xx_zy nvarchar(50) NULL, xx_gzdwdz nvarchar(100) NULL,
   xx_hkdz nvarchar(100) NULL, xx_mzys nvarchar(50) NULL, xx_lrrq nvarchar(20) NULL, xx_pym nvarchar(50) NULL, xx_wbm nvarchar(50) NULL,
-  xx_sgh varchar(20) NULL);
+  xx_sgh varchar(20) NULL, xx_fcbz bit NULL, xx_fcrq datetime NULL, xx_fcr nvarchar(20) NULL);
 CREATE TABLE zy_fzxxb (id int IDENTITY(1,1) PRIMARY KEY, zy_zyh varchar(20) NULL, zy_rq nvarchar(20) NULL, zzys nvarchar(50) NULL,
   cf_fkfs nvarchar(20) NULL, ybbs int NULL DEFAULT 0, bqzt nvarchar(20) NULL, dbr nvarchar(50) NULL, dbje decimal(18,2) NULL,
   zy_yjkze decimal(18,2) NULL, zy_yyje decimal(18,2) NULL, cf_ybjz decimal(18,2) NULL, fhbzje decimal(18,2) NULL, GZZFY decimal(18,2) NULL,

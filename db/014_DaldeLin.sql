@@ -1,5 +1,5 @@
 -- 014 DaldeLin: medical records (病历, 病案, 护理记录).
-IF OBJECT_ID('tb_blfzxx1') IS NULL
+IF OBJECT_ID('tb_blfzxx1') IS NULL   -- db/003 creates it first, with these columns and the inpatients'
 CREATE TABLE tb_blfzxx1 (
   id int IDENTITY(1,1) PRIMARY KEY,
   xx_zyh varchar(20) NULL,        -- admission number

@@ -42,7 +42,7 @@ namespace ZenriRix.Cls
         /// <summary>The patients in hospital (no discharge date).</summary>
         internal static DataTable InHospital()
         {
-            return RunSqlCommon.GetDataTableSql("select * from " + Patients + " where coalesce(xx_cyrq, '') = '' order by zy_zyh");
+            return RunSqlCommon.GetDataTableSql("select * from " + Patients + " where xx_cyrq is null order by zy_zyh");
         }
 
         /// <summary>The fee lines of an admission (zy_fzxxb.id), with its number and patient name, to edit and save.</summary>

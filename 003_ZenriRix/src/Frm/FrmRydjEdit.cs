@@ -153,7 +153,7 @@ namespace ZenriRix.Frm
 
             InitializeComponent();
             _myCommon.FunDataRowToControl(this, _dr);
-            if (DateTime.TryParse(_dr["xx_ryrq"].ToString(), out DateTime d)) myDateTimePicker1.Value = d;
+            if (_dr["xx_ryrq"] is DateTime d) myDateTimePicker1.Value = d;
         }
 
         /// <summary>
@@ -180,7 +180,7 @@ namespace ZenriRix.Frm
 	    private void Save_Click(object sender, EventArgs e)
 	    {
 		    _myCommon.FunControlToDataRow(_dr, this);
-		    _dr["xx_ryrq"] = myDateTimePicker1.Value.ToString("yyyy-MM-dd HH:mm:ss");
+		    _dr["xx_ryrq"] = myDateTimePicker1.Value;
 		    try
 		    {
 			    ZenriRix.Cls.ZyQuery.SaveAdmission(_dr);

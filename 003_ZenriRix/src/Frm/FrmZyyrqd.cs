@@ -193,7 +193,7 @@ namespace ZenriRix.Frm
 		private void 新增病人()
 		{
 			DataRow dr = _dt医保住院患者信息.NewRow();
-			dr["xx_ryrq"] = ZyQuery.Now();
+			dr["xx_ryrq"] = DateTime.Now;
 			dr["ybbs"] = 0;
 			EditPatient(dr);
 		}

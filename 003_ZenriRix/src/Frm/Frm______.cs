@@ -62,11 +62,11 @@ namespace ZenriRix.Frm
 		/// <summary>The code and name picked from the ICD-10 dictionary.</summary>
 		private void PickIcd(TextBox code, TextBox name)
 		{
-			using (var f = new valvalio.frm.FrmDicd10())
-				if (f.ShowDialog(this) == DialogResult.OK && f.RunStrA != null)
+			using (var f = new DaldeLin.Frm病历管理.FrmDicd10("1"))
+				if (f.ShowDialog(this) == DialogResult.OK)
 				{
-					code.Text = f.RunStrA[0];
-					name.Text = f.RunStrA[1];
+					code.Text = f._strBmMc[0];
+					name.Text = f._strBmMc[1];
 				}
 		}
 

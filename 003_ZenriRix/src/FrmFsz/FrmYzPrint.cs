@@ -172,7 +172,7 @@ namespace ZenriRix.FrmFsz
         /// <summary>Patients in hospital without an order in force (FrmNoyzTs).</summary>
         private void NoOrders_Click(object sender, EventArgs e)
         {
-            DataTable dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select zy_zyh, xx_xm, xx_rykb, xx_ks, xx_cwh from QueryBlfzxxZyFzxy p where coalesce(xx_cyrq,'')='' "
+            DataTable dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select zy_zyh, xx_xm, xx_rykb, xx_ks, xx_cwh from QueryBlfzxxZyFzxy p where xx_cyrq is null "
                 + "and not exists (select 1 from zy_yz y where y.zy_zyh=p.zy_zyh and y.tzsj is null) order by zy_zyh");
             using (var f = new FrmNoyzTs(dt)) f.ShowDialog(this);
         }

@@ -59,7 +59,7 @@ namespace ZenriRix.FrmFsz
         /// <summary>The new balance (discharge) date into the patient's row.</summary>
         private void Ok_Click(object sender, EventArgs e)
         {
-            drV["xx_cyrq"] = tdBalanceDate.Value.ToString("yyyy-MM-dd HH:mm:ss");
+            drV["xx_cyrq"] = tdBalanceDate.Value;
             DialogResult = DialogResult.OK;
         }
 
