@@ -97,6 +97,7 @@ namespace ZenriRix.Frm
         public FrmZyyrqd()
 		{
 			InitializeComponent();
+			ZenriRix.Cls.ZyQuery.Captions(this);
 		}
 
 		#region 事件函数
@@ -121,9 +122,42 @@ namespace ZenriRix.Frm
 
 		private void LoadData()
 		{
-			_dt医保住院患者信息 = ZenriRix.Cls.ZyQuery.Query("zy_rydj", "rysj", null, "", "rysj");
+			_dt医保住院患者信息 = ZenriRix.Cls.ZyQuery.Query(ZyQuery.Patients, "xx_ryrq", null, "", "xx_ryrq");
 			_bs1.DataSource = _dt医保住院患者信息;
 			myDataGridView1.DataSource = _bs1;
+		}
+
+		/// <summary>The follow-ups (zy_sfjl) of the current patient by date and their check records; in the chosen range, every follow-up made (随访表) and due (下次随访).</summary>
+		private void LoadFollowUps()
+		{
+			_dr医保患者 = _bs1.Current is DataRowView drv ? drv.Row : null;
+			_dt随访日期 = ZyQuery.Query("zy_sfjl", "sfrq", null, _dr医保患者 == null ? "-" : _dr医保患者["zy_zyh"].ToString(), "sfrq");
+			_bs2.DataSource = _dt随访日期;
+			myDataGridView2.DataSource = _bs2;
+			_dt随访检查记录 = new DataView(_dt随访日期, "jcjl is not null and jcjl<>''", "sfrq", DataViewRowState.CurrentRows).ToTable();
+			_bs3.DataSource = _dt随访检查记录;
+			myDataGridView3.DataSource = _bs3;
+			string range = ZyQuery.Qzrq(myDatetime1.dateTimePicker1, myDatetime1.dateTimePicker2);
+			_dt随访表 = ZyQuery.Query("zy_sfjl", "sfrq", range, "", "sfrq");
+			_bs4.DataSource = _dt随访表;
+			myDataGridView4.DataSource = _bs4;
+			_dt下次随访表 = ZyQuery.Query("zy_sfjl", "xcsfrq", range, "", "xcsfrq");
+			_bs5.DataSource = _dt下次随访表;
+			myDataGridView5.DataSource = _bs5;
+		}
+
+		/// <summary>A follow-up of the current patient, today, by the operator; its content, checks and next date are typed in 随访日期.</summary>
+		private void NewFollowUp_Click(object sender, EventArgs e)
+		{
+			if (_dr医保患者 == null || _dt随访日期 == null) return;
+			DataRow dr = _dt随访日期.NewRow();
+			dr["zy_zyh"] = _dr医保患者["zy_zyh"];
+			dr["xm"] = _dr医保患者["xx_xm"];
+			dr["sfrq"] = DateTime.Today;
+			dr["sfys"] = ZnPublicClass.StrCzy;
+			_dt随访日期.Rows.Add(dr);
+			myTabControl1.SelectedTab = tabPage2;
+			_bs2.Position = _bs2.Count - 1;
 		}
 
 		/// <summary>A dialog on the current patient; the list is read again after it.</summary>
@@ -140,14 +174,27 @@ namespace ZenriRix.Frm
 			if (!(_bs1.Current is DataRowView drv)) return;
 			DataRow dr = drv.Row;
 			using (var f = new Frm担保金(ref dr))
-				if (f.ShowDialog(this) == DialogResult.OK) _myCommon.FunInsertUpdateAll("zy_rydj", "保存", _dt医保住院患者信息);
+				if (f.ShowDialog(this) == DialogResult.OK) ZyQuery.SaveAdmission(dr);
+		}
+
+		/// <summary>Discharge of the current patient: the balance date (结账日期) set in Frm修改时间 becomes xx_cyrq, with the discharge department.</summary>
+		private void Discharge_Click(object sender, EventArgs e)
+		{
+			if (!(_bs1.Current is DataRowView drv)) return;
+			DataRow dr = drv.Row;
+			using (var f = new ZenriRix.FrmFsz.Frm修改时间(dr, ZnPublicClass.StrCzy, ZnPublicClass.StrKs, ZyQuery.Now()))
+				if (f.ShowDialog(this) != DialogResult.OK) return;
+			if (dr.IsNull("xx_cykb")) dr["xx_cykb"] = dr["xx_rykb"];
+			ZyQuery.SaveAdmission(dr);
+			LoadData();
 		}
 
 		/// <summary>Admission of a new patient (入院登记).</summary>
 		private void 新增病人()
 		{
 			DataRow dr = _dt医保住院患者信息.NewRow();
-			dr["rysj"] = DateTime.Now;
+			dr["xx_ryrq"] = DateTime.Now;
+			dr["ybbs"] = 0;
 			EditPatient(dr);
 		}
 
