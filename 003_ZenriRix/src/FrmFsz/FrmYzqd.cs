@@ -77,6 +77,7 @@ namespace ZenriRix.FrmFsz
             // The component initialisation is the only constructor step; the tables stay null
             // until something assigns them.
             O0O11101OO1O0Ol01lO();
+            ZenriRix.Cls.ZyQuery.Captions(this);
         }
 
 
@@ -88,13 +89,14 @@ namespace ZenriRix.FrmFsz
         /// <summary>The orders: long-term, temporary, stopped, all.</summary>
         private void LoadData()
         {
-            _table5 = ZenriRix.Cls.ZyQuery.Query("zy_yz", "kssj", null, "", "zyh, kssj");
+            _table5 = ZenriRix.Cls.ZyQuery.Query("zy_yz", "kssj", null, "", "zy_zyh, kssj");
             string[] f = { "yzlx='长期'", "yzlx='临时'", "tzsj is not null", "" };
             RowMergeView[] g = { rowMergeView1, rowMergeView2, rowMergeView3, rowMergeView4 };
             BindingSource[] b = { _bindingSource1, _bindingSource2, _bindingSource3, _bindingSource4 };
             for (int i = 0; i < 4; i++)
             {
-                b[i].DataSource = _table5;
+                // each tab its own view: binding sources on one table share its DefaultView, and the last filter would win
+                b[i].DataSource = new DataView(_table5);
                 b[i].Filter = f[i];
                 g[i].DataSource = b[i];
             }

@@ -44,6 +44,7 @@ namespace ZenriRix.FrmQuery {
 
         public Frm住院退药查询() {
             this.InitializeComponent();
+            ZenriRix.Cls.ZyQuery.Captions(this);
         }
 
         /// <summary>
@@ -53,11 +54,12 @@ namespace ZenriRix.FrmQuery {
         public Frm住院退药查询(string patientNo) {
             this._patientNo = patientNo;
             this.InitializeComponent();
+            ZenriRix.Cls.ZyQuery.Captions(this);
         }
 
         /// <summary>The lines in the range, of the patient number typed (or given).</summary>
         private void LoadData() {
-            this._bindingSource.DataSource = ZenriRix.Cls.ZyQuery.Query(_strTableName, "rq", this.dateRange.RunQzrq, this.txtInput.Text.Trim(), "rq");
+            this._bindingSource.DataSource = ZenriRix.Cls.ZyQuery.Query(_strTableName, "zy_zxsj", this.dateRange.RunQzrq, this.txtInput.Text.Trim(), "zy_zxsj");
             this.grid.DataSource = this._bindingSource;
         }
 
