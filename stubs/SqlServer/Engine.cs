@@ -120,7 +120,7 @@ CREATE TEMP VIEW information_schema_columns AS SELECT '%DB%' AS TABLE_CATALOG, '
         var m = Regex.Match(q.Message, "'(.*)'\\.?$", RegexOptions.Singleline) is { Success: true } g ? g.Groups[1].Value : q.Message;
         Match k;
         if ((k = Regex.Match(m, "no such table: (?:\\w+\\.)?(.+)")).Success) return (208, $"Invalid object name '{k.Groups[1].Value}'.");
-        if ((k = Regex.Match(m, "no such column: (.+)")).Success) return (207, $"Invalid column name '{k.Groups[1].Value}'.");
+        if ((k = Regex.Match(m, "no such column: (.+)|has no column named (.+)")).Success) return (207, $"Invalid column name '{k.Groups[1].Value}{k.Groups[2].Value}'.");
         if ((k = Regex.Match(m, "UNIQUE constraint failed: (\\w+)")).Success) return (2627, $"Violation of PRIMARY KEY constraint. Cannot insert duplicate key in object 'dbo.{k.Groups[1].Value}'.");
         if ((k = Regex.Match(m, "NOT NULL constraint failed: (\\w+)\\.(\\w+)")).Success) return (515, $"Cannot insert the value NULL into column '{k.Groups[2].Value}', table '{k.Groups[1].Value}'; column does not allow nulls.");
         if ((k = Regex.Match(m, "(?:table|view|index) (\\S+) already exists")).Success) return (2714, $"There is already an object named '{k.Groups[1].Value.Trim('"')}' in the database.");
