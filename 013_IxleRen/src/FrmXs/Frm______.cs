@@ -143,10 +143,10 @@ namespace IxleRen.FrmXs
             myC1FlexGrid1.PrintGrid(Text);
         }
 
-        /// <summary>The total of each numeric column into its caption.</summary>
+        /// <summary>The total of each numeric column into its caption (none on a day without lines).</summary>
         private void SetGridSummary(TorbeTro.MyControl.MyC1FlexGrid grid)
         {
-            for (int c = grid.Cols.Fixed; c < grid.Cols.Count; c++)
+            for (int c = grid.Cols.Fixed; c < grid.Cols.Count && grid.Rows.Count > grid.Rows.Fixed; c++)
                 if (grid.Cols[c].DataType == typeof(decimal) || grid.Cols[c].DataType == typeof(double))
                     grid.Cols[c].Caption = grid.Cols[c].Name + " 合计:" + grid.Aggregate(C1.Win.C1FlexGrid.AggregateEnum.Sum, grid.Rows.Fixed, c, grid.Rows.Count - 1, c);
         }
