@@ -1341,6 +1341,7 @@ namespace ZnCfgl.Forms
             if (currentRow["ID"] == DBNull.Value) { NewCf(); return; }
             if (currentRow["CF_ZT"].ToString() == "已收费") { ZnGeneral.JbMess("已收费的处方不能删除！"); return; }
             if (!ZnGeneral.JbMess("确定删除处方 " + currentRow["CF_CFH"] + " 吗？", "yesno")) return;
+            Configuration.Models.Cfgl.RemoveFromCounter(currentRow);
             TorbeTro.MyDataConnection.RunSqlCommon.RunDataDel(currentRow);
             NewCf();
             RefreshGridData();
@@ -1390,6 +1391,7 @@ namespace ZnCfgl.Forms
             currentRow["XFJE"] = dOwed;
             TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(currentRow);
             currentRow.AcceptChanges();
+            new IxleRen.YkClass.RcYf().Paid(currentRow["CF_CFH"].ToString(), false);
             // A patient brought by a marketer (营销患者, YX_FZXXB) earns the marketer his rate of what was paid (YX_YGTCB).
             TorbeTro.MyDataConnection.DbHelperMsSql.ExecuteSql("", "insert into YX_YGTCB (hyid, xm, cfh, je, tcje, rq, zt) select f.hyid, f.xm, @cfh, @je, round(@je * coalesce(h.tcbl, 0) / 100, 2), @rq, N'正常' " +
                 "from YX_FZXXB f join YX_HYXXB h on h.id = f.hyid where f.xm = @xm and coalesce(h.zt, N'在职') <> N'离职'",

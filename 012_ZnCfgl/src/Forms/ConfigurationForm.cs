@@ -840,6 +840,7 @@ namespace ZnCfgl.Forms
             if (MainRow["ID"] == DBNull.Value) { NewPrescription(); return; }
             if (MainRow["CF_ZT"].ToString() == "已收费") { ZnGeneral.JbMess("已收费的处方不能删除！"); return; }
             if (!ZnGeneral.JbMess("确定删除处方 " + MainRow["CF_CFH"] + " 吗？", "yesno")) return;
+            Configuration.Models.Cfgl.RemoveFromCounter(MainRow);
             TorbeTro.MyDataConnection.RunSqlCommon.RunDataDel(MainRow);
             NewPrescription();
         }

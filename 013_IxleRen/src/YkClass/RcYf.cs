@@ -43,11 +43,20 @@ namespace IxleRen.YkClass
 				if (f.ShowDialog(owner) != System.Windows.Forms.DialogResult.OK) return false;
 				ZnYkClass.Exec("insert into qt_sfjl (cfh, xm, ysje, ssje, qfje, fkfs, sfy, rq) values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, getdate())",
 					cfh, dt.Rows[0]["xm"], f.DecJe, f.DecJe - f.DecQf, f.DecQf, f.StrFkfs, ZnPublicClass.StrCzy);
-				ZnYkClass.Exec("update query_cf_cfmxbx set zt=@p1 where cfh=@p0 and zt in (N'划价', N'欠费')", cfh, f.DecQf > 0 ? "欠费" : "收费");
+				Paid(cfh, f.DecQf > 0);
 			}
-			if (zt == "划价")
-				ZnYkClass.Exec("insert into query_cfqxfy (cfh, xm, ypbm, ypmc, sl, dj, tysl, zt, rq) select cfh, xm, ypbm, ypmc, sl, dj, 0, N'未发', getdate() from query_cf_cfmxbx where cfh=@p0", cfh);
 			return true;
+		}
+
+		/// <summary>A priced or owing prescription paid (still owing when bOwed); a priced one's drug lines go on the dispensing list,
+		/// and a prescription written at 012's workstation (cf_cfmxbx) is charged there too.</summary>
+		public void Paid(string cfh, bool bOwed)
+		{
+			bool priced = ZnYkClass.Sql("select id from query_cf_cfmxbx where cfh=@p0 and zt=N'划价'", cfh).Rows.Count > 0;
+			ZnYkClass.Exec("update query_cf_cfmxbx set zt=@p1 where cfh=@p0 and zt in (N'划价', N'欠费')", cfh, bOwed ? "欠费" : "收费");
+			if (priced)
+				ZnYkClass.Exec("insert into query_cfqxfy (cfh, xm, ypbm, ypmc, sl, dj, tysl, zt, rq) select cfh, xm, ypbm, ypmc, sl, dj, 0, N'未发', getdate() from query_cf_cfmxbx where cfh=@p0 and ypbm in (select ypbm from yp_ypxxb)", cfh);
+			ZnYkClass.Exec("update cf_cfmxbx set CF_ZT=N'已收费', CF_SFY=@p1, CF_SFRQ=getdate() where CF_CFH=@p0 and isnull(CF_ZT, N'')<>N'已收费'", cfh, ZnPublicClass.StrCzy);
 		}
 
 		/// <summary>补缴: je paid of what an owing prescription owes; paid in full it is 收费 again (发药 when already dispensed).</summary>

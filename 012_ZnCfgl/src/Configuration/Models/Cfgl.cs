@@ -98,7 +98,8 @@ namespace Configuration.Models
         {
             if (drCf["CF_XM"].ToString().Trim().Length == 0) return "请输入病人姓名！";
             if (dtCfq.Rows.Cast<DataRow>().All(r => r.RowState == DataRowState.Deleted || r["YPMC"].ToString().Length == 0)) return "请先开药品或项目！";
-            if (drCf["CF_ZT"].ToString() == "已收费") return "已收费的处方不能修改！";
+            if (drCf["CF_ZT"].ToString() == "已收费" || Convert.ToString(DbHelperMsSql.GetSingle("", "select CF_ZT from cf_cfmxbx where ID = @id",
+                new SqlParameter("@id", ZnGeneral.GetValueInt(drCf["ID"])))) == "已收费") return "已收费的处方不能修改！";
             int i = 0;
             foreach (DataRow dr in dtCfq.Rows)
                 if (dr.RowState != DataRowState.Deleted)
@@ -117,6 +118,7 @@ namespace Configuration.Models
             if (drCf["CF_YS"].ToString().Length == 0) drCf["CF_YS"] = ZnPublicClass.StrCzy;
             if (drCf["CF_KS"].ToString().Length == 0) drCf["CF_KS"] = ZnPublicClass.StrKs;
             if (drCf["UPLOAD"] == DBNull.Value) drCf["UPLOAD"] = 0;
+            RemoveFromCounter(drCf);
             if (drCf["ID"] == DBNull.Value || ZnGeneral.GetValueInt(drCf["ID"]) <= 0)
             {
                 drCf["CF_CFH"] = drCf["CF_CFH"].ToString().Length > 0 ? drCf["CF_CFH"] : GetNewCfh(drCf["CF_LX"].ToString());
@@ -124,7 +126,23 @@ namespace Configuration.Models
             }
             else RunSqlCommon.RunDataEdit(drCf);
             drCf.AcceptChanges();
+            // The front counter (013) charges and dispenses the prescription from its priced lines.
+            foreach (DataRow dr in dtCfq.Rows)
+                if (dr.RowState != DataRowState.Deleted && dr["YPMC"].ToString().Length > 0)
+                    DbHelperMsSql.ExecuteSql("", "insert into query_cf_cfmxbx (cfh, xm, ypbm, ypmc, gg, dj, sl, je, ks, ys, zt, czy, rq) " +
+                        "values (@h, @xm, @bm, @mc, @gg, @dj, @sl, @je, @ks, @ys, N'划价', @czy, @rq)", new SqlParameter("@h", drCf["CF_CFH"]),
+                        new SqlParameter("@xm", drCf["CF_XM"]), new SqlParameter("@bm", dr["XMBM"]), new SqlParameter("@mc", dr["YPMC"]),
+                        new SqlParameter("@gg", dr["XY_GG"]), new SqlParameter("@dj", dr["XY_SJ"]), new SqlParameter("@sl", dr["XY_ZJL"]),
+                        new SqlParameter("@je", dr["XY_SE"]), new SqlParameter("@ks", drCf["CF_KS"]), new SqlParameter("@ys", drCf["CF_YS"]),
+                        new SqlParameter("@czy", ZnPublicClass.StrCzy), new SqlParameter("@rq", drCf["CF_CFRQ"]));
             return "";
+        }
+
+        /// <summary>Takes a saved prescription's unpaid lines off the front counter (query_cf_cfmxbx), by the number it was saved under.</summary>
+        public static void RemoveFromCounter(DataRow drCf)
+        {
+            DbHelperMsSql.ExecuteSql("", "delete from query_cf_cfmxbx where zt = N'划价' and cfh in (select CF_CFH from cf_cfmxbx where ID = @id)",
+                new SqlParameter("@id", ZnGeneral.GetValueInt(drCf["ID"])));
         }
 
         /// <summary>The prescriptions (cf_cfmxbx) written from d1 to the end of d2, the patient's name holding strXm.</summary>
