@@ -60,7 +60,7 @@ CREATE TABLE zy_brxxb (id int IDENTITY(1,1) PRIMARY KEY, zyh nvarchar(20) NULL, 
 CREATE TABLE gsp_ycxxjb (id int IDENTITY(1,1) PRIMARY KEY, mc nvarchar(100) NULL, gg nvarchar(50) NULL, sl decimal(18,4) NULL, dw nvarchar(20) NULL, cd nvarchar(100) NULL, ph nvarchar(30) NULL, yxq datetime NULL, zczh nvarchar(50) NULL, bz nvarchar(200) NULL);
 CREATE TABLE gsp_ycxhb (id int IDENTITY(1,1) PRIMARY KEY, rq datetime NULL, mc nvarchar(100) NULL, gg nvarchar(50) NULL, dw nvarchar(20) NULL, sl decimal(18,4) NULL, xhfs nvarchar(50) NULL, xhdd nvarchar(100) NULL, jbr nvarchar(50) NULL, jdr nvarchar(50) NULL, bz nvarchar(200) NULL);
 -- query tables of the query screens
--- front counter: priced lines (zt 划价 → 收费 / 欠费 → 发药 → 退药) and the lines to dispense (zt 未发 → 已发 → 退药)
+-- front counter: priced lines, its own and those of the prescriptions saved at 012's workstations (zt 划价 → 收费 / 欠费 → 发药 → 退药) and the lines to dispense (zt 未发 → 已发 → 退药)
 CREATE TABLE query_cf_cfmxbx (id int IDENTITY(1,1) PRIMARY KEY, cfh nvarchar(20) NULL, xm nvarchar(50) NULL, ypmc nvarchar(100) NULL, sl decimal(18,4) NULL, je decimal(18,4) NULL, ks nvarchar(50) NULL, zt nvarchar(10) NULL,
   ypbm nvarchar(20) NULL, gg nvarchar(50) NULL, dj decimal(18,4) NULL, ys nvarchar(50) NULL, czy nvarchar(50) NULL, rq datetime NULL DEFAULT (getdate()));
 CREATE TABLE query_cfqxfy (id int IDENTITY(1,1) PRIMARY KEY, cfh nvarchar(20) NULL, xm nvarchar(50) NULL, ypmc nvarchar(100) NULL, sl decimal(18,4) NULL, zt nvarchar(10) NULL,
