@@ -121,7 +121,7 @@ namespace ZenriRix.Frm
 
 		private void LoadData()
 		{
-			_dt医保住院患者信息 = ZenriRix.Cls.ZyQuery.Query("zy_rydj", "rysj", null, "", "rysj");
+			_dt医保住院患者信息 = ZenriRix.Cls.ZyQuery.Query(ZyQuery.Patients, "xx_ryrq", null, "", "xx_ryrq");
 			_bs1.DataSource = _dt医保住院患者信息;
 			myDataGridView1.DataSource = _bs1;
 		}
@@ -140,14 +140,27 @@ namespace ZenriRix.Frm
 			if (!(_bs1.Current is DataRowView drv)) return;
 			DataRow dr = drv.Row;
 			using (var f = new Frm担保金(ref dr))
-				if (f.ShowDialog(this) == DialogResult.OK) _myCommon.FunInsertUpdateAll("zy_rydj", "保存", _dt医保住院患者信息);
+				if (f.ShowDialog(this) == DialogResult.OK) ZyQuery.SaveAdmission(dr);
+		}
+
+		/// <summary>Discharge of the current patient: the balance date (结账日期) set in Frm修改时间 becomes xx_cyrq, with the discharge department.</summary>
+		private void Discharge_Click(object sender, EventArgs e)
+		{
+			if (!(_bs1.Current is DataRowView drv)) return;
+			DataRow dr = drv.Row;
+			using (var f = new ZenriRix.FrmFsz.Frm修改时间(dr, ZnPublicClass.StrCzy, ZnPublicClass.StrKs, ZyQuery.Now()))
+				if (f.ShowDialog(this) != DialogResult.OK) return;
+			if (dr.IsNull("xx_cykb")) dr["xx_cykb"] = dr["xx_rykb"];
+			ZyQuery.SaveAdmission(dr);
+			LoadData();
 		}
 
 		/// <summary>Admission of a new patient (入院登记).</summary>
 		private void 新增病人()
 		{
 			DataRow dr = _dt医保住院患者信息.NewRow();
-			dr["rysj"] = DateTime.Now;
+			dr["xx_ryrq"] = ZyQuery.Now();
+			dr["ybbs"] = 0;
 			EditPatient(dr);
 		}
 

@@ -53,32 +53,42 @@ namespace ZenriRix.FrmFsz
         /// <summary>Fee lines of the patient typed (未冲减: the charges not yet written off).</summary>
         private void O0O0l11()
         {
-            _table4 = ZenriRix.Cls.ZyQuery.Query("zy_fymx", "rq", null, toolStripTextBox1.Text.Trim(), "rq");
+            _table4 = ZenriRix.Cls.ZyQuery.Query("query_fzxm", "zy_zxsj", null, toolStripTextBox1.Text.Trim(), "zy_zxsj");
             _bindingSource.DataSource = _table4;
             _bindingSource.Filter = toolStripComboBox1.SelectedIndex == 0 ? "zt is null or zt=''" : "";
             dataGridView1.DataSource = _bindingSource;
         }
 
-        /// <summary>Writes off the current line: a negative line with the reason (zt 冲减) is saved.</summary>
+        /// <summary>Writes off the current line: a negative line with the reason (zt 冲减) is saved; from 退药 it is a drug return (zt 退药).</summary>
         private void OOlO0ll001ll0O01OO0(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (!(_bindingSource.Current is DataRowView drv)) return;
+            string kind = sender == toolStripButton3 ? "退药" : "冲减";
             using (var f = new Frm冲减原因(drv.Row, drv.Row))
             {
                 if (f.ShowDialog(this) != DialogResult.OK) return;
                 DataRow dr = _table4.NewRow();
                 dr.ItemArray = drv.Row.ItemArray;
                 dr["id"] = DBNull.Value;
-                dr["sl"] = -TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(drv["sl"]);
-                dr["je"] = -TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(drv["je"]);
-                dr["rq"] = DateTime.Now;
-                dr["czy"] = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
-                dr["zt"] = "冲减";
+                dr["xy_xdwl"] = -TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(drv["xy_xdwl"]);
+                dr["xy_se"] = -TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(drv["xy_se"]);
+                dr["zy_zxsj"] = ZenriRix.Cls.ZyQuery.Now();
+                dr["zy_xdr"] = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
+                dr["ISSC"] = 0;
+                dr["zt"] = kind;
                 dr["cjyy"] = f.RunStr;
-                drv["zt"] = "已冲减";
+                drv["zt"] = "已" + kind;
                 _table4.Rows.Add(dr);
-                if (_common.FunInsertUpdateAll("zy_fymx", "冲减", _table4)) O0O0l11();
+                if (ZenriRix.Cls.ZyQuery.SaveLines(_table4, kind)) O0O0l11();
             }
+        }
+
+        /// <summary>The billing time of the current line (Frm修改记账时间 saves it).</summary>
+        private void ChangeTime_Click(object sender, EventArgs e)
+        {
+            if (!(_bindingSource.Current is DataRowView drv)) return;
+            using (var f = new Frm修改记账时间(drv.Row))
+                if (f.ShowDialog(this) == DialogResult.OK) O0O0l11();
         }
 
         private void Close_Click(object sender, EventArgs e)
