@@ -31,24 +31,24 @@ namespace ZnybInterface.MainClass
             switch (ienum)
             {
                 case InterfaceType.InterfaceEnum.ybWelriRen:
-                    MelnoVex.YhFrm.FrmYh门诊结算 frmYhMzjs = new MelnoVex.YhFrm.FrmYh门诊结算(_drCfmxbx, _dtCfq);
+                    Form frmYhMzjs = (Form)Activator.CreateInstance(PlugType(ienum, "MelnoVex.YhFrm.FrmYh门诊结算"), _drCfmxbx, _dtCfq);
                     frmYhMzjs.ShowDialog();
                     // The settlement amount is read after the dialog closes whatever the
                     // DialogResult, so a cancelled dialog still hands back the form's current
                     // _decYbjz.
-                    dYbjsje = frmYhMzjs._decYbjz;
+                    dYbjsje = (decimal)PlugValue(frmYhMzjs, "_decYbjz");
                     frmYhMzjs.Dispose();
                     break;
                 case InterfaceType.InterfaceEnum.ybMiteTec:
-                    ElroNex.PzhFrm.FrmPzh门诊结算 frmPzhMzjs = new ElroNex.PzhFrm.FrmPzh门诊结算(_drCfmxbx, _dtCfq);
+                    Form frmPzhMzjs = (Form)Activator.CreateInstance(PlugType(ienum, "ElroNex.PzhFrm.FrmPzh门诊结算"), _drCfmxbx, _dtCfq);
                     frmPzhMzjs.ShowDialog();
-                    dYbjsje = frmPzhMzjs._decYbjz;
+                    dYbjsje = (decimal)PlugValue(frmPzhMzjs, "_decYbjz");
                     frmPzhMzjs.Dispose();
                     break;
                 case InterfaceType.InterfaceEnum.nhQinTang:
-                    SolbeRex.MyFrm.Frm门诊结算 frmMzjs = new SolbeRex.MyFrm.Frm门诊结算(_drCfmxbx, _dtCfq);
+                    Form frmMzjs = (Form)Activator.CreateInstance(PlugType(ienum, "SolbeRex.MyFrm.Frm门诊结算"), _drCfmxbx, _dtCfq);
                     frmMzjs.ShowDialog();
-                    dYbjsje = frmMzjs._decYbjz;
+                    dYbjsje = (decimal)PlugValue(frmMzjs, "_decYbjz");
                     frmMzjs.Dispose();
                     break;
                 case InterfaceType.InterfaceEnum.nullOld:
@@ -137,7 +137,7 @@ namespace ZnybInterface.MainClass
             switch (ienum)
             {
                 case InterfaceType.InterfaceEnum.ybWelriRen:
-                    dr = MelnoVex.MyClass.HisClass.GetYb03();
+                    dr = (DataRow)PlugType(ienum, "MelnoVex.MyClass.HisClass").GetMethod("GetYb03").Invoke(null, null);
                     
                     if (dr != null)
                     {
@@ -162,11 +162,11 @@ namespace ZnybInterface.MainClass
 
                     break;
                 case InterfaceType.InterfaceEnum.nhQinTang:
-                    SolbeRex.MyFrm.Frm查询参保人信息 frm = new SolbeRex.MyFrm.Frm查询参保人信息();
+                    Form frm = (Form)Activator.CreateInstance(PlugType(ienum, "SolbeRex.MyFrm.Frm查询参保人信息"));
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
                          // frm._dr is indexed without a null check once the dialog returns OK.
-                         dr = frm._dr;
+                         dr = (DataRow)PlugValue(frm, "_dr");
                         if (frmRy != null)
                         {
                             frmRy.T医疗证号.Enabled = false;
@@ -416,10 +416,10 @@ namespace ZnybInterface.MainClass
         /// </summary>
         static void GetScnhRyxx(ZenriRix.Frm.FrmRydjEdit frmRy)
         {
-            TeltaVo.ScFrm.Frm查询参保人信息 frmSc = new TeltaVo.ScFrm.Frm查询参保人信息();
+            Form frmSc = (Form)Activator.CreateInstance(PlugType(InterfaceType.InterfaceEnum.nhSiChuan, "TeltaVo.ScFrm.Frm查询参保人信息"));
             if (frmSc.ShowDialog() == DialogResult.OK)
             {
-                DataRow dr = frmSc._dr;
+                DataRow dr = (DataRow)PlugValue(frmSc, "_dr");
                 if (dr != null)
                 {
                     frmRy.T医疗证号.Text = dr["农合个人编码"].ToString().Trim();
@@ -445,6 +445,20 @@ namespace ZnybInterface.MainClass
             frmSc.Dispose();
         }
         #endregion
+
+        /// <summary>A type of the interface's plug-in ZnybI&lt;接口&gt;.dll beside the program, loaded as InterfaceType.RunMethod loads it.</summary>
+        static Type PlugType(InterfaceType.InterfaceEnum ienum, string strType)
+        {
+            return System.Reflection.Assembly.LoadFile(Application.StartupPath + "\\ZnybI" + ienum + ".dll").GetType(strType, true, true);
+        }
+
+        /// <summary>A plug-in dialog's field or property (its _decYbjz or _dr).</summary>
+        static object PlugValue(object obj, string strName)
+        {
+            const System.Reflection.BindingFlags bf = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            System.Reflection.FieldInfo fi = obj.GetType().GetField(strName, bf);
+            return fi != null ? fi.GetValue(obj) : obj.GetType().GetProperty(strName, bf).GetValue(obj, null);
+        }
 
         #region 获得预警，常见和慢性病
         /// <summary>

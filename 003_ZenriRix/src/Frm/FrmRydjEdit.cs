@@ -154,6 +154,7 @@ namespace ZenriRix.Frm
             InitializeComponent();
             _myCommon.FunDataRowToControl(this, _dr);
             if (DateTime.TryParse(_dr["xx_ryrq"].ToString(), out DateTime d)) myDateTimePicker1.Value = d;
+            InitializeYb();
         }
 
         /// <summary>
@@ -181,6 +182,7 @@ namespace ZenriRix.Frm
 	    {
 		    _myCommon.FunControlToDataRow(_dr, this);
 		    _dr["xx_ryrq"] = myDateTimePicker1.Value.ToString("yyyy-MM-dd HH:mm:ss");
+		    if (T出生日期.Checked && _dr.Table.Columns.Contains("xx_csrq")) _dr["xx_csrq"] = T出生日期.Value.ToString("yyyy-MM-dd");
 		    try
 		    {
 			    ZenriRix.Cls.ZyQuery.SaveAdmission(_dr);

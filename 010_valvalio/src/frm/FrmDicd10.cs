@@ -42,6 +42,14 @@ public partial class FrmDicd10 : Form
 		InitializeComponent();
 	}
 
+	/// <summary>The picker over a given code table (BM, MC, PY): the text box filters it by code, name or mnemonic.</summary>
+	public FrmDicd10(DataTable dt) : this()
+	{
+		_bs.DataSource = dt;
+		myDataGridView1.Columns[2].DataPropertyName = "PY";
+		textBox1.TextChanged += (s, e) => _mycommon.BsQuery(textBox1.Text, new[] { "BM", "MC", "PY" }, _bs);
+	}
+
 	/// <summary>
 	/// The button and a double-click on a row both go through SelectValue, so they share one result
 	/// path.
