@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using TorbeTro.MyControl;
@@ -11,6 +13,70 @@ using ZnybInterface.MainClass;
 
 namespace ZnTests
 {
+    /// <summary>The centres' replacement (ZnCentres.exe) started once for the test run on a free port with a new store;
+    /// ObleNor.ini's centre addresses point at it until the run ends.</summary>
+    internal static class Centres
+    {
+        private static readonly string[] Keys = { "WebService", "JxNh", "JxFp", "lu_port" };
+        private static string _url;
+
+        internal static string Start()
+        {
+            if (_url != null) return _url;
+            var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            string data = Path.Combine(Desktop.OutDir, "testdata", "centres");
+            if (Directory.Exists(data)) Directory.Delete(data, true);
+            var p = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" {1} \"{2}\"", Path.Combine(Desktop.OutDir, "ZnCentres.exe"), port, data))
+                { UseShellExecute = false, RedirectStandardOutput = true });
+            p.StandardOutput.ReadLine();
+            var shipped = Keys.ToDictionary(k => k, k => ZnGeneral.IniRead("ObleNor.ini", k));
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => { foreach (var kv in shipped) ZnGeneral.IniWrite("ObleNor.ini", kv.Key, kv.Value); p.Kill(); };
+            _url = "http://127.0.0.1:" + port;
+            ZnGeneral.IniWrite("ObleNor.ini", "WebService", _url + "/gxnh/NApiPipeService.asmx");
+            ZnGeneral.IniWrite("ObleNor.ini", "JxNh", _url + "/jxnh");
+            ZnGeneral.IniWrite("ObleNor.ini", "JxFp", _url + "/jxfp");
+            ZnGeneral.IniWrite("ObleNor.ini", "lu_port", port.ToString());
+            return _url;
+        }
+
+        /// <summary>Runs a, answering each window it opens: message boxes with Yes, other dialogs closed (unless answer
+        /// handles them); gives the texts they showed.</summary>
+        internal static List<string> Answer(Action a, Func<Form, bool> answer = null)
+        {
+            var seen = new List<string>();
+            var done = new HashSet<Form>();
+            var t = new Timer { Interval = 150 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !done.Contains(f)).ToList())
+                {
+                    done.Add(f);
+                    seen.Add(f.Text + " " + string.Join(" ", f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))) + " " + string.Join(" ", All(f).Select(c => c.Text)));
+                    if (f.GetType().Name.Contains("MessageBox")) f.DialogResult = DialogResult.Yes;
+                    else if (answer == null || !answer(f)) f.Close();
+                }
+            };
+            t.Start();
+            try { a(); }
+            finally { t.Stop(); }
+            return seen;
+        }
+
+        private static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        /// <summary>Sets the insurance region (sy_set 医保类型) the program reads, as a hospital configures it.</summary>
+        internal static void Region(string lx)
+        {
+            RunSqlCommon.RunMysql("delete from sy_set where itemname=N'医保类型'");
+            RunSqlCommon.RunMysql("insert into sy_set (itemname, itemvalue) values (N'医保类型', N'" + lx + "')");
+            typeof(valvalio.MyClass.CfPublic).GetField("DtSpSet", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, null);
+        }
+    }
+
     /// <summary>001 insurance interface hub: the DES-encoded InterfaceType setting decides the interfaces and the host window's toolbar.</summary>
     public class Part001Tests
     {

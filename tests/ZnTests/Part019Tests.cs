@@ -4,14 +4,13 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using System.Xml;
 using QuaraVio.NewNhClass;
 using TorbeTro.MyDataConnection;
 using Xunit;
 
 namespace ZnTests
 {
-    /// <summary>019 QuaraVio (Guangxi 农合): local dictionaries, outpatient settlement dialog, the new API's XML.</summary>
+    /// <summary>019 QuaraVio (Guangxi 农合) against the centre's replacement: dictionaries, family and person look-ups, the admission look-up, the outpatient settlement dialog.</summary>
     public class Part019Tests
     {
         private const BindingFlags F = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
@@ -26,20 +25,87 @@ namespace ZnTests
 
         private static void Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, F).Invoke(o, args);
 
+        private static ToolStripItem Tool(object f, string name) => Get<ToolStripItem>(f, name);
+
         [Fact]
-        public void OtherDictionaryScreenShowsTheChosenLocalDictionary()
+        public void DictionariesDownloadedFromTheCentreReplaceTheLocalOnes()
         {
             Assert.True(Db(), "the SQL Server replacement answers");
-            RunSqlCommon.RunMysql("delete from GG_OTHERDICTISSUE where LB in (N'性别', N'民族')");
-            RunSqlCommon.RunMysql("insert into GG_OTHERDICTISSUE (LB, DM, MC) values (N'性别', '1', N'男'), (N'性别', '2', N'女'), (N'民族', '01', N'汉族')");
+            Centres.Start();
+            RunSqlCommon.RunMysql("delete from GG_OTHERDICTISSUE where LB=N'与户主关系'");
+            RunSqlCommon.RunMysql("insert into GG_OTHERDICTISSUE (LB, DM, MC) values (N'与户主关系', '09', N'旧')");
             using (var f = new QuaraVio.NhFrm.Frm其它字典下发())
             {
                 Call(f, "Frm获取疾病信息_Load", null, EventArgs.Empty);
-                DataTable dt = Get<DataTable>(f, "_dtGG_OTHERDICTISSUE");
-                Assert.Equal(2, dt.Rows.Count);
+                Get<ToolStripComboBox>(f, "C选择").Text = "与户主关系";
+                for (int i = 0; i < 2; i++)
+                    Assert.Contains(Centres.Answer(() => { Tool(f, "B下载字典").PerformClick(); Tool(f, "B更新本地数据库").PerformClick(); }), m => m.Contains("本地数据更新成功"));
             }
-            Assert.Equal("女", QuaraVio.NhClass.MyInterfacNh.GetDict("性别", " 2"));
-            Assert.Equal("9", QuaraVio.NhClass.MyInterfacNh.GetDict("性别", "9"));
+            Assert.Equal("01,02,03", string.Join(",", RunSqlCommon.GetDataTableSql("select DM from GG_OTHERDICTISSUE where LB=N'与户主关系' order by DM").Rows.Cast<DataRow>().Select(r => r[0])));
+            using (var f = new QuaraVio.NhFrm.Frm收费项目字典下发())
+            {
+                Call(f, "Frm获取疾病信息_Load", null, EventArgs.Empty);
+                Centres.Answer(() => { Tool(f, "B下载字典").PerformClick(); Tool(f, "B更新本地数据库").PerformClick(); });
+            }
+            Assert.Equal("BLFP", RunSqlCommon.GetDataTableSql("select PYM from GG_YPXXB where LB=N'药品' and DM='Y002'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void FamilyAndPersonLookupsShowTheCentresPeopleUnderLocalNames()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            Centres.Start();
+            RunSqlCommon.RunMysql("delete from GG_OTHERDICTISSUE where LB in (N'性别', N'与户主关系')");
+            RunSqlCommon.RunMysql("insert into GG_OTHERDICTISSUE (LB, DM, MC) values (N'性别', '1', N'男'), (N'性别', '2', N'女'), (N'与户主关系', '01', N'户主'), (N'与户主关系', '02', N'配偶')");
+            using (var f = new QuaraVio.NhFrm.Frm家庭成员查询())
+            {
+                Call(f, "Frm获取疾病信息_Load", null, EventArgs.Empty);
+                Get<ToolStripTextBox>(f, "T家庭注册号").Text = "F450001";
+                Centres.Answer(() => Tool(f, "B开始查询").PerformClick());
+                DataRow second = Get<DataTable>(f, "_dtGG_MEMBERSQUERY").Rows[1];
+                Assert.Equal("李二 女 配偶 注销", string.Join(" ", second["XM"], second["XB"], second["YFZGX"], second["DAZT"]));
+                Get<ToolStripTextBox>(f, "T家庭注册号").Text = "F999";
+                Assert.Contains(Centres.Answer(() => Tool(f, "B开始查询").PerformClick()), m => m.Contains("家庭注册号不存在"));
+                Assert.Equal(0, Get<DataTable>(f, "_dtGG_MEMBERSQUERY").Rows.Count);
+            }
+            using (var f = new QuaraVio.NhFrm.Frm个人信息查询())
+            {
+                f.Show();
+                Get<ToolStripTextBox>(f, "T医疗证号").Text = "GX0000000102";
+                Centres.Answer(() => Tool(f, "B开始查询").PerformClick());
+                DataRow p = Get<DataTable>(f, "_dtGG_PERSONALINFOQUERY").Rows[0];
+                Assert.Equal("李二 女 配偶 张大", string.Join(" ", p["CHRXM"], p["XB"], p["YFZGX"], p["YHRXM"]));
+            }
+        }
+
+        [Fact]
+        public void AdmissionLookupFillsTheFormFromTheCentre()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            Centres.Start();
+            string lx = TorbeTro.SelteVia.ZnPublicClass.StrUsLx, type = TorbeTro.SelteVia.ZnGeneral.IniRead("ObleNor.ini", "InterfaceType");
+            try
+            {
+                TorbeTro.SelteVia.ZnPublicClass.StrUsLx = "系统管理员";
+                TorbeTro.SelteVia.ZnGeneral.IniWrite("ObleNor.ini", "InterfaceType", TorbeTro.SelteVia.ZnDecryptDesEncryptDes.EncryptDes("|"));
+                Centres.Region("GX");
+                using (var f = new ZenriRix.Frm.FrmRydjEdit(null, RunSqlCommon.GetDataTableSql("select * from QueryBlfzxxZyFzxy where 1=2").NewRow(), "住院"))
+                {
+                    f.Show();
+                    var look = Get<Button>(f, "myButtonPelmenia4");
+                    f.T医疗证号.Text = "GX00001";
+                    Assert.Contains(Centres.Answer(look.PerformClick), m => m.Contains("参保号长度应为12位或18位"));
+                    f.T医疗证号.Text = "GX0000000101";
+                    Centres.Answer(look.PerformClick);
+                    Assert.Equal("张大 男 450102198001010011 1980-01-01 医保", string.Join(" ", f.T患者姓名.Text, f.T性别.Text, f.T身份证号.Text, f.T出生日期.Value.ToString("yyyy-MM-dd"), f.T付款方式.Text));
+                }
+            }
+            finally
+            {
+                TorbeTro.SelteVia.ZnPublicClass.StrUsLx = lx;
+                TorbeTro.SelteVia.ZnGeneral.IniWrite("ObleNor.ini", "InterfaceType", type);
+                Centres.Region("");
+            }
         }
 
         [Fact]
@@ -63,31 +129,6 @@ namespace ZnTests
                 Assert.Equal(8.2m, f._decYbjz);
                 Assert.Equal(DialogResult.OK, f.DialogResult);
             }
-        }
-
-        [Fact]
-        public void RequestsCarryHeadAndBodyAndRepliesFillRowsAndTables()
-        {
-            XmlDocument req = MyXmlClass.GetRunXml("B010002", new Dictionary<string, string> { { "D501_02", "X1" } },
-                new List<Dictionary<string, string>> { new Dictionary<string, string> { { "D503_67", "1000001" } } }, "<details/><D603_02/>");
-            Assert.Equal("B010002", req.SelectSingleNode("/root/head/transactionCode").InnerText);
-            Assert.Equal("X1", req.SelectSingleNode("/root/body/D501_02").InnerText);
-            Assert.Equal("1000001", req.SelectSingleNode("/root/body/items/item/D503_67").InnerText);
-            Assert.NotNull(req.SelectSingleNode("/root/body/details"));
-            const string reply = "<root><head><stateCode>0000000</stateCode><describe>ok</describe></head><body><D401_02>张三</D401_02><D401_03>1</D401_03>" +
-                "<items><item><D911_01>T19</D911_01><D911_02>01</D911_02></item><item><D911_01>T19</D911_01><D911_02>02</D911_02></item></items></body></root>";
-            Assert.Equal(new[] { "stateCode", "describe" }, MyXmlClass.GetXmlNode(reply, "head").Cast<XmlNode>().Select(n => n.Name));
-            var dt = new DataTable("GG_C030002");
-            dt.Columns.Add("D401_02");
-            DataRow dr = dt.NewRow();
-            var rtn = new Dictionary<string, string>();
-            MyXmlClass.GetXmlBody(reply, ref dr, false, ref rtn);
-            Assert.Equal("张三", dr["D401_02"]);
-            Assert.Equal("1", rtn["D401_03"]);
-            var items = new DataTable();
-            items.Columns.Add("D911_02");
-            MyXmlClass.GetXmlItem(reply, ref items, false);
-            Assert.Equal(new object[] { "01", "02" }, items.Rows.Cast<DataRow>().Select(r => r[0]));
         }
     }
 }

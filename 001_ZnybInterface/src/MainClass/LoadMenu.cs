@@ -17,16 +17,16 @@ namespace ZnybInterface.MainClass
         public static DockPanel _dockPanel { get; set; }
 
         /// <summary>
-        /// Forms are kept single per tag: an open child with the same tag is activated and the new
+        /// Forms are kept single per tag: a docked window with the same tag is activated and the new
         /// form is not shown.
         /// </summary>
         public static void LoadDockForm(DockContent dockForm, string strTag)
         {
-            //mdi窗体已载入
-            foreach (Form fm in _FrmImain.MdiChildren)
+            //mdi窗体已载入（停靠在 _dockPanel 中的窗口）
+            foreach (IDockContent dc in _dockPanel.Contents)
             {
-                // Every MDI child must have a non-null Tag, or this comparison throws.
-                if (fm.Tag.ToString() == strTag)
+                Form fm = dc.DockHandler.Form;
+                if (Equals(fm.Tag, strTag))
                 {
                     fm.Activate();
                     return;

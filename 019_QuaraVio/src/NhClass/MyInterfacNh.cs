@@ -276,8 +276,7 @@ namespace QuaraVio.NhClass
                     }
                 }
             }
-            // This runs even when strA[0] is an empty string from an empty reply, and Merror then
-            // throws on Substring.
+            // This runs even when strA[0] is an empty string from an empty reply.
             Merror(strA[0], strcode);
             return bResult;
         }
@@ -430,9 +429,8 @@ namespace QuaraVio.NhClass
             string strResult = string.Empty;
             // Codes that start with "I" count as success, so they get no message. Anything else is
             // sent back through the service's "error" function, which supplies the display text.
-            // If errorCode is empty, Substring(0, 1) throws ArgumentOutOfRangeException, and that
-            // can happen when RunWebService returned an empty string.
-            if (errorCode.Substring(0, 1) != "I")
+            // An empty errorCode (RunWebService returned nothing) is not a success code either.
+            if (!errorCode.StartsWith("I"))
             {
                 // The error lookup uses the header without trustPointIdentify, unlike the business
                 // calls.

@@ -22,18 +22,25 @@ namespace ZnybInterface.MainClass.WebService
         /// <param name="strDllName">DLL名称</param>
         public static bool GetWebServiceDll(string strUrl,string strDllName)
         {
-            // URLs shorter than four characters make this Substring throw. A URL is treated as a
-            // description only when it ends in "WSDL", case-insensitively; otherwise "?WSDL" is
-            // appended.
+            // A URL is treated as a description only when it ends in "WSDL", case-insensitively;
+            // otherwise "?WSDL" is appended. An address not set is refused.
+            if (string.IsNullOrEmpty(strUrl) || strUrl.Trim().Length < 4)
+            {
+                TorbeTro.SelteVia.ZnGeneral.JbMess("WebService地址没有设置(ObleNor.ini WebService)！");
+                return false;
+            }
             if (strUrl.Substring(strUrl.Length - 4).ToUpper() != "WSDL")
             {
                 strUrl += "?WSDL";
             }
             //获取WebService返回的流   
             WebClient wc = new WebClient();
-            Stream stream = wc.OpenRead(strUrl);
-            //创建并格式化WSDL文档   
-            ServiceDescription sd = ServiceDescription.Read(stream);
+            ServiceDescription sd;
+            using (Stream stream = wc.OpenRead(strUrl))
+            {
+                //创建并格式化WSDL文档   
+                sd = ServiceDescription.Read(stream);
+            }
             ServiceDescriptionImporter sdi = new ServiceDescriptionImporter();
             // Only the SOAP binding is imported, and the output is a client proxy, not a server
             // stub.
@@ -57,7 +64,7 @@ namespace ZnybInterface.MainClass.WebService
             // These references must cover every type the generated proxy uses, or compilation
             // fails.
             co.ReferencedAssemblies.Add("System.dll");
-            co.ReferencedAssemblies.Add("System.XML.dll");
+            co.ReferencedAssemblies.Add("System.Xml.dll");
             co.ReferencedAssemblies.Add("System.Web.Services.dll");
             co.ReferencedAssemblies.Add("System.Data.dll");
             //编译代理类   
