@@ -110,5 +110,8 @@ namespace Zn.Insurance
             t.Save();
             return series + DateTime.Now.ToString("yyyyMMdd") + r["last"].PadLeft(4, '0');
         }
+
+        /// <summary>The next number of a series without its prefix: digits only (date + sequence).</summary>
+        public static string NextDigits(string series) => NextNo(series).Substring(series.Length);
     }
 }

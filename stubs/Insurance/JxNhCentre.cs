@@ -1,8 +1,8 @@
 // Part of the insurance centres' replacement (ZnCentres.exe): the 江西农合 centre behind the Jiangxi client (005 JxIclass,
 // which posts "method\nargument" to /jxnh). It answers in the pipe format 005 MyIclass parses ("1|..."/"0|reason|";
 // person look-ups without the leading flag): insured persons from jx_persons, item classes from jx_catalogue,
-// registrations, uploaded details and settlements kept in its store, compensation by the rates in settings.ini within
-// what is left of the person's funds.
+// registrations, uploaded details and settlements kept in its store (their numbers are digits: the client reads the
+// settlement numbers as amounts), compensation by the rates in settings.ini within what is left of the person's funds.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -64,9 +64,10 @@ namespace Zn.Insurance
                         if (Settled(reg["ZYDJBH"]) != null) return string.Format(No, "已出院结算，不能上传明细");
                         Table d = Store.T("jx_zymx");
                         d.Rows.RemoveAll(r => r["ZYDJBH"] == reg["ZYDJBH"]);
-                        foreach (string[] i in Items(arg)) d.Rows.Add(new Dictionary<string, string> { { "ZYDJBH", reg["ZYDJBH"] }, { "MC", i[0] }, { "SL", i[1] }, { "DJ", i[2] } });
+                        var items = Items(arg).ToList();
+                        foreach (string[] i in items) d.Rows.Add(new Dictionary<string, string> { { "ZYDJBH", reg["ZYDJBH"] }, { "MC", i[0] }, { "SL", i[1] }, { "DJ", i[2] } });
                         d.Save();
-                        return "1|";
+                        return "1|" + items.Count + "|";
                     }
                 case "delHospAllDetail":
                     {
@@ -159,7 +160,7 @@ namespace Zn.Insurance
             if (pooled) v.Add(Store.Money(tc));
             v.AddRange(new[] { Store.Money(jt), Store.Money(zfy - G(d, "西药") - G(d, "中药") - G(d, "治疗") - G(d, "检查")), "0.00" });
             if (!settle) return "1|" + string.Join("|", v) + "|";
-            string mzbm = Store.NextNo("JXMZ");
+            string mzbm = Store.NextDigits("JXMZ");
             Store.T("jx_mzjs").Add("MZBM", mzbm, "RYBH", p["RYBH"], "ZFY", Store.Money(zfy), "MZTCZF", Store.Money(tc), "JTZFZF", Store.Money(jt), "ZT", "1",
                 "RQ", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             return "1|" + mzbm + "|" + string.Join("|", v) + "|";
@@ -172,7 +173,7 @@ namespace Zn.Insurance
             if (p == null) return string.Format(No, "人员不存在：" + f[0]);
             if (p["CHZT"] != "已参合") return string.Format(No, "该人员本年未参合");
             if (Store.T("jx_zydj").Where("ZYH", f[3]).Any(r => r["ZT"] == "1")) return string.Format(No, "该住院号已登记：" + f[3]);
-            string no = Store.NextNo("JXZY");
+            string no = Store.NextDigits("JXZY");
             Store.T("jx_zydj").Add("ZYDJBH", no, "RYBH", f[0], "JBDM", f[1], "LYZT", f[2], "ZYH", f[3], "RYRQ", f[4], "JZYS", f[5], "ISYWSH", f[6], "ZT", "1");
             return "1|" + no + "|";
         }
@@ -205,7 +206,7 @@ namespace Zn.Insurance
                 G(d, "其他") + G(d, "材料"), G(d, "ZFY"), G(d, "BKBYF") + G(d, "BKBSYLF"), G(d, "KBYF"), G(d, "BKBYF"), G(d, "KBZYF"), G(d, "KBXYF"), G(d, "ZLYF"),
                 G(d, "KBSYLF"), G(d, "BKBSYLF"), hs, 0, qfx }.Select(Store.Money).Concat(new[] { bsbl.ToString(CultureInfo.InvariantCulture), "0.00", "0.00", "0.00", "0.00", Store.Money(bc) });
             if (!settle) return "1|" + string.Join("|", v) + "|";
-            string no = Store.NextNo("JXBC");
+            string no = Store.NextDigits("JXBC");
             Store.T("jx_zyjs").Add("ZYBSBM", no, "ZYDJBH", f[0], "RYBH", reg["RYBH"], "ZFY", Store.Money(G(d, "ZFY")), "HSBFJE", Store.Money(bc), "CYRQ", f.Length > 3 ? f[3] : "",
                 "ZT", "1", "RQ", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             return "1|" + no + "|" + string.Join("|", v) + "|";

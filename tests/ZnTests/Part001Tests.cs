@@ -51,13 +51,13 @@ namespace ZnTests
             var t = new Timer { Interval = 150 };
             t.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !done.Contains(f)).ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !done.Contains(f)).ToList())
                 {
                     done.Add(f);
                     seen.Add(f.Text + " " + string.Join(" ", f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                         .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))) + " " + string.Join(" ", All(f).Select(c => c.Text)));
                     if (f.GetType().Name.Contains("MessageBox")) f.DialogResult = DialogResult.Yes;
-                    else if (answer == null || !answer(f)) f.Close();
+                    else f.BeginInvoke((Action)(() => { if (answer == null || !answer(f)) f.Close(); }));
                 }
             };
             t.Start();

@@ -3,12 +3,14 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Linq;
 using TorbeTro.MyDataConnection;
+using TorbeTro.SelteVia;
 using Xunit;
 
 namespace ZnTests
 {
-    /// <summary>005 Jiangxi cooperative scheme screens against the SQL Server replacement and the refusing interface stand-in.</summary>
+    /// <summary>005 Jiangxi cooperative scheme screens against the SQL Server replacement and the centre's replacement.</summary>
     public class Part005Tests
     {
         private static bool Db()
@@ -40,23 +42,102 @@ namespace ZnTests
             Assert.Equal("CT检查", saved.Rows[0]["HISMC"]);
         }
 
+        private static void Click(object f, string name) => f.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).FieldType.GetMethod("PerformClick").Invoke(Get<object>(f, name), null);
+
+        private static decimal Num(string sql) => Convert.ToDecimal(RunSqlCommon.GetDataTableSql(sql).Rows[0][0]);
+
+        /// <summary>An inpatient admitted under the scheme (person code jzkh) with two fee lines, as 003 keeps them.</summary>
+        private static void Admit(string zyh, string rybh)
+        {
+            foreach (string t in new[] { "zy_cfq where glid in (select id from zy_fzxxb where zy_zyh='{0}')", "zy_fzxxb where zy_zyh='{0}'", "tb_blfzxx1 where xx_zyh='{0}'", "JX_NHMAIN where ZYH='{0}'", "JX_ZYJS where ZYH='{0}'" })
+                RunSqlCommon.RunMysql("delete from " + string.Format(t, zyh));
+            RunSqlCommon.RunMysql(string.Format("insert into tb_blfzxx1 (xx_zyh, xx_xm, jzkh, xx_ryrq) values ('{0}', N'赵一', '{1}', '2026-01-02')", zyh, rybh));
+            RunSqlCommon.RunMysql(string.Format("insert into zy_fzxxb (zy_zyh, cf_fkfs, ybbs) values ('{0}', N'医保', 0)", zyh));
+            long id = Convert.ToInt64(Num("select id from zy_fzxxb where zy_zyh='" + zyh + "'"));
+            RunSqlCommon.RunMysql("insert into zy_cfq (glid, xy_ym, ypmc, xy_zjl, xy_sj, xy_se) values (" + id + ", N'阿莫西林胶囊', N'阿莫西林胶囊', 10, 15.5, 155), (" + id + ", N'阑尾切除术', N'阑尾切除术', 1, 800, 800)");
+        }
+
         [Fact]
-        public void DischargeSettlementSavesDischargeDataThenInterfaceRefuses()
+        public void InpatientThroughTheWorklistRegistersUploadsSettlesAndCancels()
         {
             Assert.True(Db(), "the SQL Server replacement answers");
-            DbHelperMsSql.ExecuteSql("insert into JX_NHMAIN (ZYH, GRBH, ZYDJBH) values ('ZY005', 'G1', 'DJ1')");
-            DataTable dt = MySql.GetDataTable("*", "JX_NHMAIN", "ZYH='ZY005'");
-            using (var f = new SelraNia.FrmZy.FrmJxZyjsAdd(dt.Rows[0], 1))
+            Centres.Start();
+            Admit("ZY0051", "360101001");
+            using (var f = new SelraNia.FrmZy.Frm江西农合业务处理())
             {
-                Get<ComboBox>(f, "TCYZT").Text = "好转";
-                Get<TextBox>(f, "TFPZS").Text = "2";
-                var said = Part020Tests.Answer(() => Call(f, "B结算_Click", f, EventArgs.Empty));
-                Assert.Contains(said, s => s.Contains("配置文件不存在"));
-                Assert.Null(Get<DataGridView>(f, "myDataGridView1").DataSource);
+                f.Show();
+                var bs = Get<BindingSource>(f, "_bsZyxx");
+                bs.Position = bs.Find("ZYH", "ZY0051");
+                Assert.Contains(Centres.Answer(() => Click(f, "B住院费用上传")), m => m.Contains("还没有进行住院登记"));
+                Centres.Answer(() => Click(f, "B住院登记"), d => { Click(d, "B农合住院登记"); return true; });
+                string djbh = MySql.GetDataTable("ZYDJBH", "JX_NHMAIN", "ZYH='ZY0051'").Rows[0][0].ToString();
+                Assert.Matches("^[0-9]{12}$", djbh);
+                bs.Position = bs.Find("ZYH", "ZY0051");
+                Assert.Contains(Centres.Answer(() => Click(f, "B住院费用上传"), d => { d.Controls.OfType<ToolStrip>().First().Items[0].PerformClick(); return false; }), m => m.Contains("住院明细数据上传成功"));
+                Centres.Answer(() => Click(f, "B出院结算"), d => { Get<ComboBox>(d, "TCYZT").Text = "好转"; d.Controls.OfType<Panel>().First().Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick(); return false; });
+                // covered 155 + 800 less the threshold 300, at 0.7
+                Assert.Equal(458.5m, Num("select HSBFJE from JX_ZYJS where ZYH='ZY0051'"));
+                bs.Position = bs.Find("ZYH", "ZY0051");
+                Assert.Contains(Centres.Answer(() => Click(f, "删除住院补偿ToolStripMenuItem")), m => m.Contains("住院补偿作废成功"));
             }
-            DataRow dr = MySql.GetDataTable("CYZT, FPZS", "JX_NHMAIN", "ZYH='ZY005'").Rows[0];
-            Assert.Equal("好转", dr["CYZT"]);
-            Assert.Equal("2", dr["FPZS"]);
+            Assert.Equal(0, MySql.GetDataTable("*", "JX_ZYJS", "ZYH='ZY0051'").Rows.Count + MySql.GetDataTable("*", "JX_NHMAIN", "ZYH='ZY0051'").Rows.Count);
+        }
+
+        [Fact]
+        public void RegistrationOfAPersonNotInTheSchemeIsRefused()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            Centres.Start();
+            Admit("ZY0052", "360101003");
+            var dr = MySql.GetDataTable("*", "JX_NHMAIN", "1=2").NewRow();
+            dr["GRBH"] = "360101003";
+            dr["ZYH"] = "ZY0052";
+            Assert.Contains(Centres.Answer(() => Assert.False(new SelraNia.MyClass.MyIclass().JxRyAdd(dr))), m => m.Contains("本年未参合"));
+            Assert.Equal(0, MySql.GetDataTable("*", "JX_NHMAIN", "ZYH='ZY0052'").Rows.Count);
+        }
+
+        [Fact]
+        public void OutpatientSettlementThroughTheDispatchPaysFromPoolAndFamilyAndIsInvoicedOnce()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            Centres.Start();
+            RunSqlCommon.RunMysql("delete from JX_MZTCJS where CFH='CF0053'");
+            RunSqlCommon.RunMysql("delete from JX_FPI where HISMC=N'西药费'");
+            RunSqlCommon.RunMysql("insert into JX_FPI (BM, MC, HISMC) values ('F01', N'西药', N'西药费')");
+            var cf = new DataTable();
+            foreach (string c in new[] { "cf_cfh", "cf_xm", "cf_pym", "cf_wbm", "cf_ys", "cf_cfrq" }) cf.Columns.Add(c);
+            DataRow drCf = cf.Rows.Add("CF0053", "钱二", "QE", "QE", "医生甲", "2026-03-01");
+            var cfq = new DataTable();
+            foreach (string c in new[] { "xy_ym", "ypmc", "xy_gg" }) cfq.Columns.Add(c);
+            foreach (string c in new[] { "xy_zjl", "xy_sj", "xy_se", "xy_je" }) cfq.Columns.Add(c, typeof(decimal));
+            cfq.Rows.Add("阿莫西林胶囊", "阿莫西林胶囊", "0.25g", 2m, 15.5m, 31m, 31m);
+            string type = ZnGeneral.IniRead("ObleNor.ini", "InterfaceType");
+            decimal je = 0;
+            try
+            {
+                ZnGeneral.IniWrite("ObleNor.ini", "InterfaceType", "|".EncryptDes());
+                Centres.Region("JX");
+                Centres.Answer(() => ZnybInterface.MainClass.MzClass.Mzsf(drCf, cfq, ref je, null), d =>
+                {
+                    if (d is SelraNia.FrmMz.FrmSelRy) { Click(d, "B调入人员"); return true; }
+                    if (!(d is SelraNia.FrmMz.FrmJxMzzb)) return false;
+                    Get<TextBox>(d, "T医疗证号").Text = "JX0001";
+                    Click(d, "myButtonPelmenia6");
+                    Click(d, "B门诊统筹结算");
+                    d.Close();
+                    return true;
+                });
+            }
+            finally
+            {
+                ZnGeneral.IniWrite("ObleNor.ini", "InterfaceType", type);
+                Centres.Region("");
+            }
+            // pooled fund 31 * 0.5, the rest from the family account
+            Assert.Equal(31m, je);
+            Assert.Equal(15.5m, Num("select MZTCZF from JX_MZTCJS where CFH='CF0053'"));
+            Assert.Contains(Centres.Answer(() => SelraNia.FpIjx.MyIFpjx.FpUpMz("CF0053")), m => m.Contains("发票上传成功"));
+            Assert.Contains(Centres.Answer(() => SelraNia.FpIjx.MyIFpjx.FpUpMz("CF0053")), m => m.Contains("已开具发票"));
         }
 
         [Fact]
