@@ -307,7 +307,8 @@ namespace ObleNor.MyClass
         }
         private object[] RunGnh(string strGnh, Hashtable hsPara2, DataTable dtRpara,bool isSave)
         {
-            object[] re = null;
+            // {reply parameters, reply table}: both null when the function is not run.
+            object[] re = new object[2];
             MyIClass.GetSbSysgnb(ref _dtSbSysgnb);
             // The function number must appear exactly once in SB_SYSGNB; none or duplicates stop
             // the call before the bridge is touched.
