@@ -126,6 +126,9 @@ namespace ZendaDex.FrmSQ
             numericUpDown3.Value = numericUpDown1.Value > 0 ? Math.Round(numericUpDown2.Value / (numericUpDown1.Value * numericUpDown1.Value / 10000), 2) : 0;
         }
 
+        /// <summary>The id of the archive this window added; a later 保存 updates it.</summary>
+        private int newId;
+
         /// <summary>Saves the archive; a new one takes its archive card number (else the time) as its person code.</summary>
         private void SaveRecord(object sender, EventArgs e)
         {
@@ -135,10 +138,10 @@ namespace ZendaDex.FrmSQ
                 return;
             }
             SqBind.Fill(this, ModelSqJtgrb, DrEdit);
-            if (DrEdit == null)
+            if (DrEdit == null && newId == 0)
             {
                 ModelSqJtgrb.sq_sfdm = textBox2.Text.Trim() == "" ? DateTime.Now.ToString("yyyyMMddHHmmssfff") : textBox2.Text.Trim();
-                BllSqJtgrb.Add(ModelSqJtgrb);
+                ModelSqJtgrb.id = newId = BllSqJtgrb.Add(ModelSqJtgrb);
             }
             else
             {
@@ -151,6 +154,20 @@ namespace ZendaDex.FrmSQ
         private void RunSecondaryAction()
         {
             if (DrEdit != null) new FrmAjkGrPassEdit(DrEdit).ShowDialog();
+        }
+
+        /// <summary>The ... beside 既往史 / 家族史 / 生活方式: their detail dialog writes the text of the box.</summary>
+        private void DetailClick(object sender, EventArgs e)
+        {
+            if (sender == button1) { FrmAjkGrdaxxJws f = new FrmAjkGrdaxxJws(); if (f.ShowDialog() == DialogResult.OK) textBox11.Text = f.RunStrXx; }
+            else if (sender == button2) { FrmAjkGrdaxxJcs f = new FrmAjkGrdaxxJcs(); if (f.ShowDialog() == DialogResult.OK) textBox12.Text = f.RunStrXx; }
+            else { FrmAjkGrdaxxShfs f = new FrmAjkGrdaxxShfs(); if (f.ShowDialog() == DialogResult.OK) textBox13.Text = f.RunStrXx; }
+        }
+
+        /// <summary>档案打印: the print choices of the person's archive.</summary>
+        private void PrintClick(object sender, EventArgs e)
+        {
+            if (DrEdit != null) new FrmSqxxPrint(DrEdit).ShowDialog();
         }
 
         /// <summary>Closing is refused (FormClosing), so leaving hides the window.</summary>
