@@ -155,17 +155,17 @@ namespace ZnTests
         {
             Assert.True(Db(), "the SQL Server replacement answers");
             RunSqlCommon.RunMysql("delete from tb_icd10mc where BM like 'T01.%'");
-            RunSqlCommon.RunMysql("insert into tb_icd10mc (BM, MC, zjm) values ('T01.1', N'测试肺炎', 'CSFY')");
-            RunSqlCommon.RunMysql("insert into tb_icd10mc (BM, MC, zjm) values ('T01.2', N'测试胃炎', 'CSWY')");
+            RunSqlCommon.RunMysql("insert into tb_icd10mc (BM, MC, zjm) values ('T01.1', N'测一肺炎', 'TYFYQ')");
+            RunSqlCommon.RunMysql("insert into tb_icd10mc (BM, MC, zjm) values ('T01.2', N'测一胃炎', 'TYWYQ')");
             var dm = new MyTextBox();
             var mc = new MyTextBox();
             Dialogs(() => MzClass.Dicd("JM", "医保", dm, mc), d =>
             {
-                Get<TextBox>(d, "textBox1").Text = "CSWY";
+                Get<TextBox>(d, "textBox1").Text = "TYWYQ";
                 Get<Button>(d, "myButtonPelmenia1").PerformClick();
             });
             Assert.Equal("T01.2", dm.Text);
-            Assert.Equal("测试胃炎", mc.Text);
+            Assert.Equal("测一胃炎", mc.Text);
         }
 
         [Fact]
