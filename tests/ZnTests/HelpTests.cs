@@ -21,7 +21,7 @@ namespace ZnTests
             var timer = new Timer { Interval = 300 };
             timer.Tick += (s, e) =>
             {
-                Form help = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is TorbeTro.ZnForm.FrmSysHelp);
+                Form help = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is TorbeTro.ZnForm.FrmSysHelp && f.Modal);
                 if (help == null) return;
                 topic = ((ToolStripLabel)help.GetType().GetField("toolStripLabel1", F).GetValue(help)).Text;
                 text = ((Control)help.GetType().GetField("c1Editor1", F).GetValue(help)).Text;
