@@ -81,12 +81,19 @@ namespace ZenriRix.FrmFsz
         /// <summary>The catalogue of the chosen kind and the patient's fee lines.</summary>
         private void LoadDetail()
         {
-            dtItems = tscLb.SelectedIndex == 1 ? TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from yp_sfxm") : _dtYpxxb;
-            bsMaster.DataSource = dtItems;
-            gridMaster.DataSource = bsMaster;
-            dtSlave = Cls.ZyQuery.Query("zy_fymx", "rq", null, drPatient["zyh"].ToString(), "rq");
+            LoadItems();
+            dtSlave = Cls.ZyQuery.Lines(drPatient["id"]);
             bsSlave.DataSource = dtSlave;
             gridSlave.DataSource = bsSlave;
+        }
+
+        /// <summary>The catalogue of the chosen kind (类别); lines not yet saved stay. The grid is bound again so its columns follow the catalogue (Mono keeps the first ones).</summary>
+        private void LoadItems()
+        {
+            dtItems = tscLb.SelectedIndex == 1 ? TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from yp_sfxm") : _dtYpxxb;
+            gridMaster.DataSource = null;
+            bsMaster.DataSource = dtItems;
+            gridMaster.DataSource = bsMaster;
         }
 
         /// <summary>The picked drug or item becomes a fee line of the patient (quantity 1, edited in the grid).</summary>
@@ -94,18 +101,15 @@ namespace ZenriRix.FrmFsz
         {
             if (!(bsMaster.Current is DataRowView it)) return;
             bool yp = tscLb.SelectedIndex != 1;
-            DataRow dr = dtSlave.NewRow();
-            dr["zyh"] = drPatient["zyh"];
-            dr["xm"] = drPatient["xm"];
-            dr["fym"] = it[yp ? "ypbm" : "xmbm"];
-            dr["xmmc"] = it[yp ? "ypmc" : "xmmc"];
-            if (yp) { dr["gg"] = it["gg"]; dr["dw"] = it["xdw"]; }
-            dr["dj"] = it[yp ? "lsj" : "dj"];
-            dr["sl"] = 1;
-            dr["je"] = dr["dj"];
-            dr["rq"] = DateTime.Now;
-            dr["ks"] = drPatient["ks"];
-            dr["czy"] = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
+            DataRow dr = Cls.ZyQuery.NewLine(dtSlave, drPatient);
+            dr["lx"] = yp ? "药品" : "项目";
+            dr["xmbm"] = it[yp ? "ypbm" : "xmbm"];
+            dr["xy_ym"] = it[yp ? "ypmc" : "xmmc"];
+            if (yp) { dr["xy_gg"] = it["gg"]; dr["xy_dw"] = it["xdw"]; }
+            dr["xy_sj"] = it[yp ? "lsj" : "dj"];
+            dr["xy_xdwl"] = 1;
+            dr["xy_se"] = dr["xy_sj"];
+            dr["ks"] = drPatient["xx_rykb"];
             dtSlave.Rows.Add(dr);
         }
 
@@ -114,9 +118,7 @@ namespace ZenriRix.FrmFsz
         {
             gridSlave.EndEdit();
             bsSlave.EndEdit();
-            foreach (DataRow dr in dtSlave.Select("", "", DataViewRowState.Added | DataViewRowState.ModifiedCurrent))
-                dr["je"] = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["sl"]) * TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["dj"]);
-            if (myCommon.FunInsertUpdateAll("zy_fymx", "收费", dtSlave)) LoadDetail();
+            if (Cls.ZyQuery.SaveLines(dtSlave, "收费")) LoadDetail();
         }
 
         private void RefreshPanel(object sender, EventArgs e)
