@@ -1,36 +1,21 @@
-// Stand-in for the Sichuan rural cooperative scheme web service that 022 (TeltaVo InterfacClass) calls: it answers
-// its database check, keeps the insurer's authorisation check (CheckHosAccredit1 accepts the accreditation code
-// configured for this hospital, ObleNor.ini UnitBm, only) and refuses every business call.
-using System;
+// The web-service proxy of the Sichuan rural cooperative insurance centre that 022 (TeltaVo InterfacClass) names as
+// Service: the same service as 016's generated proxy demo.YsService.Service (its address the ObleNor.ini ScUrl setting),
+// with the two admission methods 022 calls that 016's proxy lacks. The centre's replacement is ScCentre.cs.
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
 using demo.YsService;
-using TorbeTro.SelteVia;
 
 namespace TeltaVo.MyClass
 {
-    public class Service
+    public class Service : demo.YsService.Service
     {
-        private const string Refused = "无法连接农合中心";
+        [SoapDocumentMethod("http://tempuri.org/RYHandle", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public FalseOrTrue RYHandle(string hacccode, string personcode, string uid, string hospitalcode, string jztype, string admissiondate, string beddesc, string attenddoctor, string diagtype, string hacccode2, string beforehand, jb[] jbm) =>
+            (FalseOrTrue)Invoke("RYHandle", new object[] { hacccode, personcode, uid, hospitalcode, jztype, admissiondate, beddesc, attenddoctor, diagtype, hacccode2, beforehand, jbm })[0];
 
-        private static FalseOrTrue No() => new FalseOrTrue { truemessage = "false", falsemessage = Refused };
-
-        public FalseOrTrue CheckDB() => new FalseOrTrue { truemessage = "true" };
-
-        public FalseOrTrue CheckHosAccredit1(string haccCode)
-        {
-            string code = ZnReadWriteIniFile.IniRead("ObleNor.ini", "UnitBm", "");
-            return code.Length > 0 && haccCode == code ? new FalseOrTrue { truemessage = "true" } : new FalseOrTrue { truemessage = "false", falsemessage = "医疗机构授权码不正确" };
-        }
-
-        public FalseOrTrue CheckPersonCode(string personcode) => No();
-        public FalseOrTrue IsPatient1(string personcode) => No();
-        public InfosM QueryMed(string haccCode) => new InfosM { falsemessage = Refused };
-        public InfosSW QuerySW(string haccCode) => new InfosSW { falsemessage = Refused };
-        public InfosI QueryItem(string haccCode) => new InfosI { falsemessage = Refused };
-        public InfosP QueryPersoninfo(string querycondition, string querykey) => new InfosP { falsemessage = Refused };
-        public FalseOrTrue RYHandle(string hacccode, string personcode, string uid, string hospitalcode, string jztype, string admissiondate, string beddesc, string attenddoctor, string diagtype, string hacccode2, string beforehand, jb[] jbm) => No();
-        public FalseOrTrue ModifyRY(string hacccode, string zyid, string uid, string hospitalcode, string jztype, string admissiondate, string beddesc, string attenddoctor, string diagtype, string beforehand, jb[] jbm) => No();
-        public QDReturn1 WriteQD1(ValidateInfoClass vinfo, QDInfoClass[] qdinfo) => new QDReturn1 { falsemessage = Refused };
-        public QueryHospitalBC QueryBC(string haccCode, DateTime beginTime, DateTime endTime, int choose) => new QueryHospitalBC { falsemessage = Refused };
+        [SoapDocumentMethod("http://tempuri.org/ModifyRY", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public FalseOrTrue ModifyRY(string hacccode, string zyid, string uid, string hospitalcode, string jztype, string admissiondate, string beddesc, string attenddoctor, string diagtype, string beforehand, jb[] jbm) =>
+            (FalseOrTrue)Invoke("ModifyRY", new object[] { hacccode, zyid, uid, hospitalcode, jztype, admissiondate, beddesc, attenddoctor, diagtype, beforehand, jbm })[0];
     }
 
     /// <summary>A diagnosis of the admission (RYHandle / ModifyRY).</summary>

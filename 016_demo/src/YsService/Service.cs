@@ -53,7 +53,7 @@ namespace demo.YsService
 
         public Service()
         {
-            this.Url = "http://203.0.113.6/Service.asmx";
+            this.Url = TorbeTro.SelteVia.ZnReadWriteIniFile.IniRead("ObleNor.ini", "ScUrl", "");
             if (this.IsLocalFileSystemWebService(this.Url))
             {
                 this.UseDefaultCredentials = true;
