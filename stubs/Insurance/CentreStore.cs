@@ -1,11 +1,8 @@
-// Part of the insurance centres' replacements (stubs/Insurance): where a centre keeps its own data. Each centre has a
-// folder Insurance/<centre> beside the program (or the folder its host names): settings.ini (key=value: rates, codes),
-// data files (tab-separated, the first line names the columns: insured persons, catalogues, accredited units) and
-// store.xml, what the centre keeps of what it is sent (registrations, uploaded details, settlements). Every client of
-// one centre in a process shares what is read; a file changed or removed on disk is read again.
+// Part of the insurance centres' replacement (ZnCentres.exe, see CentreHost.cs): the centres' own store. Each table is a
+// tab-separated file in the data folder (first line the columns); a table not yet there starts from the file of that
+// name shipped in centres/ beside the program (the centres' own data: insured persons, catalogues, rates).
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -13,113 +10,105 @@ using System.Text;
 
 namespace Zn.Insurance
 {
-    internal class CentreStore
+    public class Table
     {
-        private static readonly Dictionary<string, KeyValuePair<DateTime, object>> Cache = new Dictionary<string, KeyValuePair<DateTime, object>>();
-        private readonly string _dir;
+        private readonly string _path;
+        public readonly List<string> Cols = new List<string>();
+        public readonly List<Dictionary<string, string>> Rows = new List<Dictionary<string, string>>();
 
-        public CentreStore(string centre, string baseDir = null)
+        public Table(string path, string seed)
         {
-            _dir = Path.Combine(baseDir ?? AppDomain.CurrentDomain.BaseDirectory, "Insurance", centre);
-        }
-
-        /// <summary>What a file of the centre holds, read again only when the file changed.</summary>
-        private T Load<T>(string name, Func<string, T> read)
-        {
-            string file = Path.Combine(_dir, name);
-            DateTime stamp = File.Exists(file) ? File.GetLastWriteTimeUtc(file) : DateTime.MinValue;
-            lock (Cache)
+            _path = path;
+            string from = File.Exists(path) ? path : seed;
+            if (!File.Exists(from)) return;
+            string[] lines = File.ReadAllLines(from, Encoding.UTF8);
+            if (lines.Length == 0) return;
+            Cols.AddRange(lines[0].Split('\t'));
+            foreach (string l in lines.Skip(1).Where(l => l.Length > 0))
             {
-                if (!Cache.TryGetValue(file, out var c) || c.Key != stamp)
-                    Cache[file] = c = new KeyValuePair<DateTime, object>(stamp, read(stamp == DateTime.MinValue ? null : file));
-                return (T)c.Value;
+                string[] v = l.Split('\t');
+                var r = new Dictionary<string, string>();
+                for (int i = 0; i < Cols.Count; i++) r[Cols[i]] = i < v.Length ? Unescape(v[i]) : "";
+                Rows.Add(r);
             }
         }
 
-        private Dictionary<string, string> Settings => Load("settings.ini", f =>
+        public IEnumerable<Dictionary<string, string>> Where(string col, string value) => Rows.Where(r => r.TryGetValue(col, out string v) && v == value);
+
+        public Dictionary<string, string> Find(string col, string value) => Where(col, value).FirstOrDefault();
+
+        /// <summary>Adds a row (name, value pairs; new columns join the table) and saves the table.</summary>
+        public Dictionary<string, string> Add(params string[] nv)
         {
-            var d = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-            foreach (string line in f == null ? new string[0] : File.ReadAllLines(f, Encoding.UTF8))
-            {
-                int i = line.IndexOf('=');
-                if (i > 0 && !line.StartsWith("#")) d[line.Substring(0, i).Trim()] = line.Substring(i + 1).Trim();
-            }
-            return d;
-        });
-
-        public string Setting(string key, string def = "") => Settings.TryGetValue(key, out string v) ? v : def;
-
-        public decimal Rate(string key) => Dec(Setting(key, "0"));
-
-        /// <summary>A data file of the centre; a missing file is an empty table.</summary>
-        public DataTable Data(string name) => Load(name + ".tsv", f =>
-        {
-            var dt = new DataTable(name);
-            string[] lines = f == null ? new string[0] : File.ReadAllLines(f, Encoding.UTF8).Where(l => l.Length > 0 && !l.StartsWith("#")).ToArray();
-            foreach (string c in lines.Length > 0 ? lines[0].Split('\t') : new string[0]) dt.Columns.Add(c);
-            foreach (string l in lines.Skip(1)) dt.Rows.Add(l.Split('\t').Take(dt.Columns.Count).ToArray());
-            return dt;
-        });
-
-        private DataSet Store => Load("store.xml", f =>
-        {
-            var ds = new DataSet("store");
-            if (f != null) ds.ReadXml(f, XmlReadMode.ReadSchema);
-            return ds;
-        });
-
-        /// <summary>The first row whose column equals the value (case-insensitive), or null.</summary>
-        public static DataRow Find(DataTable dt, string column, string value) =>
-            dt.Columns.Contains(column) ? dt.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(r[column].ToString(), value ?? "", StringComparison.OrdinalIgnoreCase)) : null;
-
-        /// <summary>A table the centre keeps, with the given columns (all text).</summary>
-        public DataTable Kept(string name, params string[] columns)
-        {
-            DataTable dt = Store.Tables[name] ?? Store.Tables.Add(name);
-            foreach (string c in columns)
-                if (!dt.Columns.Contains(c)) dt.Columns.Add(c);
-            return dt;
-        }
-
-        /// <summary>The next serial number of a kind, prefixed with the date.</summary>
-        public string Next(string kind, string prefix)
-        {
-            DataTable s = Kept("serials", "kind", "n");
-            DataRow r = Find(s, "kind", kind) ?? s.Rows.Add(kind, "0");
-            r["n"] = (int.Parse(r["n"].ToString()) + 1).ToString();
-            return prefix + DateTime.Now.ToString("yyMMdd") + r["n"].ToString().PadLeft(4, '0');
-        }
-
-        /// <summary>A copy of what the centre keeps (to put back when a transaction is cancelled).</summary>
-        public DataSet Snapshot() => Store.Copy();
-
-        public void Restore(DataSet copy)
-        {
-            Store.Clear();
-            Store.Merge(copy);
+            var r = new Dictionary<string, string>();
+            for (int i = 0; i + 1 < nv.Length; i += 2) r[nv[i]] = nv[i + 1] ?? "";
+            Rows.Add(r);
             Save();
+            return r;
         }
 
         public void Save()
         {
-            Directory.CreateDirectory(_dir);
-            string file = Path.Combine(_dir, "store.xml");
-            lock (Cache)
-            {
-                DataSet ds = Store;
-                ds.WriteXml(file, XmlWriteMode.WriteSchema);
-                Cache[file] = new KeyValuePair<DateTime, object>(File.GetLastWriteTimeUtc(file), ds);
-            }
+            foreach (string c in Rows.SelectMany(r => r.Keys)) if (!Cols.Contains(c)) Cols.Add(c);
+            var sb = new StringBuilder(string.Join("\t", Cols)).Append('\n');
+            foreach (var r in Rows) sb.Append(string.Join("\t", Cols.Select(c => Escape(r.TryGetValue(c, out string v) ? v : "")))).Append('\n');
+            File.WriteAllText(_path, sb.ToString(), new UTF8Encoding(false));
         }
 
-        public static decimal Dec(object o) =>
-            decimal.TryParse(Convert.ToString(o, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal d) ? d : 0m;
+        private static string Escape(string s) => s.Replace("\\", "\\\\").Replace("\t", "\\t").Replace("\n", "\\n").Replace("\r", "");
 
-        /// <summary>Compensation by the centre's rates: the covered amount above the deductible, at the ratio, within what
-        /// is left of the year's cap.</summary>
-        public static decimal Compensate(decimal covered, decimal deductible, decimal ratio, decimal capLeft) =>
-            Math.Round(Math.Max(0m, Math.Min((covered - deductible) * ratio, capLeft)), 2);
+        private static string Unescape(string s) => s.Replace("\\n", "\n").Replace("\\t", "\t").Replace("\\\\", "\\");
+    }
 
-        public static string Money(decimal d) => Math.Round(d, 2).ToString("0.00", CultureInfo.InvariantCulture);
+    public static class Store
+    {
+        public static readonly object Lock = new object();
+        private static string _data, _seed;
+        private static readonly Dictionary<string, Table> Tables = new Dictionary<string, Table>();
+        private static Dictionary<string, string> _settings;
+
+        public static void Open(string data, string seed)
+        {
+            Directory.CreateDirectory(data);
+            _data = data;
+            _seed = seed;
+        }
+
+        public static Table T(string name)
+        {
+            if (!Tables.TryGetValue(name, out Table t))
+                Tables[name] = t = new Table(Path.Combine(_data, name + ".tsv"), Path.Combine(_seed, name + ".tsv"));
+            return t;
+        }
+
+        /// <summary>A setting of the centres (settings.ini: rates, limits): key=value.</summary>
+        public static string Setting(string key)
+        {
+            if (_settings == null)
+            {
+                _settings = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                string f = File.Exists(Path.Combine(_data, "settings.ini")) ? Path.Combine(_data, "settings.ini") : Path.Combine(_seed, "settings.ini");
+                if (File.Exists(f))
+                    foreach (string l in File.ReadAllLines(f, Encoding.UTF8))
+                        if (l.IndexOf('=') > 0 && !l.StartsWith(";")) _settings[l.Substring(0, l.IndexOf('=')).Trim()] = l.Substring(l.IndexOf('=') + 1).Trim();
+            }
+            return _settings.TryGetValue(key, out string v) ? v : "";
+        }
+
+        public static decimal Rate(string key) => Dec(Setting(key));
+
+        public static decimal Dec(string s) => decimal.TryParse(s, NumberStyles.Any, CultureInfo.InvariantCulture, out decimal d) ? d : 0m;
+
+        public static string Money(decimal d) => Math.Round(d, 2, MidpointRounding.AwayFromZero).ToString("0.00", CultureInfo.InvariantCulture);
+
+        /// <summary>The next number of a series (prefix + date + sequence), kept in the store.</summary>
+        public static string NextNo(string series)
+        {
+            Table t = T("numbers");
+            var r = t.Find("series", series) ?? t.Add("series", series, "last", "0");
+            r["last"] = (int.Parse(r["last"]) + 1).ToString();
+            t.Save();
+            return series + DateTime.Now.ToString("yyyyMMdd") + r["last"].PadLeft(4, '0');
+        }
     }
 }

@@ -1,6 +1,6 @@
 // Replacement for the Guizhou rural cooperative insurance centre (新农合, web service proxy HisInterface that 020's
 // SylaFenClass calls). It answers in the reply format SylaFenClass parses ("SYSTEM_xxxx" status or the value; string
-// arrays for rows), from its own data in Insurance/gz (persons.tsv, families.tsv, hospitals.tsv, the dictionaries and
+// arrays for rows), from its own data in centres/gz (persons.tsv, families.tsv, hospitals.tsv, the dictionaries and
 // catalogue.tsv, settings.ini with the compensation rates), and keeps registrations, uploaded details and
 // compensations in its store. A refusal is "SYSTEM_<code> <reason>".
 using System;
@@ -13,32 +13,32 @@ namespace SylaFen.cn.gov.gzxnh.jk
     public class HisInterface
     {
         private const string Ok = "SYSTEM_0000";
-        private readonly CentreStore _c = new CentreStore("gz");
+        private readonly CentreData _c = new CentreData("gz");
 
         private DataTable Reg => _c.Kept("reg", "idx", "kind", "personId", "hospitalCode", "hosNo", "inDate", "outDate", "dept", "doctor", "disease", "state", "year", "czy");
         private DataTable Det => _c.Kept("det", "idx", "id", "code", "name", "category", "unit", "spec", "form", "price", "num", "amount", "date", "covered", "upload");
         private DataTable Bc => _c.Kept("bc", "idx", "kind", "personId", "year", "total", "covered", "deductible", "amount", "yf", "date", "czy");
 
-        private DataRow Person(string personId) => CentreStore.Find(_c.Data("persons"), "personId", personId);
-        private DataRow Index(string idx) => CentreStore.Find(Reg, "idx", (idx ?? "").Trim());
+        private DataRow Person(string personId) => CentreData.Find(_c.Data("persons"), "personId", personId);
+        private DataRow Index(string idx) => CentreData.Find(Reg, "idx", (idx ?? "").Trim());
         private DataRow[] Lines(string idx) => Det.Select("idx='" + idx.Replace("'", "''") + "'");
         private DataRow Paid(string idx, string kind) => Bc.Select("idx='" + idx.Replace("'", "''") + "' and kind='" + kind + "'").FirstOrDefault();
-        private string Hospital(string code) => CentreStore.Find(_c.Data("hospitals"), "hospitalCode", code)?["name"].ToString();
+        private string Hospital(string code) => CentreData.Find(_c.Data("hospitals"), "hospitalCode", code)?["name"].ToString();
 
         private static string No(string code, string why) => "SYSTEM_" + code + " " + why;
 
         private decimal YearPaid(string personId, string year, string kind) =>
-            Bc.Select("personId='" + personId.Replace("'", "''") + "' and year='" + year + "' and kind='" + kind + "'").Sum(r => CentreStore.Dec(r["amount"]));
+            Bc.Select("personId='" + personId.Replace("'", "''") + "' and year='" + year + "' and kind='" + kind + "'").Sum(r => CentreData.Dec(r["amount"]));
 
         /// <summary>Compensation of a registration from its uploaded lines: total, covered, deductible, amount.</summary>
         private decimal[] Compute(DataRow reg)
         {
             string k = reg["kind"].ToString() == "M" ? "mz_" : "zy_";
             DataRow[] lines = Lines(reg["idx"].ToString());
-            decimal total = lines.Sum(r => CentreStore.Dec(r["amount"])), covered = lines.Sum(r => CentreStore.Dec(r["covered"]));
+            decimal total = lines.Sum(r => CentreData.Dec(r["amount"])), covered = lines.Sum(r => CentreData.Dec(r["covered"]));
             decimal capLeft = _c.Rate(k + "cap") - YearPaid(reg["personId"].ToString(), reg["year"].ToString(), reg["kind"].ToString());
             decimal deductible = Math.Min(_c.Rate(k + "deductible"), covered);
-            return new[] { total, covered, deductible, CentreStore.Compensate(covered, deductible, _c.Rate(k + "ratio"), capLeft) };
+            return new[] { total, covered, deductible, CentreData.Compensate(covered, deductible, _c.Rate(k + "ratio"), capLeft) };
         }
 
         // ---- persons and families
@@ -55,7 +55,7 @@ namespace SylaFen.cn.gov.gzxnh.jk
             return p == null ? null : new[] { id, medicalNo.Trim(), p["name"].ToString(), p["sex"].ToString(), p["idCard"].ToString(), p["address"].ToString(), p["status"].ToString(), p["attr"].ToString() };
         }
 
-        private DataRow Family(string medicalNo) => CentreStore.Find(_c.Data("families"), "medicalNo", medicalNo.Trim());
+        private DataRow Family(string medicalNo) => CentreData.Find(_c.Data("families"), "medicalNo", medicalNo.Trim());
 
         public string traceQueryTargetB(string year, string areaId, string medicalNo) => Family(medicalNo)?["familyId"].ToString() ?? No("1001", "查无此参合家庭");
 
@@ -71,7 +71,7 @@ namespace SylaFen.cn.gov.gzxnh.jk
                 string id = p["personId"].ToString();
                 decimal zy = YearPaid(id, year, "Z");
                 return new[] { id, p["name"].ToString(), p["sex"].ToString(), p["birth"].ToString(), p["idCard"].ToString(), medicalNo.Trim(), p["chronic"].ToString(),
-                    CentreStore.Money(YearPaid(id, year, "M")), CentreStore.Money(zy), zy >= _c.Rate("zy_cap") ? "1" : "0" };
+                    CentreData.Money(YearPaid(id, year, "M")), CentreData.Money(zy), zy >= _c.Rate("zy_cap") ? "1" : "0" };
             }).ToArray();
 
         /// <summary>Check-in of a person at a hospital: the check-in number.</summary>
@@ -114,10 +114,10 @@ namespace SylaFen.cn.gov.gzxnh.jk
             {
                 foreach (DataRow old in Det.Select("idx='" + idx[n] + "' and id='" + id[n].Replace("'", "''") + "'")) Det.Rows.Remove(old);
                 // A line is covered at the catalogue's share (BBBL %) unless the catalogue lists it outside the scheme (BNW 0).
-                DataRow c = CentreStore.Find(cat, "BM", code[n]) ?? CentreStore.Find(cat, "BM", name[n]) ?? CentreStore.Find(cat, "MC", code[n]) ?? CentreStore.Find(cat, "MC", name[n]);
-                decimal share = c == null ? 1m : c["BNW"].ToString() == "0" ? 0m : CentreStore.Dec(c["BBBL"]) / 100m;
+                DataRow c = CentreData.Find(cat, "BM", code[n]) ?? CentreData.Find(cat, "BM", name[n]) ?? CentreData.Find(cat, "MC", code[n]) ?? CentreData.Find(cat, "MC", name[n]);
+                decimal share = c == null ? 1m : c["BNW"].ToString() == "0" ? 0m : CentreData.Dec(c["BBBL"]) / 100m;
                 Det.Rows.Add(idx[n], id[n], code[n], name[n], category[n], unit[n], spec[n], form[n], price[n].ToString(), num[n].ToString(), amount[n].ToString(), date[n],
-                    CentreStore.Money((decimal)amount[n] * share), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                    CentreData.Money((decimal)amount[n] * share), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             }
             _c.Save();
             return Ok;
@@ -148,7 +148,7 @@ namespace SylaFen.cn.gov.gzxnh.jk
             if (Lines(compensationIndex).Length == 0) return No("2003", "没有上传费用明细");
             reg["state"] = "2";
             _c.Save();
-            return CentreStore.Money(Compute(reg)[3]);
+            return CentreData.Money(Compute(reg)[3]);
         }
 
         public string[] traceQueryTargetH1(string year, string areaId, string compensationIndex, string czy)
@@ -158,18 +158,18 @@ namespace SylaFen.cn.gov.gzxnh.jk
             if (Lines(compensationIndex).Length == 0) return new[] { "1", "没有上传费用明细" };
             decimal[] v = Compute(reg);
             string pid = reg["personId"].ToString(), y = reg["year"].ToString();
-            return new[] { "0", "", CentreStore.Money(v[0]), CentreStore.Money(v[1]), CentreStore.Money(v[2]), CentreStore.Money(v[3]), Formula(v),
-                Bc.Select("personId='" + pid + "' and year='" + y + "' and kind='Z'").Length.ToString(), CentreStore.Money(YearPaid(pid, y, "Z")), "0.00", "0.00" };
+            return new[] { "0", "", CentreData.Money(v[0]), CentreData.Money(v[1]), CentreData.Money(v[2]), CentreData.Money(v[3]), Formula(v),
+                Bc.Select("personId='" + pid + "' and year='" + y + "' and kind='Z'").Length.ToString(), CentreData.Money(YearPaid(pid, y, "Z")), "0.00", "0.00" };
         }
 
-        private string Formula(decimal[] v) => "(" + CentreStore.Money(v[1]) + "-" + CentreStore.Money(v[2]) + ")×" + _c.Setting(v.Length > 4 ? "mz_ratio" : "zy_ratio");
+        private string Formula(decimal[] v) => "(" + CentreData.Money(v[1]) + "-" + CentreData.Money(v[2]) + ")×" + _c.Setting(v.Length > 4 ? "mz_ratio" : "zy_ratio");
 
         /// <summary>执行数补偿费用: what the uploaded lines would be compensated now.</summary>
         public string traceQueryTargetS(string year, string areaId, string compensationIndex)
         {
             DataRow reg = Index(compensationIndex);
             if (reg == null) return No("2001", "补偿流水号不存在");
-            return CentreStore.Money(Compute(reg)[3]);
+            return CentreData.Money(Compute(reg)[3]);
         }
 
         private string Settle(DataRow reg, string czy)
@@ -178,11 +178,11 @@ namespace SylaFen.cn.gov.gzxnh.jk
             if (Paid(idx, kind) != null) return No("2002", "已补偿");
             if (Lines(idx).Length == 0) return No("2003", "没有上传费用明细");
             decimal[] v = Compute(reg);
-            Bc.Rows.Add(idx, kind, reg["personId"], reg["year"], CentreStore.Money(v[0]), CentreStore.Money(v[1]), CentreStore.Money(v[2]), CentreStore.Money(v[3]), "0",
+            Bc.Rows.Add(idx, kind, reg["personId"], reg["year"], CentreData.Money(v[0]), CentreData.Money(v[1]), CentreData.Money(v[2]), CentreData.Money(v[3]), "0",
                 DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), czy);
             reg["state"] = "3";
             _c.Save();
-            return CentreStore.Money(v[3]);
+            return CentreData.Money(v[3]);
         }
 
         public string traceQueryTargetI(string year, string areaId, string compensationIndex)
@@ -214,19 +214,19 @@ namespace SylaFen.cn.gov.gzxnh.jk
             DataRow reg = Index(compensationIndex), bc = Paid(compensationIndex ?? "", "Z");
             if (reg == null || bc == null) return new[] { No("3001", "该流水号没有补偿记录") };
             string pid = reg["personId"].ToString(), y = reg["year"].ToString();
-            decimal total = CentreStore.Dec(bc["total"]), amount = CentreStore.Dec(bc["amount"]), covered = CentreStore.Dec(bc["covered"]);
+            decimal total = CentreData.Dec(bc["total"]), amount = CentreData.Dec(bc["amount"]), covered = CentreData.Dec(bc["covered"]);
             DateTime.TryParse(reg["inDate"].ToString(), out DateTime din);
             DateTime dout = DateTime.TryParse(reg["outDate"].ToString(), out DateTime o) ? o : DateTime.Today;
             return new[] { Ok }.Concat(Patient(reg, Person(pid))).Concat(new[] { reg["inDate"].ToString(), reg["outDate"].ToString(), reg["disease"].ToString(),
                 Math.Max(1, (dout - din).Days).ToString(), Bc.Select("personId='" + pid + "' and year='" + y + "' and kind='Z'").Length.ToString(),
-                CentreStore.Money(total), CentreStore.Money(covered), CentreStore.Money(total - covered), bc["deductible"].ToString(), CentreStore.Money(amount),
-                CentreStore.Money(total - amount), CentreStore.Money(YearPaid(pid, y, "Z")), "", Formula(new[] { total, covered, CentreStore.Dec(bc["deductible"]), amount }), "0.00", "" }).ToArray();
+                CentreData.Money(total), CentreData.Money(covered), CentreData.Money(total - covered), bc["deductible"].ToString(), CentreData.Money(amount),
+                CentreData.Money(total - amount), CentreData.Money(YearPaid(pid, y, "Z")), "", Formula(new[] { total, covered, CentreData.Dec(bc["deductible"]), amount }), "0.00", "" }).ToArray();
         }
 
         // ---- bed package and 优抚
         public string[] traceA(string year, string areaId, string checkId, string dateStart, string dateEnd, string flag, string czy)
         {
-            if (CentreStore.Find(_c.Kept("chk", "chkId", "personId", "hospitalCode"), "chkId", checkId) == null) return new[] { "1", "签到号不存在" };
+            if (CentreData.Find(_c.Kept("chk", "chkId", "personId", "hospitalCode"), "chkId", checkId) == null) return new[] { "1", "签到号不存在" };
             _c.Kept("bed", "chkId", "from", "to", "flag", "czy").Rows.Add(checkId, dateStart, dateEnd, flag, czy);
             _c.Save();
             return new[] { "0", "" };
@@ -238,21 +238,21 @@ namespace SylaFen.cn.gov.gzxnh.jk
             if (bc == null) return No("3001", "该流水号没有补偿记录");
             if (p == null || !p["attr"].ToString().Contains("优抚")) return No("3002", "非优抚对象");
             if (bc["yf"].ToString() != "0") return No("2002", "已优抚补偿");
-            decimal yf = Math.Round((CentreStore.Dec(bc["total"]) - CentreStore.Dec(bc["amount"])) * _c.Rate("yf_ratio"), 2);
-            bc["yf"] = CentreStore.Money(yf);
+            decimal yf = Math.Round((CentreData.Dec(bc["total"]) - CentreData.Dec(bc["amount"])) * _c.Rate("yf_ratio"), 2);
+            bc["yf"] = CentreData.Money(yf);
             Index(compensationIndex)["state"] = "5";
             _c.Save();
-            return CentreStore.Money(yf);
+            return CentreData.Money(yf);
         }
 
         public string[] traceQueryYF(string year, string areaId, string checkId)
         {
-            DataRow chk = CentreStore.Find(_c.Kept("chk", "chkId", "personId", "hospitalCode"), "chkId", checkId);
+            DataRow chk = CentreData.Find(_c.Kept("chk", "chkId", "personId", "hospitalCode"), "chkId", checkId);
             DataRow bc = chk == null ? null : Bc.Select("personId='" + chk["personId"] + "' and yf<>'0'").LastOrDefault();
             if (bc == null) return new[] { No("3001", "没有优抚补偿记录") };
             string[] k = traceQueryTargetK(year, areaId, bc["idx"].ToString());
-            decimal self = CentreStore.Dec(bc["total"]) - CentreStore.Dec(bc["amount"]) - CentreStore.Dec(bc["yf"]);
-            return k.Take(23).Concat(new[] { Person(chk["personId"].ToString())["attr"].ToString(), CentreStore.Money(self), bc["yf"].ToString(), _c.Setting("yf_ratio") }).ToArray();
+            decimal self = CentreData.Dec(bc["total"]) - CentreData.Dec(bc["amount"]) - CentreData.Dec(bc["yf"]);
+            return k.Take(23).Concat(new[] { Person(chk["personId"].ToString())["attr"].ToString(), CentreData.Money(self), bc["yf"].ToString(), _c.Setting("yf_ratio") }).ToArray();
         }
 
         // ---- outpatient
@@ -283,14 +283,14 @@ namespace SylaFen.cn.gov.gzxnh.jk
             if (msg.StartsWith("SYSTEM")) return new[] { "1", msg };
             if (act == 3 && Paid(idx, "M") == null) return new[] { "1", "该流水号没有补偿记录" };
             DataRow bc = Paid(idx, "M");
-            decimal[] v = bc != null ? new[] { CentreStore.Dec(bc["total"]), CentreStore.Dec(bc["covered"]), CentreStore.Dec(bc["deductible"]), CentreStore.Dec(bc["amount"]) } : Compute(reg);
+            decimal[] v = bc != null ? new[] { CentreData.Dec(bc["total"]), CentreData.Dec(bc["covered"]), CentreData.Dec(bc["deductible"]), CentreData.Dec(bc["amount"]) } : Compute(reg);
             DataRow p = Person(reg["personId"].ToString());
             string count = Bc.Select("personId='" + reg["personId"] + "' and year='" + reg["year"] + "' and kind='M'").Length.ToString();
-            Func<string, string> part = k => CentreStore.Money(Lines(idx).Where(r => r["category"].ToString().Contains(k)).Sum(r => CentreStore.Dec(r["amount"])));
-            string other = CentreStore.Money(Lines(idx).Where(r => !new[] { "西药", "中药", "检查", "治疗" }.Any(k => r["category"].ToString().Contains(k))).Sum(r => CentreStore.Dec(r["amount"])));
+            Func<string, string> part = k => CentreData.Money(Lines(idx).Where(r => r["category"].ToString().Contains(k)).Sum(r => CentreData.Dec(r["amount"])));
+            string other = CentreData.Money(Lines(idx).Where(r => !new[] { "西药", "中药", "检查", "治疗" }.Any(k => r["category"].ToString().Contains(k))).Sum(r => CentreData.Dec(r["amount"])));
             return new[] { "0" }.Concat(Patient(reg, p)).Concat(new[] { reg["inDate"].ToString(), reg["hosNo"].ToString(), reg["disease"].ToString(),
-                Family(p["medicalNo"].ToString())?["balance"].ToString() ?? "0.00", act == 3 ? count : CentreStore.Money(v[0]), act == 3 ? CentreStore.Money(v[0]) : count,
-                CentreStore.Money(v[1]), CentreStore.Money(v[0] - v[1]), CentreStore.Money(v[2]), "0.00", CentreStore.Money(v[3]), "0.00",
+                Family(p["medicalNo"].ToString())?["balance"].ToString() ?? "0.00", act == 3 ? count : CentreData.Money(v[0]), act == 3 ? CentreData.Money(v[0]) : count,
+                CentreData.Money(v[1]), CentreData.Money(v[0] - v[1]), CentreData.Money(v[2]), "0.00", CentreData.Money(v[3]), "0.00",
                 part("西药"), part("中药"), part("检查"), part("治疗"), other }).ToArray();
         }
 
@@ -328,8 +328,8 @@ namespace SylaFen.cn.gov.gzxnh.jk
 
         private string[][] Details(string idx, bool limits) =>
             Lines(idx ?? "").Select(r => new[] { r["id"], r["idx"], r["code"], r["name"], r["category"], r["unit"], r["spec"], r["form"], r["price"], r["num"], r["amount"],
-                CentreStore.Dec(r["amount"]) == 0 ? "0" : CentreStore.Money(CentreStore.Dec(r["covered"]) * 100 / CentreStore.Dec(r["amount"])),
-                CentreStore.Dec(r["covered"]) > 0 ? "保内" : "保外", r["upload"], r["date"] }.Select(o => o.ToString()).Concat(limits ? new[] { "", "" } : new string[0]).ToArray()).ToArray();
+                CentreData.Dec(r["amount"]) == 0 ? "0" : CentreData.Money(CentreData.Dec(r["covered"]) * 100 / CentreData.Dec(r["amount"])),
+                CentreData.Dec(r["covered"]) > 0 ? "保内" : "保外", r["upload"], r["date"] }.Select(o => o.ToString()).Concat(limits ? new[] { "", "" } : new string[0]).ToArray()).ToArray();
 
         public string[][] traceQueryD(string year, string areaId, string idx) => Details(idx, false);
         public string[][] traceQueryC(string year, string areaId, string idx) => Details(idx, true);

@@ -2,7 +2,7 @@
 // web service HospitalXmlWebService. Every call takes the user XML (centerCode, hospitalCode, loginName, password of
 // ObleNor.ini) and a request <root><base>…</base>[<details><detail>…</detail></details>]</root>, and answers
 // <root><base><resultCode>0|-1</resultCode><message/>…</base>[<details>…</details>]</root>, as RunMess parses it. It
-// answers from its own data in Insurance/qt (users.tsv: the hospitals' accounts; members.tsv; drugs.tsv, diseases.tsv,
+// answers from its own data in centres/qt (users.tsv: the hospitals' accounts; members.tsv; drugs.tsv, diseases.tsv,
 // redeemtypes.tsv; settings.ini: the compensation rates) and keeps registrations, uploaded details, drug matches and
 // compensations in its store. A line is covered at the ratio of its drug (by its 农合 code, or by the hospital's code
 // through an uploaded match); a line with neither is not covered.
@@ -18,7 +18,7 @@ namespace SolbeRex.MyClass
 {
     public class HospitalXmlWebService
     {
-        private readonly CentreStore _c = new CentreStore("qt");
+        private readonly CentreData _c = new CentreData("qt");
         private Dictionary<string, string> _b;
         private List<Dictionary<string, string>> _d;
 
@@ -72,7 +72,7 @@ namespace SolbeRex.MyClass
 
         private DataRow Sn(string kind, out string err)
         {
-            DataRow r = CentreStore.Find(Reg, "sn", V(kind == "M" ? "outpatientSn" : "inpatientSn"));
+            DataRow r = CentreData.Find(Reg, "sn", V(kind == "M" ? "outpatientSn" : "inpatientSn"));
             err = r == null || r["kind"].ToString() != kind || r["status"].ToString() == "0" ? No("交易流水号不存在：" + V(kind == "M" ? "outpatientSn" : "inpatientSn")) : null;
             return err == null ? r : null;
         }
@@ -84,7 +84,7 @@ namespace SolbeRex.MyClass
         {
             DataTable drugs = _c.Data("drugs");
             DataRow m = Match.Select().FirstOrDefault(r => r["hospitalCode"].ToString() == V("hospitalCode0") && r["hisDrugCode"].ToString() == hisNo);
-            return CentreStore.Find(drugs, "drugCode", medicineNo) ?? (m == null ? null : CentreStore.Find(drugs, "drugCode", m["medicineCode"].ToString()));
+            return CentreData.Find(drugs, "drugCode", medicineNo) ?? (m == null ? null : CentreData.Find(drugs, "drugCode", m["medicineCode"].ToString()));
         }
 
         private List<Dictionary<string, string>> KeepDetails(string sn, bool replace)
@@ -94,12 +94,12 @@ namespace SolbeRex.MyClass
             {
                 Func<string, string> f = k => d.TryGetValue(k, out string v) ? v : "";
                 DataRow drug = Drug(f("medicineNo"), f("hisMedicineNo"));
-                decimal money = CentreStore.Dec(f("money")), ratio = drug == null ? 0m : CentreStore.Dec(drug["ratio"]);
+                decimal money = CentreData.Dec(f("money")), ratio = drug == null ? 0m : CentreData.Dec(drug["ratio"]);
                 string no = _c.Next("mx", "MX");
-                Det.Rows.Add(sn, f("hisDetailCode"), f("hisMedicineNo"), f("hisMedicineName"), f("medicineNo"), f("price"), f("quantity"), CentreStore.Money(money), f("useDate"),
-                    ratio.ToString(), CentreStore.Money(money * ratio / 100m), drug == null ? "0" : drug["basic"].ToString());
+                Det.Rows.Add(sn, f("hisDetailCode"), f("hisMedicineNo"), f("hisMedicineName"), f("medicineNo"), f("price"), f("quantity"), CentreData.Money(money), f("useDate"),
+                    ratio.ToString(), CentreData.Money(money * ratio / 100m), drug == null ? "0" : drug["basic"].ToString());
                 return Row("hisDetailCode", f("hisDetailCode"), "hisMedicineCode", f("hisMedicineNo"), "hisMedicineName", f("hisMedicineName"), "detailNo", no,
-                    "enableRatio", ratio.ToString(), "enableMoney", CentreStore.Money(money * ratio / 100m), "isBasicMedicine", drug == null ? "0" : drug["basic"].ToString(),
+                    "enableRatio", ratio.ToString(), "enableMoney", CentreData.Money(money * ratio / 100m), "isBasicMedicine", drug == null ? "0" : drug["basic"].ToString(),
                     "isNationMedicine", "0", "message", drug == null ? "未对码，不予补偿" : "");
             }).ToList();
         }
@@ -109,13 +109,13 @@ namespace SolbeRex.MyClass
         {
             string k = reg["kind"].ToString() == "M" ? "mz_" : "zy_";
             DataRow[] lines = Det.Select("sn='" + reg["sn"] + "'");
-            decimal total = lines.Sum(r => CentreStore.Dec(r["money"])), covered = Math.Max(0m, lines.Sum(r => CentreStore.Dec(r["enable"])) - lower);
-            return new[] { total, covered, CentreStore.Compensate(covered, Math.Min(_c.Rate(k + "deductible"), covered), _c.Rate(k + "ratio"), _c.Rate(k + "cap")) };
+            decimal total = lines.Sum(r => CentreData.Dec(r["money"])), covered = Math.Max(0m, lines.Sum(r => CentreData.Dec(r["enable"])) - lower);
+            return new[] { total, covered, CentreData.Compensate(covered, Math.Min(_c.Rate(k + "deductible"), covered), _c.Rate(k + "ratio"), _c.Rate(k + "cap")) };
         }
 
         private Dictionary<string, string> Redeem(DataRow reg, decimal[] v) => Row("inpatientSn", reg["sn"], "outpatientSn", reg["sn"], "memberNo", reg["memberNo"], "name", reg["name"],
-            "totalCosts", CentreStore.Money(v[0]), "detailCount", Det.Select("sn='" + reg["sn"] + "'").Length, "enableMoney", CentreStore.Money(v[1]), "redeemMoney", CentreStore.Money(v[2]),
-            "selfPayMoney", CentreStore.Money(v[0] - v[2]), "status", reg["status"]);
+            "totalCosts", CentreData.Money(v[0]), "detailCount", Det.Select("sn='" + reg["sn"] + "'").Length, "enableMoney", CentreData.Money(v[1]), "redeemMoney", CentreData.Money(v[2]),
+            "selfPayMoney", CentreData.Money(v[0] - v[2]), "status", reg["status"]);
 
         // ---- members and catalogues
         public string findMembers(string user, string xml) => Call(user, xml, () =>
@@ -134,7 +134,7 @@ namespace SolbeRex.MyClass
         public string downloadDrugMatch(string user, string xml) => Call(user, xml, () =>
             Reply(null, Match.Select().Where(r => r["hospitalCode"].ToString() == V("hospitalCode0")).Select(r =>
             {
-                DataRow drug = CentreStore.Find(_c.Data("drugs"), "drugCode", r["medicineCode"].ToString());
+                DataRow drug = CentreData.Find(_c.Data("drugs"), "drugCode", r["medicineCode"].ToString());
                 return Row("hisDrugCode", r["hisDrugCode"], "hisDrugName", r["hisDrugName"], "medicineCode", r["medicineCode"], "ratio", drug?["ratio"], "quotaMoney", "0",
                     "status", r["status"], "updateTime", r["updateTime"], "remark", drug == null ? "农合目录中没有该编码" : "");
             })));
@@ -147,7 +147,7 @@ namespace SolbeRex.MyClass
                 foreach (DataRow old in Match.Select().Where(r => r["hospitalCode"].ToString() == V("hospitalCode0") && r["hisDrugCode"].ToString() == his).ToList()) Match.Rows.Remove(old);
                 string code = d.TryGetValue("medicineCode", out string m) ? m : "";
                 Match.Rows.Add(V("hospitalCode0"), his, d.TryGetValue("hisDrugName", out string n) ? n : "", code, d.TryGetValue("itemType", out string t) ? t : "",
-                    CentreStore.Find(_c.Data("drugs"), "drugCode", code) == null ? "审核不通过" : "审核通过", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                    CentreData.Find(_c.Data("drugs"), "drugCode", code) == null ? "审核不通过" : "审核通过", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             }
             return Reply(Row("rows", _d.Count));
         });
@@ -196,7 +196,7 @@ namespace SolbeRex.MyClass
             DataRow reg = Sn("Z", out string err);
             if (reg == null) return err;
             if (reg["status"].ToString() != "1") return No("该患者不是在院状态，不能上传明细");
-            if (_d.Count == 0 || CentreStore.Dec(V("rows")) != _d.Count) return No("明细行数不正确");
+            if (_d.Count == 0 || CentreData.Dec(V("rows")) != _d.Count) return No("明细行数不正确");
             return Reply(Row("inpatientSn", reg["sn"]), KeepDetails(reg["sn"].ToString(), V("incremented") != "1"));
         });
 
@@ -232,7 +232,7 @@ namespace SolbeRex.MyClass
         {
             DataRow reg = Sn("Z", out string err);
             if (reg == null) return err;
-            return Reply(Redeem(reg, Compute(reg, CentreStore.Dec(V("lowerMoney")))));
+            return Reply(Redeem(reg, Compute(reg, CentreData.Dec(V("lowerMoney")))));
         });
 
         public string inpatientRedeem(string user, string xml) => Call(user, xml, () =>
@@ -240,8 +240,8 @@ namespace SolbeRex.MyClass
             DataRow reg = Sn("Z", out string err);
             if (reg == null) return err;
             if (reg["status"].ToString() != "2") return No(reg["status"].ToString() == "3" ? "已补偿" : "请先办理出院登记");
-            decimal[] v = Compute(reg, CentreStore.Dec(V("lowerMoney")));
-            Bc.Rows.Add(reg["sn"], CentreStore.Money(v[0]), CentreStore.Money(v[1]), V("lowerMoney"), CentreStore.Money(v[2]), V("invoiceNo"), V("payee"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+            decimal[] v = Compute(reg, CentreData.Dec(V("lowerMoney")));
+            Bc.Rows.Add(reg["sn"], CentreData.Money(v[0]), CentreData.Money(v[1]), V("lowerMoney"), CentreData.Money(v[2]), V("invoiceNo"), V("payee"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             reg["status"] = "3";
             return Reply(Redeem(reg, v));
         });
@@ -250,7 +250,7 @@ namespace SolbeRex.MyClass
         {
             DataRow reg = Sn("Z", out string err);
             if (reg == null) return err;
-            DataRow bc = CentreStore.Find(Bc, "sn", reg["sn"].ToString());
+            DataRow bc = CentreData.Find(Bc, "sn", reg["sn"].ToString());
             if (bc == null) return No("该患者没有补偿记录");
             Bc.Rows.Remove(bc);
             reg["status"] = "2";
@@ -262,7 +262,7 @@ namespace SolbeRex.MyClass
         {
             if (V("inpatientSn") != "" || V("searchCode") == "")
             {
-                DataRow reg = CentreStore.Find(Reg, "sn", V("inpatientSn"));
+                DataRow reg = CentreData.Find(Reg, "sn", V("inpatientSn"));
                 return Reply(Row("inpatientSn", V("inpatientSn"), "status", reg == null ? "0" : reg["status"]));
             }
             return Reply(null, Reg.Select().Where(r => r["memberNo"].ToString() == V("searchCode") && r["kind"].ToString() == "Z" && r["status"].ToString() != "0")
@@ -271,9 +271,9 @@ namespace SolbeRex.MyClass
 
         public string getInpatientRedeem(string user, string xml) => Call(user, xml, () =>
         {
-            DataRow reg = CentreStore.Find(Reg, "sn", V("inpatientSn")), bc = reg == null ? null : CentreStore.Find(Bc, "sn", reg["sn"].ToString());
+            DataRow reg = CentreData.Find(Reg, "sn", V("inpatientSn")), bc = reg == null ? null : CentreData.Find(Bc, "sn", reg["sn"].ToString());
             if (bc == null) return No("该患者没有补偿记录");
-            var d = Redeem(reg, new[] { CentreStore.Dec(bc["totalCosts"]), CentreStore.Dec(bc["enableMoney"]), CentreStore.Dec(bc["redeemMoney"]) });
+            var d = Redeem(reg, new[] { CentreData.Dec(bc["totalCosts"]), CentreData.Dec(bc["enableMoney"]), CentreData.Dec(bc["redeemMoney"]) });
             d["invoiceNo"] = bc["invoiceNo"].ToString();
             d["redeemDate"] = bc["date"].ToString();
             return Reply(d);
@@ -297,9 +297,9 @@ namespace SolbeRex.MyClass
         {
             DataRow reg = Sn("M", out string err);
             if (reg == null) return err;
-            if (CentreStore.Find(Bc, "sn", reg["sn"].ToString()) != null) return No("已补偿");
+            if (CentreData.Find(Bc, "sn", reg["sn"].ToString()) != null) return No("已补偿");
             decimal[] v = Compute(reg, 0);
-            Bc.Rows.Add(reg["sn"], CentreStore.Money(v[0]), CentreStore.Money(v[1]), "0", CentreStore.Money(v[2]), V("invoiceNo"), V("payee"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+            Bc.Rows.Add(reg["sn"], CentreData.Money(v[0]), CentreData.Money(v[1]), "0", CentreData.Money(v[2]), V("invoiceNo"), V("payee"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             reg["status"] = "3";
             return Reply(Redeem(reg, v));
         });
@@ -308,7 +308,7 @@ namespace SolbeRex.MyClass
         {
             DataRow reg = Sn("M", out string err);
             if (reg == null) return err;
-            DataRow bc = CentreStore.Find(Bc, "sn", reg["sn"].ToString());
+            DataRow bc = CentreData.Find(Bc, "sn", reg["sn"].ToString());
             if (bc == null) return No("该门诊没有补偿记录");
             Bc.Rows.Remove(bc);
             reg["status"] = "0";

@@ -1,19 +1,16 @@
 // Replacement for the Sichuan rural cooperative insurance centre (四川农合): the SOAP web service (namespace
 // http://tempuri.org/, document/literal) that 016's proxy demo.YsService.Service and 022's TeltaVo.MyClass.Service call
-// at the address of ObleNor.ini ScUrl. A small HTTP server on this machine (`mono ScCentre.exe --port N`, or Host.Start
-// from a test), answering the methods the code calls from its own data in Insurance/sc (units.tsv: the accredited
+// at the address of ObleNor.ini ScUrl: served by ZnCentres.exe (CentreHost.cs) under /sc on this machine. It answers
+// the methods the code calls from its own data in centres/sc (units.tsv: the accredited
 // medical units; persons.tsv: the enrolled; med.tsv / sw.tsv / items.tsv: the catalogues; settings.ini: the
 // compensation rates and the days the centre takes to audit a claim) and keeping admissions, uploaded daily lists and
 // claims in its store. Compensation is computed from the uploaded lines by the rates.
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Linq;
-using System.Net;
 using System.Reflection;
 using System.Text;
-using System.Threading;
 using System.Xml;
 using System.Xml.Serialization;
 using demo.YsService;
@@ -24,53 +21,24 @@ namespace Zn.Insurance
     {
         private const string Ns = "http://tempuri.org/";
 
-        public static int Main(string[] args)
+        /// <summary>The SOAP answer to a request (CentreHost serves it under /sc).</summary>
+        public static string Soap(string request, out int status)
         {
-            int port = args.Length > 1 && args[0] == "--port" ? int.Parse(args[1]) : 14380;
-            Start(port);
-            Console.WriteLine("Sichuan centre replacement on http://127.0.0.1:" + port + "/Service.asmx");
-            Thread.Sleep(Timeout.Infinite);
-            return 0;
-        }
-
-        /// <summary>Serves the centre on 127.0.0.1:port until the listener is stopped.</summary>
-        public static HttpListener Start(int port)
-        {
-            var l = new HttpListener();
-            l.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            l.Start();
-            new Thread(() =>
-            {
-                while (l.IsListening)
-                {
-                    HttpListenerContext ctx;
-                    try { ctx = l.GetContext(); }
-                    catch (Exception) { break; }
-                    try { Answer(ctx); }
-                    catch (Exception ex) { Console.Error.WriteLine(ex); }
-                }
-            }) { IsBackground = true }.Start();
-            return l;
-        }
-
-        private static void Answer(HttpListenerContext ctx)
-        {
-            var doc = new XmlDocument { XmlResolver = null };
-            doc.Load(ctx.Request.InputStream);
-            XmlElement call = doc.GetElementsByTagName("Body", "http://schemas.xmlsoap.org/soap/envelope/").Cast<XmlElement>().First().ChildNodes.OfType<XmlElement>().First();
-            MethodInfo m = typeof(ScCentre).GetMethod(call.LocalName);
             string body;
-            int status = 200;
+            status = 200;
             try
             {
+                var doc = new XmlDocument { XmlResolver = null };
+                doc.LoadXml(request);
+                XmlElement call = doc.GetElementsByTagName("Body", "http://schemas.xmlsoap.org/soap/envelope/").Cast<XmlElement>().First().ChildNodes.OfType<XmlElement>().First();
+                MethodInfo m = typeof(ScCentre).GetMethod(call.LocalName) ?? throw new InvalidOperationException("no method " + call.LocalName);
                 object[] args = m.GetParameters().Select(p =>
                 {
                     XmlElement e = call.ChildNodes.OfType<XmlElement>().FirstOrDefault(x => x.LocalName == p.Name);
                     return e == null ? (p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null)
                         : Serializer(p.ParameterType, p.Name).Deserialize(new XmlNodeReader(e));
                 }).ToArray();
-                object result;
-                lock (typeof(ScCentre)) result = m.Invoke(new ScCentre(), args);
+                object result = m.Invoke(new ScCentre(), args);
                 var sb = new StringBuilder();
                 using (var w = XmlWriter.Create(sb, new XmlWriterSettings { OmitXmlDeclaration = true }))
                 {
@@ -83,19 +51,11 @@ namespace Zn.Insurance
             catch (Exception ex)
             {
                 status = 500;
-                string why = SecurityElement((ex.InnerException ?? ex).Message);
-                body = "<soap:Fault><faultcode>soap:Server</faultcode><faultstring>" + why + "</faultstring></soap:Fault>";
+                body = "<soap:Fault><faultcode>soap:Server</faultcode><faultstring>" + System.Security.SecurityElement.Escape((ex.InnerException ?? ex).Message) + "</faultstring></soap:Fault>";
             }
-            byte[] bytes = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\" " +
-                "xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\"><soap:Body>" + body + "</soap:Body></soap:Envelope>");
-            ctx.Response.StatusCode = status;
-            ctx.Response.ContentType = "text/xml; charset=utf-8";
-            ctx.Response.ContentLength64 = bytes.Length;
-            ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            ctx.Response.Close();
+            return "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\" " +
+                "xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\"><soap:Body>" + body + "</soap:Body></soap:Envelope>";
         }
-
-        private static string SecurityElement(string s) => System.Security.SecurityElement.Escape(s);
 
         private static XmlSerializer Serializer(Type t, string name) => new XmlSerializer(t, null, Type.EmptyTypes, new XmlRootAttribute(name) { Namespace = Ns }, Ns);
     }
@@ -109,7 +69,7 @@ namespace Zn.Insurance
     /// <summary>The centre's answers, one method a service method.</summary>
     public class ScCentre
     {
-        private readonly CentreStore _c = new CentreStore("sc");
+        private readonly CentreData _c = new CentreData("sc");
 
         private DataTable Ry => _c.Kept("ry", "zyid", "hacccode", "personcode", "zyh", "jztype", "indate", "bed", "doctor", "diagtype", "jb", "state", "date");
         private DataTable Qd => _c.Kept("qd", "zyid", "hqdid", "dlb", "xmid", "count", "zfund", "covered", "doctor", "happentime", "upload");
@@ -117,8 +77,8 @@ namespace Zn.Insurance
         private static FalseOrTrue Yes => new FalseOrTrue { truemessage = "true", falsemessage = "" };
         private static FalseOrTrue No(string why) => new FalseOrTrue { truemessage = "false", falsemessage = why };
 
-        private bool Accredited(string hacccode) => CentreStore.Find(_c.Data("units"), "hacccode", hacccode) != null && (hacccode ?? "") != "";
-        private DataRow Person(string code) => CentreStore.Find(_c.Data("persons"), "personcode", (code ?? "").Trim());
+        private bool Accredited(string hacccode) => CentreData.Find(_c.Data("units"), "hacccode", hacccode) != null && (hacccode ?? "") != "";
+        private DataRow Person(string code) => CentreData.Find(_c.Data("persons"), "personcode", (code ?? "").Trim());
         private DataRow InHospital(string personcode) => Ry.Select().FirstOrDefault(r => r["personcode"].ToString() == (personcode ?? "").Trim() && r["state"].ToString() == "1");
 
         public FalseOrTrue CheckDB() => _c.Data("persons").Rows.Count > 0 ? Yes : No("农合中心数据库连接失败");
@@ -148,7 +108,7 @@ namespace Zn.Insurance
         private static T Fill<T>(T o, DataRow r)
         {
             foreach (PropertyInfo p in typeof(T).GetProperties().Where(p => r.Table.Columns.Contains(p.Name)))
-                p.SetValue(o, p.PropertyType == typeof(decimal) ? (object)CentreStore.Dec(r[p.Name]) : r[p.Name].ToString(), null);
+                p.SetValue(o, p.PropertyType == typeof(decimal) ? (object)CentreData.Dec(r[p.Name]) : r[p.Name].ToString(), null);
             return o;
         }
 
@@ -205,8 +165,8 @@ namespace Zn.Insurance
             foreach (QDInfoClass q in qdinfo)
             {
                 foreach (DataRow old in Qd.Select("zyid='" + ry["zyid"] + "' and hqdid='" + q.hqdid + "'")) Qd.Rows.Remove(old);
-                decimal share = CentreStore.Dec(Item(q.DLB ?? "", q.xmid)["bl"]) / 100m;
-                Qd.Rows.Add(ry["zyid"], q.hqdid.ToString(), q.DLB, q.xmid.ToString(), q.count.ToString(), CentreStore.Money(q.zfund), CentreStore.Money(q.zfund * share), q.doctor,
+                decimal share = CentreData.Dec(Item(q.DLB ?? "", q.xmid)["bl"]) / 100m;
+                Qd.Rows.Add(ry["zyid"], q.hqdid.ToString(), q.DLB, q.xmid.ToString(), q.count.ToString(), CentreData.Money(q.zfund), CentreData.Money(q.zfund * share), q.doctor,
                     q.happentime.ToString("yyyy-MM-dd HH:mm:ss"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             }
             _c.Save();
@@ -226,8 +186,8 @@ namespace Zn.Insurance
                 if (lines.Length == 0) continue;
                 DateTime claimed = lines.Max(l => DateTime.Parse(l["upload"].ToString())), audited = claimed.Date.AddDays((double)_c.Rate("audit_days"));
                 DataRow p = Person(ry["personcode"].ToString());
-                decimal total = lines.Sum(l => CentreStore.Dec(l["zfund"])), covered = lines.Sum(l => CentreStore.Dec(l["covered"]));
-                decimal bc = CentreStore.Compensate(covered, Math.Min(_c.Rate("deductible"), covered), _c.Rate("ratio"), _c.Rate("cap"));
+                decimal total = lines.Sum(l => CentreData.Dec(l["zfund"])), covered = lines.Sum(l => CentreData.Dec(l["covered"]));
+                decimal bc = CentreData.Compensate(covered, Math.Min(_c.Rate("deductible"), covered), _c.Rate("ratio"), _c.Rate("cap"));
                 string name = p?["personname"].ToString();
                 if (audited > DateTime.Now)
                 {

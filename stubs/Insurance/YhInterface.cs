@@ -3,7 +3,7 @@
 // late binding. Mono has no COM activation, so ComClient hands out these classes. Each answers the calls the code makes
 // (init; call with 7 or 9 arguments; confirm with 4 or 5; cancel with 3 or 4; getuncertaintytrade; destroy) in the
 // XML the code parses (<output> fields, <output><sqldata><row> rows, or the tab-separated file named in outputfile),
-// from the centre's data in Insurance/<centre> (persons.tsv, the card in the reader: card.txt or the card setting,
+// from the centre's data in centres/<centre> (persons.tsv, the card in the reader: card.txt or the card setting,
 // catalogues and code tables, settings.ini with the rates and the output layouts), and keeps registrations, uploaded
 // details, settlements and transactions in its store. A registration, settlement or their reversal stays pending until
 // it is confirmed; a cancel puts back what it changed. A refusal is appcode -1 with the centre's reason.
@@ -36,7 +36,7 @@ namespace Zn.Insurance
         }
 
         private static readonly Dictionary<string, DataSet> Pending = new Dictionary<string, DataSet>();
-        private readonly CentreStore _c;
+        private readonly CentreData _c;
         private readonly string _p, _centre;
         private Dictionary<string, string> _in;
         private XmlDocument _doc;
@@ -45,7 +45,7 @@ namespace Zn.Insurance
 
         protected YhInterfaceStandIn(string centre)
         {
-            _c = new CentreStore(_centre = centre);
+            _c = new CentreData(_centre = centre);
             _p = _c.Setting("prefix");
         }
 
@@ -125,7 +125,7 @@ namespace Zn.Insurance
 
         private void Confirm(object jylsh, object jyyzm, ref object appcode, ref object appmsg)
         {
-            DataRow t = CentreStore.Find(Trade, "jylsh", Convert.ToString(jylsh));
+            DataRow t = CentreData.Find(Trade, "jylsh", Convert.ToString(jylsh));
             appmsg = t == null ? "交易流水号不存在" : t["jyyzm"].ToString() != Convert.ToString(jyyzm) ? "交易验证码不正确" : t["state"].ToString() != "0" ? "交易已确认或已撤销" : "";
             appcode = appmsg.ToString() == "" ? 1 : -1;
             if ((int)appcode < 0) return;
@@ -136,14 +136,14 @@ namespace Zn.Insurance
 
         private void Cancel(object jylsh, ref object appcode, ref object appmsg)
         {
-            DataRow t = CentreStore.Find(Trade, "jylsh", Convert.ToString(jylsh));
+            DataRow t = CentreData.Find(Trade, "jylsh", Convert.ToString(jylsh));
             appmsg = t == null ? "交易流水号不存在" : t["state"].ToString() != "0" ? "交易已确认或已撤销，不能撤销" : !Pending.ContainsKey(t["jylsh"].ToString()) ? "交易已过期，不能撤销" : "";
             appcode = appmsg.ToString() == "" ? 1 : -1;
             if ((int)appcode < 0) return;
             string id = t["jylsh"].ToString();
             _c.Restore(Pending[id]);
             Pending.Remove(id);
-            DataRow again = CentreStore.Find(Trade, "jylsh", id) ?? Trade.Rows.Add(id, "", "", "", "", "", Now);
+            DataRow again = CentreData.Find(Trade, "jylsh", id) ?? Trade.Rows.Add(id, "", "", "", "", "", Now);
             again["state"] = "2";
             _c.Save();
         }
@@ -203,7 +203,7 @@ namespace Zn.Insurance
         }
 
         // ---- the centre's records
-        private DataRow Person(string aac001) => CentreStore.Find(_c.Data("persons"), "aac001", aac001);
+        private DataRow Person(string aac001) => CentreData.Find(_c.Data("persons"), "aac001", aac001);
 
         private Dictionary<string, string> PersonOut(DataRow p)
         {
@@ -216,13 +216,13 @@ namespace Zn.Insurance
 
         private string Card()
         {
-            string f = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Insurance", _centre, "card.txt");
+            string f = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "centres", _centre, "card.txt");
             return File.Exists(f) ? File.ReadAllText(f).Trim() : _c.Setting("card");
         }
 
         private DataRow Event(out string err)
         {
-            DataRow reg = CentreStore.Find(Reg, "akc190", Get("akc190"));
+            DataRow reg = CentreData.Find(Reg, "akc190", Get("akc190"));
             err = reg == null || reg["state"].ToString() == "0" ? "就诊登记号不存在：" + Get("akc190") : null;
             return err == null ? reg : null;
         }
@@ -233,10 +233,10 @@ namespace Zn.Insurance
         private decimal[] Compute(string kind, string aac001, IEnumerable<DataRow> lines)
         {
             string k = kind == "M" ? "mz_" : "zy_";
-            decimal total = lines.Sum(r => CentreStore.Dec(r["amount"])), covered = lines.Sum(r => CentreStore.Dec(r["covered"]));
-            decimal year = Bc.Select("aac001='" + aac001.Replace("'", "''") + "' and kind='" + kind + "' and date like '" + DateTime.Now.Year + "%'").Sum(r => CentreStore.Dec(r["fund"]));
+            decimal total = lines.Sum(r => CentreData.Dec(r["amount"])), covered = lines.Sum(r => CentreData.Dec(r["covered"]));
+            decimal year = Bc.Select("aac001='" + aac001.Replace("'", "''") + "' and kind='" + kind + "' and date like '" + DateTime.Now.Year + "%'").Sum(r => CentreData.Dec(r["fund"]));
             decimal deductible = Math.Min(_c.Rate(k + "deductible"), covered);
-            return new[] { total, covered, deductible, CentreStore.Compensate(covered, deductible, _c.Rate(k + "ratio"), _c.Rate(k + "cap") - year) };
+            return new[] { total, covered, deductible, CentreData.Compensate(covered, deductible, _c.Rate(k + "ratio"), _c.Rate(k + "cap") - year) };
         }
 
         private static readonly string[] Amount = { "yka315", "aae019", "yka202", "akc227" }, Code = { "yka002", "ake005", "aka060", "aka090", "ake001" },
@@ -256,24 +256,24 @@ namespace Zn.Insurance
                 if (id == "") id = (Det.Select("akc190='" + akc190 + "'").Length + 1).ToString();
                 foreach (DataRow old in Det.Select("akc190='" + akc190 + "' and id='" + id.Replace("'", "''") + "'")) Det.Rows.Remove(old);
                 DataRow c = cat.Rows.Cast<DataRow>().FirstOrDefault(x => x.ItemArray.Take(2).Any(v => v.ToString() == code || v.ToString() == name));
-                decimal share = c == null || !cat.Columns.Contains("bl") ? 1m : CentreStore.Dec(c["bl"]) / 100m;
-                decimal amount = CentreStore.Dec(Pick(r, Amount));
-                kept.Add(Det.Rows.Add(akc190, id, code, name, Pick(r, Price), Pick(r, Qty), CentreStore.Money(amount), r.TryGetValue("ake007", out string d) ? d : Now,
-                    CentreStore.Money(amount * share), Now));
+                decimal share = c == null || !cat.Columns.Contains("bl") ? 1m : CentreData.Dec(c["bl"]) / 100m;
+                decimal amount = CentreData.Dec(Pick(r, Amount));
+                kept.Add(Det.Rows.Add(akc190, id, code, name, Pick(r, Price), Pick(r, Qty), CentreData.Money(amount), r.TryGetValue("ake007", out string d) ? d : Now,
+                    CentreData.Money(amount * share), Now));
             }
             return kept;
         }
 
         private Dictionary<string, string> Settlement(DataRow bc)
         {
-            decimal total = CentreStore.Dec(bc["total"]), covered = CentreStore.Dec(bc["covered"]), fund = CentreStore.Dec(bc["fund"]);
-            DataRow reg = CentreStore.Find(Reg, "akc190", bc["akc190"].ToString());
+            decimal total = CentreData.Dec(bc["total"]), covered = CentreData.Dec(bc["covered"]), fund = CentreData.Dec(bc["fund"]);
+            DataRow reg = CentreData.Find(Reg, "akc190", bc["akc190"].ToString());
             var d = PersonOut(Person(bc["aac001"].ToString()));
             foreach (var kv in Of(_c.Data("hospital").Rows.Cast<DataRow>().FirstOrDefault())) d[kv.Key] = kv.Value;
-            string t = CentreStore.Money(total), f = CentreStore.Money(fund), cash = CentreStore.Money(total - fund), zero = "0.00";
+            string t = CentreData.Money(total), f = CentreData.Money(fund), cash = CentreData.Money(total - fund), zero = "0.00";
             foreach (var kv in Row("akc190", bc["akc190"], "ykc113", bc["ykc113"], "yka103", bc["ykc113"], "aae140", bc["aka130"], "aka130", bc["aka130"], "aae036", bc["date"],
-                "yka055", t, "akc264", t, "yka100", t, "yka056", CentreStore.Money(covered), "yka057", CentreStore.Money(total - covered), "yka111", bc["deductible"],
-                "yka058", CentreStore.Money(covered - CentreStore.Dec(bc["deductible"])), "yka065", f, "yka136", f, "yka133", f, "akb067", cash, "yka137", cash,
+                "yka055", t, "akc264", t, "yka100", t, "yka056", CentreData.Money(covered), "yka057", CentreData.Money(total - covered), "yka111", bc["deductible"],
+                "yka058", CentreData.Money(covered - CentreData.Dec(bc["deductible"])), "yka065", f, "yka136", f, "yka133", f, "akb067", cash, "yka137", cash,
                 "yka248", zero, "yka062", zero, "yke030", zero, "ykb037", d.TryGetValue("yab003", out string y) ? y : "", "yae366", DateTime.Now.ToString("yyyyMM"),
                 "yka054", "01", "yka316", "1", "ykc010", bc["zyh"], "akc192", reg?["indate"], "akc194", reg?["outdate"],
                 "yka061", zero, "yka310", zero, "yka060", zero, "yka314", zero, "ykh011", zero, "ake029", zero, "tsbz", "0", "ame001", "", "yka190", zero,
@@ -288,7 +288,7 @@ namespace Zn.Insurance
             if (Paid(akc190) != null) { err = "已结算，请先结算回退"; return null; }
             if (lines.Count == 0) { err = "没有上传费用明细，不能结算"; return null; }
             decimal[] v = Compute(kind, aac001, lines);
-            DataRow bc = Bc.Rows.Add(_c.Next("js", "JS"), akc190, aac001, kind, CentreStore.Money(v[0]), CentreStore.Money(v[1]), CentreStore.Money(v[2]), CentreStore.Money(v[3]),
+            DataRow bc = Bc.Rows.Add(_c.Next("js", "JS"), akc190, aac001, kind, CentreData.Money(v[0]), CentreData.Money(v[1]), CentreData.Money(v[2]), CentreData.Money(v[3]),
                 Now, Get("aka130") != "" ? Get("aka130") : Person(aac001)?["aka130"], zyh);
             return Out(Settlement(bc));
         }
@@ -312,7 +312,7 @@ namespace Zn.Insurance
                     return Out(card ?? hosp);
                 case "03a":
                     if ((p = Person(Card())) == null) { err = "读卡失败：卡内没有参保人"; return null; }
-                    Func<string, string> year = k => CentreStore.Money(Bc.Select("aac001='" + p["aac001"] + "' and kind='" + k + "'").Sum(r => CentreStore.Dec(r["fund"])));
+                    Func<string, string> year = k => CentreData.Money(Bc.Select("aac001='" + p["aac001"] + "' and kind='" + k + "'").Sum(r => CentreData.Dec(r["fund"])));
                     return Out(Row("aac001", p["aac001"], "zytc", year("Z"), "mztsb", year("M"), "bctc", "0.00", "eymz", "0.00", "eyzy", "0.00"));
                 case "03b":
                     return Rows(_c.Data("special").Select().Where(r => r["aac001"].ToString() == Get("aac001")).Select(Of));
@@ -359,7 +359,7 @@ namespace Zn.Insurance
                     if ((reg = Event(out err)) == null) return null;
                     if (Paid(reg["akc190"].ToString()) != null) { err = "已结算，不能上传费用明细"; return null; }
                     return Rows(Keep(reg["akc190"].ToString()).Select(d => Row("yka105", d["id"], "yka002", d["code"], "ykd126", d["name"], "yka315", d["amount"],
-                        "yka096", CentreStore.Money(CentreStore.Dec(d["covered"])), "yka099", CentreStore.Money(CentreStore.Dec(d["amount"]) - CentreStore.Dec(d["covered"])), "ykc141", "1")));
+                        "yka096", CentreData.Money(CentreData.Dec(d["covered"])), "yka099", CentreData.Money(CentreData.Dec(d["amount"]) - CentreData.Dec(d["covered"])), "ykc141", "1")));
                 case "33":
                     if ((reg = Event(out err)) == null) return null;
                     if (Paid(reg["akc190"].ToString()) != null) { err = "已结算，不能删除费用明细"; return null; }
@@ -376,7 +376,7 @@ namespace Zn.Insurance
                     if (lines.Count == 0) { err = "没有上传费用明细"; return null; }
                     decimal[] v = Compute("Z", reg["aac001"].ToString(), lines);
                     var trial = Bc.NewRow();
-                    trial.ItemArray = new object[] { "", reg["akc190"], reg["aac001"], "Z", CentreStore.Money(v[0]), CentreStore.Money(v[1]), CentreStore.Money(v[2]), CentreStore.Money(v[3]), Now, reg["aka130"], reg["zyh"] };
+                    trial.ItemArray = new object[] { "", reg["akc190"], reg["aac001"], "Z", CentreData.Money(v[0]), CentreData.Money(v[1]), CentreData.Money(v[2]), CentreData.Money(v[3]), Now, reg["aka130"], reg["zyh"] };
                     return Out(Settlement(trial));
                 case "42": case "12":
                     DataRow bc = Bc.Select().FirstOrDefault(r => r["akc190"].ToString() == Get("akc190") || r["ykc113"].ToString() != "" && (r["ykc113"].ToString() == Get("ykc113") || r["ykc113"].ToString() == Get("aae140")));
@@ -409,7 +409,7 @@ namespace Zn.Insurance
                     DataRow q = qd.Rows.Add(no, Get("yae366"), Get("ykb065"), Get("yka316"), Get("ykb037"), Get("yka054"), Get("ykc179"), Get("yke150"), Get("aka130"), Get("yab003"), "1", Now);
                     return Out(Of(q));
                 case "73":
-                    DataRow q73 = CentreStore.Find(_c.Kept("qd", "ykb053", "state"), "ykb053", Get("ykb053"));
+                    DataRow q73 = CentreData.Find(_c.Kept("qd", "ykb053", "state"), "ykb053", Get("ykb053"));
                     if (q73 == null || q73["state"].ToString() != "1") { err = "清算申请不存在：" + Get("ykb053"); return null; }
                     q73["state"] = "0";
                     return Out(Row("ykb053", Get("ykb053")));
@@ -418,8 +418,8 @@ namespace Zn.Insurance
                     {
                         var d = Of(r);
                         var sum = Bc.Select().Where(b => b["date"].ToString().Replace("-", "").StartsWith(r["yae366"].ToString())).ToList();
-                        d["yka055"] = CentreStore.Money(sum.Sum(b => CentreStore.Dec(b["total"])));
-                        d["yka065"] = CentreStore.Money(sum.Sum(b => CentreStore.Dec(b["fund"])));
+                        d["yka055"] = CentreData.Money(sum.Sum(b => CentreData.Dec(b["total"])));
+                        d["yka065"] = CentreData.Money(sum.Sum(b => CentreData.Dec(b["fund"])));
                         d["yka248"] = d["yka062"] = d["yka063"] = "0.00";
                         return d;
                     }));
