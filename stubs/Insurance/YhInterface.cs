@@ -3,9 +3,11 @@
 // late binding. Mono has no COM activation, so ComClient hands out these classes. Each answers the calls the code makes
 // (init; call with 7 or 9 arguments; confirm with 4 or 5; cancel with 3 or 4; getuncertaintytrade; destroy) in the
 // XML the code parses (<output> fields, <output><sqldata><row> rows, or the tab-separated file named in outputfile),
-// from the centre's data in centres/<centre> (persons.tsv, the card in the reader: card.txt or the card setting,
-// catalogues and code tables, settings.ini with the rates and the output layouts), and keeps registrations, uploaded
-// details, settlements and transactions in its store. A registration, settlement or their reversal stays pending until
+// with the field names as the request writes them (020's client prefixes prm_, the plug-ins' do not; both when the
+// request has no field), from the centre's data in centres/<centre> (yh: welriren.TAIYUAN.interface, the client of 020
+// and 024; yb: another ProgID, 023's; persons.tsv, the card in the reader: card.txt or the card setting, catalogues and
+// code tables, settings.ini with the rates and the file layouts), and keeps registrations, uploaded details,
+// settlements and transactions in its store. A registration, settlement or their reversal stays pending until
 // it is confirmed; a cancel puts back what it changed. A refusal is appcode -1 with the centre's reason.
 using System;
 using System.Collections.Generic;
@@ -29,7 +31,7 @@ namespace Zn.Insurance
 
     public class YhInterfaceStandIn
     {
-        /// <summary>The client of the plug-ins' ProgID (024/023): its own centre folder, field names without prefix.</summary>
+        /// <summary>The client of another ProgID (ObleNor.ini ybType; 023): a centre of its own.</summary>
         public class Yb : YhInterfaceStandIn
         {
             public Yb() : base("yb") { }
@@ -37,16 +39,17 @@ namespace Zn.Insurance
 
         private static readonly Dictionary<string, DataSet> Pending = new Dictionary<string, DataSet>();
         private readonly CentreData _c;
-        private readonly string _p, _centre;
+        private readonly string _centre;
+        private string _p;
+        private bool _both;
         private Dictionary<string, string> _in;
         private XmlDocument _doc;
 
-        public YhInterfaceStandIn() : this("gzyb") { }
+        public YhInterfaceStandIn() : this("yh") { }
 
         protected YhInterfaceStandIn(string centre)
         {
             _c = new CentreData(_centre = centre);
-            _p = _c.Setting("prefix");
         }
 
         private DataTable Reg => _c.Kept("reg", "akc190", "kind", "aac001", "zyh", "indate", "outdate", "dept", "diag", "aka130", "state", "date");
@@ -72,6 +75,7 @@ namespace Zn.Insurance
         {
             _in = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             _doc = new XmlDocument { XmlResolver = null };
+            var names = new List<string>();
             foreach (string xml in new[] { Convert.ToString(jykz), Convert.ToString(jysr) }.Where(x => x.Trim().Length > 0))
             {
                 var d = new XmlDocument { XmlResolver = null };
@@ -79,7 +83,10 @@ namespace Zn.Insurance
                 foreach (XmlNode n in d.DocumentElement.ChildNodes)
                     if (n is XmlElement e && !e.HasChildNodes || n.ChildNodes.Count == 1 && n.FirstChild is XmlText) _in[Name(n.Name)] = n.InnerText.Trim();
                 if (d.DocumentElement.Name == "input") _doc = d;
+                names.AddRange(d.SelectNodes("//*").Cast<XmlNode>().Select(n => n.Name));
             }
+            _p = names.Any(n => n.StartsWith("prm_", StringComparison.OrdinalIgnoreCase)) ? "prm_" : "";
+            _both = !names.Any(n => n != "input" && n != "control");
             string code = Convert.ToString(jybh);
             jylsh = _c.Next("jy", "JY");
             DataSet before = _c.Snapshot();
@@ -172,8 +179,8 @@ namespace Zn.Insurance
         private static Dictionary<string, string> Of(DataRow r) =>
             r == null ? new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase) : r.Table.Columns.Cast<DataColumn>().ToDictionary(c => c.ColumnName, c => r[c].ToString(), StringComparer.OrdinalIgnoreCase);
 
-        private string Fields(IDictionary<string, string> d) =>
-            string.Concat(d.Select(kv => "<" + _p + kv.Key.ToLower() + ">" + System.Security.SecurityElement.Escape(kv.Value) + "</" + _p + kv.Key.ToLower() + ">"));
+        private string Fields(IDictionary<string, string> d) => string.Concat(d.SelectMany(kv => (_both ? new[] { "", "prm_" } : new[] { _p }).Select(p =>
+            "<" + p + kv.Key.ToLower() + ">" + System.Security.SecurityElement.Escape(kv.Value) + "</" + p + kv.Key.ToLower() + ">")));
 
         private string Out(IDictionary<string, string> d) => "<?xml version=\"1.0\" encoding=\"GBK\" standalone=\"yes\"?><output>" + Fields(d) + "</output>";
 
@@ -188,7 +195,7 @@ namespace Zn.Insurance
             string file = Get("outputfile");
             if (file == "") return null;
             if (file.EndsWith("\\") || file.EndsWith("/")) file += "outputstring.txt";
-            string set = _c.Setting("layout." + code);
+            string set = _c.Setting("layout." + code + (_p == "" ? ".plain" : ""));
             if (set != "") layout = set.Split(',');
             File.WriteAllText(file, string.Join("\n", rows.Select(r => string.Join("\t", layout.Select(f => r.TryGetValue(f.Trim(), out string v) ? v : "")))), Encoding.Default);
             return Out(Row("outputfile", file, "recordcount", rows.Count()));
