@@ -211,13 +211,18 @@ CREATE TABLE GZ_YBMAIN (
   prm_akc023 nvarchar(100) NULL,
   prm_ykc009 nvarchar(100) NULL,
   prm_yke120 nvarchar(100) NULL,
-  prm_aae036 nvarchar(100) NULL
+  prm_aae036 nvarchar(100) NULL,
+  prm_aae013 nvarchar(100) NULL,
+  prm_hisbh nvarchar(100) NULL,
+  prm_ykd519 nvarchar(100) NULL,
+  arg1 nvarchar(100) NULL
 );
 CREATE TABLE GZ_YBJSZY (
   id int IDENTITY(1,1) PRIMARY KEY,
   zyh nvarchar(100) NULL,
   js nvarchar(100) NULL,
   prm_akc190 nvarchar(100) NULL,
+  prm_yab003 nvarchar(100) NULL,
   prm_aka130 nvarchar(100) NULL,
   prm_ykb065 nvarchar(100) NULL,
   prm_yka103 nvarchar(100) NULL,
@@ -234,6 +239,7 @@ CREATE TABLE GZ_YBJSMZ (
   zyh nvarchar(100) NULL,
   js nvarchar(100) NULL,
   prm_akc190 nvarchar(100) NULL,
+  prm_yab003 nvarchar(100) NULL,
   prm_aka130 nvarchar(100) NULL,
   prm_ykb065 nvarchar(100) NULL,
   prm_yka103 nvarchar(100) NULL,

@@ -16,3 +16,6 @@ CREATE TABLE SC_NHML (
   SFLB nvarchar(20) NULL,
   BL nvarchar(20) NULL
 );
+-- 022 TeltaVo: the second and third admission diagnoses the plug-in sends with an admission.
+ALTER TABLE tb_blfzxx1 ADD RYZDBM2 nvarchar(20) NULL;
+ALTER TABLE tb_blfzxx1 ADD RYZDBM3 nvarchar(20) NULL;

@@ -125,6 +125,14 @@ namespace Zn.Insurance
         public static decimal Compensate(decimal covered, decimal deductible, decimal ratio, decimal capLeft) =>
             Math.Round(Math.Max(0m, Math.Min((covered - deductible) * ratio, capLeft)), 2);
 
+        /// <summary>Whether a date falls in a range of two dates as the client writes them (its date pickers' text).</summary>
+        public static bool InRange(string date, string from, string to)
+        {
+            DateTime? Day(string t) => DateTime.TryParse(t, out DateTime d) || DateTime.TryParse(t, CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d.Date : (DateTime?)null;
+            DateTime? d0 = Day(date), a = Day(from), b = Day(to);
+            return d0 != null && (a == null || d0 >= a) && (b == null || d0 <= b);
+        }
+
         public static string Money(decimal d) => Math.Round(d, 2).ToString("0.00", CultureInfo.InvariantCulture);
     }
 }

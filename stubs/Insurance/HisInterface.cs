@@ -304,8 +304,7 @@ namespace SylaFen.cn.gov.gzxnh.jk
             Bc.Select("kind='" + kind + "'").Where(b =>
             {
                 DataRow reg = Index(b["idx"].ToString());
-                string d = b["date"].ToString().Substring(0, 10);
-                return reg != null && reg["hospitalCode"].ToString() == hospitalCode && string.CompareOrdinal(d, start) >= 0 && string.CompareOrdinal(d, end) <= 0;
+                return reg != null && reg["hospitalCode"].ToString() == hospitalCode && CentreData.InRange(b["date"].ToString(), start, end);
             }).ToArray();
 
         public string[][] traceQueryE1(string year, string areaId, string hospitalCode, string startDate, string endDate) =>

@@ -165,6 +165,7 @@ namespace Zn.Insurance
 
         private static string Now => DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
+
         /// <summary>The detail rows of the request (every row element), fields without prefix.</summary>
         private List<Dictionary<string, string>> Lines() =>
             _doc.SelectNodes("//row").Cast<XmlNode>().Select(r => r.ChildNodes.Cast<XmlNode>().GroupBy(n => Name(n.Name)).ToDictionary(g => g.Key, g => g.First().InnerText.Trim(), StringComparer.OrdinalIgnoreCase)).ToList();
@@ -197,7 +198,11 @@ namespace Zn.Insurance
             if (file.EndsWith("\\") || file.EndsWith("/")) file += "outputstring.txt";
             string set = _c.Setting("layout." + code + (_p == "" ? ".plain" : ""));
             if (set != "") layout = set.Split(',');
-            File.WriteAllText(file, string.Join("\n", rows.Select(r => string.Join("\t", layout.Select(f => r.TryGetValue(f.Trim(), out string v) ? v : "")))), Encoding.Default);
+            // Written beside the program and moved into place, so the client finds the file whole, under the name it gave.
+            string tmp = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Guid.NewGuid().ToString("N") + ".tmp");
+            File.WriteAllText(tmp, string.Join("\n", rows.Select(r => string.Join("\t", layout.Select(f => r.TryGetValue(f.Trim(), out string v) ? v : "")))), Encoding.Default);
+            if (File.Exists(file)) File.Delete(file);
+            File.Move(tmp, file);
             return Out(Row("outputfile", file, "recordcount", rows.Count()));
         }
 
@@ -400,14 +405,13 @@ namespace Zn.Insurance
                     List<DataRow> kept = Keep(reg["akc190"].ToString());
                     return Settle("M", p["aac001"].ToString(), reg["akc190"].ToString(), reg["zyh"].ToString(), kept, out err);
                 case "28a": case "28b": case "28c":
-                    string from = Get("begindate"), to = Get("enddate") + "~";
                     return Rows(Reg.Select("kind='Z' and state<>'0'").Where(r => code == "28a" ? r["akc190"].ToString() == Get("akc190")
-                        : string.CompareOrdinal(r[code == "28b" ? "indate" : "outdate"].ToString(), from) >= 0 && string.CompareOrdinal(r[code == "28b" ? "indate" : "outdate"].ToString(), to) <= 0)
+                        : CentreData.InRange(r[code == "28b" ? "indate" : "outdate"].ToString(), Get("begindate"), Get("enddate")))
                         .Select(r => Row("aac001", r["aac001"], "aac003", Person(r["aac001"].ToString())?["aac003"], "akc190", r["akc190"], "aka130", r["aka130"],
                             "ykb065", Person(r["aac001"].ToString())?["ykb065"], "akc192", r["indate"], "akc194", r["outdate"], "aae036", r["date"])));
                 case "46": case "q23a": case "q99a": case "q99b":
-                    string start = Get("begindate") != "" ? Get("begindate") : Get("startdate") != "" ? Get("startdate") : Get("aae030"), end = (Get("enddate") != "" ? Get("enddate") : Get("aae031")) + "~";
-                    var paid = Bc.Select().Where(r => string.CompareOrdinal(r["date"].ToString(), start) >= 0 && string.CompareOrdinal(r["date"].ToString(), end) <= 0).Select(Settlement).ToList();
+                    string start = Get("begindate") != "" ? Get("begindate") : Get("startdate") != "" ? Get("startdate") : Get("aae030"), end = Get("enddate") != "" ? Get("enddate") : Get("aae031");
+                    var paid = Bc.Select().Where(r => CentreData.InRange(r["date"].ToString(), start, end)).Select(Settlement).ToList();
                     foreach (var s in paid) { s["xj"] = s["akb067"]; s["fyxj"] = s["yka055"]; s["tczf"] = s["yka065"]; s["grzf"] = s["akb067"]; s["zhzf"] = "0.00"; }
                     return ToFile(code.ToUpper(), paid, new[] { "aac001", "yka065", "yka055" }) ?? Rows(paid);
                 case "71":
@@ -421,7 +425,7 @@ namespace Zn.Insurance
                     q73["state"] = "0";
                     return Out(Row("ykb053", Get("ykb053")));
                 case "74": case "75": case "72": case "72b":
-                    return Rows(_c.Kept("qd", "ykb053", "state").Select("state='1'").Select(r =>
+                    return Rows(_c.Kept("qd", "ykb053", "state", "date").Select("state='1'").Where(r => code != "74" || CentreData.InRange(r["date"].ToString(), Get("begindate"), Get("enddate"))).Select(r =>
                     {
                         var d = Of(r);
                         var sum = Bc.Select().Where(b => b["date"].ToString().Replace("-", "").StartsWith(r["yae366"].ToString())).ToList();

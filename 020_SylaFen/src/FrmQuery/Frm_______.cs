@@ -185,7 +185,7 @@ namespace SylaFen.FrmQuery
             // Bind first so SetGrid lays out columns over the new data.
             _bsMain.DataSource = _dtMain;
             SetGrid();
-            ZnGeneral.JbMess("数据获取成功！",1);
+            ZnGeneral.JbMess(_dtMain.Rows.Count > 0 ? "数据获取成功！" : "没有获取到数据！", 1);
         }
 
         //网格统计

@@ -133,7 +133,7 @@ namespace SylaFen.FrmYbQuery
                 myYh.NewXmlNode(ref outputInvocationElement, new[] { "prm_aae030", "prm_aae031", "prm_ykd140" }, new[] { myDateTime101.dateTimePicker1.Text, myDateTime101.dateTimePicker2.Text, "2" });
 
             }
-            myYh.NewXmlNode(ref outputInvocationElement,new[]{"prm_enddate","prm_outputfile"},new[]{Text,myDateTime101.dateTimePicker2.Text,strFileXm});
+            myYh.NewXmlNode(ref outputInvocationElement,new[]{"prm_enddate","prm_outputfile"},new[]{myDateTime101.dateTimePicker2.Text,strFileXm});
 
             string str = outputInvocationElement.OuterXml;
             object obj2 = string.Empty;
