@@ -393,8 +393,9 @@ namespace Zn.Insurance
                 case "42": case "12":
                     DataRow bc = Bc.Select().FirstOrDefault(r => r["akc190"].ToString() == Get("akc190") || r["ykc113"].ToString() != "" && (r["ykc113"].ToString() == Get("ykc113") || r["ykc113"].ToString() == Get("aae140")));
                     if (bc == null) { err = "没有该结算记录"; return null; }
+                    var undone = Row("akc190", bc["akc190"], "ykc113", bc["ykc113"]);
                     Bc.Rows.Remove(bc);
-                    return Out(Row("akc190", bc["akc190"], "ykc113", bc["ykc113"]));
+                    return Out(undone);
                 case "44": case "59":
                     if ((bc = Paid(Get("akc190"))) == null) { err = "该就诊没有结算记录"; return null; }
                     return code == "44" ? Out(Settlement(bc)) : Rows(new[] { Settlement(bc) });
