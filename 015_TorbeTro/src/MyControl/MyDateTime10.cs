@@ -9,7 +9,12 @@ namespace TorbeTro.MyControl
     public partial class MyDateTime10 : UserControl
     {
         #region "简单属性"
-        public String Value { get; set; }
+        /// <summary>The range the pickers show, "start～end" (a text the designer saved for it is not kept).</summary>
+        public string Value
+        {
+            get { return dateTimePicker1.Value.ToString(dateTimePicker1.CustomFormat) + "～" + dateTimePicker2.Value.ToString(dateTimePicker2.CustomFormat); }
+            set { }
+        }
         [Description("选择起止日期"),
         Browsable(true),
         EditorBrowsable(EditorBrowsableState.Always),
@@ -61,14 +66,13 @@ namespace TorbeTro.MyControl
             SetDatetime();
         }
 
-        /// <summary>Sets both pickers to the range named by StrString; Value becomes "start～end".</summary>
+        /// <summary>Sets both pickers to the range named by StrString (Value then gives "start～end").</summary>
         private void SetDatetime()
         {
             DateTime d1, d2;
             GetRq(StrString, out d1, out d2);
             dateTimePicker1.Value = d1;
             dateTimePicker2.Value = d2;
-            Value = dateTimePicker1.Value.ToString(dateTimePicker1.CustomFormat) + "～" + dateTimePicker2.Value.ToString(dateTimePicker2.CustomFormat);
         }
 
         /// <summary>First and last day of a named range (今天, 昨天, 本周, 本月, 上月, 最近五天, 本季, 上季, 近30天).</summary>

@@ -33,7 +33,12 @@ namespace TorbeTro.MyControl
         [DefaultValue("起止日期")]
         public string MyCatpionText { get; set; }
 
-        public string Value { get; set; }
+        /// <summary>The range the pickers show, "start～end" (a text the designer saved for it is not kept).</summary>
+        public string Value
+        {
+            get { return dateTimePicker1.Value.ToString(dateTimePicker1.CustomFormat) + "～" + dateTimePicker2.Value.ToString(dateTimePicker2.CustomFormat); }
+            set { }
+        }
 
         [EditorBrowsable(EditorBrowsableState.Always)]
         [Description("选择起止日期")]
@@ -72,7 +77,7 @@ namespace TorbeTro.MyControl
             SetDatetime();
         }
 
-        /// <summary>A chosen range (_strMode) sets the pickers once, from 00:00:00 to 23:59:59; Value becomes "start～end".</summary>
+        /// <summary>A chosen range (_strMode) sets the pickers once, from 00:00:00 to 23:59:59 (Value then gives "start～end").</summary>
         private void SetDatetime()
         {
             if (!string.IsNullOrEmpty(_strMode))
@@ -83,7 +88,6 @@ namespace TorbeTro.MyControl
                 dateTimePicker1.Value = d1;
                 dateTimePicker2.Value = d2.AddDays(1).AddSeconds(-1);
             }
-            Value = dateTimePicker1.Value.ToString(dateTimePicker1.CustomFormat) + "～" + dateTimePicker2.Value.ToString(dateTimePicker2.CustomFormat);
         }
     }
 }
