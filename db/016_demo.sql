@@ -73,3 +73,12 @@ CREATE TABLE SC_Items (
   price decimal(18,4) NULL,
   canmodify nvarchar(100) NULL
 );
+-- 四川农合对码: the hospital's item (HISBM: yp_ypxxb.ypbm / yp_sfxm.xmbm) paired with a 农合 catalogue item (NHID) of a kind (LB)
+CREATE TABLE SC_DM (
+  id int IDENTITY(1,1) PRIMARY KEY,
+  LB nvarchar(20) NULL,
+  HISBM nvarchar(50) NULL,
+  HISMC nvarchar(100) NULL,
+  NHID nvarchar(100) NULL,
+  NHMC nvarchar(100) NULL
+);

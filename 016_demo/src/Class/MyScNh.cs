@@ -123,9 +123,9 @@ namespace demo.Class
                     foreach (DataRow dr in dtCfqA)
                     {
                         // The in-memory row is flagged first, and then the same flag is written to
-                        // zy_cfq by the row's xy_ts value.
+                        // zy_cfq by the row's id.
                         dr["ISSC"] = 1;
-                        UpScBs(1, dr["xy_ts"]);
+                        UpScBs(1, dr["id"]);
                     }                          
                        
                     ZnGeneral.JbMess(string.Format("医疗证号：{0}\r\n{1}条 清单记录上传成功！", strPERSONCODE, dtCfqA.Length));

@@ -6,7 +6,7 @@ using TorbeTro.SelteVia;
 
 namespace demo.Frm
 {
-    /// <summary>上传医嘱清单：列出所选在院患者当天的费用（zy_cfq），把未上传的作为每日清单上传农合（MyScNh.WriteQD1）。</summary>
+    /// <summary>上传医嘱清单：列出所选在院患者当天的费用（zy_cfq），把未上传的作为每日清单上传农合（MyScNh.WriteQD1），项目按四川农合对码的农合编码。</summary>
     public class Frm四川省农合清单上传 : Form
     {
         readonly DataRow _dr;
@@ -20,6 +20,7 @@ namespace demo.Frm
             _dr = dr;
             InitializeComponent();
             Text = "上传医嘱清单  医疗证号：" + dr["xx_ylzh"];
+            Frm四川农合对码.ApplyTo(dr["id"]);
             _dt = _mi.GetToDayZycfq(dr["id"].ToString());
             myDataGridView1.DataSource = _dt;
         }

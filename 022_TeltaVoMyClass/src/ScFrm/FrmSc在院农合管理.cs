@@ -51,6 +51,7 @@ namespace TeltaVo.ScFrm
         {
             DataRow dr = Current();
             if (dr == null) return;
+            demo.Frm.Frm四川农合对码.ApplyTo(dr["id"]);
             DataTable dt = RunSqlCommon.GetDataTableSql("select * from zy_cfq where glid=@id and xy_se>0 and (ISSC=0 or ISSC is null)", new[] { new SqlParameter("@id", dr["id"]) });
             if (dt.Rows.Count == 0) ZnGeneral.JbMess("没有未上传的清单！");
             else if (InterfacClass.MyWriteQD1(dr, dt.Select()))
