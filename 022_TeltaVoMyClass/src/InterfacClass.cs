@@ -776,7 +776,7 @@ namespace TeltaVo.MyClass
                     {
                         // Total cost and approved reimbursement of the chosen record go into the
                         // settlement form.
-                        ScFrm.FrmSc农合结算 frmScNhjs = new ScFrm.FrmSc农合结算(drGrid, ZnGeneral.GetValueDecimal(dr1["zytotalmoney"]), ZnGeneral.GetValueDecimal(dr1["bcmoney"]));
+                        ScFrm.FrmSc农合结算 frmScNhjs = new ScFrm.FrmSc农合结算(drGrid, ZnGeneral.GetValueDecimal(dr1["住院总费用"]), ZnGeneral.GetValueDecimal(dr1["审批的补偿费用"]));
 
                         if (frmScNhjs.ShowDialog() == DialogResult.OK)
                         {

@@ -24,7 +24,7 @@ namespace SolbeRex.MyFrm
 
         private void B刷新_Click(object sender, EventArgs e)
         {
-            _bs.DataSource = RunSqlCommon.GetDataTableSql("select a.id, b.*, c.AKC190, c.AKA130, c.AKC264, c.NUMS from (zy_fzxxb a left join tb_blfzxx1 b on a.zy_zyh=b.xx_zyh) left join YH_YBMAIN c on a.zy_zyh=c.ZY_ZYH where a.ybbs<=1 and a.cf_fkfs=@fk order by a.id desc",
+            _bs.DataSource = RunSqlCommon.GetDataTableSql("select a.id, a.GZZFY, a.fhbzje, a.cf_ybjz, b.*, c.AKC190, c.AKA130, c.AKC264, c.NUMS from (zy_fzxxb a left join tb_blfzxx1 b on a.zy_zyh=b.xx_zyh) left join YH_YBMAIN c on a.zy_zyh=c.ZY_ZYH where a.ybbs<=1 and a.cf_fkfs=@fk order by a.id desc",
                 new[] { new SqlParameter("@fk", "农合") });
         }
 

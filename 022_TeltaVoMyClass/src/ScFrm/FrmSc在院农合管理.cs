@@ -9,7 +9,7 @@ using WeifenLuo.WinFormsUI.Docking;
 
 namespace TeltaVo.ScFrm
 {
-    /// <summary>四川在院农合管理：在院农合患者的入院办理、入院修改、清单上传和补偿结算（InterfacClass）。</summary>
+    /// <summary>四川在院农合管理：在院农合患者的入院办理、入院修改、清单上传和补偿结算（InterfacClass；结算的总费用和补偿记入 zy_fzxxb）。</summary>
     public class FrmSc在院农合管理 : DockContent
     {
         readonly BindingSource _bs = new BindingSource();
@@ -61,7 +61,9 @@ namespace TeltaVo.ScFrm
         private void B补偿结算_Click(object sender, EventArgs e)
         {
             DataRow dr = Current();
-            if (dr != null) InterfacClass.MyQueryBC(dr);
+            if (dr == null) return;
+            decimal[] r = InterfacClass.MyQueryBC(dr);
+            if (r[0] > 0) ZnybInterface.MainClass.MzClass.UpZyBsje(dr["zy_zyh"].ToString(), r[0], r[1]);
         }
 
         private void InitializeComponent()

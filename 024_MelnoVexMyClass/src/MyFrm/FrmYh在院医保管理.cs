@@ -69,7 +69,7 @@ namespace MelnoVex.MyFrm
             {
                 DataRow drUp = dtUpload.NewRow();
                 foreach (DictionaryEntry de in hs)
-                    drUp[de.Key.ToString()] = de.Value.ToString() == "" ? "" : drCfq[de.Value.ToString()].ToString();
+                    drUp[de.Key.ToString()] = drCfq.Table.Columns.Contains(de.Value.ToString()) ? drCfq[de.Value.ToString()].ToString() : "";
                 dtUpload.Rows.Add(drUp);
                 dJe += ZnGeneral.GetValueDecimal(drCfq["xy_se"]);
             }
