@@ -1,15 +1,16 @@
 -- 003 ZenriRix: inpatients (住院). tb_blfzxx1: the patient of an admission (xx_zyh); zy_fzxxb: one row per admission (payment,
 -- doctor, prepaid and spent totals, insurance amounts and state ybbs: the desks list ≤1, discharged and settled ≥2); zy_cfq: the fee lines of an
--- admission (glid = zy_fzxxb.id; zt 冲减 / 已冲减 / 退药 / 已退药). A patient is discharged when xx_cyrq is set. Dates of tb_blfzxx1 and zy_cfq are text 'yyyy-MM-dd HH:mm:ss'.
+-- admission (glid = zy_fzxxb.id; zt 冲减 / 已冲减 / 退药 / 已退药). A patient is discharged when xx_cyrq is set. zy_cfq.zy_zxsj is text 'yyyy-MM-dd HH:mm:ss'.
+-- tb_blfzxx1 is created here, before 014's records use it: 014's columns (病案号, 上柜号, sealing xx_fc*) with 003's and the insurance parts'.
 IF OBJECT_ID('tb_blfzxx1') IS NULL
 CREATE TABLE tb_blfzxx1 (id int IDENTITY(1,1) PRIMARY KEY, xx_zyh varchar(20) NULL, xx_bah varchar(20) NULL, xx_xm nvarchar(50) NULL,
   xx_xb nvarchar(4) NULL, xx_nl varchar(10) NULL, xx_csrq nvarchar(20) NULL, xx_sfz varchar(20) NULL, xx_ylzh varchar(30) NULL,
-  xx_ks nvarchar(50) NULL, xx_cwh nvarchar(10) NULL, xx_rykb nvarchar(50) NULL, xx_cykb nvarchar(50) NULL, xx_ryrq nvarchar(20) NULL,
-  xx_cyrq nvarchar(20) NULL, xx_rysqk nvarchar(20) NULL, xx_ryzd nvarchar(100) NULL, xx_mjzzd nvarchar(100) NULL, xx_rybs nvarchar(20) NULL,
+  xx_ks nvarchar(50) NULL, xx_cwh nvarchar(10) NULL, xx_rykb nvarchar(50) NULL, xx_cykb nvarchar(50) NULL, xx_ryrq datetime NULL,
+  xx_cyrq datetime NULL, xx_rysqk nvarchar(20) NULL, xx_ryzd nvarchar(100) NULL, xx_mjzzd nvarchar(100) NULL, xx_rybs nvarchar(20) NULL,
   xx_cybs nvarchar(20) NULL, xx_xph nvarchar(20) NULL, xx_swrq nvarchar(20) NULL, xx_lxrxm nvarchar(50) NULL, xx_lxrgx nvarchar(20) NULL,
   xx_lxrdh nvarchar(30) NULL, xx_lxrdz nvarchar(100) NULL, xx_hyzk nvarchar(10) NULL, xx_zy nvarchar(50) NULL, xx_gzdwdz nvarchar(100) NULL,
   xx_hkdz nvarchar(100) NULL, xx_mzys nvarchar(50) NULL, xx_lrrq nvarchar(20) NULL, xx_pym nvarchar(50) NULL, xx_wbm nvarchar(50) NULL,
-  xx_sgh varchar(20) NULL);
+  xx_sgh varchar(20) NULL, xx_fcbz bit NULL, xx_fcrq datetime NULL, xx_fcr nvarchar(20) NULL);
 CREATE TABLE zy_fzxxb (id int IDENTITY(1,1) PRIMARY KEY, zy_zyh varchar(20) NULL, zy_rq nvarchar(20) NULL, zzys nvarchar(50) NULL,
   cf_fkfs nvarchar(20) NULL, ybbs int NULL DEFAULT 0, bqzt nvarchar(20) NULL, dbr nvarchar(50) NULL, dbje decimal(18,2) NULL,
   zy_yjkze decimal(18,2) NULL, zy_yyje decimal(18,2) NULL, cf_ybjz decimal(18,2) NULL, fhbzje decimal(18,2) NULL, GZZFY decimal(18,2) NULL,
@@ -34,11 +35,10 @@ CREATE TABLE zy_yzdysz (id int IDENTITY(1,1) PRIMARY KEY, mc nvarchar(100) NULL,
 CREATE TABLE Cf_lfmainx (id int IDENTITY(1,1) PRIMARY KEY, zl_lx nvarchar(20) NULL, zl_mc nvarchar(100) NULL, zl_pym nvarchar(50) NULL, zl_wbm nvarchar(50) NULL,
   zl_flgx nvarchar(50) NULL, zl_lx0 nvarchar(50) NULL, zl_lx1 nvarchar(50) NULL, zl_lx2 nvarchar(50) NULL, zl_lx3 nvarchar(50) NULL, zl_lfsm nvarchar(500) NULL);  -- prescription templates
 -- The admissions with their patient (the inpatient list); yjje prepaid, fyje spent, ye the balance.
-CREATE VIEW QueryBlfzxxZyFzxy AS SELECT a.id, a.zy_zyh, a.zy_rq, a.zzys, a.cf_fkfs, a.ybbs, a.bqzt, a.dbr, a.dbje, a.zy_yjkze, a.zy_yyje,
-  a.cf_ybjz, a.fhbzje, a.GZZFY, a.CF_GRJF, a.BQZD_DM, a.BQZD_MC, a.QZZD_DM, a.QZZD_MC, a.BFZ_DM, a.BFZ_MC, a.QTZD_DM, a.QTZD_MC,
-  b.id AS blid, b.xx_zyh, b.xx_bah, b.xx_xm, b.xx_xb, b.xx_nl, b.xx_csrq, b.xx_sfz, b.xx_ylzh, b.xx_ks, b.xx_cwh, b.xx_rykb, b.xx_cykb,
-  b.xx_ryrq, b.xx_cyrq, b.xx_rysqk, b.xx_ryzd, b.xx_mjzzd, b.xx_rybs, b.xx_cybs, b.xx_lxrxm, b.xx_lxrgx, b.xx_lxrdh, b.xx_lxrdz, b.xx_hyzk,
-  b.xx_zy, b.xx_gzdwdz, b.xx_hkdz, b.xx_mzys, b.xx_lrrq,
+CREATE VIEW QueryBlfzxxZyFzxy AS SELECT a.id, a.zy_zyh, b.xx_xm, b.xx_xb, b.xx_nl, b.xx_rykb, b.xx_ks, b.xx_cwh, b.xx_ryrq, b.xx_ryzd, a.zzys, a.cf_fkfs,
+  a.bqzt, a.dbr, a.dbje, b.xx_cyrq, b.xx_cykb, a.zy_rq, a.ybbs, a.zy_yjkze, a.zy_yyje, a.cf_ybjz, a.fhbzje, a.GZZFY, a.CF_GRJF, a.BQZD_DM, a.BQZD_MC,
+  a.QZZD_DM, a.QZZD_MC, a.BFZ_DM, a.BFZ_MC, a.QTZD_DM, a.QTZD_MC, b.id AS blid, b.xx_zyh, b.xx_bah, b.xx_csrq, b.xx_sfz, b.xx_ylzh, b.xx_rysqk,
+  b.xx_mjzzd, b.xx_rybs, b.xx_cybs, b.xx_lxrxm, b.xx_lxrgx, b.xx_lxrdh, b.xx_lxrdz, b.xx_hyzk, b.xx_zy, b.xx_gzdwdz, b.xx_hkdz, b.xx_mzys, b.xx_lrrq,
   COALESCE(a.zy_yjkze, 0) AS yjje, COALESCE(a.zy_yyje, 0) AS fyje, COALESCE(a.zy_yjkze, 0) - COALESCE(a.zy_yyje, 0) AS ye
   FROM zy_fzxxb a JOIN tb_blfzxx1 b ON b.xx_zyh = a.zy_zyh;
 -- Fee lines with their admission number and patient name; FYM / MC: the item's code and name.

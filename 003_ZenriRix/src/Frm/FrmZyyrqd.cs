@@ -97,6 +97,7 @@ namespace ZenriRix.Frm
         public FrmZyyrqd()
 		{
 			InitializeComponent();
+			ZenriRix.Cls.ZyQuery.Captions(this);
 		}
 
 		#region 事件函数
@@ -192,7 +193,7 @@ namespace ZenriRix.Frm
 		private void 新增病人()
 		{
 			DataRow dr = _dt医保住院患者信息.NewRow();
-			dr["xx_ryrq"] = ZyQuery.Now();
+			dr["xx_ryrq"] = DateTime.Now;
 			dr["ybbs"] = 0;
 			EditPatient(dr);
 		}

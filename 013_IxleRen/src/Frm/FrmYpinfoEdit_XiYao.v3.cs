@@ -239,5 +239,24 @@ namespace IxleRen.Frm
             // would make the two screens show different help.
             TorbeTro.SelteVia.ZnGeneral.ShowHelp("1002");
         }
+
+        /// <summary>A new drug is of the category chosen in FrmAddsel (the code: 西药 or 中成药).</summary>
+        private void Form_Load(object sender, EventArgs e)
+        {
+            IxleRen.YkClass.YkStock.ShowRow(this, _row, "lb", _code);
+        }
+
+        /// <summary>选择: the manufacturer from the list of manufacturers (FrmComboBox).</summary>
+        private void btnCd_Click(object sender, EventArgs e)
+        {
+            using (var f = new FrmComboBox("生产商") { RunStr = cbo4.Text })
+                if (f.ShowDialog(this) == DialogResult.OK) cbo4.Text = f.RunStr;
+        }
+
+        /// <summary>保存: the drug (code and name required).</summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            IxleRen.YkClass.YkStock.Save(this, _row, "ypbm,ypmc");
+        }
     }
 }
