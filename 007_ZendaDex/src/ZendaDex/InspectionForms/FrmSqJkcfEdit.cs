@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using ZendaDex.FrmSQ;
 using System.Windows.Forms;
 
 using BraraRen.MyContral;
@@ -93,33 +94,39 @@ namespace ZendaDex.InspectionForms
             ZendaDex.FrmSQ.SqBind.Show(this, dr);
         }
 
-        /// <summary>The resident of the 健康代码 (身份代码) typed in: name, sex and birth date go with the prescription.</summary>
+        /// <summary>The ... beside the 健康代码: the resident is picked from the archives (FormSelectJm) and shown.</summary>
         private void SelectJkdm()
+        {
+            FormSelectJm f = new FormSelectJm("健康处方");
+            if (f.ShowDialog() == DialogResult.OK && f.SelectedRow != null) txt_jkdm.Text = f.SelectedRow["sq_sfdm"].ToString();
+            FindJkdm();
+        }
+
+        /// <summary>The resident of the 健康代码 (身份代码) typed in: name, sex and birth date go with the prescription.</summary>
+        private void FindJkdm()
         {
             dtJksd = new RecordManager().GetTable(ZendaDex.FrmSQ.SqBind.Where("sq_sfdm", txt_jkdm.Text.Trim()));
             if (dtJksd.Rows.Count == 0) { TorbeTro.SelteVia.ZnGeneral.JbMess("没有该健康代码的居民！"); return; }
             label1.Text = dtJksd.Rows[0]["sq_xm"] + "  " + dtJksd.Rows[0]["sq_sb"] + "  " + dtJksd.Rows[0]["sq_csrq"];
         }
 
-        /// <summary>处方内容 from a template of the prescriptions already written.</summary>
+        /// <summary>名称 and 处方内容 from a stored template (sq_jkzd).</summary>
         private void TemplateButton_Click(object sender, EventArgs e)
         {
-            dtYbdm = mySqJkcf.GetFiels("distinct cfmc, cflr", "");
+            dtYbdm = new JkzdLogic().GetTable("");
             InspectionTemplateForm f = new InspectionTemplateForm(dtYbdm);
             if (f.ShowDialog() == DialogResult.OK && f.RunDrMb != null) { cmb_jkdj.Text = f.RunDrMb["cfmc"].ToString(); txt_zjjldw.Text = f.RunDrMb["cflr"].ToString(); }
         }
 
-        /// <summary>Writes the prescription (new when no row was given).</summary>
+        /// <summary>Writes the prescription of the resident of the 健康代码 (new when no row was given); an unknown code is not saved.</summary>
         private void SaveButton_Click(object sender, EventArgs e)
         {
-            if (dtJksd == null) SelectJkdm();
+            FindJkdm();
+            if (dtJksd.Rows.Count == 0) return;
             ZendaDex.FrmSQ.SqBind.Fill(this, mySqJkcfModel, dr);
-            if (dtJksd != null && dtJksd.Rows.Count > 0)
-            {
-                DataRow p = dtJksd.Rows[0];
-                mySqJkcfModel.sq_xm = p["sq_xm"].ToString(); mySqJkcfModel.sq_pym = p["sq_pym"].ToString(); mySqJkcfModel.sq_wbm = p["sq_wbm"].ToString();
-                mySqJkcfModel.sq_sb = p["sq_sb"].ToString(); mySqJkcfModel.sq_csrq = p["sq_csrq"].ToString();
-            }
+            DataRow p = dtJksd.Rows[0];
+            mySqJkcfModel.sq_xm = p["sq_xm"].ToString(); mySqJkcfModel.sq_pym = p["sq_pym"].ToString(); mySqJkcfModel.sq_wbm = p["sq_wbm"].ToString();
+            mySqJkcfModel.sq_sb = p["sq_sb"].ToString(); mySqJkcfModel.sq_csrq = p["sq_csrq"].ToString();
             mySqJkcfModel.cfys = TorbeTro.SelteVia.ZnPublicClass.StrCzy;
             if (dr == null) mySqJkcf.Add(mySqJkcfModel); else mySqJkcf.Update(mySqJkcfModel);
             DialogResult = DialogResult.OK;
