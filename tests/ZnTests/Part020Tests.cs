@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -11,7 +12,8 @@ using Xunit;
 
 namespace ZnTests
 {
-    /// <summary>020 Guizhou insurance screens against the SQL Server replacement and the refusing centre stand-ins.</summary>
+    /// <summary>020 Guizhou insurance screens against the SQL Server replacement and the centres' replacements (农合:
+    /// stubs/Insurance/HisInterface.cs, 医保: the COM client of stubs/Insurance/YhInterface.cs).</summary>
     public class Part020Tests
     {
         private static bool Db()
@@ -47,49 +49,155 @@ namespace ZnTests
             return seen;
         }
 
+        /// <summary>The centres that run in the program start with nothing kept (their store removed).</summary>
+        internal static void FreshCentres()
+        {
+            foreach (string f in Directory.GetFiles(Path.Combine(Desktop.OutDir, "centres"), "store.xml", SearchOption.AllDirectories)) File.Delete(f);
+        }
+
+        /// <summary>An inpatient of 003's tables (zy_fzxxb, tb_blfzxx1) with one fee line of 1500 (床位费 X0001) today.</summary>
+        internal static void Inpatient(string zyh, string fkfs, string name, string ylzh, string code = "X0001")
+        {
+            DbHelperMsSql.ExecuteSql("insert into zy_fzxxb (zy_zyh, zzys, ybbs, cf_fkfs, zy_yyje) values (@z, @ys, 0, @fk, 1500)", new SqlParameter("@z", zyh), new SqlParameter("@ys", "刘医生"), new SqlParameter("@fk", fkfs));
+            DbHelperMsSql.ExecuteSql("insert into tb_blfzxx1 (xx_zyh, xx_xm, xx_ylzh, xx_ryrq, xx_cyrq, xx_ryzd, xx_rykb, xx_mzys, xx_cwh) values (@z, @xm, @yl, @d, @d, 'J18.9', @ks, @ys, '3')",
+                new SqlParameter("@z", zyh), new SqlParameter("@xm", name), new SqlParameter("@yl", ylzh), new SqlParameter("@d", DateTime.Today), new SqlParameter("@ks", "内科"), new SqlParameter("@ys", "刘医生"));
+            DbHelperMsSql.ExecuteSql("insert into zy_cfq (glid, xmbm, ypmc, xy_ym, xy_bm, xy_xdwl, xy_sj, xy_se, zy_zxsj, zy_zxff, ISSC) select id, @c, @c, @m, @c, 50, 30, 1500, @t, @ys, 0 from zy_fzxxb where zy_zyh=@z",
+                new SqlParameter("@c", code), new SqlParameter("@m", "床位费"), new SqlParameter("@t", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")), new SqlParameter("@ys", "刘医生"), new SqlParameter("@z", zyh));
+        }
+
+        private static void Pick(BindingSource bs, string col, string value) =>
+            bs.Position = ((DataTable)bs.DataSource).Rows.IndexOf(((DataTable)bs.DataSource).Select(col + "='" + value + "'")[0]);
+
         [Fact]
-        public void DictionaryDownloadRefusedKeepsLocalRows()
+        public void NhDeskRegistersUploadsAndCompensatesAtTheCentre()
         {
             Assert.True(Db(), "the SQL Server replacement answers");
-            DbHelperMsSql.ExecuteSql("insert into GZ_DICTSS (BM, MC) values (@b, @m)", new SqlParameter("@b", "SS01"), new SqlParameter("@m", "阑尾切除术"));
-            int n = MySql.GetDataTable("*", "GZ_DICTSS", "").Rows.Count;
-            List<string> said = null;
-            using (var f = new SylaFen.Frm.Frm下载信息("GZ_DICTSS", "下载手术代码"))
-                said = Answer(() => Call(f, "B下载_Click", f, EventArgs.Empty));
-            Assert.Contains(said, s => s.Contains("查询失败"));
-            Assert.Equal(n, MySql.GetDataTable("*", "GZ_DICTSS", "").Rows.Count);
+            FreshCentres();
+            Inpatient("Z2001", "黔合", "张三", "520101001");
+            using (var f = new SylaFen.FrmZy.Frm住院医保业务处理())
+            {
+                {
+                    Centres.Answer(f.Show);
+                    var bs = Get<BindingSource>(f, "_bsZyxx");
+                    Pick(bs, "hosNo", "Z2001");
+                    Centres.Answer(() => Call(f, "B住院登记_Click", f, EventArgs.Empty), d => { Call(d, "B确定_Click", d, EventArgs.Empty); return true; });
+                    Assert.StartsWith("ZY", MySql.GetDataTable("compensationIndex", "GZ_NHMAIN", "zy_zyh='Z2001'").Rows[0][0].ToString());
+                    Call(f, "B刷新_Click", f, EventArgs.Empty);
+                    Pick(bs, "hosNo", "Z2001");
+                    Assert.Contains(Centres.Answer(() => Call(f, "B住院费用上传_Click", f, EventArgs.Empty), d => { Call(d, "toolStripButton2_Click", d, EventArgs.Empty); return true; }),
+                        s => s.Contains("住院明细记录上传成功"));
+                    Pick(bs, "hosNo", "Z2001");
+                    // covered 1500 (X0001 at 100% in the centre's catalogue), 起伏线 300, ratio 0.65
+                    Assert.Contains(Centres.Answer(() => Call(f, "B补偿结算_Click", f, EventArgs.Empty)), s => s.Contains("可补偿金额：780.00"));
+                }
+            }
+            Assert.Equal(780m, (decimal)DbHelperMsSql.GetSingle("", "select GZZFY from zy_fzxxb where zy_zyh='Z2001'"));
         }
 
         [Fact]
-        public void HisOutpatientSettlementQueryListsTodaysRecords()
+        public void YbDeskRegistersUploadsAndSettlesThroughTheComClient()
         {
             Assert.True(Db(), "the SQL Server replacement answers");
-            DbHelperMsSql.ExecuteSql("insert into GZ_YBJSMZ (zyh, prm_aac003, prm_aae036, js) values ('MZ020', @m, @d, '1')",
-                new SqlParameter("@m", "门诊结算测试"), new SqlParameter("@d", DateTime.Now.ToString("yyyy-MM-dd 10:00:00")));
+            FreshCentres();
+            Inpatient("Z2002", "医保", "王建国", "");
+            DbHelperMsSql.ExecuteSql("insert into GZ_YBDMB (aaa100, aaa101, aaa102, aaa103) values ('AKA130', @a, '11', @b)", new SqlParameter("@a", "险种类型"), new SqlParameter("@b", "职工住院"));
+            using (var f = new SylaFen.FrmYb.Frm医保业务处理("R"))
+            {
+                {
+                    Centres.Answer(f.Show);
+                    var bs = Get<BindingSource>(f, "_bsZyxx");
+                    Pick(bs, "zy_zyh", "Z2002");
+                    Centres.Answer(() => Call(f, "B住院登记_Click", f, EventArgs.Empty), d => { d.DialogResult = DialogResult.OK; return true; });
+                    Assert.Equal("GY00010001", MySql.GetDataTable("prm_aac001", "GZ_YBMAIN", "zy_zyh='Z2002'").Rows[0][0]);
+                    Pick(bs, "zy_zyh", "Z2002");
+                    Centres.Answer(() => Call(f, "B住院费用上传_Click", f, EventArgs.Empty), d => { if (d.Text == "住院费用上传") Call(d, "toolStripButton2_Click", d, EventArgs.Empty); return false; });
+                    Pick(bs, "zy_zyh", "Z2002");
+                    Centres.Answer(() => Call(f, "B补偿结算_Click", f, EventArgs.Empty), d => { if (d.GetType().Name == "Frm结算录入") Call(d, "Bok_Click", d, EventArgs.Empty); return d.GetType().Name == "Frm结算录入"; });
+                }
+            }
+            // covered 1500, deductible 800, ratio 0.85: the fund pays 595.00, written once confirmed
+            Assert.Equal(595m, (decimal)DbHelperMsSql.GetSingle("", "select cf_ybjz from zy_fzxxb where zy_zyh='Z2002'"));
+            Assert.Equal("1", DbHelperMsSql.GetSingle("", "select js from GZ_YBJSZY where zyh='Z2002'"));
+        }
+
+        [Fact]
+        public void ComTransactionsStayPendingUntilConfirmedAndACancelPutsBackWhatTheyChanged()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            FreshCentres();
             Answer(() =>
             {
-                using (var f = new SylaFen.FrmYbQuery.FrmHIS结算查询("M"))
-                {
-                    f.Show();
-                    var dt = (DataTable)Get<BindingSource>(f, "_bsMain").DataSource;
-                    Assert.Equal("HIS门诊结算查询", f.Text);
-                    Assert.Contains(dt.Select(), r => r["zyh"].ToString() == "MZ020");
-                }
+                var yb = new SylaFen.ClsYb.MyYhInterfac();
+                object l = "", y = "", o = "";
+                string input = "<?xml version=\"1.0\" encoding=\"GBK\" standalone=\"yes\"?><input><prm_aac001>GY00010002</prm_aac001><prm_ykc010>Z2003</prm_ykc010></input>";
+                Assert.True(yb.Icall("21", input, ref l, ref y, ref o, ""));
+                string akc190 = yb.GetXmlToDr(o.ToString())["prm_akc190"].ToString();
+                object x = "";
+                Assert.True(yb.Igetuncertaintytrade("", ref x));
+                Assert.Contains(l.ToString(), x.ToString());
+                Assert.True(yb.Icancel(l));
+                Assert.False(yb.Iconfirm(l, y));
+                object q = "";
+                Assert.True(yb.Icall("28a", "<input><prm_akc190>" + akc190 + "</prm_akc190></input>", ref l, ref y, ref q, ""));
+                Assert.Equal(0, yb.GetXmlToDt(q.ToString()).Rows.Count);
+                Assert.False(yb.Icall("21", input.Replace("GY00010002", "GY99999999"), ref l, ref y, ref o, ""));
             });
         }
 
         [Fact]
-        public void DeleteUploadRefusedByCentreShowsItsMessage()
+        public void DictionaryDownloadReplacesTheLocalRowsWithTheCentres()
         {
             Assert.True(Db(), "the SQL Server replacement answers");
-            DbHelperMsSql.ExecuteSql("insert into GZ_RETURN (BM, MC) values ('SYSTEM_9999', @m)", new SqlParameter("@m", "农合中心拒绝"));
+            DbHelperMsSql.ExecuteSql("insert into GZ_DICTSS (BM, MC) values (@b, @m)", new SqlParameter("@b", "SS99"), new SqlParameter("@m", "旧代码"));
+            List<string> said;
+            using (var f = new SylaFen.Frm.Frm下载信息("GZ_DICTSS", "下载手术代码"))
+                said = Answer(() => Call(f, "B下载_Click", f, EventArgs.Empty));
+            Assert.Contains(said, s => s.Contains("下载数据成功"));
+            var codes = MySql.GetDataTable("BM", "GZ_DICTSS", "").Select().Select(r => r[0].ToString()).ToList();
+            Assert.Contains("SS03", codes);
+            Assert.DoesNotContain("SS99", codes);
+        }
+
+        [Fact]
+        public void HisOutpatientSettlementsListAndACancelGoesThroughTheCentre()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            FreshCentres();
+            Answer(() =>
+            {
+                var yb = new SylaFen.ClsYb.MyYhInterfac();
+                object l = "", y = "", o = "";
+                Assert.True(yb.Icall("48", "<input><prm_aac001>GY00010002</prm_aac001><dataset><row><yka105>1</yka105><yka002>86900001</yka002><yka315>25</yka315></row></dataset></input>", ref l, ref y, ref o, ""));
+                yb.Iconfirm(l, y);
+                DbHelperMsSql.ExecuteSql("insert into GZ_YBJSMZ (zyh, prm_akc190, prm_aac003, prm_aae036, js) values ('MZ020', @a, @m, @d, '1')",
+                    new SqlParameter("@a", yb.GetXmlToDr(o.ToString())["prm_akc190"]), new SqlParameter("@m", "门诊结算测试"), new SqlParameter("@d", DateTime.Now.ToString("yyyy-MM-dd 10:00:00")));
+                DbHelperMsSql.ExecuteSql("insert into GZ_YBJSMZ (zyh, prm_akc190, prm_aae036, js) values ('MZ021', 'JZ0', @d, '1')", new SqlParameter("@d", DateTime.Now.ToString("yyyy-MM-dd 10:00:00")));
+                using (var f = new SylaFen.FrmYbQuery.FrmHIS结算查询("M"))
+                {
+                    f.Show();
+                    var bs = Get<BindingSource>(f, "_bsMain");
+                    Assert.Equal("HIS门诊结算查询", f.Text);
+                    Pick(bs, "zyh", "MZ021");
+                    Call(f, "myButtonPelmenia4_Click", f, EventArgs.Empty);
+                    Pick(bs, "zyh", "MZ020");
+                    Call(f, "myButtonPelmenia4_Click", f, EventArgs.Empty);
+                }
+            });
+            Assert.Equal("0", DbHelperMsSql.GetSingle("", "select js from GZ_YBJSMZ where zyh='MZ020'"));
+            Assert.Equal("1", DbHelperMsSql.GetSingle("", "select js from GZ_YBJSMZ where zyh='MZ021'"));
+        }
+
+        [Fact]
+        public void DeleteUploadOfAnUnknownNumberIsRefusedByTheCentre()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
             List<string> said = null;
             using (var f = new SylaFen.Frm.Frm删除上传记录("Z"))
             {
                 Get<TextBox>(f, "T补偿序号").Text = "BC001";
                 said = Answer(() => Call(f, "B删除_Click", f, EventArgs.Empty));
             }
-            Assert.Contains(said, s => s.Contains("农合中心拒绝"));
+            Assert.Contains(said, s => s.Contains("补偿流水号不存在"));
             Assert.DoesNotContain(said, s => s.Contains("删除成功"));
         }
 
