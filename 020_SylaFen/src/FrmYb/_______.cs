@@ -313,9 +313,9 @@ namespace SylaFen.FrmYb
                         {
                             var strTxt = strSj[j].Trim();
                             // Each value is cut to the local column's MaxLength so the row fits
-                            // the local table on insert.
+                            // the local table on insert (-1: the column gives no length).
                             int intMaxLen = _dtGZ_DIICTJBXX.Columns[t1].MaxLength;
-                            if (strTxt.Length > intMaxLen)
+                            if (intMaxLen >= 0 && strTxt.Length > intMaxLen)
                             {
                                 strTxt= strTxt.Substring(0, intMaxLen);
                             }
