@@ -4,6 +4,7 @@
 //   /jxnh  江西农合 centre behind the Jiangxi client (005 JxIclass)                      JxNhCentre.cs
 //   /jxfp  江西 invoice platform (005 MyIFpjx)                                           JxFpCentre.cs
 //   /jm    江门医保 centre behind the HnBridge bridge (018, stubs/native/HnBridge.c)      JmCentre.cs
+//   /sc    四川农合 web service (016 demo.YsService.Service, 022 TeltaVo Service)         ScCentre.cs
 // Their addresses are settings of ObleNor.ini pointed at this machine. What they are sent is kept in their store
 // (CentreStore.cs); look-ups come from their own data files (centres/), compensation from the rates in settings.ini.
 using System;
@@ -21,6 +22,7 @@ namespace Zn.Insurance
             int port = args.Length > 0 ? int.Parse(args[0]) : 14360;
             string home = AppDomain.CurrentDomain.BaseDirectory;
             Store.Open(args.Length > 1 ? args[1] : Path.Combine(home, "centres-data"), Path.Combine(home, "centres"));
+            CentreData.StoreRoot = args.Length > 1 ? args[1] : Path.Combine(home, "centres-data");
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             listener.Start();
@@ -46,6 +48,7 @@ namespace Zn.Insurance
                     else if (path == "/jxnh") reply = JxNhCentre.Call(body);
                     else if (path == "/jxfp") reply = JxFpCentre.Call(body);
                     else if (path == "/jm") reply = JmCentre.Call(body);
+                    else if (path.StartsWith("/sc")) { reply = ScCentreHost.Soap(body, out status); type = "text/xml; charset=utf-8"; }
                     else { status = 404; reply = "no centre at " + path; }
                 }
             }
