@@ -10,7 +10,8 @@ CREATE TABLE tb_blfzxx1 (id int IDENTITY(1,1) PRIMARY KEY, xx_zyh varchar(20) NU
   xx_cybs nvarchar(20) NULL, xx_xph nvarchar(20) NULL, xx_swrq nvarchar(20) NULL, xx_lxrxm nvarchar(50) NULL, xx_lxrgx nvarchar(20) NULL,
   xx_lxrdh nvarchar(30) NULL, xx_lxrdz nvarchar(100) NULL, xx_hyzk nvarchar(10) NULL, xx_zy nvarchar(50) NULL, xx_gzdwdz nvarchar(100) NULL,
   xx_hkdz nvarchar(100) NULL, xx_mzys nvarchar(50) NULL, xx_lrrq nvarchar(20) NULL, xx_pym nvarchar(50) NULL, xx_wbm nvarchar(50) NULL,
-  xx_sgh varchar(20) NULL, xx_fcbz bit NULL, xx_fcrq datetime NULL, xx_fcr nvarchar(20) NULL);
+  xx_sgh varchar(20) NULL, xx_fcbz bit NULL, xx_fcrq datetime NULL, xx_fcr nvarchar(20) NULL,
+  jzkh nvarchar(50) NULL);  -- jzkh: the patient's scheme person code (个人编号), which 005's inpatient list reads as GRBH
 CREATE TABLE zy_fzxxb (id int IDENTITY(1,1) PRIMARY KEY, zy_zyh varchar(20) NULL, zy_rq nvarchar(20) NULL, zzys nvarchar(50) NULL,
   cf_fkfs nvarchar(20) NULL, ybbs int NULL DEFAULT 0, bqzt nvarchar(20) NULL, dbr nvarchar(50) NULL, dbje decimal(18,2) NULL,
   zy_yjkze decimal(18,2) NULL, zy_yyje decimal(18,2) NULL, cf_ybjz decimal(18,2) NULL, fhbzje decimal(18,2) NULL, GZZFY decimal(18,2) NULL,

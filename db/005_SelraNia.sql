@@ -110,5 +110,3 @@ CREATE TABLE JX_FPI (
   MC nvarchar(100) NULL,
   HISMC nvarchar(100) NULL
 );
--- the patient's scheme person code (个人编号), which the inpatient list reads as GRBH
-ALTER TABLE tb_blfzxx1 ADD jzkh nvarchar(50) NULL;
