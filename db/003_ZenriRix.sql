@@ -11,7 +11,7 @@ CREATE TABLE tb_blfzxx1 (id int IDENTITY(1,1) PRIMARY KEY, xx_zyh varchar(20) NU
   xx_lxrdh nvarchar(30) NULL, xx_lxrdz nvarchar(100) NULL, xx_hyzk nvarchar(10) NULL, xx_zy nvarchar(50) NULL, xx_gzdwdz nvarchar(100) NULL,
   xx_hkdz nvarchar(100) NULL, xx_mzys nvarchar(50) NULL, xx_lrrq nvarchar(20) NULL, xx_pym nvarchar(50) NULL, xx_wbm nvarchar(50) NULL,
   xx_sgh varchar(20) NULL, xx_fcbz bit NULL, xx_fcrq datetime NULL, xx_fcr nvarchar(20) NULL,
-  jzkh nvarchar(50) NULL);  -- jzkh: the patient's scheme person code (个人编号), which 005's inpatient list reads as GRBH
+  xx_mc nvarchar(20) NULL, jzkh nvarchar(50) NULL);  -- xx_mc 民族; jzkh: the patient's scheme person code (个人编号), which 005's inpatient list reads as GRBH
 CREATE TABLE zy_fzxxb (id int IDENTITY(1,1) PRIMARY KEY, zy_zyh varchar(20) NULL, zy_rq nvarchar(20) NULL, zzys nvarchar(50) NULL,
   cf_fkfs nvarchar(20) NULL, ybbs int NULL DEFAULT 0, bqzt nvarchar(20) NULL, dbr nvarchar(50) NULL, dbje decimal(18,2) NULL,
   zy_yjkze decimal(18,2) NULL, zy_yyje decimal(18,2) NULL, cf_ybjz decimal(18,2) NULL, fhbzje decimal(18,2) NULL, GZZFY decimal(18,2) NULL,
@@ -39,7 +39,7 @@ CREATE TABLE Cf_lfmainx (id int IDENTITY(1,1) PRIMARY KEY, zl_lx nvarchar(20) NU
 CREATE VIEW QueryBlfzxxZyFzxy AS SELECT a.id, a.zy_zyh, b.xx_xm, b.xx_xb, b.xx_nl, b.xx_rykb, b.xx_ks, b.xx_cwh, b.xx_ryrq, b.xx_ryzd, a.zzys, a.cf_fkfs,
   a.bqzt, a.dbr, a.dbje, b.xx_cyrq, b.xx_cykb, a.zy_rq, a.ybbs, a.zy_yjkze, a.zy_yyje, a.cf_ybjz, a.fhbzje, a.GZZFY, a.CF_GRJF, a.BQZD_DM, a.BQZD_MC,
   a.QZZD_DM, a.QZZD_MC, a.BFZ_DM, a.BFZ_MC, a.QTZD_DM, a.QTZD_MC, b.id AS blid, b.xx_zyh, b.xx_bah, b.xx_csrq, b.xx_sfz, b.xx_ylzh, b.xx_rysqk,
-  b.xx_mjzzd, b.xx_rybs, b.xx_cybs, b.xx_lxrxm, b.xx_lxrgx, b.xx_lxrdh, b.xx_lxrdz, b.xx_hyzk, b.xx_zy, b.xx_gzdwdz, b.xx_hkdz, b.xx_mzys, b.xx_lrrq,
+  b.xx_mjzzd, b.xx_rybs, b.xx_cybs, b.xx_lxrxm, b.xx_lxrgx, b.xx_lxrdh, b.xx_lxrdz, b.xx_hyzk, b.xx_zy, b.xx_gzdwdz, b.xx_hkdz, b.xx_mzys, b.xx_lrrq, b.xx_mc, b.jzkh,
   COALESCE(a.zy_yjkze, 0) AS yjje, COALESCE(a.zy_yyje, 0) AS fyje, COALESCE(a.zy_yjkze, 0) - COALESCE(a.zy_yyje, 0) AS ye
   FROM zy_fzxxb a JOIN tb_blfzxx1 b ON b.xx_zyh = a.zy_zyh;
 -- Fee lines with their admission number and patient name; FYM / MC: the item's code and name.

@@ -48,14 +48,17 @@ namespace ZnTests
             using (var f = new ZenriRix.Frm.FrmRydjEdit(null, dt.NewRow(), "住院"))
             {
                 Get<TextBox>(f, "myTextBox1").Text = "Z0031";
-                Get<TextBox>(f, "myTextBox2").Text = "测003入院";
+                Get<TextBox>(f, "myTextBox10").Text = "测003入院";
                 Get<ComboBox>(f, "cmbKs").Text = "外科";
+                f.myTextBox2.Text = "R0031";   // the scheme's person code and 民族, where 001 MzClass puts them
+                f.myComboBox1.Text = "汉族";
                 Call(f, "Save_Click", null, EventArgs.Empty);
                 Assert.Equal(DialogResult.OK, f.DialogResult);
             }
             DataRow dr = RunSqlCommon.GetDataTableSql("select * from QueryBlfzxxZyFzxy where zy_zyh = 'Z0031'").Rows[0];
             Assert.Equal("测003入院", dr["xx_xm"]);
             Assert.Equal("外科", dr["xx_rykb"]);
+            Assert.Equal("R0031 汉族", dr["jzkh"] + " " + dr["xx_mc"]);
             Assert.Equal(before + 2, N("select count(*) from zy_fzxxb") + N("select count(*) from tb_blfzxx1"));
         }
 

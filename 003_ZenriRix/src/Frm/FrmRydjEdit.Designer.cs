@@ -20,7 +20,7 @@ namespace ZenriRix.Frm
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.myComboBox1 = new TorbeTro.MyControl.MyComboBox();
-            this.myComboBox1.Tag = "xx_xb";
+            this.myComboBox1.Tag = "xx_mc";
             this.label3 = new System.Windows.Forms.Label();
             this.myComboBox2 = new TorbeTro.MyControl.MyComboBox();
             this.myComboBox2.Tag = "xx_ks";
@@ -39,9 +39,10 @@ namespace ZenriRix.Frm
             this.myComboBox5.Tag = "cf_fkfs";
             this.label9 = new System.Windows.Forms.Label();
             this.myComboBox6 = new TorbeTro.MyControl.MyComboBox();
+            this.myComboBox6.Tag = "xx_xb";
             this.label10 = new System.Windows.Forms.Label();
             this.myTextBox2 = new TorbeTro.MyControl.MyTextBox();
-            this.myTextBox2.Tag = "xx_xm";
+            this.myTextBox2.Tag = "jzkh";
             this.label11 = new System.Windows.Forms.Label();
             this.myTextBox3 = new TorbeTro.MyControl.MyTextBox();
             this.myTextBox3.Tag = "xx_nl";
@@ -84,6 +85,7 @@ namespace ZenriRix.Frm
             this.label26 = new System.Windows.Forms.Label();
             this.label27 = new System.Windows.Forms.Label();
             this.myTextBox10 = new TorbeTro.MyControl.MyTextBox();
+            this.myTextBox10.Tag = "xx_xm";
             this.label28 = new System.Windows.Forms.Label();
             this.label29 = new System.Windows.Forms.Label();
             this.myComboBox15 = new TorbeTro.MyControl.MyComboBox();
@@ -248,7 +250,7 @@ namespace ZenriRix.Frm
             this.myButtonPelmenia1.Location = new Point(10, 6);
             this.myButtonPelmenia2.Location = new Point(90, 6);
             this.myButtonPelmenia3.Location = new Point(170, 6);
-            var cells = new Control[] { this.label5, this.myTextBox1, this.label10, this.myTextBox2, this.label2, this.myComboBox1,
+            var cells = new Control[] { this.label5, this.myTextBox1, this.label10, this.myTextBox10, this.label2, this.myComboBox6,
                 this.label11, this.myTextBox3, this.label12, this.myTextBox4, this.label13, this.myTextBox5,
                 this.label46, this.cmbKs, this.label3, this.myComboBox2, this.label6, this.myComboBox3,
                 this.label7, this.myComboBox4, this.label8, this.myComboBox5, this.label35, this.myDateTimePicker1,
@@ -267,7 +269,7 @@ namespace ZenriRix.Frm
             this.myDateTimePicker1.Format = DateTimePickerFormat.Custom;
             this.myDateTimePicker1.CustomFormat = "yyyy-MM-dd HH:mm";
             this.myComboBox5.Items.AddRange(new object[] { "自费", "医保", "农合" });
-            this.myComboBox1.Items.AddRange(new object[] { "男", "女" });
+            this.myComboBox6.Items.AddRange(new object[] { "男", "女" });
             this.myButtonPelmenia1.Click += this.Save_Click;
             this.myButtonPelmenia2.Click += this.ButtonCancel_Click;
             this.myButtonPelmenia3.Click += this.btnSave_Click;

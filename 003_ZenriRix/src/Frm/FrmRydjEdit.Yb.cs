@@ -10,8 +10,8 @@ namespace ZenriRix.Frm
     public partial class FrmRydjEdit
     {
         public MyTextBox T医疗证号 => myTextBox5;
-        public MyTextBox T患者姓名 => myTextBox2;
-        public MyComboBox T性别 => myComboBox1;
+        public MyTextBox T患者姓名 => myTextBox10;
+        public MyComboBox T性别 => myComboBox6;
         public MyTextBox T年龄 => myTextBox3;
         public MyTextBox T身份证号 => myTextBox4;
         public MyTextBox T联系电话 => myTextBox6;
@@ -35,16 +35,17 @@ namespace ZenriRix.Frm
             this.TxtXx_hyzk = new MyTextBox { Tag = "xx_hyzk" };
             this.TxtXx_lxrgx = new MyTextBox { Tag = "xx_lxrgx" };
             this.TxtXx_zy = new MyTextBox { Tag = "xx_zy" };
-            var cells = new Control[] { this.T出生日期, this.T人员属性, this.T出生地, this.TxtXx_hyzk, this.TxtXx_zy, this.TxtXx_lxrgx, this.TxtXx_lxrdz };
-            string[] captions = { "出生日期", "人员属性", "出生地", "婚姻状况", "职业", "联系人关系", "联系人地址" };
+            // 民族 (myComboBox1) and the scheme's person code 个人编号 (myTextBox2, jzkh) are the controls MzClass fills under those names.
+            var cells = new Control[] { this.T出生日期, this.myComboBox1, this.T人员属性, this.T出生地, this.TxtXx_hyzk, this.TxtXx_zy, this.myTextBox2, this.TxtXx_lxrgx, this.TxtXx_lxrdz };
+            string[] captions = { "出生日期", "民族", "人员属性", "出生地", "婚姻状况", "职业", "个人编号", "联系人关系", "联系人地址" };
             for (int i = 0; i < cells.Length; i++)
             {
                 int col = i % 3, row = 6 + i / 3;
                 this.myPanel2.Controls.Add(new Label { Text = captions[i], TextAlign = ContentAlignment.MiddleRight, Bounds = new Rectangle(10 + col * 290, 48 + row * 32, 70, 21) });
                 cells[i].SetBounds(85 + col * 290, 48 + row * 32, 195, 21);
                 this.myPanel2.Controls.Add(cells[i]);
+                cells[i].Visible = true;
             }
-            this.TxtXx_lxrdz.Width = 775;
             this.T出生日期.ValueChanged += (s, e) => this.T出生日期.Checked = true;
             if (_dr.Table.Columns.Contains("xx_csrq") && DateTime.TryParse(_dr["xx_csrq"].ToString(), out DateTime d)) this.T出生日期.Value = d;
             _myCommon.FunDataRowToControl(this.myPanel2, _dr);
