@@ -95,7 +95,8 @@ namespace ZnTests
                 Get<DataTable>(f, "dtSlave").Rows[0]["xy_xdwl"] = 2;
                 Call(f, "Save_Click", null, EventArgs.Empty);
             }
-            Assert.Equal(25m, Convert.ToDecimal(RunSqlCommon.GetDataTableSql("select xy_se from zy_cfq where glid = " + p["id"]).Rows[0][0]));
+            DataRow line = RunSqlCommon.GetDataTableSql("select xy_se, xy_zjl, ypmc from zy_cfq where glid = " + p["id"]).Rows[0];
+            Assert.Equal("25 2 测003护理费", Convert.ToDecimal(line["xy_se"]).ToString("0.##") + " " + Convert.ToDecimal(line["xy_zjl"]).ToString("0.##") + " " + line["ypmc"]);   // as the insurance uploads read a line
             Assert.Equal(25m, Convert.ToDecimal(RunSqlCommon.GetDataTableSql("select zy_yyje from zy_fzxxb where zy_zyh = 'Z0033'").Rows[0][0]));
             using (var q = new ZenriRix.FrmQuery.Frm住院清单查询())
             {

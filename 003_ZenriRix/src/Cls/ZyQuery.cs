@@ -64,7 +64,7 @@ namespace ZenriRix.Cls
             return dr;
         }
 
-        /// <summary>Saves lines of query_fzxm into zy_cfq (amount xy_se = quantity × price of the new and changed ones) and keeps their admissions' totals in step.</summary>
+        /// <summary>Saves lines of query_fzxm into zy_cfq (amount xy_se = quantity × price of the new and changed ones, xy_zjl the quantity, ypmc the name if no code is set) and keeps their admissions' totals in step.</summary>
         internal static bool SaveLines(DataTable dtLines, string strLx)
         {
             foreach (string col in new[] { "zy_zyh", "xx_xm", "FYM", "MC" })
@@ -74,8 +74,10 @@ namespace ZenriRix.Cls
             {
                 DataRowVersion v = dr.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current;
                 if (!glids.Contains(dr["glid", v])) glids.Add(dr["glid", v]);
-                if (dr.RowState != DataRowState.Deleted)
-                    dr["xy_se"] = Math.Round(TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["xy_xdwl"]) * TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["xy_sj"]), 2);
+                if (dr.RowState == DataRowState.Deleted) continue;
+                dr["xy_se"] = Math.Round(TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["xy_xdwl"]) * TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(dr["xy_sj"]), 2);
+                dr["xy_zjl"] = dr["xy_xdwl"];   // the quantity and the item's name under the columns the insurance uploads read
+                if (dr.IsNull("ypmc")) dr["ypmc"] = dr["xy_ym"];
             }
             if (!new valvalio.MyClass.MyCommon().FunInsertUpdateAll("zy_cfq", strLx, dtLines)) return false;
             foreach (object glid in glids) UpdateTotals(glid);
