@@ -20,7 +20,13 @@ CREATE TABLE yp_ypxxb (
   xx decimal(18,4) NULL,    -- 库存下限
   ybbm nvarchar(30) NULL,   -- 医保编码 (医保对码)
   pzwh nvarchar(50) NULL,   -- 批准文号
-  bz nvarchar(200) NULL
+  bz nvarchar(200) NULL,
+  -- the drug under the names the first commit's insurance code reads (021 uploads the catalogue, 019 the outpatient details):
+  -- in use, 农合 code, hospital code, name, form, spec, unit, price, maker, reimbursement class, pinyin and wubi codes,
+  -- kind (西药 / 中成药 / 中草药), big unit, fee code
+  YP_SY bit NULL, YP_YPBM nvarchar(30) NULL, YP_XMBM nvarchar(30) NULL, YP_MC nvarchar(100) NULL, YP_JX nvarchar(20) NULL, YP_GG nvarchar(50) NULL,
+  YP_DWX nvarchar(20) NULL, YP_SJX decimal(18,4) NULL, YP_SCDW nvarchar(100) NULL, YP_BXLB nvarchar(10) NULL, YP_YM nvarchar(50) NULL,
+  YP_WB nvarchar(50) NULL, YP_LX nvarchar(20) NULL, YP_DWZ nvarchar(20) NULL, YP_FYM nvarchar(20) NULL
 );
 CREATE TABLE yp_sfxm (id int IDENTITY(1,1) PRIMARY KEY, xmbm nvarchar(20) NULL, xmmc nvarchar(100) NULL, dj decimal(18,4) NULL);
 CREATE TABLE yp_yplbb (id int IDENTITY(1,1) PRIMARY KEY, lbmc nvarchar(50) NULL, sjlb nvarchar(50) NULL, lbbm nvarchar(20) NULL, pym nvarchar(50) NULL, bz nvarchar(200) NULL);
