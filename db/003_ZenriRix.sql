@@ -18,7 +18,7 @@ CREATE TABLE zy_fzxxb (id int IDENTITY(1,1) PRIMARY KEY, zy_zyh varchar(20) NULL
   CF_GRJF decimal(18,2) NULL, BQZD_DM nvarchar(20) NULL, BQZD_MC nvarchar(100) NULL, QZZD_DM nvarchar(20) NULL, QZZD_MC nvarchar(100) NULL,
   BFZ_DM nvarchar(20) NULL, BFZ_MC nvarchar(100) NULL, QTZD_DM nvarchar(20) NULL, QTZD_MC nvarchar(100) NULL);
 CREATE TABLE zy_cfq (id int IDENTITY(1,1) PRIMARY KEY, glid int NULL, xh int NULL, lx nvarchar(20) NULL, xmbm nvarchar(20) NULL,
-  ypmc nvarchar(50) NULL, xy_ym nvarchar(100) NULL, xy_bm nvarchar(20) NULL, xy_gg nvarchar(50) NULL, xy_jx nvarchar(20) NULL,
+  ypmc nvarchar(100) NULL, xy_ym nvarchar(100) NULL, xy_bm nvarchar(20) NULL, xy_gg nvarchar(50) NULL, xy_jx nvarchar(20) NULL,
   xy_dw nvarchar(20) NULL, xy_cd nvarchar(20) NULL, xy_djl decimal(18,4) NULL, xy_zjl decimal(18,4) NULL, xy_sj decimal(18,4) NULL,
   xy_xdwl decimal(18,2) NULL, xy_se decimal(18,2) NULL, xy_yh nvarchar(50) NULL, xy_ds nvarchar(20) NULL, xy_ts int NULL, xy_fz nvarchar(20) NULL,
   zy_cs nvarchar(20) NULL, zy_lx nvarchar(20) NULL, zy_tj nvarchar(20) NULL, zy_zxsj nvarchar(23) NULL, zy_zxff nvarchar(50) NULL,
