@@ -48,14 +48,17 @@ namespace ZnTests
             using (var f = new ZenriRix.Frm.FrmRydjEdit(null, dt.NewRow(), "住院"))
             {
                 Get<TextBox>(f, "myTextBox1").Text = "Z0031";
-                Get<TextBox>(f, "myTextBox2").Text = "测003入院";
+                Get<TextBox>(f, "myTextBox10").Text = "测003入院";
                 Get<ComboBox>(f, "cmbKs").Text = "外科";
+                f.myTextBox2.Text = "R0031";   // the scheme's person code and 民族, where 001 MzClass puts them
+                f.myComboBox1.Text = "汉族";
                 Call(f, "Save_Click", null, EventArgs.Empty);
                 Assert.Equal(DialogResult.OK, f.DialogResult);
             }
             DataRow dr = RunSqlCommon.GetDataTableSql("select * from QueryBlfzxxZyFzxy where zy_zyh = 'Z0031'").Rows[0];
             Assert.Equal("测003入院", dr["xx_xm"]);
             Assert.Equal("外科", dr["xx_rykb"]);
+            Assert.Equal("R0031 汉族", dr["jzkh"] + " " + dr["xx_mc"]);
             Assert.Equal(before + 2, N("select count(*) from zy_fzxxb") + N("select count(*) from tb_blfzxx1"));
         }
 
@@ -92,7 +95,8 @@ namespace ZnTests
                 Get<DataTable>(f, "dtSlave").Rows[0]["xy_xdwl"] = 2;
                 Call(f, "Save_Click", null, EventArgs.Empty);
             }
-            Assert.Equal(25m, Convert.ToDecimal(RunSqlCommon.GetDataTableSql("select xy_se from zy_cfq where glid = " + p["id"]).Rows[0][0]));
+            DataRow line = RunSqlCommon.GetDataTableSql("select xy_se, xy_zjl, ypmc from zy_cfq where glid = " + p["id"]).Rows[0];
+            Assert.Equal("25 2 测003护理费", Convert.ToDecimal(line["xy_se"]).ToString("0.##") + " " + Convert.ToDecimal(line["xy_zjl"]).ToString("0.##") + " " + line["ypmc"]);   // as the insurance uploads read a line
             Assert.Equal(25m, Convert.ToDecimal(RunSqlCommon.GetDataTableSql("select zy_yyje from zy_fzxxb where zy_zyh = 'Z0033'").Rows[0][0]));
             using (var q = new ZenriRix.FrmQuery.Frm住院清单查询())
             {
