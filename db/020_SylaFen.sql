@@ -303,24 +303,24 @@ CREATE TABLE GZ_YBICD10 (
   YKA278 nvarchar(100) NULL,
   AAE013 nvarchar(100) NULL
 );
--- clearing lists (74)
+-- clearing lists: the fields of the 74 rows, unprefixed as the list reads them (ykb053, ykb037, ykb065)
 CREATE TABLE GZ_YBQD (
   id int IDENTITY(1,1) PRIMARY KEY,
-  prm_yae366 nvarchar(100) NULL,
-  prm_ykb065 nvarchar(100) NULL,
-  prm_yka316 nvarchar(100) NULL,
-  prm_ykb037 nvarchar(100) NULL,
-  prm_ykb053 nvarchar(100) NULL,
-  prm_yka054 nvarchar(100) NULL,
-  prm_ykc179 nvarchar(100) NULL,
-  prm_yke150 nvarchar(100) NULL,
-  prm_aka130 nvarchar(100) NULL,
-  prm_yab003 nvarchar(100) NULL,
-  prm_yka055 decimal(18,4) NULL,
-  prm_yka248 decimal(18,4) NULL,
-  prm_yka062 decimal(18,4) NULL,
-  prm_yka063 decimal(18,4) NULL,
-  prm_yka065 decimal(18,4) NULL
+  yae366 nvarchar(100) NULL,
+  ykb065 nvarchar(100) NULL,
+  yka316 nvarchar(100) NULL,
+  ykb037 nvarchar(100) NULL,
+  ykb053 nvarchar(100) NULL,
+  yka054 nvarchar(100) NULL,
+  ykc179 nvarchar(100) NULL,
+  yke150 nvarchar(100) NULL,
+  aka130 nvarchar(100) NULL,
+  yab003 nvarchar(100) NULL,
+  yka055 decimal(18,4) NULL,
+  yka248 decimal(18,4) NULL,
+  yka062 decimal(18,4) NULL,
+  yka063 decimal(18,4) NULL,
+  yka065 decimal(18,4) NULL
 );
 -- admission/discharge query (28)
 CREATE TABLE GZ_YBQRCYCX (

@@ -285,8 +285,8 @@ namespace Zn.Insurance
             string t = CentreData.Money(total), f = CentreData.Money(fund), cash = CentreData.Money(total - fund), zero = "0.00";
             foreach (var kv in Row("akc190", bc["akc190"], "ykc113", bc["ykc113"], "yka103", bc["ykc113"], "aae140", bc["aka130"], "aka130", bc["aka130"], "aae036", bc["date"],
                 "yka055", t, "akc264", t, "yka100", t, "yka056", CentreData.Money(covered), "yka057", CentreData.Money(total - covered), "yka111", bc["deductible"],
-                "yka058", CentreData.Money(covered - CentreData.Dec(bc["deductible"])), "yka065", f, "yka136", f, "yka133", f, "akb067", cash, "yka137", cash,
-                "yka248", zero, "yka062", zero, "yke030", zero, "ykb037", d.TryGetValue("yab003", out string y) ? y : "", "yae366", DateTime.Now.ToString("yyyyMM"),
+                "yka058", CentreData.Money(covered - CentreData.Dec(bc["deductible"])), "yka065", zero, "yka136", f, "yka133", f, "akb067", cash, "yka137", cash,
+                "yka248", f, "yka062", zero, "yke030", zero, "ykb037", d.TryGetValue("yab003", out string y) ? y : "", "yae366", DateTime.Now.ToString("yyyyMM"),
                 "yka054", "01", "yka316", "1", "ykc010", bc["zyh"], "akc192", reg?["indate"], "akc194", reg?["outdate"],
                 "yka061", zero, "yka310", zero, "yka060", zero, "yka314", zero, "ykh011", zero, "ake029", zero, "tsbz", "0", "ame001", "", "yka190", zero,
                 "ake039_jm", zero, "ake039_xnh", zero, "ake039_qt", zero))
@@ -413,7 +413,7 @@ namespace Zn.Insurance
                 case "46": case "q23a": case "q99a": case "q99b":
                     string start = Get("begindate") != "" ? Get("begindate") : Get("startdate") != "" ? Get("startdate") : Get("aae030"), end = Get("enddate") != "" ? Get("enddate") : Get("aae031");
                     var paid = Bc.Select().Where(r => CentreData.InRange(r["date"].ToString(), start, end)).Select(Settlement).ToList();
-                    foreach (var s in paid) { s["xj"] = s["akb067"]; s["fyxj"] = s["yka055"]; s["tczf"] = s["yka065"]; s["grzf"] = s["akb067"]; s["zhzf"] = "0.00"; }
+                    foreach (var s in paid) { s["xj"] = s["akb067"]; s["fyxj"] = s["yka055"]; s["tczf"] = s["yka248"]; s["grzf"] = s["akb067"]; s["zhzf"] = "0.00"; }
                     return ToFile(code.ToUpper(), paid, new[] { "aac001", "yka065", "yka055" }) ?? Rows(paid);
                 case "71":
                     DataTable qd = _c.Kept("qd", "ykb053", "yae366", "ykb065", "yka316", "ykb037", "yka054", "ykc179", "yke150", "aka130", "yab003", "state", "date");
@@ -426,13 +426,15 @@ namespace Zn.Insurance
                     q73["state"] = "0";
                     return Out(Row("ykb053", Get("ykb053")));
                 case "74": case "75": case "72": case "72b":
+                    _p = ""; // the list's rows are unprefixed (Frm清单管理 reads ykb053, ykb037, ykb065)
+                    _both = false;
                     return Rows(_c.Kept("qd", "ykb053", "state", "date").Select("state='1'").Where(r => code != "74" || CentreData.InRange(r["date"].ToString(), Get("begindate"), Get("enddate"))).Select(r =>
                     {
                         var d = Of(r);
                         var sum = Bc.Select().Where(b => b["date"].ToString().Replace("-", "").StartsWith(r["yae366"].ToString())).ToList();
                         d["yka055"] = CentreData.Money(sum.Sum(b => CentreData.Dec(b["total"])));
-                        d["yka065"] = CentreData.Money(sum.Sum(b => CentreData.Dec(b["fund"])));
-                        d["yka248"] = d["yka062"] = d["yka063"] = "0.00";
+                        d["yka248"] = CentreData.Money(sum.Sum(b => CentreData.Dec(b["fund"])));
+                        d["yka065"] = d["yka062"] = d["yka063"] = "0.00";
                         return d;
                     }));
             }
