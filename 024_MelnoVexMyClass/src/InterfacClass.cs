@@ -198,6 +198,7 @@ namespace MelnoVex.MyClass
                     logInfo.AppendLine("交易输出：" + yhScall.astr_jysc_xml);
                     logInfo.AppendLine("交易标志：" + yhScall.aint_appcode);
                     logInfo.AppendLine("交易信息：" + yhScall.astr_appmsg);
+                    if (yhScall.aint_appcode < 0) ZnGeneral.JbMess(yhScall.astr_appmsg); // the centre's reason for a refusal
                 }
             }
             catch (Exception ex)

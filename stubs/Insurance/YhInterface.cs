@@ -314,7 +314,9 @@ namespace Zn.Insurance
             {
                 case "02": case "02a": case "02b":
                     if ((p = Person(Card())) == null) { err = "读卡失败：卡内没有参保人"; return null; }
-                    _c.Kept("card", "aac001", "jybh", "date").Rows.Add(p["aac001"], code, Now);
+                    DataTable cards = _c.Kept("card", "aac001", "jybh", "date");
+                    if (code == "02b" && cards.Select("aac001='" + p["aac001"] + "' and jybh in ('02a','02b')").LastOrDefault()?["jybh"].ToString() == "02b") { err = "该社会保障卡已挂失：" + p["aac001"]; return null; }
+                    cards.Rows.Add(p["aac001"], code, Now);
                     return Out(Row("aac001", p["aac001"]));
                 case "03": case "04":
                     var card = (p = Person(Get("aac001") != "" ? Get("aac001") : Card())) == null ? null : PersonOut(p);
@@ -364,6 +366,7 @@ namespace Zn.Insurance
                 case "25": case "26":
                     if ((reg = Event(out err)) == null) return null;
                     if (code == "26" && Paid(reg["akc190"].ToString()) != null) { err = "已结算，不能出院回退"; return null; }
+                    if (code == "26" && reg["state"].ToString() != "2") { err = "该患者还没有办理出院：" + reg["akc190"]; return null; }
                     reg["state"] = code == "25" ? "2" : "1";
                     reg["outdate"] = code == "25" ? (Get("akc194") != "" ? Get("akc194") : Now) : "";
                     return Out(Row("akc190", reg["akc190"]));

@@ -12,7 +12,7 @@ using WeifenLuo.WinFormsUI.Docking;
 namespace MelnoVex.MyFrm
 {
     /// <summary>
-    /// 在院医保管理：在院医保患者的入院办理/修改/撤销、出院回退、费用上传/删除、预结算、结算/撤销、结算单（HisClass 交易21–44）。
+    /// 在院医保管理：在院医保患者的入院办理/修改/撤销、出院办理/回退、费用上传/删除、预结算、结算/撤销、结算单（HisClass 交易21–44），社保卡挂失（02b）。
     /// </summary>
     public class FrmYh在院医保管理 : DockContent
     {
@@ -43,10 +43,11 @@ namespace MelnoVex.MyFrm
             B刷新_Click(null, null);
         }
 
-        /// <summary>入院办理/修改的入参：读卡（交易03）取个人编号，其余项目录入。</summary>
-        private static Hashtable Ryxx(DataRow dr)
+        /// <summary>入院办理/修改的入参：读卡（交易03）取个人编号，其余项目录入；修改（交易23）带就诊登记号。</summary>
+        private static Hashtable Ryxx(DataRow dr, bool bEdit = false)
         {
             var hs = new OrderedDictionary { { "yke214", dr["zy_zyh"].ToString() }, { "aac001", dr["aac001"].ToString() } };
+            if (bEdit) hs["akc190"] = dr["akc190"].ToString();
             foreach (string s in new[] { "aka042", "aae072", "yke015", "yke018", "yke019", "aae013" })
                 hs[s] = dr.Table.Columns.Contains(s) ? dr[s].ToString() : "";
             if (string.IsNullOrEmpty(hs["aac001"].ToString()))
@@ -59,8 +60,24 @@ namespace MelnoVex.MyFrm
             }
         }
 
+        /// <summary>出院办理（交易25）：就诊登记号、个人编号，其余项目（ykc111、ykc201–ykc212）录入，ykc111dataset 不带行。</summary>
+        private static void B出院办理_Click(DataRow dr)
+        {
+            if (!HisClass.IsYbJy(dr, "出院办理")) return;
+            var hs = new OrderedDictionary { { "akc190", dr["akc190"].ToString() }, { "aac001", dr["aac001"].ToString() } };
+            foreach (string s in new[] { "ykc111", "ykc201", "ykc202", "ykc203", "ykc204", "ykc205", "ykc206", "ykc207", "ykc208", "ykc209", "ykc210", "ykc212" })
+                hs[s] = "";
+            using (var frm = new SylaFen.Frm.FrmXxView("出院办理  姓名：" + dr["xx_xm"], hs, true))
+            {
+                if (frm.ShowDialog() != DialogResult.OK) return;
+                frm.RunHs["aae011"] = ZnPublicClass.StrCzy;
+                HisClass.GetYb25(frm.RunHs, new DataTable());
+            }
+        }
+
         private void B费用上传_Click(DataRow dr)
         {
+            ZnybInterface.MainFrm.Frm药品对码.ApplyTo("YH_YBXM", dr["zy_zyh"]);
             Hashtable hs = HisClass.HsCs("Z");
             DataTable dtUpload = HisClass.GetScDataTable(hs);
             DataTable dtCfq = RunSqlCommon.GetDataTableSql("select * from zy_cfq where glid=(select id from zy_fzxxb where zy_zyh=@zyh) and (ISSC=0 or ISSC is null)", new[] { new SqlParameter("@zyh", dr["zy_zyh"]) });
@@ -87,8 +104,9 @@ namespace MelnoVex.MyFrm
             var tool = new ToolStrip();
             tool.Items.Add("刷新[&R]", null, this.B刷新_Click);
             tool.Items.Add("入院办理", null, (s, e) => Run(dr => { Hashtable hs = Ryxx(dr); if (hs != null) HisClass.GetYb21(hs); }));
-            tool.Items.Add("登记修改", null, (s, e) => Run(dr => { Hashtable hs = Ryxx(dr); if (hs != null) HisClass.GetYb23(hs); }));
+            tool.Items.Add("登记修改", null, (s, e) => Run(dr => { Hashtable hs = Ryxx(dr, true); if (hs != null) HisClass.GetYb23(hs); }));
             tool.Items.Add("登记撤销", null, (s, e) => Run(HisClass.GetYb22));
+            tool.Items.Add("出院办理", null, (s, e) => Run(B出院办理_Click));
             tool.Items.Add("出院回退", null, (s, e) => Run(HisClass.GetYb26));
             tool.Items.Add("费用上传", null, (s, e) => Run(B费用上传_Click));
             tool.Items.Add("明细删除", null, (s, e) => Run(HisClass.GetYb33));
@@ -96,6 +114,7 @@ namespace MelnoVex.MyFrm
             tool.Items.Add("住院结算", null, (s, e) => Run(dr => HisClass.GetYb41_43(dr, "41")));
             tool.Items.Add("结算撤销", null, (s, e) => Run(HisClass.GetYb42));
             tool.Items.Add("结算单", null, (s, e) => Run(HisClass.GetYb44));
+            tool.Items.Add("社保卡挂失", null, (s, e) => HisClass.GetYb02b());
             tool.Items.Add("返回[&X]", null, (s, e) => Close());
             this.myDataGridView1.Dock = DockStyle.Fill;
             this.myDataGridView1.ReadOnly = true;
