@@ -1,4 +1,4 @@
--- 024 MelnoVex (also 021 SolbeRex, 023 ElroNex): 医保/农合 plug-in registrations, catalogues and settlements.
+-- 024 MelnoVex (also 021 SolbeRex, 023 ElroNex): 医保/农合 plug-in registrations, catalogues, pairs and settlements.
 -- inpatient registrations (NUMS/AKC264: uploaded detail count and amount)
 CREATE TABLE YH_YBMAIN (
   ID int IDENTITY(1,1) PRIMARY KEY,
@@ -51,6 +51,34 @@ CREATE TABLE YH_ICD10 (
   AKA121 nvarchar(100) NULL,
   AKA020 nvarchar(100) NULL,
   AAE013 nvarchar(100) NULL
+);
+-- 医保项目对码 (001 Frm药品对码): a hospital item (HISBM: yp_ypxxb.ypbm / yp_sfxm.xmbm) paired with a row of a downloaded
+-- catalogue (YBTABLE: YH_YBXM ...; YBBM its code), which goes into the item's fee lines (zy_cfq.ypmc) before an upload
+CREATE TABLE YB_XMDM (
+  ID int IDENTITY(1,1) PRIMARY KEY,
+  YBTABLE nvarchar(50) NULL,
+  HISBM nvarchar(50) NULL,
+  HISMC nvarchar(100) NULL,
+  YBBM nvarchar(100) NULL,
+  YBMC nvarchar(100) NULL
+);
+-- 023 科室上传 / 医生上传 (100a / 101a): the beds (one row a bed, zy_bs its department's name) and the unit's staff (MZYS / ZYYS: outpatient / inpatient doctor)
+CREATE TABLE zy_cwset (
+  id int IDENTITY(1,1) PRIMARY KEY,
+  zy_bs nvarchar(50) NULL
+);
+CREATE TABLE YY_DWRYB (
+  id int IDENTITY(1,1) PRIMARY KEY,
+  US_BH nvarchar(20) NULL,
+  YY_XM nvarchar(50) NULL,
+  YY_XB nvarchar(10) NULL,
+  YY_KS nvarchar(50) NULL,
+  YY_ZC nvarchar(50) NULL,
+  YY_ZY nvarchar(100) NULL,
+  YY_DH nvarchar(30) NULL,
+  YY_BZ nvarchar(200) NULL,
+  MZYS bit NULL,
+  ZYYS bit NULL
 );
 -- settlements: inpatient / outpatient, keyed by DJH (admission or prescription number)
 CREATE TABLE YH_ZYJSB (
