@@ -385,10 +385,10 @@ namespace ElroNex.MyClass
             foreach (DataRow drKs in dtKs.Rows)
             {
                 DataRow dr = dt.NewRow();
-                dr["aaz307"] = drKs["DICTBM"];
-                dr["akf001"] = drKs["DICTREAD"];
-                dr["aae386"] = drKs["DICTREAD"];
-                DataRow[] drs = dtCws.Select($"zy_bs='{drKs["DICTREAD"]}'");
+                dr["aaz307"] = drKs["JC_DICTBM"];
+                dr["akf001"] = drKs["JC_DICTMC"];
+                dr["aae386"] = drKs["JC_DICTMC"];
+                DataRow[] drs = dtCws.Select($"zy_bs='{drKs["JC_DICTMC"]}'");
                 if (drs.Length > 0)
                 {
                     dr["akf015"] = drs[0]["num"];
@@ -445,7 +445,7 @@ namespace ElroNex.MyClass
             {
                 DataRow dr = dt.NewRow();
                 // 科室代码
-                DataRow[] drs = dtKs.Select($"DICTREAD='{drYs["YY_KS"]}'");
+                DataRow[] drs = dtKs.Select($"JC_DICTMC='{drYs["YY_KS"]}'");
                 // A doctor whose department name is not in dictionary 152 is sent with the raw
                 // name as the code.
                 if (drs.Length == 0)
@@ -454,11 +454,11 @@ namespace ElroNex.MyClass
                 }
                 else
                 {
-                    dr["aaz307"] = drs[0]["DICTBM"];
+                    dr["aaz307"] = drs[0]["JC_DICTBM"];
                 }
                 dr["aac003"] = drYs["YY_XM"];
                 dr["aac004"] = drYs["YY_XB"];
-                dr["aac002"] = drYs["000000000000000000"];
+                dr["aac002"] = "000000000000000000";
                 dr["aaz263"] = drYs["US_BH"];
                 dr["akc049"] = drYs["YY_ZC"];
                 dr["akc054"] = "";
@@ -493,10 +493,10 @@ namespace ElroNex.MyClass
             hsSr.Add("ykc101", drCfmx["CF_CFH"]);
             // The department code is looked up by name in dictionary 152. When there is no match,
             // the raw department name is sent instead.
-            DataRow[] drs = ZnGeneral.GetDictDt(152).Select($"DICTREAD='{drCfmx["CF_KS"]}'");
+            DataRow[] drs = ZnGeneral.GetDictDt(152).Select($"JC_DICTMC='{drCfmx["CF_KS"]}'");
             if (drs.Length > 0)
             {
-                hsSr.Add("ykc102", drs[0]["DICTBM"]);
+                hsSr.Add("ykc102", drs[0]["JC_DICTBM"]);
             }
             else
             {

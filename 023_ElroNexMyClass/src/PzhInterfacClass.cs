@@ -73,7 +73,7 @@ namespace ElroNex.MyClass
                     logBuilder.AppendLine("交易输出：" + callModel.astr_jysc_xml);
                     logBuilder.AppendLine("交易标志：" + callModel.aint_appcode);
                     logBuilder.AppendLine("交易信息：" + callModel.astr_appmsg);
- 
+                    if (callModel.aint_appcode <= 0) ZnGeneral.JbMess(callModel.astr_appmsg); // the centre's reason for a refusal
                 }
                 else
                 {

@@ -4,9 +4,10 @@
 // (init; call with 7 or 9 arguments; confirm with 4 or 5; cancel with 3 or 4; getuncertaintytrade; destroy) in the
 // XML the code parses (<output> fields, <output><sqldata><row> rows, or the tab-separated file named in outputfile),
 // with the field names as the request writes them (020's client prefixes prm_, the plug-ins' do not; both when the
-// request has no field), from the centre's data in centres/<centre> (yh: welriren.TAIYUAN.interface, the client of 020
-// and 024; yb: another ProgID, 023's; persons.tsv, the card in the reader: card.txt or the card setting, catalogues and
-// code tables, settings.ini with the rates and the file layouts), and keeps registrations, uploaded details,
+// request has no field; the clearing list's rows have none), from the centre's data in centres/<centre> (yh:
+// welriren.TAIYUAN.interface, the client of 020, of 024 and of 023, which calls through 024's client and its ybType;
+// yb: another ProgID; persons.tsv, the card in the reader: card.txt or the card setting, catalogues and code tables,
+// settings.ini with the rates, the file layouts and the fields of a transaction), and keeps registrations, uploaded details,
 // settlements and transactions in its store. A registration, settlement or their reversal stays pending until
 // it is confirmed; a cancel puts back what it changed. A refusal is appcode -1 with the centre's reason.
 using System;
@@ -31,7 +32,7 @@ namespace Zn.Insurance
 
     public class YhInterfaceStandIn
     {
-        /// <summary>The client of another ProgID (ObleNor.ini ybType; 023): a centre of its own.</summary>
+        /// <summary>The client of another ProgID (ObleNor.ini ybType): a centre of its own.</summary>
         public class Yb : YhInterfaceStandIn
         {
             public Yb() : base("yb") { }
@@ -206,10 +207,13 @@ namespace Zn.Insurance
             return Out(Row("outputfile", file, "recordcount", rows.Count()));
         }
 
+        /// <summary>A data file's rows; the setting as.&lt;code&gt; (field=column,...) names them as that transaction does.</summary>
         private string Table(string code, string data)
         {
             DataTable dt = _c.Data(data);
-            var rows = dt.Rows.Cast<DataRow>().Select(Of).ToList();
+            string[] map = _c.Setting("as." + code).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            var rows = dt.Rows.Cast<DataRow>().Select(Of).Select(r => map.Length == 0 ? r : map.Select(m => m.Split('='))
+                .ToDictionary(m => m[0].Trim(), m => r.TryGetValue(m[1].Trim(), out string v) ? v : "", StringComparer.OrdinalIgnoreCase)).ToList();
             return Get("outputfile") != "" ? ToFile(code, rows, dt.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray())
                 : Rows(rows, Row("recordcount", rows.Count));
         }
@@ -341,6 +345,11 @@ namespace Zn.Insurance
                 case "63": return Table(code, "services");
                 case "98": object x = "", c = 0, m = ""; yh_interface_getuncertaintytrade("", ref x, ref c, ref m); return x.ToString();
                 case "100a": case "101a":
+                    if (!_c.Data("codes").Select().Any(r => r["aaa100"].ToString() == "AAE140" && r["aaa102"].ToString() == Get("aae140"))) { err = "险种不存在：" + Get("aae140"); return null; }
+                    if (Lines().Count == 0) { err = code == "100a" ? "没有上传的科室信息" : "没有上传的医师信息"; return null; }
+                    // a doctor's required fields: the professional's certificate code and the contact
+                    var bad = code == "101a" ? Lines().FirstOrDefault(r => Pick(r, new[] { "aac002" }) == "" || Pick(r, new[] { "aae005" }) == "") : null;
+                    if (bad != null) { err = "医师信息不完整（专业人员专用证代码、联系方式）：" + Pick(bad, new[] { "aac003" }); return null; }
                     DataTable up = _c.Kept("upload" + code, "jybh", "date", "row");
                     foreach (var r in Lines()) up.Rows.Add(code, Now, string.Join(";", r.Select(kv => kv.Key + "=" + kv.Value)));
                     return Out(Row("recordcount", Lines().Count));
