@@ -112,6 +112,10 @@ namespace ZnTests
                     Pick(bs, "zy_zyh", "Z2002");
                     Centres.Answer(() => Call(f, "B住院费用上传_Click", f, EventArgs.Empty), d => { if (d.Text == "住院费用上传") Call(d, "toolStripButton2_Click", d, EventArgs.Empty); return false; });
                     Pick(bs, "zy_zyh", "Z2002");
+                    string pre = null;
+                    Centres.Answer(() => Call(f, "补偿预结算_多信息_Click", f, EventArgs.Empty), d => { pre = Get<TextBox>(d, "prm_yka248").Text; d.Close(); return true; });
+                    Assert.Equal("595.00", pre);   // 本次基本医疗报销金额: what 41 then pays
+                    Pick(bs, "zy_zyh", "Z2002");
                     Centres.Answer(() => Call(f, "B补偿结算_Click", f, EventArgs.Empty), d => { if (d.GetType().Name == "Frm结算录入") Call(d, "Bok_Click", d, EventArgs.Empty); return d.GetType().Name == "Frm结算录入"; });
                 }
             }
@@ -142,6 +146,29 @@ namespace ZnTests
                 Assert.Equal(0, yb.GetXmlToDt(q.ToString()).Rows.Count);
                 Assert.False(yb.Icall("21", input.Replace("GY00010002", "GY99999999"), ref l, ref y, ref o, ""));
             });
+        }
+
+        [Fact]
+        public void ClearingListCancelsAndPrintsTheListedApplication()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            FreshCentres();
+            using (var f = new SylaFen.FrmYb.Frm清单管理())
+            {
+                Answer(f.Show);
+                Centres.Answer(() => Call(f, "B清单申请_Click", f, EventArgs.Empty), d =>
+                {
+                    foreach (DataGridViewRow r in Get<DataGridView>(d, "Grid").Rows) r.Cells[1].Value = r.Cells[0].Value.ToString() == "清算期号" ? DateTime.Today.ToString("yyyyMM") : "1";
+                    d.DialogResult = DialogResult.OK;
+                    return true;
+                });
+                Answer(() => Call(f, "B查询清单_Click", f, EventArgs.Empty));
+                DataRow listed = Get<DataTable>(f, "_dtMain").Rows.Cast<DataRow>().Single();
+                Assert.StartsWith("QD", listed["ykb053"].ToString());
+                Assert.DoesNotContain(Answer(() => Call(f, "清算汇总单打印ToolStripMenuItem_Click", f, EventArgs.Empty)), s => s.Contains("失败"));
+                Assert.Contains(Answer(() => Call(f, "B取消申请_Click", f, EventArgs.Empty)), s => s.Contains("取消清算申请成功"));
+                Assert.Contains(Answer(() => Call(f, "B取消申请_Click", f, EventArgs.Empty)), s => s.Contains("清算申请不存在"));
+            }
         }
 
         [Fact]
