@@ -4,9 +4,10 @@
 // (init; call with 7 or 9 arguments; confirm with 4 or 5; cancel with 3 or 4; getuncertaintytrade; destroy) in the
 // XML the code parses (<output> fields, <output><sqldata><row> rows, or the tab-separated file named in outputfile),
 // with the field names as the request writes them (020's client prefixes prm_, the plug-ins' do not; both when the
-// request has no field), from the centre's data in centres/<centre> (yh: welriren.TAIYUAN.interface, the client of 020
-// and 024; yb: another ProgID, 023's; persons.tsv, the card in the reader: card.txt or the card setting, catalogues and
-// code tables, settings.ini with the rates and the file layouts), and keeps registrations, uploaded details,
+// request has no field; the clearing list's rows have none), from the centre's data in centres/<centre> (yh:
+// welriren.TAIYUAN.interface, the client of 020, of 024 and of 023, which calls through 024's client and its ybType;
+// yb: another ProgID; persons.tsv, the card in the reader: card.txt or the card setting, catalogues and code tables,
+// settings.ini with the rates, the file layouts and the fields of a transaction), and keeps registrations, uploaded details,
 // settlements and transactions in its store. A registration, settlement or their reversal stays pending until
 // it is confirmed; a cancel puts back what it changed. A refusal is appcode -1 with the centre's reason.
 using System;
@@ -31,7 +32,7 @@ namespace Zn.Insurance
 
     public class YhInterfaceStandIn
     {
-        /// <summary>The client of another ProgID (ObleNor.ini ybType; 023): a centre of its own.</summary>
+        /// <summary>The client of another ProgID (ObleNor.ini ybType): a centre of its own.</summary>
         public class Yb : YhInterfaceStandIn
         {
             public Yb() : base("yb") { }
@@ -206,10 +207,13 @@ namespace Zn.Insurance
             return Out(Row("outputfile", file, "recordcount", rows.Count()));
         }
 
+        /// <summary>A data file's rows; the setting as.&lt;code&gt; (field=column,...) names them as that transaction does.</summary>
         private string Table(string code, string data)
         {
             DataTable dt = _c.Data(data);
-            var rows = dt.Rows.Cast<DataRow>().Select(Of).ToList();
+            string[] map = _c.Setting("as." + code).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            var rows = dt.Rows.Cast<DataRow>().Select(Of).Select(r => map.Length == 0 ? r : map.Select(m => m.Split('='))
+                .ToDictionary(m => m[0].Trim(), m => r.TryGetValue(m[1].Trim(), out string v) ? v : "", StringComparer.OrdinalIgnoreCase)).ToList();
             return Get("outputfile") != "" ? ToFile(code, rows, dt.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray())
                 : Rows(rows, Row("recordcount", rows.Count));
         }
@@ -285,8 +289,8 @@ namespace Zn.Insurance
             string t = CentreData.Money(total), f = CentreData.Money(fund), cash = CentreData.Money(total - fund), zero = "0.00";
             foreach (var kv in Row("akc190", bc["akc190"], "ykc113", bc["ykc113"], "yka103", bc["ykc113"], "aae140", bc["aka130"], "aka130", bc["aka130"], "aae036", bc["date"],
                 "yka055", t, "akc264", t, "yka100", t, "yka056", CentreData.Money(covered), "yka057", CentreData.Money(total - covered), "yka111", bc["deductible"],
-                "yka058", CentreData.Money(covered - CentreData.Dec(bc["deductible"])), "yka065", f, "yka136", f, "yka133", f, "akb067", cash, "yka137", cash,
-                "yka248", zero, "yka062", zero, "yke030", zero, "ykb037", d.TryGetValue("yab003", out string y) ? y : "", "yae366", DateTime.Now.ToString("yyyyMM"),
+                "yka058", CentreData.Money(covered - CentreData.Dec(bc["deductible"])), "yka065", zero, "yka136", f, "yka133", f, "akb067", cash, "yka137", cash,
+                "yka248", f, "yka062", zero, "yke030", zero, "ykb037", d.TryGetValue("yab003", out string y) ? y : "", "yae366", DateTime.Now.ToString("yyyyMM"),
                 "yka054", "01", "yka316", "1", "ykc010", bc["zyh"], "akc192", reg?["indate"], "akc194", reg?["outdate"],
                 "yka061", zero, "yka310", zero, "yka060", zero, "yka314", zero, "ykh011", zero, "ake029", zero, "tsbz", "0", "ame001", "", "yka190", zero,
                 "ake039_jm", zero, "ake039_xnh", zero, "ake039_qt", zero))
@@ -314,7 +318,9 @@ namespace Zn.Insurance
             {
                 case "02": case "02a": case "02b":
                     if ((p = Person(Card())) == null) { err = "读卡失败：卡内没有参保人"; return null; }
-                    _c.Kept("card", "aac001", "jybh", "date").Rows.Add(p["aac001"], code, Now);
+                    DataTable cards = _c.Kept("card", "aac001", "jybh", "date");
+                    if (code == "02b" && cards.Select("aac001='" + p["aac001"] + "' and jybh in ('02a','02b')").LastOrDefault()?["jybh"].ToString() == "02b") { err = "该社会保障卡已挂失：" + p["aac001"]; return null; }
+                    cards.Rows.Add(p["aac001"], code, Now);
                     return Out(Row("aac001", p["aac001"]));
                 case "03": case "04":
                     var card = (p = Person(Get("aac001") != "" ? Get("aac001") : Card())) == null ? null : PersonOut(p);
@@ -339,6 +345,11 @@ namespace Zn.Insurance
                 case "63": return Table(code, "services");
                 case "98": object x = "", c = 0, m = ""; yh_interface_getuncertaintytrade("", ref x, ref c, ref m); return x.ToString();
                 case "100a": case "101a":
+                    if (!_c.Data("codes").Select().Any(r => r["aaa100"].ToString() == "AAE140" && r["aaa102"].ToString() == Get("aae140"))) { err = "险种不存在：" + Get("aae140"); return null; }
+                    if (Lines().Count == 0) { err = code == "100a" ? "没有上传的科室信息" : "没有上传的医师信息"; return null; }
+                    // a doctor's required fields: the professional's certificate code and the contact
+                    var bad = code == "101a" ? Lines().FirstOrDefault(r => Pick(r, new[] { "aac002" }) == "" || Pick(r, new[] { "aae005" }) == "") : null;
+                    if (bad != null) { err = "医师信息不完整（专业人员专用证代码、联系方式）：" + Pick(bad, new[] { "aac003" }); return null; }
                     DataTable up = _c.Kept("upload" + code, "jybh", "date", "row");
                     foreach (var r in Lines()) up.Rows.Add(code, Now, string.Join(";", r.Select(kv => kv.Key + "=" + kv.Value)));
                     return Out(Row("recordcount", Lines().Count));
@@ -364,6 +375,7 @@ namespace Zn.Insurance
                 case "25": case "26":
                     if ((reg = Event(out err)) == null) return null;
                     if (code == "26" && Paid(reg["akc190"].ToString()) != null) { err = "已结算，不能出院回退"; return null; }
+                    if (code == "26" && reg["state"].ToString() != "2") { err = "该患者还没有办理出院：" + reg["akc190"]; return null; }
                     reg["state"] = code == "25" ? "2" : "1";
                     reg["outdate"] = code == "25" ? (Get("akc194") != "" ? Get("akc194") : Now) : "";
                     return Out(Row("akc190", reg["akc190"]));
@@ -413,7 +425,7 @@ namespace Zn.Insurance
                 case "46": case "q23a": case "q99a": case "q99b":
                     string start = Get("begindate") != "" ? Get("begindate") : Get("startdate") != "" ? Get("startdate") : Get("aae030"), end = Get("enddate") != "" ? Get("enddate") : Get("aae031");
                     var paid = Bc.Select().Where(r => CentreData.InRange(r["date"].ToString(), start, end)).Select(Settlement).ToList();
-                    foreach (var s in paid) { s["xj"] = s["akb067"]; s["fyxj"] = s["yka055"]; s["tczf"] = s["yka065"]; s["grzf"] = s["akb067"]; s["zhzf"] = "0.00"; }
+                    foreach (var s in paid) { s["xj"] = s["akb067"]; s["fyxj"] = s["yka055"]; s["tczf"] = s["yka248"]; s["grzf"] = s["akb067"]; s["zhzf"] = "0.00"; }
                     return ToFile(code.ToUpper(), paid, new[] { "aac001", "yka065", "yka055" }) ?? Rows(paid);
                 case "71":
                     DataTable qd = _c.Kept("qd", "ykb053", "yae366", "ykb065", "yka316", "ykb037", "yka054", "ykc179", "yke150", "aka130", "yab003", "state", "date");
@@ -426,13 +438,15 @@ namespace Zn.Insurance
                     q73["state"] = "0";
                     return Out(Row("ykb053", Get("ykb053")));
                 case "74": case "75": case "72": case "72b":
+                    _p = ""; // the list's rows are unprefixed (Frm清单管理 reads ykb053, ykb037, ykb065)
+                    _both = false;
                     return Rows(_c.Kept("qd", "ykb053", "state", "date").Select("state='1'").Where(r => code != "74" || CentreData.InRange(r["date"].ToString(), Get("begindate"), Get("enddate"))).Select(r =>
                     {
                         var d = Of(r);
                         var sum = Bc.Select().Where(b => b["date"].ToString().Replace("-", "").StartsWith(r["yae366"].ToString())).ToList();
                         d["yka055"] = CentreData.Money(sum.Sum(b => CentreData.Dec(b["total"])));
-                        d["yka065"] = CentreData.Money(sum.Sum(b => CentreData.Dec(b["fund"])));
-                        d["yka248"] = d["yka062"] = d["yka063"] = "0.00";
+                        d["yka248"] = CentreData.Money(sum.Sum(b => CentreData.Dec(b["fund"])));
+                        d["yka065"] = d["yka062"] = d["yka063"] = "0.00";
                         return d;
                     }));
             }
