@@ -39,7 +39,7 @@ namespace ZnTests
             Assert.True(Part001Tests.Db(), "the SQL Server replacement answers");
             Part022Tests.Sichuan();
             Part020Tests.Inpatient("Z1601", "农合", "赵大山", "510101001", "");
-            DbHelperMsSql.ExecuteSql("update zy_cfq set xmbm='YP1601', xy_se=3000 where glid=(select id from zy_fzxxb where zy_zyh='Z1601')");
+            DbHelperMsSql.ExecuteSql("update zy_cfq set xmbm='YP1601', ypmc=N'阿莫西林胶囊', xy_se=3000 where glid=(select id from zy_fzxxb where zy_zyh='Z1601')");
             DbHelperMsSql.ExecuteSql("insert into yp_ypxxb (ypbm, ypmc) values ('YP1601', @m)", new SqlParameter("@m", "阿莫西林胶囊"));
             DbHelperMsSql.ExecuteSql("insert into SC_Med (NHID, commodityname) values ('1001', @m)", new SqlParameter("@m", "阿莫西林胶囊"));
             using (var f = new demo.Frm.Frm四川省农合管理系统())

@@ -68,10 +68,10 @@ namespace demo.Frm
             his["农合名称"] = DBNull.Value;
         }
 
-        /// <summary>The 农合 code of each paired item onto an admission's fee lines that have none yet.</summary>
+        /// <summary>The 农合 code of each paired item onto an admission's fee lines not yet uploaded (in place of the item's name that 003's charging keeps there).</summary>
         public static void ApplyTo(object glid)
         {
-            DbHelperMsSql.ExecuteSql("update zy_cfq set ypmc=(select max(NHID) from SC_DM where SC_DM.HISBM=zy_cfq.xmbm) where glid=@id and (ypmc is null or ypmc='') " +
+            DbHelperMsSql.ExecuteSql("update zy_cfq set ypmc=(select max(NHID) from SC_DM where SC_DM.HISBM=zy_cfq.xmbm) where glid=@id and (ISSC=0 or ISSC is null) " +
                 "and xmbm in (select HISBM from SC_DM)", new SqlParameter("@id", glid));
         }
 
