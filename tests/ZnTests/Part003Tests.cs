@@ -85,6 +85,7 @@ namespace ZnTests
             Assert.True(Db(), "the SQL Server replacement answers");
             DataRow p = Patient("Z0033");
             RunSqlCommon.RunMysql("insert into yp_sfxm (xmbm, xmmc, dj) values ('X003', N'测003护理费', 12.5)");
+            RunSqlCommon.RunMysql("insert into yp_ypxxb (ypbm, ypmc, lsj, YP_BXLB) values ('Y003', N'测003青霉素', 2, N'甲类')");
             using (var f = new ZenriRix.FrmFsz.FrmZysfEdit(p, RunSqlCommon.GetDataTableSql("select * from yp_ypxxb")))
             {
                 Get<ToolStripComboBox>(f, "tscLb").SelectedIndex = 1;
@@ -94,10 +95,15 @@ namespace ZnTests
                 Call(f, "AddItem_Click", null, EventArgs.Empty);
                 Get<DataTable>(f, "dtSlave").Rows[0]["xy_xdwl"] = 2;
                 Call(f, "Save_Click", null, EventArgs.Empty);
+                Get<ToolStripComboBox>(f, "tscLb").SelectedIndex = 0;
+                items.Position = items.Find("ypbm", "Y003");
+                Call(f, "AddItem_Click", null, EventArgs.Empty);
+                Call(f, "Save_Click", null, EventArgs.Empty);
             }
-            DataRow line = RunSqlCommon.GetDataTableSql("select xy_se, xy_zjl, ypmc from zy_cfq where glid = " + p["id"]).Rows[0];
+            DataRow line = RunSqlCommon.GetDataTableSql("select xy_se, xy_zjl, ypmc from zy_cfq where xmbm = 'X003' and glid = " + p["id"]).Rows[0];
             Assert.Equal("25 2 测003护理费", Convert.ToDecimal(line["xy_se"]).ToString("0.##") + " " + Convert.ToDecimal(line["xy_zjl"]).ToString("0.##") + " " + line["ypmc"]);   // as the insurance uploads read a line
-            Assert.Equal(25m, Convert.ToDecimal(RunSqlCommon.GetDataTableSql("select zy_yyje from zy_fzxxb where zy_zyh = 'Z0033'").Rows[0][0]));
+            Assert.Equal("甲类", DbHelperMsSql.GetSingle("", "select yp_bxlb from zy_cfq where xmbm = 'Y003' and glid = " + p["id"]));   // the drug's class, which the uploads send as its item type
+            Assert.Equal(27m, Convert.ToDecimal(RunSqlCommon.GetDataTableSql("select zy_yyje from zy_fzxxb where zy_zyh = 'Z0033'").Rows[0][0]));
             using (var q = new ZenriRix.FrmQuery.Frm住院清单查询())
             {
                 Get<valvalio.MyContral.Mydatetime01>(q, "dateRange").dateTimePicker1.Value = new DateTime(2026, 1, 1);

@@ -97,7 +97,7 @@ namespace ZenriRix.FrmFsz
             gridMaster.DataSource = bsMaster;
         }
 
-        /// <summary>The picked drug or item becomes a fee line of the patient (quantity 1, edited in the grid).</summary>
+        /// <summary>The picked drug or item becomes a fee line of the patient (quantity 1, edited in the grid); a drug's line carries its reimbursement class.</summary>
         private void AddItem_Click(object sender, EventArgs e)
         {
             if (!(bsMaster.Current is DataRowView it)) return;
@@ -106,7 +106,7 @@ namespace ZenriRix.FrmFsz
             dr["lx"] = yp ? "药品" : "项目";
             dr["xmbm"] = it[yp ? "ypbm" : "xmbm"];
             dr["xy_ym"] = it[yp ? "ypmc" : "xmmc"];
-            if (yp) { dr["xy_gg"] = it["gg"]; dr["xy_dw"] = it["xdw"]; }
+            if (yp) { dr["xy_gg"] = it["gg"]; dr["xy_dw"] = it["xdw"]; dr["yp_bxlb"] = it["YP_BXLB"]; }
             dr["xy_sj"] = it[yp ? "lsj" : "dj"];
             dr["xy_xdwl"] = 1;
             dr["xy_se"] = dr["xy_sj"];
