@@ -8,7 +8,7 @@ CREATE TABLE SC_NHML (
   JIXING nvarchar(50) NULL,
   GUIGE nvarchar(50) NULL,
   DW nvarchar(20) NULL,
-  INPRICE decimal(18,4) NULL,
+  INPRICE nvarchar(50) NULL,   -- text: the 诊疗项目 download writes "" here (MyQueryItem)
   OUTPRICE decimal(18,4) NULL,
   PRODUCER nvarchar(100) NULL,
   BATCHNUM nvarchar(50) NULL,

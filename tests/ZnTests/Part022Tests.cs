@@ -58,6 +58,8 @@ namespace ZnTests
         [Fact]
         public void PluginMenuAsTheLoaderFindsItAddsDownloadsAndOpensInHospitalDesk()
         {
+            Assert.True(Part001Tests.Db(), "the SQL Server replacement answers");
+            Sichuan();
             Type menu = Plugin("nhSiChuan").GetType("ZnybI" + ZnybInterface.MainClass.InterfaceType.InterfaceEnum.nhSiChuan + ".MyClass.MenuClass", true, true);
             using (var f = new ZnybInterface.MainFrm.FrmImain())
             {
@@ -65,6 +67,12 @@ namespace ZnTests
                 var fz = new ToolStripDropDownButton();
                 menu.GetMethod("Add").Invoke(null, new object[] { fz, f.MdiChildren, ZnybInterface.MainClass.LoadMenu._dockPanel });
                 Assert.Equal(new[] { "下载农合药品目录", "下载农合卫生材料目录", "下载农合诊疗项目目录" }, fz.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+                fz.DropDownItems[2].PerformClick();
+                Form down = ZnybInterface.MainClass.LoadMenu._dockPanel.Contents.Cast<Form>().Last();
+                foreach (string b in new[] { "B下载疾病信息_Click", "B更新本地数据库_Click" })
+                    Part020Tests.Answer(() => down.GetType().GetMethod(b, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(down, new object[] { down, EventArgs.Empty }));
+                Assert.Equal(3, MySql.GetDataTable("NHID", "SC_NHML", "LB='诊疗项目'").Rows.Count);
+                down.Close();
                 Part020Tests.Answer(() => menu.GetMethod("InZy").Invoke(null, null));
                 Assert.Contains(ZnybInterface.MainClass.LoadMenu._dockPanel.Contents, c => ((Form)c).Text == "在院农合管理");
             }
