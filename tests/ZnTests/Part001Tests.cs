@@ -17,7 +17,7 @@ namespace ZnTests
     /// ObleNor.ini's centre addresses point at it until the run ends.</summary>
     internal static class Centres
     {
-        private static readonly string[] Keys = { "WebService", "JxNh", "JxFp", "lu_port" };
+        private static readonly string[] Keys = { "WebService", "JxNh", "JxFp", "lu_port", "ScUrl" };
         private static string _url;
 
         internal static string Start()
