@@ -12,6 +12,10 @@ CREATE TABLE GZ_NHDICT (
   BM nvarchar(100) NULL,
   HISMC nvarchar(100) NULL
 );
+-- the departments db/ seeds (CF_DICTMX 152) with their NCMS code, which registration sends; the in-hospital states of the bed package (ZYZT)
+INSERT INTO GZ_NHDICT (LB, BM, HISMC) VALUES ('KS', '01', N'信息科');
+INSERT INTO GZ_NHDICT (LB, BM, HISMC) VALUES ('ZYZT', '1', N'在院');
+INSERT INTO GZ_NHDICT (LB, BM, HISMC) VALUES ('ZYZT', '2', N'出院');
 -- NCMS dictionary downloads
 CREATE TABLE GZ_DIICTJBXX (
   id int IDENTITY(1,1) PRIMARY KEY,
