@@ -77,6 +77,7 @@ namespace ZnTests
                 Centres.Answer(() => Click(f, "B出院结算"), d => { Get<ComboBox>(d, "TCYZT").Text = "好转"; d.Controls.OfType<Panel>().First().Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick(); return false; });
                 // covered 155 + 800 less the threshold 300, at 0.7
                 Assert.Equal(458.5m, Num("select HSBFJE from JX_ZYJS where ZYH='ZY0051'"));
+                Assert.Equal(458.5m, Num("select cf_ybjz from zy_fzxxb where zy_zyh='ZY0051'"));   // the admission shows the compensation
                 bs.Position = bs.Find("ZYH", "ZY0051");
                 Assert.Contains(Centres.Answer(() => Click(f, "删除住院补偿ToolStripMenuItem")), m => m.Contains("住院补偿作废成功"));
             }

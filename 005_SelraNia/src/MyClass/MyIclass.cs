@@ -817,6 +817,8 @@ namespace SelraNia.MyClass
                         GetDrjs(dtRun.Rows[0], ref drJs);
                         RunSqlCommon.RunDataEdit(drJs);
                     }
+                    // The admission's total and compensation (HSBFJE), which JxJsZyDel zeroes again.
+                    ZnybInterface.MainClass.MzClass.UpZyBsje(drJX_NHMAIN["ZYH"].ToString(), ZnGeneral.GetValueDecimal(drJs["ZFY"]), ZnGeneral.GetValueDecimal(drJs["HSBFJE"]));
                     ZnGeneral.JbMess("住院结算成功!", 1);
                 }
             }
