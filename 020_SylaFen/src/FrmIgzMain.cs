@@ -175,6 +175,27 @@ namespace SylaFen
             frm.ShowDialog();
             frm.Dispose();
         }
+        //获取个人编号
+        private void B获取个人编号_Click(object sender, EventArgs e)
+        {
+            var frm = new Frm.Frm获取个人编号();
+            frm.ShowDialog();
+            frm.Dispose();
+        }
+        //获取家庭编号
+        private void B获取家庭编号_Click(object sender, EventArgs e)
+        {
+            var frm = new Frm.Frm获取家庭编号();
+            frm.ShowDialog();
+            frm.Dispose();
+        }
+        //获取住院补偿序号
+        private void B获取住院补偿序号_Click(object sender, EventArgs e)
+        {
+            var frm = new Frm.Frm获取住院补偿序号();
+            frm.ShowDialog();
+            frm.Dispose();
+        }
         #region 农合查询下载信息
 
         //获取门诊已补偿明细

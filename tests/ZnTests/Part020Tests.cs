@@ -84,6 +84,10 @@ namespace ZnTests
                     Assert.StartsWith("ZY", MySql.GetDataTable("compensationIndex", "GZ_NHMAIN", "zy_zyh='Z2001'").Rows[0][0].ToString());
                     Call(f, "B刷新_Click", f, EventArgs.Empty);
                     Pick(bs, "hosNo", "Z2001");
+                    // the row's 床位包干在院状态登记, in the first state of GZ_NHDICT ZYZT
+                    Assert.Contains(Centres.Answer(() => Get<ToolStrip>(f, "toolStrip1").Items.Cast<ToolStripItem>().First(i => i.Text == "床位包干").PerformClick(),
+                        d => { if (!(d is SylaFen.FrmZy.Frm床位包干在院状态登记)) return false; Assert.Equal("张三 1 在院", Get<TextBox>(d, "T病人姓名").Text + " " + Get<ComboBox>(d, "T在院状态").Text); Call(d, "B开始登记_Click", d, EventArgs.Empty); return false; }),
+                        s => s.Contains("床位包干在院状态登记成功"));
                     Assert.Contains(Centres.Answer(() => Call(f, "B住院费用上传_Click", f, EventArgs.Empty), d => { Call(d, "toolStripButton2_Click", d, EventArgs.Empty); return true; }),
                         s => s.Contains("住院明细记录上传成功"));
                     Pick(bs, "hosNo", "Z2001");
@@ -199,6 +203,73 @@ namespace ZnTests
             }
             Assert.Contains(said, s => s.Contains("补偿流水号不存在"));
             Assert.DoesNotContain(said, s => s.Contains("删除成功"));
+        }
+
+        /// <summary>农合业务处理's number look-ups: a person's number, the family's, a check-in's (住院补偿序号), from the centre.</summary>
+        [Fact]
+        public void NumberLookupsOfTheMainWindowsNcmsMenuAnswerFromTheCentre()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            using (var m = new SylaFen.FrmIgzMain())
+            {
+                Answer(m.Show);
+                foreach (string[] c in new[] { new[] { "获取个人编号", "张三", "520101001", "^GZ52010100101$" }, new[] { "获取个人编号", "李四", "520101002", "^GZ52010100201$" },
+                    new[] { "获取家庭编号", "", "520101002", "^JT520101002$" }, new[] { "获取住院补偿序号", "王桂兰", "520101001", "^QD" }, new[] { "获取个人编号", "李四", "520101001", "^$" } })
+                {
+                    string got = null;
+                    Centres.Answer(() => Get<ToolStripMenuItem>(m, "toolStripMenuItem2").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == c[0]).PerformClick(), d =>
+                    {
+                        if (!d.Name.StartsWith("Frm获取")) return false;
+                        if (c[1].Length > 0) Get<TextBox>(d, "T病人姓名").Text = c[1];
+                        Get<TextBox>(d, "T医疗证号").Text = c[2];
+                        Call(d, "B开始查询_Click", d, EventArgs.Empty);
+                        got = Get<TextBox>(d, "T个人编号").Text;
+                        return false;
+                    });
+                    Assert.Matches(c[3], got);
+                }
+            }
+        }
+
+        /// <summary>获取门诊已补偿明细列表 > 查看明细 shows an outpatient compensation's uploaded lines (Frm查看门诊上传明细).</summary>
+        [Fact]
+        public void OutpatientCompensationsUploadedLinesOpenFromTheirList()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            FreshCentres();
+            string today = DateTime.Today.ToString("yyyy-MM-dd");
+            Answer(() =>
+            {
+                foreach (string[] p in new[] { new[] { "张三", "520101001", "1" }, new[] { "李四", "520101002", "2" } })
+                {
+                    string idx = SylaFenClass.traceQueryTargetL(p[0], p[1], today, "信息科", "刘医生", "J18.9", "1", "MZ" + p[1], "黔合");
+                    DataTable lines = RunSqlCommon.GetDataTableSql("select * from zy_cfq where 1=0");
+                    for (int i = 0; i < int.Parse(p[2]); i++)
+                        lines.Rows.Add(lines.NewRow().ItemArray);
+                    foreach (DataRow r in lines.Rows)
+                    {
+                        r["id"] = lines.Rows.IndexOf(r) + 1; r["ypmc"] = "X0002"; r["xy_bm"] = "血常规"; r["yp_ywfl"] = "检查"; r["xy_sj"] = 20; r["xy_zjl"] = 1; r["xy_se"] = 20;
+                    }
+                    Assert.True(SylaFenClass.traceQueryTargetM(idx, lines, today, "黔合"));
+                    Assert.NotNull(SylaFenClass.RunMzjs(idx, 1, "黔合"));
+                }
+            });
+            using (var m = new SylaFen.FrmIgzMain())
+            {
+                Answer(m.Show);
+                Answer(() => Get<ToolStripMenuItem>(m, "toolStripMenuItem2").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "获取门诊已补偿明细列表").PerformClick());
+                Form list = Get<WeifenLuo.WinFormsUI.Docking.DockPanel>(m, "dockPanel1").Contents.Cast<Form>().Single(c => c.Text == "获取门诊已补偿明细表");
+                Answer(() => Call(list, "B获取数据_Click", list, EventArgs.Empty));
+                foreach (string[] p in new[] { new[] { "张三", "1" }, new[] { "李四", "2" } })
+                {
+                    Pick(Get<BindingSource>(list, "_bsMain"), "XM", p[0]);
+                    Call(list, "B查看明细_Click", list, EventArgs.Empty);
+                    var mx = Application.OpenForms.OfType<SylaFen.FrmQuery.Frm查看门诊上传明细>().Single();
+                    Assert.StartsWith("姓名：" + p[0] + "  补偿序号：MZ", Get<ToolStripLabel>(mx, "T提示").Text);
+                    Assert.Equal(int.Parse(p[1]), ((DataTable)Get<BindingSource>(mx, "_bsMain").DataSource).Rows.Count);
+                    mx.Close();
+                }
+            }
         }
 
         [Fact]

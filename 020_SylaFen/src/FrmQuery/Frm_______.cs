@@ -217,7 +217,7 @@ namespace SylaFen.FrmQuery
             {
                 ZnGeneral.JbMess("当前记录没有上传明细数据！");
             }
-            else
+            else if (_strLb == "Z")
             {
                 // The detail window gets only the serial, category and a caption built as
                 // XYH-XM-YLZH-BSID; dtTemp is not passed.
@@ -225,6 +225,11 @@ namespace SylaFen.FrmQuery
                                                         dr["XYH"] + "-" + dr["XM"] + "-" + dr["YLZH"] + "-" +
                                                         dr["BSID"]);
                 frm.Show();
+            }
+            else
+            {
+                // An outpatient row has no XYH: its details go to the outpatient window with the row (XM, BSID).
+                new Frm查看门诊上传明细(dtTemp, dr).Show();
             }
         }
         #endregion

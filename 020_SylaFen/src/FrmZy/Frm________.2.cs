@@ -278,6 +278,18 @@ namespace SylaFen.FrmZy
             }
         }
 
+        private void B床位包干在院状态登记_Click(object sender, EventArgs e)
+        {
+            DataRow row = this.IsNull();
+            if (row != null)
+            {
+                using (var frm = new Frm床位包干在院状态登记(row))
+                {
+                    frm.ShowDialog();
+                }
+            }
+        }
+
         private void 补偿预结算_单信息_Click(object sender, EventArgs e)
         {
             DataRow row = this.IsNull();
@@ -576,6 +588,7 @@ namespace SylaFen.FrmZy
             this.toolStrip1.BackgroundImageLayout = ImageLayout.Stretch;
             this.toolStrip1.GripStyle = ToolStripGripStyle.Hidden;
             this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.B刷新, this.B住院登记, this.B住院费用上传, this.toolStripButton1, this.B补偿结算1111, this.B优抚结算1, this.B表列, this.B修改, this.toolStripButton2, this.B退出 });
+            this.toolStrip1.Items.Insert(3, new ToolStripButton("床位包干", Resources.jb233, this.B床位包干在院状态登记_Click) { Margin = new Padding(5), ToolTipText = "床位包干在院状态登记" });
             this.toolStrip1.Location = new Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new Size(1101, 31);
