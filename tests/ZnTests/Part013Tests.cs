@@ -40,6 +40,23 @@ namespace ZnTests
         }
 
         [Fact]
+        public void GuizhouMappingScreenFindsTheHospitalsInpatientsByName()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            foreach (string z in new[] { "Z1391", "Z1392" })
+            {
+                DbHelperMsSql.ExecuteSql("insert into tb_blfzxx1 (xx_zyh, xx_xm, xx_cwh) values (@z, @m, '3')", new SqlParameter("@z", z), new SqlParameter("@m", "对码测试" + z));
+                DbHelperMsSql.ExecuteSql("insert into zy_fzxxb (zy_zyh) values (@z)", new SqlParameter("@z", z));
+            }
+            using (var f = new IxleRen.Frm.Frm贵州农合对码("", ""))
+            {
+                Get<BraraRen.MyContral.TTextBoxEx>(f, "tTextBoxEx1").Text = "对码测试";
+                Call(f, "mbtnSelect_Click", f, EventArgs.Empty);
+                Assert.Equal(new[] { "Z1391", "Z1392" }, Get<DataTable>(f, "_dt").Select().Select(r => r["住院号"].ToString()));
+            }
+        }
+
+        [Fact]
         public void DrugCatalogueFindsDuplicatesByKey()
         {
             Assert.True(Db(), "the SQL Server replacement answers");

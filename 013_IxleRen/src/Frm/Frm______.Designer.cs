@@ -34,10 +34,10 @@ namespace IxleRen.Frm
             this.splitContainer1.Panel1.Controls.Add(this.myDataGridView1);
             this.myDataGridView2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer1.Panel2.Controls.Add(this.myDataGridView2);
-            this.tTextBoxEx1.SetBounds(8, 4, 110, 23);
+            this.tTextBoxEx1.SetBounds(74, 4, 110, 23);
             this.myPanel1.Controls.Add(this.tTextBoxEx1);
-            this.label1.SetBounds(124, 4, 60, 23);
-            this.label1.Text = "label1";
+            this.label1.SetBounds(8, 4, 60, 23);
+            this.label1.Text = "病人姓名";
             this.myPanel1.Controls.Add(this.label1);
             this.myPanel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.myPanel1.Height = 36;

@@ -76,10 +76,11 @@ namespace IxleRen.Frm
         }
 
 
-        /// <summary>医院住院信息浏览: inpatients by name.</summary>
+        /// <summary>医院住院信息浏览: the hospital's inpatients (003's admissions) by name.</summary>
         private void Query医院住院信息浏览()
         {
-            _dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from zy_brxxb where xm like @xm", new[] { new System.Data.SqlClient.SqlParameter("@xm", "%" + tTextBoxEx1.Text.Trim() + "%") }) ?? new DataTable();
+            _dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select zy_zyh as 住院号, xx_xm as 姓名, xx_cwh as 床号, xx_rykb as 科室, zzys as 医生, xx_ylzh as 医疗证号, cf_fkfs as 付款方式 " +
+                "from QueryBlfzxxZyFzxy where xx_xm like @xm order by zy_zyh", new[] { new System.Data.SqlClient.SqlParameter("@xm", "%" + tTextBoxEx1.Text.Trim() + "%") }) ?? new DataTable();
             _bindingSource.DataSource = _dt;
             myDataGridView1.DataSource = _bindingSource;
         }
