@@ -365,7 +365,11 @@ namespace ZnTests
             using (var f = new DaldeLin.FrmBl.Frm费用设置())
             {
                 f.Show();
-                Get<DataTable>(f, "_dt").Select("lx='T014F'")[0]["fy"] = 3.5m;
+                var g = Get<DataGridView>(f, "dataGridView1");
+                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells["lx"].Value + "" == "T014F").Cells["fy"];
+                Assert.True(g.BeginEdit(true), "the fee cell takes typing");
+                g.EditingControl.Text = "3.5";
+                g.EndEdit();
                 Answer(() => Call(f, "btnSave_Click", null, EventArgs.Empty));
             }
             Assert.Equal(3.5m, Convert.ToDecimal(DbHelperMsSql.GetSingle("", "select fy from TB_KBTYPE where lx='T014F'")));

@@ -18,6 +18,7 @@ namespace DaldeLin.FrmBl
             this.btnSave.Click += this.btnSave_Click;
             this.Load += this.Frm费用设置_Load;
             this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.ReadOnly = false;
             this.ClientSize = new System.Drawing.Size(640, 420);
             this.Text = "病历费用设置";
         }
