@@ -209,16 +209,44 @@ namespace ZnTests
         }
 
         [Fact]
-        public void CaseFrontPageReadsThePatientsRecord()
+        public void CaseFrontPageOpensFromTheListAndSavesItsFields()
         {
             Assert.True(Db(), "the SQL Server replacement answers");
             Patients();
-            DataRow row = RunSqlCommon.GetDataTableSql("select * from tb_blfzxx1 where xx_zyh='T0141'").Rows[0];
-            using (var f = new DaldeLin.Frm病历管理.FrmB病案首页("", row))
+            RunSqlCommon.RunMysql("delete from tb_icd10mc where BM like 'T014%'");
+            RunSqlCommon.RunMysql("insert into tb_icd10mc (BM, MC, zjm) values ('T014.3', N'测试支气管炎', 'CSZQ')");
+            using (var f = new DaldeLin.Frm病历管理.FrmA电子病历管理())
             {
-                Call(f, "Query", null, EventArgs.Empty);
-                Assert.Equal("病历甲", Get<DataRow>(f, "drB1")["xx_xm"]);
+                f.Show();
+                var edit = Get<ToolStripButton>(f, "toolStripButton4");
+                Assert.Contains("请先选择病人！", Answer(edit.PerformClick)[0]);
+                Get<TextBox>(f, "myTextBox1").Text = "T0141";
+                Call(f, "ButtonQuery_Click", null, EventArgs.Empty);
+                string shown = null;
+                Answer(edit.PerformClick, d =>
+                {
+                    if (d is DaldeLin.Frm病历管理.FrmDicd10)
+                    {
+                        Get<TextBox>(d, "textBox_Mz_Sfzh").Text = "CSZQ";
+                        Call(d, "button_Click", null, EventArgs.Empty);
+                        Call(d, "button1_Click", null, EventArgs.Empty);
+                        return;
+                    }
+                    d.BeginInvoke((Action)(() =>
+                    {
+                        shown = Get<TextBox>(d, "textBox3").Text;
+                        Get<TextBox>(d, "textBox12").Text = "城关镇";
+                        Get<TabControl>(d, "tabControl1").SelectedIndex = 1;
+                        Get<TextBox>(d, "textBox21").Focus();
+                        Get<ToolStripButton>(d, "toolStripButton5").PerformClick();
+                        Get<ToolStripButton>(d, "toolStripButton3").PerformClick();
+                        d.Close();
+                    }));
+                });
+                Assert.Equal("病历甲", shown);
             }
+            DataRow r = RunSqlCommon.GetDataTableSql("select * from tb_blfzxx1 where xx_zyh='T0141'").Rows[0];
+            Assert.Equal(new object[] { "城关镇", "T014.3", "病历甲" }, new[] { r["xx_lxrdz"], r["RYZDBM2"], r["xx_xm"] });
         }
 
         [Fact]

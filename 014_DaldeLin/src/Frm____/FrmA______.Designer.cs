@@ -65,6 +65,7 @@ namespace DaldeLin.Frm病历管理
             this.toolStripButton1.Click += this.ToolStripButtonRefresh_Click;
             this.buttonFrame1.Click += this.ButtonQuery_Click;
             this.toolStripButton2.Click += this.ToolStripButtonClose_Click;
+            this.toolStripButton4.Click += this.ToolStripButtonEdit_Click;
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).EndInit();
             this.ClientSize = new System.Drawing.Size(900, 560);
             this.Text = "电子病历管理";

@@ -66,6 +66,14 @@ namespace DaldeLin.Frm病历管理
             myC1FlexGrid1.DataSource = _bindingSource;
         }
 
+        /// <summary>修改: the chosen patient's case front page (FrmB病案首页); the list is read again after.</summary>
+        private void ToolStripButtonEdit_Click(object sender, EventArgs e)
+        {
+            if (!(_bindingSource.Current is System.Data.DataRowView v)) { TorbeTro.SelteVia.ZnGeneral.JbMess("请先选择病人！"); return; }
+            using (var f = new FrmB病案首页("", v.Row)) f.ShowDialog(this);
+            ButtonQuery_Click(sender, e);
+        }
+
         private void ToolStripButtonClose_Click(object sender, EventArgs e)
         {
             Close();

@@ -688,12 +688,33 @@ namespace DaldeLin.Frm病历管理
 
         #endregion
 
-        /// <summary>Reads the patient's tb_blfzxx1 record (by the passed row's 住院号) into dt; bShow reports a missing one.</summary>
+        /// <summary>Reads the patient's tb_blfzxx1 record (by the passed row's 住院号) into dt and shows it in the fields tagged with its
+        /// columns; bShow reports a missing one.</summary>
         private void My查询(bool bShow)
         {
             dt = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from tb_blfzxx1 where xx_zyh=@zyh", new[] { new System.Data.SqlClient.SqlParameter("@zyh", Row == null ? "" : Row["xx_zyh"].ToString()) });
             drB1 = dt.Rows.Count > 0 ? dt.Rows[0] : null;
-            if (drB1 == null && bShow) TorbeTro.SelteVia.ZnGeneral.JbMess("没有找到该病人的病案资料！");
+            if (drB1 != null) myCommon.FunDataRowToControl(this, drB1);
+            else if (bShow) TorbeTro.SelteVia.ZnGeneral.JbMess("没有找到该病人的病案资料！");
+        }
+
+        /// <summary>保存: the fields into the patient's tb_blfzxx1 record, where 查询 reads them back.</summary>
+        private void Save_Click(object sender, EventArgs e)
+        {
+            if (drB1 == null) return;
+            myCommon.FunControlToDataRow(drB1, this);
+            TorbeTro.MyDataConnection.RunSqlCommon.RunDataEdit(drB1);
+            drB1.AcceptChanges();
+            TorbeTro.SelteVia.ZnGeneral.JbMess("保存成功！");
+        }
+
+        /// <summary>ICD-10: the disease picked in the ICD-10 list goes into the diagnosis field being typed in (入院诊断 when none is);
+        /// the code fields (第二/第三诊断, RYZDBM2/3) take its code, the others its name.</summary>
+        private void Icd10_Click(object sender, EventArgs e)
+        {
+            Control c = ActiveControl is My_Text t && t.Parent == panel4 ? t : textBox20;
+            using (var f = new FrmDicd10(zdy))
+                if (f.ShowDialog(this) == DialogResult.OK) c.Text = f._strBmMc[c.Tag.ToString().StartsWith("RYZDBM") ? 0 : 1];
         }
 
         #region 关闭
