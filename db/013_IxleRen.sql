@@ -56,8 +56,6 @@ CREATE TABLE yk_pdb (id int IDENTITY(1,1) PRIMARY KEY, pdh nvarchar(20) NULL, rq
 CREATE TABLE yk_kctzb (id int IDENTITY(1,1) PRIMARY KEY, tzdh nvarchar(20) NULL, rq datetime NULL, lx nvarchar(10) NULL, ypbm nvarchar(20) NULL, ypmc nvarchar(100) NULL, gg nvarchar(50) NULL, dw nvarchar(20) NULL, ph nvarchar(30) NULL, sl decimal(18,4) NULL, jj decimal(18,4) NULL, je decimal(18,4) NULL, yy nvarchar(200) NULL, czy nvarchar(50) NULL);
 CREATE TABLE yf_kctzb (id int IDENTITY(1,1) PRIMARY KEY, tzdh nvarchar(20) NULL, rq datetime NULL, lx nvarchar(10) NULL, ypbm nvarchar(20) NULL, ypmc nvarchar(100) NULL, gg nvarchar(50) NULL, dw nvarchar(20) NULL, ph nvarchar(30) NULL, sl decimal(18,4) NULL, jj decimal(18,4) NULL, je decimal(18,4) NULL, yy nvarchar(200) NULL, czy nvarchar(50) NULL);
 CREATE TABLE yp_kctjb (id int IDENTITY(1,1) PRIMARY KEY, rq datetime NULL, ypbm nvarchar(20) NULL, ypmc nvarchar(100) NULL, gg nvarchar(50) NULL, jglx nvarchar(10) NULL, yjg decimal(18,4) NULL, xjg decimal(18,4) NULL, czy nvarchar(50) NULL);
-CREATE TABLE yf_thmain (id int IDENTITY(1,1) PRIMARY KEY, thdh nvarchar(20) NULL, rq datetime NULL, czy nvarchar(50) NULL);
-CREATE TABLE yf_thschedule (id int IDENTITY(1,1) PRIMARY KEY, thdh nvarchar(20) NULL, ypbm nvarchar(20) NULL, ypmc nvarchar(100) NULL, sl decimal(18,4) NULL);
 CREATE TABLE YK_FYJL (id int IDENTITY(1,1) PRIMARY KEY, xm nvarchar(50) NULL, ypmc nvarchar(100) NULL, sl decimal(18,4) NULL, rq datetime NULL,
   cfh nvarchar(20) NULL, ypbm nvarchar(20) NULL, lx nvarchar(10) NULL, czy nvarchar(50) NULL); -- 发药记录 (lx 发药 / 退药: sl below 0)
 CREATE TABLE yb_ypml (id int IDENTITY(1,1) PRIMARY KEY, ybbm nvarchar(30) NULL, ybmc nvarchar(100) NULL);

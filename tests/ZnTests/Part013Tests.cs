@@ -222,6 +222,37 @@ namespace ZnTests
         }
 
         [Fact]
+        public void ReturnsScreenListsTheWarehouseReturnIssuesWithTheirLines()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            Sql("insert into yk_kcxxb (ypbm, ypmc, ph, kcsl, jj) values ('T62', N'退货药', 'P1', 40, 2)");
+            var heads = new[] { "退货出库", "科室领用" }.Select(lx =>
+            {
+                DataRow head = NewRow("yk_ckmain");
+                using (var f = new IxleRen.FrmYf.FrmCk(head, "", "k"))
+                {
+                    Click(f, "FrmCk_Load");
+                    Text(f, "textBox1", "T62");
+                    Text(f, "tNumEditBox1", 3);
+                    Click(f, "btnAdd_Click");
+                    Text(f, "myComboBox1", lx);
+                    Text(f, "myComboBox2", "内科");
+                    Click(f, "btnSave_Click");
+                }
+                return head["ckdh"];
+            }).ToArray();
+            using (var f = new IxleRen.FrmXs.FrmQtthgl("0"))
+            {
+                Click(f, "RefreshHandler");
+                Assert.Equal(-1, Get<BindingSource>(f, "bindingSource1").Find("ckdh", heads[1]));
+                Pick(f, "bindingSource1", "ckdh", heads[0]);
+                Call(f, "OnDataGridView1Mouse", f, null);
+                var line = (DataRowView)Get<BindingSource>(f, "bindingSource2").Current;
+                Assert.Equal(new object[] { 1, "T62", 3m }, new[] { Get<BindingSource>(f, "bindingSource2").Count, line["ypbm"], Convert.ToDecimal(line["sl"]) });
+            }
+        }
+
+        [Fact]
         public void RequisitionIsIssuedFromTheEarliestExpiryIntoThePharmacy()
         {
             Assert.True(Db(), "the SQL Server replacement answers");

@@ -52,7 +52,7 @@ namespace IxleRen.FrmXs
             this.label2.Dock = System.Windows.Forms.DockStyle.Top;
             this.label2.Text = "退货药品（单击一行查看其库存）";
             this.label3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.label3.Text = "药房库存";
+            this.label3.Text = "药库库存";
             this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridView2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flexGrid.Dock = System.Windows.Forms.DockStyle.Fill;

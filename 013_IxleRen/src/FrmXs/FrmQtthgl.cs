@@ -90,10 +90,10 @@ namespace IxleRen.FrmXs
 		}
 
 
-	    /// <summary>退货单 (master) with its lines and the store stock.</summary>
+	    /// <summary>退货单: the warehouse's 退货出库 issues (yk_ckmain, written by 出库's 按入库单退货).</summary>
 	    private void LoadData()
 	    {
-	    	_masterTable = TorbeTro.MyDataConnection.MySql.GetDataTable("*", "yf_thmain", "", "id") ?? new DataTable();
+	    	_masterTable = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from yk_ckmain where lx=@lx order by id", new[] { new System.Data.SqlClient.SqlParameter("@lx", "退货出库") }) ?? new DataTable();
 	    	bindingSource1.DataSource = _masterTable;
 	    	dataGridView1.DataSource = bindingSource1;
 	    }
@@ -102,16 +102,16 @@ namespace IxleRen.FrmXs
 	    private void OnDataGridView1Mouse(object sender, MouseEventArgs e)
 	    {
 	    	if (!(bindingSource1.Current is DataRowView drv)) return;
-	    	_detailTable = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from yf_thschedule where thdh=@dh", new[] { new System.Data.SqlClient.SqlParameter("@dh", drv["thdh"].ToString()) }) ?? new DataTable();
+	    	_detailTable = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from yk_ckschedule where ckdh=@dh", new[] { new System.Data.SqlClient.SqlParameter("@dh", drv["ckdh"].ToString()) }) ?? new DataTable();
 	    	bindingSource2.DataSource = _detailTable;
 	    	dataGridView2.DataSource = bindingSource2;
 	    }
 
-	    /// <summary>A click on a line shows the drug's store stock.</summary>
+	    /// <summary>A click on a line shows the drug's warehouse stock.</summary>
 	    private void OnDataGridView2Mouse(object sender, MouseEventArgs e)
 	    {
 	    	if (!(bindingSource2.Current is DataRowView drv)) return;
-	    	_storeTable = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from yf_kcxxb where ypbm=@bm", new[] { new System.Data.SqlClient.SqlParameter("@bm", drv["ypbm"].ToString()) }) ?? new DataTable();
+	    	_storeTable = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from yk_kcxxb where ypbm=@bm", new[] { new System.Data.SqlClient.SqlParameter("@bm", drv["ypbm"].ToString()) }) ?? new DataTable();
 	    	bindingSource3.DataSource = _storeTable;
 	    	flexGrid.DataSource = bindingSource3;
 	    }
