@@ -17,6 +17,8 @@ CREATE TABLE query_kjywsyfs (id int IDENTITY(1,1) PRIMARY KEY, rq datetime NULL,
   ypmc nvarchar(100) NULL, gg nvarchar(50) NULL, kjfj nvarchar(10) NULL, sl decimal(18,4) NULL, je decimal(18,2) NULL, ddds decimal(18,2) NULL);
 -- GSP document tree and the drug administration law (sjbh: the parent's bh)
 CREATE TABLE GS_GLWD (id int IDENTITY(1,1) PRIMARY KEY, bh nvarchar(20) NULL, mc nvarchar(100) NULL, sjbh nvarchar(20) NULL, nr nvarchar(4000) NULL, czy nvarchar(50) NULL, rq datetime NULL);
+INSERT INTO GS_GLWD (bh, mc, sjbh) VALUES ('0', N'质量管理体系文件', ''), ('01', N'质量管理制度', '0'), ('02', N'部门及岗位职责', '0'), ('03', N'操作规程', '0'),
+  ('04', N'档案', '0'), ('05', N'报告', '0'), ('06', N'记录和凭证', '0');
 CREATE TABLE GS_YPGLF (id int IDENTITY(1,1) PRIMARY KEY, bh nvarchar(20) NULL, mc nvarchar(100) NULL, sjbh nvarchar(20) NULL, nr nvarchar(4000) NULL);
 INSERT INTO GS_YPGLF (bh, mc, sjbh) VALUES ('0', N'中华人民共和国药品管理法', ''), ('01', N'第一章 总则', '0'), ('02', N'第二章 药品研制和注册', '0'),
   ('03', N'第三章 药品上市许可持有人', '0'), ('04', N'第四章 药品生产', '0'), ('05', N'第五章 药品经营', '0'), ('06', N'第六章 医疗机构药事管理', '0'),

@@ -253,6 +253,20 @@ namespace ZnTests
         }
 
         [Fact]
+        public void DocumentTreeShowsTheShippedDocuments()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            using (var f = new IxleRen.FrmGsp.FrmManageDocument())
+            {
+                f.Show();
+                TreeNode root = Get<TreeView>(f, "treeDocument").Nodes.Cast<TreeNode>().Single(n => n.Text == "质量管理体系文件");
+                Assert.Contains("操作规程", root.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Get<TreeView>(f, "treeDocument").SelectedNode = root.Nodes[0];
+                Assert.Equal("01  质量管理制度", Get<Label>(f, "label1").Text);
+            }
+        }
+
+        [Fact]
         public void RequisitionIsIssuedFromTheEarliestExpiryIntoThePharmacy()
         {
             Assert.True(Db(), "the SQL Server replacement answers");
