@@ -5,6 +5,14 @@ CREATE TABLE sys_query (
   querymc nvarchar(100) NULL,
   querysql text NULL
 );
+-- The network statistics' queries (FrmSqQuery, 健康档案 > 综合查询): the first column is what is counted; the column
+-- 建档日期 is what 按日期计 counts by, 区域 and 类型 what the screen's lists choose.
+INSERT INTO sys_query (querylx, querymc, querysql) VALUES (N'居民基本信息网络统计', N'按性别',
+  N'select sq_sb as 性别, sq_xm as 姓名, sq_sfdm as 健康代码, sq_jdrq as 建档日期, sq_zz as 区域, sq_hjlx as 类型 from sq_jtgrb');
+INSERT INTO sys_query (querylx, querymc, querysql) VALUES (N'居民基本信息网络统计', N'按年龄段',
+  N'select case when datediff(year, sq_csrq, getdate()) < 7 then N''0-6岁'' when datediff(year, sq_csrq, getdate()) < 18 then N''7-17岁'' when datediff(year, sq_csrq, getdate()) < 60 then N''18-59岁'' else N''60岁以上'' end as 年龄段, sq_xm as 姓名, sq_sfdm as 健康代码, sq_jdrq as 建档日期, sq_zz as 区域, sq_hjlx as 类型 from sq_jtgrb');
+INSERT INTO sys_query (querylx, querymc, querysql) VALUES (N'居民基本信息网络统计', N'按住址',
+  N'select sq_zz as 区域, sq_xm as 姓名, sq_sfdm as 健康代码, sq_jdrq as 建档日期, sq_hjlx as 类型 from sq_jtgrb');
 
 -- Community health records: one table per DAL class (SqJtgrb -> sq_jtgrb), the model fields as columns.
 CREATE TABLE jm_dwip (  -- UserLocationRecord

@@ -122,6 +122,7 @@ namespace TcmClinic
             this.metro1.UserClicked += this.SettingsMetro_Click;
             this.metro2.UserClicked += this.UserMetro_Click;
             this.drugSettingsMetro.UserClicked += this.DrugSettingsMetro_Click;
+            this.prescriptionMetro.UserClicked += (s, e) => new ZnCfgl.Forms.ConfigurationForm().Show(this._mainForm.dockPanel1);
             this.metro9.UserClicked += (s, e) => this._mainForm.Close();
             // the entries of the tiles' menus: the clinic's screens
             var open = new System.Collections.Generic.Dictionary<ToolStripMenuItem, System.Tuple<string, EventHandler>>

@@ -18,7 +18,7 @@ namespace valvalio.MyContral
             this.menuSelect.Click += new System.EventHandler(this.menuSelect_Click);
             this.menuOpen.Click += new System.EventHandler(this.menuOpen_Click);
             this.menuCapture.Click += (s, e) => { using (var f = new valvalio.frm.FrmPicCj()) if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK) ImageLocation = f.RunFileName; };
-            this.menuCut.Click += (s, e) => { using (var f = new valvalio.frm.FrmPicCut(Image)) if (Image != null && f.ShowDialog() == System.Windows.Forms.DialogResult.OK) ImageLocation = System.Windows.Forms.Application.StartupPath + @"\tmppicsave.bmp"; };
+            this.menuCut.Click += (s, e) => { using (var f = new valvalio.frm.FrmPicCut(Image)) if (Image != null && f.ShowDialog() == System.Windows.Forms.DialogResult.OK) ImageLocation = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "tmppicsave.bmp"); };
             this.DoubleClick += (s, e) => { if (!string.IsNullOrEmpty(ImageLocation)) using (var f = new valvalio.frm.FrmPicView(ImageLocation)) if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK) Load(ImageLocation); };
             this.menuClear.Click += new System.EventHandler(this.menuClear_Click);
             this.ContextMenuStrip = this.contextMenuStrip1;

@@ -13,7 +13,7 @@ namespace valvalio.frm
         /// <summary>
         /// Fixed temp file beside the executable; each save overwrites the one before.
         /// </summary>
-        private readonly string _strPicSave = Application.StartupPath + @"\tmppicsave.bmp";
+        private readonly string _strPicSave = System.IO.Path.Combine(Application.StartupPath, "tmppicsave.bmp");
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>

@@ -43,7 +43,8 @@ namespace valvalio.frm
             this.ToolStripMenuItem4.Click += new System.EventHandler(this.MenuPassword_Click);
             foreach (ToolStripMenuItem i in new[] { this.ToolStripMenuItem5, this.ToolStripMenuItem6, this.ToolStripMenuItem7, this.ToolStripMenuItem20, this.ToolStripMenuItem21 }) i.Click += new System.EventHandler(this.MenuDialog_Click);
             this.ToolStripMenuItem9.Text = "窗口(&W)";
-            this.ToolStripMenuItem9.DropDownItems.AddRange(new ToolStripItem[] { this.ToolStripMenuItem10, this.ToolStripMenuItem11, this.ToolStripSeparator4, this.ToolStripMenuItem12, this.ToolStripMenuItem13 });
+            var navigation = new ToolStripMenuItem("操作导航"); navigation.Click += new System.EventHandler(this.MenuNavigation_Click);
+            this.ToolStripMenuItem9.DropDownItems.AddRange(new ToolStripItem[] { navigation, this.ToolStripMenuItem10, this.ToolStripMenuItem11, this.ToolStripSeparator4, this.ToolStripMenuItem12, this.ToolStripMenuItem13 });
             this.ToolStripMenuItem10.Text = "层叠"; this.ToolStripMenuItem11.Text = "平铺"; this.ToolStripMenuItem12.Text = "关闭当前窗口"; this.ToolStripMenuItem13.Text = "关闭所有窗口";
             foreach (ToolStripMenuItem i in new[] { this.ToolStripMenuItem10, this.ToolStripMenuItem11, this.ToolStripMenuItem12, this.ToolStripMenuItem13 }) i.Click += new System.EventHandler(this.MenuWindow_Click);
             this.ToolStripMenuItem14.Text = "帮助(&H)";

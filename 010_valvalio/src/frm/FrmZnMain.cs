@@ -206,6 +206,17 @@ namespace valvalio.frm
             else foreach (IDockContent d in new System.Collections.ArrayList(dockPanel1.DocumentsToArray())) d.DockHandler.Close();
         }
 
+        /// <summary>窗口 > 操作导航: the pane of navigation buttons (007 CzdhForm), one for the window; its buttons open the
+        /// menu entries of their text (MenuDhClick).</summary>
+        private void MenuNavigation_Click(object sender, EventArgs e)
+        {
+            foreach (IDockContent d in dockPanel1.Contents)
+            {
+                if (d is ZendaDex.Frm.CzdhForm) { d.DockHandler.Activate(); return; }
+            }
+            new ZendaDex.Frm.CzdhForm(this, dtg).Show(dockPanel1);
+        }
+
         /// <summary>The system administrator has every right; other operators the menu codes of their rights.</summary>
         private static bool HasRight(string strCode)
         {

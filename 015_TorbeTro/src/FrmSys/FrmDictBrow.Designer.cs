@@ -19,7 +19,7 @@ namespace TorbeTro.FrmSys
             this.treeView1.Dock = DockStyle.Left; this.treeView1.Width = 180;
             this.treeView1.NodeMouseClick += new TreeNodeMouseClickEventHandler(this.treeView1_NodeMouseClick);
             this.dataGridView2.Dock = DockStyle.Fill; this.dataGridView2.ReadOnly = true; this.dataGridView2.AllowUserToAddRows = false;
-            this.dataGridView2.SelectionMode = DataGridViewSelectionMode.FullRowSelect; this.dataGridView2.DataSource = this.bs;
+            this.dataGridView2.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView2.CellClick += new DataGridViewCellEventHandler(this.dataGridView2_CellClick);
             this.label1.Dock = DockStyle.Fill; this.label1.TextAlign = ContentAlignment.MiddleLeft; this.label1.Text = "详细信息";
             this.myButtonPelmenia2.Text = "退出"; this.myButtonPelmenia2.Dock = DockStyle.Right; this.myButtonPelmenia2.Width = 80;

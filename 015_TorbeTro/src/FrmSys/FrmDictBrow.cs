@@ -43,6 +43,7 @@ namespace TorbeTro.FrmSys
             }
             menuTable = SelteVia.ZnGeneral.GetDictDt(SelteVia.ZnGeneral.GetValueInt(node.Tag));
             bs.DataSource = menuTable;
+            dataGridView2.DataSource = bs;
             H11();
         }
         #endregion

@@ -756,7 +756,7 @@ namespace ZendaDex.Frm3Rtgl {
             else if (sender == this.toolStripButton4) new FrmSqRtsfjl3Brow(this._dataTable, this._dataRow, this._mode).Show(this.dockPanel1);
             else if (sender == this.toolStripButton5) {
                 DataTable t = new ZendaDex.Logic.JtgrkmyjzbLogic().GetTable(w);
-                new ZendaDex.EditForms.JtgrkmyjzbEditForm(t, t.Rows.Count > 0 ? t.Rows[0] : null, this._mode).ShowDialog();
+                new ZendaDex.EditForms.JtgrkmyjzbEditForm(t, t.Rows.Count > 0 ? t.Rows[0] : null, this._mode, this._dataRow).ShowDialog();
             }
         }
     }

@@ -134,6 +134,15 @@ namespace ZendaDex.EditForms
             InitializeComponent();
         }
 
+        /// <summary>A new card opened from a person's 儿童管理 starts from that person (身份代码, name, sex, 档案卡号).</summary>
+        public JtgrkmyjzbEditForm(System.Data.DataTable sourceTable, System.Data.DataRow currentRow, string mode, System.Data.DataRow person)
+            : this(sourceTable, currentRow, mode)
+        {
+            _person = person;
+        }
+
+        private readonly System.Data.DataRow _person;
+
         private void OnCloseClick(object sender, System.EventArgs e)
         {
             
@@ -162,7 +171,8 @@ namespace ZendaDex.EditForms
 
         private void LoadRecord(object sender, System.EventArgs e)
         {
-            ZendaDex.FrmSQ.SqBind.Show(panel2, _currentRow);
+            ZendaDex.FrmSQ.SqBind.Show(panel2, _currentRow ?? _person);
+            if (_currentRow == null && _person != null) textBox1.Text = _person["sq_xm"].ToString();
             LoadDetail();
         }
 

@@ -38,7 +38,6 @@ namespace ZendaDex.FnbjForms
             this.Load += new System.EventHandler(this.RefreshButton_Click);
             this.dataGridView1.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.Grid_CellMouseDoubleClick);
             this.dataGridView1.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(this.DataGridView_ColumnHeaderMouseClick);
-            this.dataGridView1.CellMouseClick += new DataGridViewCellMouseEventHandler(this.SortByColumn);
             this.Controls.AddRange(new Control[] { this.panel1, this.toolStrip1 });
             this.ClientSize = new Size(900, 560);
             this.Text = "第2-5次产前随访";

@@ -42,7 +42,6 @@ namespace ZendaDex.Frm3Rtgl
             this.toolStripButton6.Click += new System.EventHandler(this.Query_Click);
             this.Load += new System.EventHandler(this.Query_Click);
             this.dataGridView1.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(this.DataGridView_ColumnHeaderMouseClick);
-            this.dataGridView1.CellMouseClick += new DataGridViewCellMouseEventHandler(this.SortByColumn);
             this.Controls.AddRange(new Control[] { this.panel1, this.toolStrip1, this.statusStrip1 });
             this.ClientSize = new Size(900, 560);
             this.Text = "新生儿家庭访视";

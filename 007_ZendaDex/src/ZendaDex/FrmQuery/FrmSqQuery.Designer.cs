@@ -35,6 +35,7 @@ namespace ZendaDex.FrmQuery
             this.panelButtons.Dock = DockStyle.Right; this.panelButtons.Width = 260;
             this.btnQuery.Text = "查询"; this.btnQuery.Location = new Point(5, 6);
             this.btnStat.Text = "统计"; this.btnStat.Location = new Point(85, 6);
+            this.btnQuery.Click += new System.EventHandler(this.BtnQuery_Click); this.btnStat.Click += new System.EventHandler(this.BtnStat_Click);
             this.btnClose.Text = "关闭"; this.btnClose.Location = new Point(165, 6); this.btnClose.Click += new System.EventHandler(this.BtnClose_Click);
             this.panelButtons.Controls.AddRange(new Control[] { this.btnQuery, this.btnStat, this.btnClose });
             this.panelTop.Controls.AddRange(new Control[] { this.lblTitle, this.panelButtons });
@@ -44,14 +45,15 @@ namespace ZendaDex.FrmQuery
             this.lblTo.Text = "终止日期"; this.lblTo.Location = new Point(205, 9); this.lblTo.AutoSize = true;
             this.dtpEnd.Location = new Point(270, 5); this.dtpEnd.Width = 120;
             this.lblType.Text = "类型"; this.lblType.Location = new Point(400, 9); this.lblType.AutoSize = true;
-            this.cmbType.Location = new Point(440, 5); this.cmbType.Width = 100;
+            this.cmbType.Location = new Point(440, 5); this.cmbType.Width = 100; this.cmbType.DropDownStyle = ComboBoxStyle.DropDownList;
             this.lblArea.Text = "区域"; this.lblArea.Location = new Point(550, 9); this.lblArea.AutoSize = true;
-            this.cmbArea.Location = new Point(590, 5); this.cmbArea.Width = 120;
+            this.cmbArea.Location = new Point(590, 5); this.cmbArea.Width = 120; this.cmbArea.DropDownStyle = ComboBoxStyle.DropDownList;
             this.btnHelp.Text = "帮助"; this.btnHelp.Location = new Point(720, 4); this.btnHelp.Click += new System.EventHandler(this.BtnHelp_Click);
             this.panelFilter.Controls.AddRange(new Control[] { this.lblFrom, this.dtpStart, this.lblTo, this.dtpEnd, this.lblType, this.cmbType, this.lblArea, this.cmbArea, this.btnHelp });
             this.panelLeft.Dock = DockStyle.Left; this.panelLeft.Width = 200;
             this.panelTree.Dock = DockStyle.Fill; this.treeQuery.Dock = DockStyle.Fill; this.treeQuery.ImageList = this.imageList;
             this.panelTree.Controls.Add(this.treeQuery);
+            this.treeQuery.HideSelection = false; this.treeQuery.AfterSelect += new TreeViewEventHandler(this.TreeQuery_AfterSelect);
             this.panelOptions.Dock = DockStyle.Bottom; this.panelOptions.Height = 60;
             this.chkByDate.Text = "按日期计"; this.chkByDate.Location = new Point(5, 5);
             this.lblStart.Text = "从"; this.lblStart.Location = new Point(5, 34); this.lblStart.AutoSize = true;
@@ -86,6 +88,7 @@ namespace ZendaDex.FrmQuery
             this.panelBottom.Controls.AddRange(new Control[] { this.panelCaption, this.panelHeader });
             this.ClientSize = new Size(1000, 640);
             this.Controls.AddRange(new Control[] { this.panelGrid, this.panelDetail, this.panelLeft, this.panelFilter, this.panelTop, this.panelBottom });
+            this.Load += new System.EventHandler(this.LoadQueries);
             this.Text = "综合查询";
             this.ResumeLayout(false);
         }

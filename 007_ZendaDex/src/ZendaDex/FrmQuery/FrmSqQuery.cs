@@ -94,6 +94,94 @@ namespace ZendaDex.FrmQuery
             InitializeComponent();
         }
 
+        /// <summary>The menu's entry: the saved queries of one kind (sys_query.querylx), as Program.Main's 综合查询 reads them.</summary>
+        public FrmSqQuery(string querylx)
+            : this(TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from sys_query where querylx=@lx order by id",
+                new[] { new System.Data.SqlClient.SqlParameter("@lx", querylx) }))
+        {
+        }
+
+        /// <summary>The tree of the saved queries (querymc); the statistics tables' columns.</summary>
+        private void LoadQueries(object sender, EventArgs e)
+        {
+            foreach (DataTable t in new[] { dtMain, dtDetail, dtTotal }) { t.Columns.Add("项目"); t.Columns.Add("人数", typeof(int)); }
+            dtMain.Columns.Add("总比");
+            dtTotal.Columns.Add("按日期计", typeof(int));
+            bsMain.DataSource = dtMain; bsDetail.DataSource = dtDetail; bsTotal.DataSource = dtTotal;
+            gridPage1.DataSource = bsMain; gridPage2.DataSource = bsDetail; gridPage3.DataSource = bsTotal;
+            foreach (DataRow dr in sysQueryTable == null ? new DataRow[0] : sysQueryTable.Select())
+                treeQuery.Nodes.Add(dr["querymc"].ToString()).Tag = dr;
+            if (treeQuery.Nodes.Count > 0) treeQuery.SelectedNode = treeQuery.Nodes[0];
+        }
+
+        /// <summary>A query chosen: its rows, and the 区域 / 类型 it holds as the filters' choices.</summary>
+        private void TreeQuery_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            cmbArea.Items.Clear(); cmbType.Items.Clear();
+            DataTable dt = RunQuery();
+            foreach (var f in new[] { new { Box = cmbArea, Col = "区域" }, new { Box = cmbType, Col = "类型" } })
+            {
+                f.Box.Enabled = dt.Columns.Contains(f.Col);
+                if (!f.Box.Enabled) continue;
+                f.Box.Items.Add("");
+                foreach (DataRow dr in new DataView(dt).ToTable(true, f.Col).Rows) if (dr[0].ToString() != "") f.Box.Items.Add(dr[0].ToString());
+            }
+        }
+
+        /// <summary>The chosen query's rows (the sys_query querysql: its first column is what is counted), of the 区域 and
+        /// 类型 chosen.</summary>
+        private DataTable RunQuery()
+        {
+            DataRow q = treeQuery.SelectedNode == null ? null : treeQuery.SelectedNode.Tag as DataRow;
+            DataTable dt = q == null ? null : TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql(q["querysql"].ToString());
+            if (dt == null) return new DataTable();
+            foreach (var f in new[] { new { Box = cmbArea, Col = "区域" }, new { Box = cmbType, Col = "类型" } })
+                if (dt.Columns.Contains(f.Col) && f.Box.Text != "")
+                    foreach (DataRow dr in dt.Select()) if (dr[f.Col].ToString() != f.Box.Text) dt.Rows.Remove(dr);
+            return dt;
+        }
+
+        /// <summary>Whether a row lies between the start and end dates (its column named …日期).</summary>
+        private bool InDates(DataRow dr)
+        {
+            foreach (DataColumn c in dr.Table.Columns)
+                if (c.ColumnName.EndsWith("日期"))
+                    return DateTime.TryParse(dr[c].ToString(), out DateTime d) && d.Date >= dtpStart.Value.Date && d.Date <= dtpEnd.Value.Date;
+            return false;
+        }
+
+        /// <summary>查询: the query's rows in the detail list (only those between the dates when 按日期计 is ticked).</summary>
+        private void BtnQuery_Click(object sender, EventArgs e)
+        {
+            dtList = RunQuery();
+            if (chkByDate.Checked) foreach (DataRow dr in dtList.Select()) if (!InDates(dr)) dtList.Rows.Remove(dr);
+            gridDetail.DataSource = dtList;
+            lblCaption.Text = "共 " + dtList.Rows.Count + " 条";
+        }
+
+        /// <summary>统计: the rows counted by the query's first column. 总比 = a row's count / the total; 按日期计 = the counts
+        /// between the start and end dates (when ticked); 合计 = the totals.</summary>
+        private void BtnStat_Click(object sender, EventArgs e)
+        {
+            dtList = RunQuery();
+            foreach (DataTable t in new[] { dtMain, dtDetail, dtTotal }) t.Rows.Clear();
+            int total = dtList.Rows.Count, dated = 0;
+            if (dtList.Columns.Count > 0)
+            {
+                foreach (DataRow g in new DataView(dtList, "", dtList.Columns[0].ColumnName, DataViewRowState.CurrentRows).ToTable(true, dtList.Columns[0].ColumnName).Rows)
+                {
+                    DataRow[] rows = Array.FindAll(dtList.Select(), r => r[0].ToString() == g[0].ToString());
+                    int inDates = chkByDate.Checked ? Array.FindAll(rows, InDates).Length : 0;
+                    dated += inDates;
+                    dtMain.Rows.Add(g[0].ToString(), rows.Length, (100.0 * rows.Length / total).ToString("0.00") + "%");
+                    if (chkByDate.Checked) dtDetail.Rows.Add(g[0].ToString(), inDates);
+                }
+            }
+            dtTotal.Rows.Add("合计", total, dated);
+            gridDetail.DataSource = dtList;
+            lblCaption.Text = "共 " + total + " 条";
+        }
+
         private void BtnClose_Click(object sender, EventArgs e)
         {
             Close();

@@ -159,9 +159,9 @@ namespace ZendaDex.FrmSQ
         /// <summary>The ... beside 既往史 / 家族史 / 生活方式: their detail dialog writes the text of the box.</summary>
         private void DetailClick(object sender, EventArgs e)
         {
-            if (sender == button1) { FrmAjkGrdaxxJws f = new FrmAjkGrdaxxJws(); if (f.ShowDialog() == DialogResult.OK) textBox11.Text = f.RunStrXx; }
-            else if (sender == button2) { FrmAjkGrdaxxJcs f = new FrmAjkGrdaxxJcs(); if (f.ShowDialog() == DialogResult.OK) textBox12.Text = f.RunStrXx; }
-            else { FrmAjkGrdaxxShfs f = new FrmAjkGrdaxxShfs(); if (f.ShowDialog() == DialogResult.OK) textBox13.Text = f.RunStrXx; }
+            if (sender == button1) { FrmAjkGrdaxxJws f = new FrmAjkGrdaxxJws { RunStrXx = textBox11.Text }; if (f.ShowDialog() == DialogResult.OK) textBox11.Text = f.RunStrXx; }
+            else if (sender == button2) { FrmAjkGrdaxxJcs f = new FrmAjkGrdaxxJcs { RunStrXx = textBox12.Text }; if (f.ShowDialog() == DialogResult.OK) textBox12.Text = f.RunStrXx; }
+            else { FrmAjkGrdaxxShfs f = new FrmAjkGrdaxxShfs { RunStrXx = textBox13.Text }; if (f.ShowDialog() == DialogResult.OK) textBox13.Text = f.RunStrXx; }
         }
 
         /// <summary>档案打印: the print choices of the person's archive.</summary>

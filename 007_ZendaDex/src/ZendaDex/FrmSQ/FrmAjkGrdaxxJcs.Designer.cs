@@ -26,6 +26,7 @@ namespace ZendaDex.FrmSQ
             this.myPanel1.Dock = DockStyle.Fill;
             this.button1.Click += new System.EventHandler(this.OkClick);
             this.button2.Click += new System.EventHandler(this.CancelClick);
+            this.Load += (s, e) => ZendaDex.FrmSQ.SqBind.Read(this.myPanel1, RunStrXx);
             this.Controls.AddRange(new Control[] { this.myPanel1, this.myPanel2 });
             this.ClientSize = new Size(880, 130);
             this.StartPosition = FormStartPosition.CenterParent;

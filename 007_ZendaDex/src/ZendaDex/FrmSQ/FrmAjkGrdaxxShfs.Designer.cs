@@ -38,6 +38,7 @@ namespace ZendaDex.FrmSQ
             this.myPanel1.Dock = DockStyle.Fill; this.myPanel1.AutoScroll = true;
             this.button1.Click += new System.EventHandler(this.OkClick);
             this.button2.Click += new System.EventHandler(this.CancelClick);
+            this.Load += (s, e) => ZendaDex.FrmSQ.SqBind.Read(this.myPanel1, RunStrXx);
             this.Controls.AddRange(new Control[] { this.myPanel1, this.myPanel2 });
             this.ClientSize = new Size(880, 380);
             this.StartPosition = FormStartPosition.CenterParent;

@@ -77,7 +77,38 @@ namespace ZendaDex.FrmSQ
                     : c is NumericUpDown n ? (n.Value != 0 ? t + ":" + n.Value : "") : c.Text.Trim() != "" ? t + ":" + c.Text.Trim() : "";
                 if (s != "") l.Add(s);
             }
+            if (parent.Tag is string rest) l.Add(rest);
             return string.Join("；", l.ToArray());
+        }
+
+        /// <summary>A detail dialog starts from the text Describe made of it (the stored 既往史, 家族史 or 生活方式): each part
+        /// goes back into the input of its caption. Parts that no input takes are kept in the parent's Tag, and Describe
+        /// hands them back, so 确定 on an untouched dialog keeps the text.</summary>
+        public static void Read(Control parent, string text)
+        {
+            System.Collections.Generic.List<string> rest = new System.Collections.Generic.List<string>();
+            foreach (string part in (text ?? "").Split(new[] { "；" }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                int i = part.IndexOf(':');
+                string t = i < 0 ? part : part.Substring(0, i), v = i < 0 ? "" : part.Substring(i + 1);
+                Control c = Input(parent, t);
+                if (c is CheckBox k && i < 0) k.Checked = true;
+                else if (c is DateTimePicker d && DateTime.TryParse(v, out DateTime x)) { d.Checked = true; d.Value = x; }
+                else if (c is NumericUpDown n && decimal.TryParse(v, out decimal m)) n.Value = Math.Max(n.Minimum, Math.Min(n.Maximum, m));
+                else if (c != null && i >= 0 && !(c is CheckBox || c is DateTimePicker || c is NumericUpDown)) c.Text = v;
+                else rest.Add(part);
+            }
+            parent.Tag = rest.Count > 0 ? string.Join("；", rest.ToArray()) : null;
+        }
+
+        private static Control Input(Control parent, string caption)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                Control f = c.Tag is string t ? (t == caption ? c : null) : Input(c, caption);
+                if (f != null) return f;
+            }
+            return null;
         }
 
         /// <summary>A panel of choices stores the caption of its checked radio button.</summary>
