@@ -67,7 +67,7 @@ public partial class MyMenuClass
         foreach (var ctor in type.GetConstructors())
         {
             var ps = ctor.GetParameters();
-            if (ps.Length == values.Length)
+            if (ps.Length == values.Length && Array.TrueForAll(ps, p => p.ParameterType == typeof(string) || p.ParameterType.IsPrimitive))
             {
                 values = Array.ConvertAll(ps, p => Convert.ChangeType(args[p.Position], p.ParameterType));
                 break;

@@ -41,9 +41,9 @@ namespace ZendaDex.FrmQuery
             this.panelTop.Controls.AddRange(new Control[] { this.lblTitle, this.panelButtons });
             this.panelFilter.Dock = DockStyle.Top; this.panelFilter.Height = 34;
             this.lblFrom.Text = "起始日期"; this.lblFrom.Location = new Point(10, 9); this.lblFrom.AutoSize = true;
-            this.dtpStart.Location = new Point(75, 5); this.dtpStart.Width = 120;
+            this.dtpStart.Location = new Point(75, 5); this.dtpStart.Width = 120; this.dtpStart.Format = DateTimePickerFormat.Short;
             this.lblTo.Text = "终止日期"; this.lblTo.Location = new Point(205, 9); this.lblTo.AutoSize = true;
-            this.dtpEnd.Location = new Point(270, 5); this.dtpEnd.Width = 120;
+            this.dtpEnd.Location = new Point(270, 5); this.dtpEnd.Width = 120; this.dtpEnd.Format = DateTimePickerFormat.Short;
             this.lblType.Text = "类型"; this.lblType.Location = new Point(400, 9); this.lblType.AutoSize = true;
             this.cmbType.Location = new Point(440, 5); this.cmbType.Width = 100; this.cmbType.DropDownStyle = ComboBoxStyle.DropDownList;
             this.lblArea.Text = "区域"; this.lblArea.Location = new Point(550, 9); this.lblArea.AutoSize = true;
@@ -65,7 +65,7 @@ namespace ZendaDex.FrmQuery
             this.panelGrid.Dock = DockStyle.Fill; this.panelGrid.Text = "统计结果";
             this.tabMain.Dock = DockStyle.Fill;
             this.tabPage1.Text = "总比"; this.tabPage2.Text = "按日期计"; this.tabPage3.Text = "合计";
-            foreach (var g in new[] { this.gridPage1, this.gridPage2, this.gridPage3, this.gridDetail }) { g.Dock = DockStyle.Fill; g.ContextMenuStrip = this.gridMenu; g.ReadOnly = true; }
+            foreach (var g in new[] { this.gridPage1, this.gridPage2, this.gridPage3, this.gridDetail }) { g.Dock = DockStyle.Fill; g.ContextMenuStrip = this.gridMenu; g.ReadOnly = true; g.AllowUserToAddRows = false; }
             this.gridPage1.Scroll += new ScrollEventHandler(this.GridPage1_Scroll);
             this.gridPage2.Scroll += new ScrollEventHandler(this.GridPage2_Scroll);
             this.gridPage3.Scroll += new ScrollEventHandler(this.GridPage3_Scroll);
