@@ -22,7 +22,11 @@ namespace TorbeTro.ZnForm
             this.toolStrip2.Items.AddRange(new ToolStripItem[] { this.btnSend, this.btnErr, this.btnDraft });
             this.toolStrip3.Items.AddRange(new ToolStripItem[] { this.btnCopyPhone, this.btnCelPhone, this.btnZdyPhone, this.toolStripTextBox1, this.toolStripSeparator4, this.btnUsers });
             this.btnTs.Click += new System.EventHandler(this.btnClose_Click);
-            this.btnSet.Click += (s, e) => { using (var f = new FrmSmsLogin()) f.ShowDialog(this); };
+            this.btnSet.Click += new System.EventHandler(this.SetAccount);
+            this.btnAdd.Click += new System.EventHandler(this.EditBook); this.btnEdit.Click += new System.EventHandler(this.EditBook); this.btnDel.Click += new System.EventHandler(this.EditBook);
+            this.btnCopyPhone.Click += (s, e) => { if (this.responseBindingSource.Current is System.Data.DataRowView v) this.AddPhones(v["号码"]); };
+            this.btnUsers.Click += (s, e) => { foreach (System.Data.DataRowView v in this.responseBindingSource) this.AddPhones(v["号码"]); };
+            this.Load += (s, e) => this.LoadBook();
             System.EventHandler book = (s, e) => { using (var f = new FrmSmsD()) f.ShowDialog(this); };
             this.btnComm.Click += book; this.btnTxGl.Click += book;
             this.btnErr.Click += (s, e) => this.txtMess.Clear();
@@ -30,11 +34,12 @@ namespace TorbeTro.ZnForm
             this.btnZdyPhone.Click += (s, e) => this.txtPhone.AppendText((this.txtPhone.TextLength > 0 ? "," : "") + this.toolStripTextBox1.Text);
             this.btnSend.Click += (s, e) =>
             {
+                // the servers in turn, until one logs the account in
                 this.StrServerArray = StrServer.Split(';');
-                string[] h = this.StrServerArray[0].Split(':');
-                if (SkInit(this.StrZh, this.StrMm, "", 0, h[0], int.Parse(h[1]), "", "") < 0) { ZnGeneral.JbMess("短信服务器连接失败！"); return; }
-                int n, len;
-                ZnGeneral.JbMess(SkMultiSend(0, this.txtPhone.Text, this.txtMess.Text, "", "", new byte[20], new byte[20], out n, out len) < 0 ? "短信发送失败！" : "短信已发送！");
+                if (!System.Array.Exists(this.StrServerArray, x => SkInit(this.StrZh, this.StrMm, "", 0, x.Split(':')[0], int.Parse(x.Split(':')[1]), "", "") >= 0)) { ZnGeneral.JbMess("短信服务器连接失败！"); return; }
+                int n, len, accu;
+                if (SkMultiSend(0, this.txtPhone.Text, this.txtMess.Text, "", "", new byte[20], new byte[20], out n, out len) < 0) ZnGeneral.JbMess("短信发送失败！");
+                else ZnGeneral.JbMess("短信已发送！编号：" + n + "，号码 " + len + " 个" + (SkQueryAccu(out accu) >= 0 ? "，余额：" + accu + " 条" : ""));
                 SkLogout();
             };
             this.my_Grd.Dock = DockStyle.Fill; this.my_Grd.DataSource = this.responseBindingSource;

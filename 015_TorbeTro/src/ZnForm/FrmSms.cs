@@ -99,6 +99,46 @@ namespace TorbeTro.ZnForm
             this.Close();
         }
 
+        /// <summary>设置: the SMS account (FrmSmsLogin); the window opens again with it, as the account comes in when it is built.</summary>
+        private void SetAccount(object sender, EventArgs e)
+        {
+            using (var f = new FrmSmsLogin())
+            {
+                if (f.ShowDialog(this) != DialogResult.OK) return;
+                var sms = new FrmSms(f.RunName ?? "", f.RunPass ?? "", this.strRun ?? "") { Tag = this.Tag };
+                sms.Show(this.DockPanel);
+                this.Close();
+            }
+        }
+
+        /// <summary>The address book (HZ_TXL) in the list beside the message.</summary>
+        private void LoadBook()
+        {
+            this.DtTongXun = FrmSmsD.Book();
+            this.responseBindingSource.DataSource = this.DtTongXun;
+        }
+
+        /// <summary>新增 / 修改 an entry of the address book (FrmSmsDedit), 删除 the current one.</summary>
+        private void EditBook(object sender, EventArgs e)
+        {
+            DataRow dr = this.responseBindingSource.Current is DataRowView v ? v.Row : null;
+            if (sender == this.btnDel)
+            {
+                if (dr != null && ZnGeneral.JbMess("确定删除吗？", "yesno")) FrmSmsD.Delete(dr);
+            }
+            else if (sender == this.btnAdd || dr != null)
+            {
+                using (var f = new FrmSmsDedit(sender == this.btnAdd ? null : dr, this.DtTongXun, sender == this.btnAdd ? "ADD" : "EDIT")) f.ShowDialog(this);
+            }
+            this.LoadBook();
+        }
+
+        private void AddPhones(object phone)
+        {
+            string p = Convert.ToString(phone).Trim();
+            if (p.Length > 0 && Array.IndexOf(this.txtPhone.Text.Split(','), p) < 0) this.txtPhone.AppendText((this.txtPhone.TextLength > 0 ? "," : "") + p);
+        }
+
         #region "动态链接库函数调用"
         /// <summary>
         /// Native entry points of msdp.dll. Each returns an int status code. The library must be

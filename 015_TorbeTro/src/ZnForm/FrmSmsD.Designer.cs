@@ -15,7 +15,8 @@ namespace TorbeTro.ZnForm
             this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.btnSearch, this.btnRefresh, this.toolStripSeparator1, this.btnDel, this.btnExcel, this.toolStripSeparator2, this.btnClose });
             this.btnSearch.Click += (s, e) => MyC1GridClass.C1GridQueryCs(this.responseBindingSource, this.my_Grd);
             this.btnRefresh.Click += (s, e) => this.responseBindingSource.RemoveFilter();
-            this.btnDel.Click += (s, e) => { if (this.responseBindingSource.Current != null && ZnGeneral.JbMess("确定删除吗？", "yesno")) this.responseBindingSource.RemoveCurrent(); };
+            this.btnDel.Click += new System.EventHandler(this.DeleteEntry);
+            this.Load += (s, e) => this.LoadBook();
             this.btnExcel.Click += new System.EventHandler(this.btnExcel_Click);
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             this.my_Grd.Dock = DockStyle.Fill; this.my_Grd.DataSource = this.responseBindingSource;

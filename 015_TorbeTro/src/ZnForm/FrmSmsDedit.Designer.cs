@@ -11,7 +11,8 @@ namespace TorbeTro.ZnForm
             this.panel1 = new MyPanel(); this.label1 = new Label(); this.label2 = new Label(); this.myComboBox1 = new MyComboBox(); this.myTextBox1 = new MyTextBox();
             this.toolStrip1 = new ToolStrip(); this.btnSave = new ToolStripButton("保存"); this.btnClose = new ToolStripButton("关闭");
             this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.btnSave, this.btnClose });
-            this.btnSave.Click += (s, e) => this.DialogResult = DialogResult.OK;
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            this.Load += new System.EventHandler(this.LoadEntry);
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             this.label1.Text = "类别"; this.label1.AutoSize = true; this.label1.Location = new Point(16, 19); this.myComboBox1.SetBounds(70, 15, 220, 21);
             this.label2.Text = "号码"; this.label2.AutoSize = true; this.label2.Location = new Point(16, 51); this.myTextBox1.SetBounds(70, 47, 220, 21);

@@ -34,6 +34,25 @@ namespace TorbeTro.ZnForm
             this.InitializeComponent();
         }
 
+        /// <summary>The entry's 类别 and 号码; the 类别 the address book holds to choose from.</summary>
+        private void LoadEntry(object sender, EventArgs e)
+        {
+            foreach (DataRow r in DtTable == null ? new DataRow[0] : new DataView(DtTable).ToTable(true, "类别").Select())
+                if (r[0].ToString() != "") myComboBox1.Items.Add(r[0].ToString());
+            if (Dr == null) return;
+            myComboBox1.Text = Dr["类别"].ToString();
+            myTextBox1.Text = Dr["号码"].ToString();
+        }
+
+        /// <summary>保存: a new entry of the address book (HZ_TXL), or the entry edited.</summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            var ps = new[] { new System.Data.SqlClient.SqlParameter("@fz", myComboBox1.Text.Trim()), new System.Data.SqlClient.SqlParameter("@sj", myTextBox1.Text.Trim()),
+                new System.Data.SqlClient.SqlParameter("@id", strEdit == "ADD" ? (object)0 : Dr["id"]) };
+            TorbeTro.MyDataConnection.DbHelperMsSql.ExecuteSql(strEdit == "ADD" ? "insert into HZ_TXL (xm, fz, sj) values ('', @fz, @sj)" : "update HZ_TXL set fz=@fz, sj=@sj where id=@id", ps);
+            this.DialogResult = DialogResult.OK;
+        }
+
         private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();
