@@ -82,6 +82,20 @@ namespace ZnTests
             Assert.Equal(1, Convert.ToInt32(RunSqlCommon.GetDataTableSql("select count(*) from SY_DEMO").Rows[0][0]));
         }
 
+        /// <summary>The clinic's navigation tile 处方管理 docks 012's 中西医处方 in the clinic window.</summary>
+        [Fact]
+        public void PrescriptionTileOpensThePrescriptionScreen()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            using (var main = new TcmClinic.Frm主界面_Main("admin", "系统管理员"))
+            using (var nav = new TcmClinic.Frm主界面_操作导航(main, null))
+            {
+                Control caption = Get<TorbeTro.MyControl.MyMetro>(nav, "prescriptionMetro").Controls[0].Controls[1];
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(caption, new object[] { EventArgs.Empty });
+                Assert.Contains(main.dockPanel1.Contents, c => c is ZnCfgl.Forms.ConfigurationForm);
+            }
+        }
+
         [Fact]
         public void HerbsAreListedApartFromWesternDrugs()
         {

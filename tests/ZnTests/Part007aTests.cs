@@ -333,6 +333,46 @@ namespace ZnTests
         }
 
         [Fact]
+        public void HistoryDialogStartsFromTheStoredTextAndKeepsIt()
+        {
+            string stored = "高血压；手术名称1:阑尾切除；手术时间1:2020-01-02；旧病:哮喘";
+            using (var f = new FrmAjkGrdaxxJws { RunStrXx = stored })
+            {
+                Call(f, "OnLoad", EventArgs.Empty);
+                Assert.True(Get<CheckBox>(f, "checkBox1").Checked);
+                Assert.Equal("阑尾切除", Get<Control>(f, "textBox2").Text);
+                Call(f, "OkClick");
+                Assert.Equal(stored, f.RunStrXx);
+            }
+        }
+
+        /// <summary>综合查询 (the menu's entry): 统计 counts a saved query's rows by its first column, 按日期计 those between
+        /// the dates; the seeded definitions run.</summary>
+        [Fact]
+        public void NetworkStatisticsCountTheSavedQuerysRows()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            string jt = "TJ" + DateTime.Now.Ticks, lx = "统计" + jt;
+            foreach (var p in new[] { new[] { "男", "2024-01-05" }, new[] { "男", "2024-06-05" }, new[] { "女", "2024-01-20" } })
+                RunSqlCommon.RunMysql("insert into sq_jtgrb (sq_sfdm, sq_jtbh, sq_sb, sq_jdrq) values ('" + jt + "', '" + jt + "', N'" + p[0] + "', '" + p[1] + "')");
+            RunSqlCommon.RunMysql("insert into sys_query (querylx, querymc, querysql) values (N'" + lx + "', N'按性别', N'select sq_sb as 性别, sq_jdrq as 建档日期 from sq_jtgrb where sq_jtbh=''" + jt + "''')");
+            using (var f = new ZendaDex.FrmQuery.FrmSqQuery(lx))
+            {
+                Call(f, "LoadQueries");
+                Get<CheckBox>(f, "chkByDate").Checked = true;
+                Get<DateTimePicker>(f, "dtpStart").Value = new DateTime(2024, 1, 1);
+                Get<DateTimePicker>(f, "dtpEnd").Value = new DateTime(2024, 1, 31);
+                Call(f, "BtnStat_Click");
+                Func<string, string> rows = t => string.Join(",", Get<DataTable>(f, t).Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
+                Assert.Equal("女 1 33.33%,男 2 66.67%", rows("dtMain"));
+                Assert.Equal("女 1,男 1", rows("dtDetail"));
+                Assert.Equal("合计 3 2", rows("dtTotal"));
+            }
+            foreach (DataRow q in RunSqlCommon.GetDataTableSql("select querysql from sys_query where querylx=N'居民基本信息网络统计'").Rows)
+                Assert.NotNull(RunSqlCommon.GetDataTableSql(q[0].ToString()));
+        }
+
+        [Fact]
         public void ArchivePrintPreviewsThePersonsRecords()
         {
             Assert.True(Db(), "the SQL Server replacement answers");

@@ -223,6 +223,19 @@ namespace ZnTests
         }
 
         [Fact]
+        public void VaccinationCardOfAChildStartsFromThePerson()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            DataRow person = Archive(Key("KM"), Key("种"));
+            string shown = null;
+            using (var rtgl = new ZendaDex.Frm3Rtgl.FrmRtglBrow(null, person, "修改"))
+                Part007Ui.Answer(() => Call(rtgl, "ToolButton_Click", Get<ToolStripButton>(rtgl, "toolStripButton5"), EventArgs.Empty),
+                    card => { shown = Bound(card, "rtxm").Text; Call(card, "SaveButton_Click"); });
+            Assert.Equal(person["sq_xm"], shown);
+            Assert.Equal(person["sq_xm"], new ZendaDex.Logic.JtgrkmyjzbLogic().GetTable("sq_sfdm='" + person["sq_sfdm"] + "'").Rows.Cast<DataRow>().Single()["rtxm"]);
+        }
+
+        [Fact]
         public void WomanInfoTakesTheNameOfTheArchive()
         {
             Assert.True(Db(), "the SQL Server replacement answers");

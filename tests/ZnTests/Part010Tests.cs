@@ -149,9 +149,13 @@ namespace ZnTests
             try
             {
                 var answer = Desktop.Answer("系统提示", "OK");
+                using (var owner = new Form())
                 using (var frm = new FrmLock())
                 {
-                    frm.Show();
+                    // shown as the menu shows it: it holds the window under it until unlocked
+                    owner.Show();
+                    frm.Show(owner);
+                    Assert.False(owner.Enabled);
                     LoginTests.Field<TextBox>(frm, "txtPassword").Text = "999";
                     LoginTests.Field<Button>(frm, "btnUnlock").PerformClick();
                     Assert.True(answer.Result);
@@ -159,6 +163,7 @@ namespace ZnTests
                     LoginTests.Field<TextBox>(frm, "txtPassword").Text = "123";
                     LoginTests.Field<Button>(frm, "btnUnlock").PerformClick();
                     Assert.False(frm.Visible);
+                    Assert.True(owner.Enabled);
                 }
                 using (var pass = new FrmValuePass())
                 {
@@ -262,6 +267,42 @@ namespace ZnTests
                 ZnPublicClass.StrMenuQx = new string[0];
                 RunSqlCommon.RunMysql("delete from sy_user where yhdm='t010op'");
             }
+        }
+
+        /// <summary>窗口 > 操作导航 docks the navigation pane once; its buttons open the menu entries of their text.</summary>
+        [Fact]
+        public void NavigationPaneOpensTheEntriesOfItsButtons()
+        {
+            string czy = ZnPublicClass.StrCzy, lx = ZnPublicClass.StrUsLx;
+            try
+            {
+                ZnPublicClass.StrCzy = ZnPublicClass.StrUsLx = "系统管理员";
+                ZnPublicClass.StrSysEn = "JK";
+                using (var main = new FrmZnMain("JK", "ZendaDex"))
+                {
+                    Call(main, "MenuNavigation_Click", null, EventArgs.Empty);
+                    Call(main, "MenuNavigation_Click", null, EventArgs.Empty);
+                    var nav = System.Linq.Enumerable.Single(System.Linq.Enumerable.OfType<ZendaDex.Frm.CzdhForm>(main.dockPanel1.Contents));
+                    Call(nav, "MenuButton_Click", LoginTests.Field<Control>(nav, "menu2"), EventArgs.Empty);
+                    Assert.Contains(main.dockPanel1.Contents, c => c is ZendaDex.FrmSQ.FrmAjkJtdaQuery);
+                }
+            }
+            finally
+            {
+                ZnPublicClass.StrCzy = czy;
+                ZnPublicClass.StrUsLx = lx;
+            }
+        }
+
+        /// <summary>裁剪's FrmPicSave writes the picture where the picture box then reads it.</summary>
+        [Fact]
+        public void CroppedPictureIsSavedBesideTheProgram()
+        {
+            string file = Path.Combine(Application.StartupPath, "tmppicsave.bmp");
+            File.Delete(file);
+            using (var f = new FrmPicSave(new System.Drawing.Bitmap(30, 20)))
+                Call(f, "myButton1_Click", null, EventArgs.Empty);
+            using (var img = System.Drawing.Image.FromFile(file)) Assert.Equal(30, img.Width);
         }
 
         [Fact]

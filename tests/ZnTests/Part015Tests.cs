@@ -459,6 +459,48 @@ namespace ZnTests
             }
         }
 
+        /// <summary>短信 发送: the SMS centre logs the account in and keeps the message with its numbers; a wrong password is
+        /// refused and nothing is kept.</summary>
+        [Fact]
+        public void SmsIsSentThroughTheCentreWithItsAccount()
+        {
+            string sent = Path.Combine(Application.StartupPath, "centres", "sms", "sent.tsv"), text = "复诊" + DateTime.Now.Ticks;
+            foreach (string pass in new[] { "wrong", "pw01" })
+            {
+                using (var f = new FrmSms("hosp01", pass, ""))
+                {
+                    Get<TextBox>(f, "txtPhone").Text = "13800000000,13900000000";
+                    Get<TextBox>(f, "txtMess").Text = text + pass;
+                    var answer = Desktop.Answer("系统提示", "OK");
+                    Get<ToolStripButton>(f, "btnSend").PerformClick();
+                    Assert.True(answer.Result);
+                }
+            }
+            string kept = File.ReadAllText(sent);
+            Assert.Contains("\tHOSP01\t2\t13800000000,13900000000\t" + text + "pw01\t", kept);
+            Assert.DoesNotContain(text + "wrong", kept);
+        }
+
+        /// <summary>短信 新增 / 删除: an entry of the address book (HZ_TXL) through FrmSmsDedit, listed beside the message.</summary>
+        [Fact]
+        public void SmsAddressBookEntryIsAddedAndDeleted()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            string phone = "135" + DateTime.Now.Ticks % 100000000;
+            using (var f = new FrmSms("", "", ""))
+            {
+                f.GetType().GetMethod("LoadBook", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, null);
+                Part007Ui.Answer(() => Get<ToolStripButton>(f, "btnAdd").PerformClick(),
+                    d => { Get<MyComboBox>(d, "myComboBox1").Text = "儿科"; Get<MyTextBox>(d, "myTextBox1").Text = phone; Call(d, "btnSave_Click"); });
+                Assert.Equal("儿科", Scalar("select fz from HZ_TXL where sj='" + phone + "'"));
+                var book = Get<BindingSource>(f, "responseBindingSource");
+                book.Position = book.Find("号码", phone);
+                Assert.True(book.Position >= 0);
+                Part007Ui.Answer(() => Get<ToolStripButton>(f, "btnDel").PerformClick());
+                Assert.Null(Scalar("select fz from HZ_TXL where sj='" + phone + "'"));
+            }
+        }
+
         [Fact]
         public void DictionaryBrowserListsTheTypesEntries()
         {
@@ -472,6 +514,7 @@ namespace ZnTests
                 TreeNode n = Get<TreeView>(f, "treeView1").Nodes.Cast<TreeNode>().First(x => x.Text == "916");
                 d0.Invoke(f, new object[] { n });
                 Assert.Equal("编码：01  名称：甲", Get<Label>(f, "label1").Text);
+                Assert.Equal(1, Get<DataGridView>(f, "dataGridView2").Rows.Count);
             }
         }
     }

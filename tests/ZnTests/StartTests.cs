@@ -12,7 +12,8 @@ namespace ZnTests
             {
                 d.Ini("dbconfig.ini", "local", "127.0.0.1,1");
                 d.Start("ZendaDex.exe");
-                Assert.True(d.WaitWindow("系统提示"));
+                // The refused connection and a cold start of Mono on a busy machine can take well over a minute.
+                Assert.True(d.WaitWindow("系统提示", 180));
                 d.Screenshot("start-no-database");
                 Desktop.Click("OK");
                 Assert.True(d.Process.WaitForExit(30000));
