@@ -62,12 +62,13 @@ public partial class MyMenuClass
             ZnGeneral.JbMess("没有找到模块：" + ocxho);
             return;
         }
-        // The string arguments are taken as the constructor's parameter types (e.g. "false" for a bool).
+        // The string arguments are taken as the parameter types of a constructor that can take them from text (e.g. "false"
+        // for a bool; not a DataTable).
         object[] values = args == null ? new object[0] : (object[])args;
         foreach (var ctor in type.GetConstructors())
         {
             var ps = ctor.GetParameters();
-            if (ps.Length == values.Length && Array.TrueForAll(ps, p => p.ParameterType == typeof(string) || p.ParameterType.IsPrimitive))
+            if (ps.Length == values.Length && Array.TrueForAll(ps, p => typeof(IConvertible).IsAssignableFrom(p.ParameterType) || p.ParameterType == typeof(object)))
             {
                 values = Array.ConvertAll(ps, p => Convert.ChangeType(args[p.Position], p.ParameterType));
                 break;
