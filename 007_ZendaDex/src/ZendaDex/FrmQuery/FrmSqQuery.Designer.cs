@@ -35,23 +35,25 @@ namespace ZendaDex.FrmQuery
             this.panelButtons.Dock = DockStyle.Right; this.panelButtons.Width = 260;
             this.btnQuery.Text = "查询"; this.btnQuery.Location = new Point(5, 6);
             this.btnStat.Text = "统计"; this.btnStat.Location = new Point(85, 6);
+            this.btnQuery.Click += new System.EventHandler(this.BtnQuery_Click); this.btnStat.Click += new System.EventHandler(this.BtnStat_Click);
             this.btnClose.Text = "关闭"; this.btnClose.Location = new Point(165, 6); this.btnClose.Click += new System.EventHandler(this.BtnClose_Click);
             this.panelButtons.Controls.AddRange(new Control[] { this.btnQuery, this.btnStat, this.btnClose });
             this.panelTop.Controls.AddRange(new Control[] { this.lblTitle, this.panelButtons });
             this.panelFilter.Dock = DockStyle.Top; this.panelFilter.Height = 34;
             this.lblFrom.Text = "起始日期"; this.lblFrom.Location = new Point(10, 9); this.lblFrom.AutoSize = true;
-            this.dtpStart.Location = new Point(75, 5); this.dtpStart.Width = 120;
+            this.dtpStart.Location = new Point(75, 5); this.dtpStart.Width = 120; this.dtpStart.Format = DateTimePickerFormat.Short;
             this.lblTo.Text = "终止日期"; this.lblTo.Location = new Point(205, 9); this.lblTo.AutoSize = true;
-            this.dtpEnd.Location = new Point(270, 5); this.dtpEnd.Width = 120;
+            this.dtpEnd.Location = new Point(270, 5); this.dtpEnd.Width = 120; this.dtpEnd.Format = DateTimePickerFormat.Short;
             this.lblType.Text = "类型"; this.lblType.Location = new Point(400, 9); this.lblType.AutoSize = true;
-            this.cmbType.Location = new Point(440, 5); this.cmbType.Width = 100;
+            this.cmbType.Location = new Point(440, 5); this.cmbType.Width = 100; this.cmbType.DropDownStyle = ComboBoxStyle.DropDownList;
             this.lblArea.Text = "区域"; this.lblArea.Location = new Point(550, 9); this.lblArea.AutoSize = true;
-            this.cmbArea.Location = new Point(590, 5); this.cmbArea.Width = 120;
+            this.cmbArea.Location = new Point(590, 5); this.cmbArea.Width = 120; this.cmbArea.DropDownStyle = ComboBoxStyle.DropDownList;
             this.btnHelp.Text = "帮助"; this.btnHelp.Location = new Point(720, 4); this.btnHelp.Click += new System.EventHandler(this.BtnHelp_Click);
             this.panelFilter.Controls.AddRange(new Control[] { this.lblFrom, this.dtpStart, this.lblTo, this.dtpEnd, this.lblType, this.cmbType, this.lblArea, this.cmbArea, this.btnHelp });
             this.panelLeft.Dock = DockStyle.Left; this.panelLeft.Width = 200;
             this.panelTree.Dock = DockStyle.Fill; this.treeQuery.Dock = DockStyle.Fill; this.treeQuery.ImageList = this.imageList;
             this.panelTree.Controls.Add(this.treeQuery);
+            this.treeQuery.HideSelection = false; this.treeQuery.AfterSelect += new TreeViewEventHandler(this.TreeQuery_AfterSelect);
             this.panelOptions.Dock = DockStyle.Bottom; this.panelOptions.Height = 60;
             this.chkByDate.Text = "按日期计"; this.chkByDate.Location = new Point(5, 5);
             this.lblStart.Text = "从"; this.lblStart.Location = new Point(5, 34); this.lblStart.AutoSize = true;
@@ -63,7 +65,7 @@ namespace ZendaDex.FrmQuery
             this.panelGrid.Dock = DockStyle.Fill; this.panelGrid.Text = "统计结果";
             this.tabMain.Dock = DockStyle.Fill;
             this.tabPage1.Text = "总比"; this.tabPage2.Text = "按日期计"; this.tabPage3.Text = "合计";
-            foreach (var g in new[] { this.gridPage1, this.gridPage2, this.gridPage3, this.gridDetail }) { g.Dock = DockStyle.Fill; g.ContextMenuStrip = this.gridMenu; g.ReadOnly = true; }
+            foreach (var g in new[] { this.gridPage1, this.gridPage2, this.gridPage3, this.gridDetail }) { g.Dock = DockStyle.Fill; g.ContextMenuStrip = this.gridMenu; g.ReadOnly = true; g.AllowUserToAddRows = false; }
             this.gridPage1.Scroll += new ScrollEventHandler(this.GridPage1_Scroll);
             this.gridPage2.Scroll += new ScrollEventHandler(this.GridPage2_Scroll);
             this.gridPage3.Scroll += new ScrollEventHandler(this.GridPage3_Scroll);
@@ -86,6 +88,7 @@ namespace ZendaDex.FrmQuery
             this.panelBottom.Controls.AddRange(new Control[] { this.panelCaption, this.panelHeader });
             this.ClientSize = new Size(1000, 640);
             this.Controls.AddRange(new Control[] { this.panelGrid, this.panelDetail, this.panelLeft, this.panelFilter, this.panelTop, this.panelBottom });
+            this.Load += new System.EventHandler(this.LoadQueries);
             this.Text = "综合查询";
             this.ResumeLayout(false);
         }
