@@ -1,6 +1,6 @@
 -- 013 IxleRen, front counter and GSP records (runs after 013_IxleRen.sql).
--- 收费记录: one row a payment (refunds below 0); rjh is set by the daily settlement that took it in.
-CREATE TABLE qt_sfjl (id int IDENTITY(1,1) PRIMARY KEY, cfh nvarchar(20) NULL, xm nvarchar(50) NULL, ysje decimal(18,2) NULL, ssje decimal(18,2) NULL,
+-- 收费记录: one row a payment (ssje the cash, ybjz what the insurance settled; refunds below 0); rjh is set by the daily settlement that took it in.
+CREATE TABLE qt_sfjl (id int IDENTITY(1,1) PRIMARY KEY, cfh nvarchar(20) NULL, xm nvarchar(50) NULL, ysje decimal(18,2) NULL, ssje decimal(18,2) NULL, ybjz decimal(18,2) NULL,
   qfje decimal(18,2) NULL, fkfs nvarchar(20) NULL, sfy nvarchar(50) NULL, rq datetime NULL, rjh nvarchar(20) NULL);
 -- 日结: one row a cashier's day
 CREATE TABLE qt_rjb (id int IDENTITY(1,1) PRIMARY KEY, rjh nvarchar(20) NULL, rq datetime NULL, sfy nvarchar(50) NULL, bs int NULL, ysje decimal(18,2) NULL,

@@ -71,15 +71,21 @@ namespace IxleRen.FrmXs
             this.label11.SetBounds(16, 176, 70, 23);
             this.label11.Text = "卡号";
             this.txtKh.SetBounds(90, 174, 140, 23);
-            this.btnOk.SetBounds(60, 220, 80, 28);
+            this.label12.SetBounds(16, 208, 70, 23);
+            this.label12.Text = "医保报销";
+            this.txtBsnc.SetBounds(90, 206, 140, 23);
+            this.txtBsnc.ReadOnly = true;
+            this.btnBs.SetBounds(236, 204, 56, 26);
+            this.btnBs.Text = "报销";
+            this.btnOk.SetBounds(60, 244, 80, 28);
             this.btnOk.Text = "确定";
-            this.btnCancel.SetBounds(160, 220, 80, 28);
+            this.btnCancel.SetBounds(160, 244, 80, 28);
             this.btnCancel.Text = "取消";
             this.Controls.AddRange(new Control[] { this.label1, this.txtYsje, this.label2, this.txtQf, this.label3, this.txtXjsr, this.label5, this.label6, this.label4,
-                this.rbtnFkfs1, this.rbtnFkfs2, this.rbtnFkfs3, this.label11, this.txtKh, this.btnOk, this.btnCancel });
+                this.rbtnFkfs1, this.rbtnFkfs2, this.rbtnFkfs3, this.label11, this.txtKh, this.label12, this.txtBsnc, this.btnBs, this.btnOk, this.btnCancel });
             this.AcceptButton = this.btnOk;
             this.CancelButton = this.btnCancel;
-            this.ClientSize = new System.Drawing.Size(300, 270);
+            this.ClientSize = new System.Drawing.Size(300, 290);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "收费";
@@ -90,6 +96,7 @@ namespace IxleRen.FrmXs
             this.txtQf.TextChanged += ShowChange;
             this.btnOk.Click += btnOk_Click;
             this.btnCancel.Click += btnCancel_Click;
+            this.btnBs.Click += btnBs_Click;
         }
     }
 }

@@ -156,27 +156,52 @@ namespace IxleRen.FrmXs
             ShowChange(sender, e);
         }
 
-        /// <summary>找零: the cash less what is paid now (应收 less 欠费).</summary>
+        /// <summary>找零: the cash less what is paid now (应收 less 医保报销 and 欠费).</summary>
         private void ShowChange(object sender, EventArgs e)
         {
-            label6.Text = (Num(txtXjsr) - (DecJe - Num(txtQf))).ToString("0.00");
+            label6.Text = (Num(txtXjsr) - (DecJe - DecYbjz - Num(txtQf))).ToString("0.00");
         }
 
-        /// <summary>确定: the arrears must lie between 0 and the amount due, and the cash cover the rest.</summary>
+        /// <summary>报销: the prescription's insurance settlement (001 MzClass.Mzsf, the scheme's dialog) on its lines (CF_CFQX)
+        /// and fee lines (CF_FYB); the amount it settles is 医保记账, and the cash covers the rest.</summary>
+        private void btnBs_Click(object sender, EventArgs e)
+        {
+            _dtBsxx = _myCfgl.GetCfq(_drCfmxbx["CF_CFQX"]);
+            _dtBsxx.Columns.Add("ID", typeof(int));
+            _dtBsxx.Columns.Add("CF_CFH");
+            _dtBsxx.Columns.Add("XDSJ");
+            _dtBsxx.Columns.Add("ZY_XDR");
+            foreach (DataRow dr in _dtBsxx.Rows)
+            {
+                dr["ID"] = dr["XH"];
+                dr["CF_CFH"] = _drCfmxbx["CF_CFH"];
+            }
+            DataTable dtFyb = _myCfgl.GetFybNew();
+            _myCommon.StringToDataTable(_drCfmxbx["CF_FYB"], dtFyb, true);
+            decimal decYbjz = DecYbjz;
+            ZnybInterface.MainClass.MzClass.Mzsf(_drCfmxbx, _dtBsxx, ref decYbjz, dtFyb);
+            DecYbjz = decYbjz;
+            txtBsnc.Text = DecYbjz.ToString("0.00");
+            if (DecYbjz > 0) rbtnFkfs3.Checked = true;
+            txtXjsr.Text = (DecJe - DecYbjz).ToString("0.00");
+        }
+
+        /// <summary>确定: the arrears must lie between 0 and what the insurance leaves, and the cash cover the rest.</summary>
         private void btnOk_Click(object sender, EventArgs e)
         {
             decimal qf = Num(txtQf);
-            if (qf < 0 || qf > DecJe)
+            if (qf < 0 || qf > DecJe - DecYbjz)
             {
                 ZnGeneral.JbMess("欠费金额须在0和应收金额之间！");
                 return;
             }
-            if (Num(txtXjsr) < DecJe - qf)
+            if (Num(txtXjsr) < DecJe - DecYbjz - qf)
             {
                 ZnGeneral.JbMess("现金不足！");
                 return;
             }
             DecQf = qf;
+            DecGrjf = DecJe - DecYbjz - qf;
             foreach (RadioButton r in new[] { rbtnFkfs1, rbtnFkfs2, rbtnFkfs3 })
                 if (r.Checked) StrFkfs = r.Text;
             DialogResult = DialogResult.OK;

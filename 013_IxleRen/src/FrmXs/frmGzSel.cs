@@ -21,6 +21,15 @@ namespace IxleRen.FrmXs
         }
 
         /// <summary>
+        /// 医保, or the 农合 class (黔合, 百合) whose settlement the caller opens: the button's text.
+        /// </summary>
+        void Choose(object sender, EventArgs e)
+        {
+            _strMzYbLx = ((Button)sender).Text;
+            DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>
         /// Empty handler, so clicking this button has no effect of its own.
         /// </summary>
         void TButButton1Click(object sender, EventArgs e)

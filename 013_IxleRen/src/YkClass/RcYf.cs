@@ -20,11 +20,44 @@ namespace IxleRen.YkClass
 			return cfh;
 		}
 
-		/// <summary>What a prescription still owes: its lines less what was paid for it.</summary>
+		/// <summary>What a prescription still owes: its lines less what was paid for it, in cash or by the insurance.</summary>
 		public decimal Owed(string cfh)
 		{
 			return System.Convert.ToDecimal(ZnYkClass.Sql("select isnull(sum(je),0) from query_cf_cfmxbx where cfh=@p0", cfh).Rows[0][0])
-				- System.Convert.ToDecimal(ZnYkClass.Sql("select isnull(sum(ssje),0) from qt_sfjl where cfh=@p0 and ssje>0", cfh).Rows[0][0]);
+				- System.Convert.ToDecimal(ZnYkClass.Sql("select isnull(sum(ssje),0) from qt_sfjl where cfh=@p0 and ssje>0", cfh).Rows[0][0])
+				- System.Convert.ToDecimal(ZnYkClass.Sql("select isnull(sum(ybjz),0) from qt_sfjl where cfh=@p0", cfh).Rows[0][0]);
+		}
+
+		/// <summary>The prescription as the insurance settlement reads it: its cf_cfmxbx row where it was written at 012's
+		/// workstation, else a row of those columns from the counter's own lines (their items in CF_CFQX, fees in CF_FYB).</summary>
+		private static System.Data.DataRow Prescription(string cfh, System.Data.DataTable dtLines)
+		{
+			System.Data.DataTable dt = ZnYkClass.Sql("select * from cf_cfmxbx where CF_CFH=@p0", cfh);
+			if (dt.Rows.Count > 0) return dt.Rows[0];
+			var cfgl = new Configuration.Models.Cfgl();
+			System.Data.DataTable dtCfq = cfgl.GetCfqNew();
+			foreach (System.Data.DataRow dr in dtLines.Rows)
+			{
+				System.Data.DataRow q = dtCfq.Rows.Add();
+				q["XH"] = dtCfq.Rows.Count;
+				q["XMBM"] = dr["ypbm"];
+				q["YPMC"] = q["XY_YM"] = dr["ypmc"];
+				q["XY_GG"] = dr["gg"];
+				q["XY_ZJL"] = dr["sl"];
+				q["XY_SJ"] = dr["dj"];
+				q["XY_SE"] = dr["je"];
+			}
+			System.Data.DataRow drCf = dt.Rows.Add();
+			System.Data.DataRow d0 = dtLines.Rows[0];
+			drCf["ID"] = d0["id"];
+			drCf["CF_CFH"] = cfh;
+			drCf["CF_XM"] = d0["xm"];
+			drCf["CF_KS"] = d0["ks"];
+			drCf["CF_YS"] = d0["ys"];
+			drCf["CF_CFRQ"] = d0["rq"];
+			drCf["CF_CFQX"] = cfgl.DtToString(dtCfq);
+			drCf["CF_FYB"] = cfgl.DtToString(cfgl.GetFyb(dtCfq));
+			return drCf;
 		}
 
 		/// <summary>收费: the payment of a priced or owing prescription, taken in the payment dialog; a priced one goes on to the
@@ -38,11 +71,11 @@ namespace IxleRen.YkClass
 				ZnGeneral.JbMess("处方 " + cfh + " 没有待收的费用！");
 				return false;
 			}
-			using (var f = new IxleRen.FrmXs.FrmQtSound(Owed(cfh), null, null, null, dt, "", dt.Rows[0], 0, cfh, "qt", null))
+			using (var f = new IxleRen.FrmXs.FrmQtSound(Owed(cfh), null, null, null, dt, "", Prescription(cfh, dt), 0, cfh, "qt", null))
 			{
 				if (f.ShowDialog(owner) != System.Windows.Forms.DialogResult.OK) return false;
-				ZnYkClass.Exec("insert into qt_sfjl (cfh, xm, ysje, ssje, qfje, fkfs, sfy, rq) values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, getdate())",
-					cfh, dt.Rows[0]["xm"], f.DecJe, f.DecJe - f.DecQf, f.DecQf, f.StrFkfs, ZnPublicClass.StrCzy);
+				ZnYkClass.Exec("insert into qt_sfjl (cfh, xm, ysje, ssje, ybjz, qfje, fkfs, sfy, rq) values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, getdate())",
+					cfh, dt.Rows[0]["xm"], f.DecJe, f.DecGrjf, f.DecYbjz, f.DecQf, f.StrFkfs, ZnPublicClass.StrCzy);
 				Paid(cfh, f.DecQf > 0);
 			}
 			return true;
