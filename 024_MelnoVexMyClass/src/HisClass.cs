@@ -1026,8 +1026,8 @@ namespace MelnoVex.MyClass
                     // amount returned either way.
                     InterfacClass.Iconfirm(dr.astr_jylsh, dr.astr_jyyzm);
 
-                    // The patient's share is the total less the fund payment, e.g. akc264 250.00
-                    // and yka133 180.00 give 70.00.
+                    // What the insurance pays: the total less the patient's own part (yka133), e.g.
+                    // akc264 250.00 and yka133 70.00 give 180.00.
                     decimal dJe = ZnGeneral.GetValueDecimal(drAf["akc264"]) - ZnGeneral.GetValueDecimal(drAf["yka133"]);
 
                     // Only MyTextBox controls whose Name matches a result column are filled. Other

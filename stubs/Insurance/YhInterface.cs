@@ -285,7 +285,7 @@ namespace Zn.Insurance
             string t = CentreData.Money(total), f = CentreData.Money(fund), cash = CentreData.Money(total - fund), zero = "0.00";
             foreach (var kv in Row("akc190", bc["akc190"], "ykc113", bc["ykc113"], "yka103", bc["ykc113"], "aae140", bc["aka130"], "aka130", bc["aka130"], "aae036", bc["date"],
                 "yka055", t, "akc264", t, "yka100", t, "yka056", CentreData.Money(covered), "yka057", CentreData.Money(total - covered), "yka111", bc["deductible"],
-                "yka058", CentreData.Money(covered - CentreData.Dec(bc["deductible"])), "yka065", f, "yka136", f, "yka133", f, "akb067", cash, "yka137", cash,
+                "yka058", CentreData.Money(covered - CentreData.Dec(bc["deductible"])), "yka065", f, "yka136", f, "yka133", cash, "akb067", cash, "yka137", cash,
                 "yka248", zero, "yka062", zero, "yke030", zero, "ykb037", d.TryGetValue("yab003", out string y) ? y : "", "yae366", DateTime.Now.ToString("yyyyMM"),
                 "yka054", "01", "yka316", "1", "ykc010", bc["zyh"], "akc192", reg?["indate"], "akc194", reg?["outdate"],
                 "yka061", zero, "yka310", zero, "yka060", zero, "yka314", zero, "ykh011", zero, "ake029", zero, "tsbz", "0", "ame001", "", "yka190", zero,
