@@ -103,3 +103,8 @@ CREATE TABLE YH_MZJSB (
   ake039_xnh nvarchar(100) NULL,
   ake039_qt nvarchar(100) NULL
 );
+-- the hospital's doctors (023: the doctor's code of an outpatient settlement, the doctors' upload; MZYS/ZYYS: outpatient/inpatient doctor)
+CREATE TABLE YY_DWRYB (
+  ID int IDENTITY(1,1) PRIMARY KEY, US_BH nvarchar(20) NULL, YY_XM nvarchar(50) NULL, YY_KS nvarchar(50) NULL, YY_XB nvarchar(4) NULL,
+  YY_ZC nvarchar(50) NULL, YY_ZY nvarchar(100) NULL, YY_DH nvarchar(30) NULL, YY_BZ nvarchar(200) NULL, MZYS bit NULL, ZYYS bit NULL
+);

@@ -620,8 +620,10 @@ namespace ElroNex.MyClass
                 dr = dt.Rows[0];
             }
             // These renames run on a freshly loaded table each call. They give local columns the
-            // response field names so that the loop below can copy values by name.
-            dr.Table.Columns["aae140"].ColumnName = "YKC113";
+            // response field names so that the loop below can copy values by name; the table's own
+            // names come back before the row is written.
+            var cols = new System.Collections.Generic.List<string>();
+            foreach (DataColumn dc in dt.Columns) cols.Add(dc.ColumnName);
             dr.Table.Columns["yka100"].ColumnName = "AKC264";
             dr.Table.Columns["yka061"].ColumnName = "AKC228";
             dr.Table.Columns["yka310"].ColumnName = "YKA318";
@@ -661,6 +663,7 @@ namespace ElroNex.MyClass
                     }
                 }
             }
+            for (int i = 0; i < cols.Count; i++) dt.Columns[i].ColumnName = cols[i];
             // When no row exists for the document number it is inserted; otherwise the existing
             // first row is edited.
             if (dt.Rows.Count == 0)

@@ -335,8 +335,9 @@ namespace MelnoVex.MyClass
         /// <param name="strChild"></param>
         public void XmlAppendChildDt(ref XmlDocument xmlDoc, DataTable dt, string strChild)
         {
-            // The element is created but never appended to the document.
+            // The rows go under the document's root element, in an element named strChild.
             XmlElement xe1 = xmlDoc.CreateElement(strChild);
+            xmlDoc.DocumentElement.AppendChild(xe1);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 XmlElement xe2 = xmlDoc.CreateElement("row");

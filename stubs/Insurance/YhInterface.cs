@@ -82,7 +82,7 @@ namespace Zn.Insurance
                 d.LoadXml(xml);
                 foreach (XmlNode n in d.DocumentElement.ChildNodes)
                     if (n is XmlElement e && !e.HasChildNodes || n.ChildNodes.Count == 1 && n.FirstChild is XmlText) _in[Name(n.Name)] = n.InnerText.Trim();
-                if (d.DocumentElement.Name == "input") _doc = d;
+                if (d.DocumentElement.Name != "control") _doc = d;
                 names.AddRange(d.SelectNodes("//*").Cast<XmlNode>().Select(n => n.Name));
             }
             _p = names.Any(n => n.StartsWith("prm_", StringComparison.OrdinalIgnoreCase)) ? "prm_" : "";

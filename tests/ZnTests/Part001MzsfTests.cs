@@ -109,5 +109,23 @@ namespace ZnTests
             Assert.Equal("医保支付：70.00 70.00 30.00/70.00/医保", dialog + " " + shown + " " + Paid(cfh));
             Assert.Equal(100m, Convert.ToDecimal(DbHelperMsSql.GetSingle("", "select yka100 from YH_MZJSB where DJH='" + cfh + "'")));
         }
+
+        [Fact]
+        public void PlugIn023SettlesThePrescriptionOfTheCardInTheReader()
+        {
+            Assert.True(Part001Tests.Db(), "the SQL Server replacement answers");
+            Part020Tests.FreshCentres();
+            string cfh = Prescribe("王建国", "X0002", "阿莫西林胶囊", 20m, 5m), shown = null, dialog = null;
+            Scheme("|ybMiteTec", "", () => Charge(cfh, d =>
+            {
+                Click(d, "B结算_Click");
+                dialog = Get<Label>(d, "T医保支付").Text + " " + Get<GroupBox>(d, "groupBox1").Controls["aac001"].Text;
+                d.Close();
+                return true;
+            }, out shown));
+            // 100 covered, at the outpatient rate 0.7
+            Assert.Equal("医保支付：70.00 GY00010001 70.00 30.00/70.00/医保", dialog + " " + shown + " " + Paid(cfh));
+            Assert.Equal(100m, Convert.ToDecimal(DbHelperMsSql.GetSingle("", "select yka100 from YH_MZJSB where DJH='" + cfh + "'")));
+        }
     }
 }

@@ -47,10 +47,10 @@ namespace TorbeTro.SelteVia
             if (!cms.Bounds.Contains(Control.MousePosition)) cms.Close();
         }
 
-        /// <summary>Entries of dictionary type iLx (JC_DICT, without deleted ones).</summary>
+        /// <summary>Entries of dictionary type iLx (JC_DICT, without deleted ones); code and name also as DICTBM and DICTREAD.</summary>
         public static DataTable GetDictDt(int iLx)
         {
-            return RunSqlCommon.GetDataTableSql("select * from JC_DICT where JC_DICTYY=@yy and VC_XSDM<>'DEL' order by JC_DICTBM",
+            return RunSqlCommon.GetDataTableSql("select *, JC_DICTBM as DICTBM, JC_DICTMC as DICTREAD from JC_DICT where JC_DICTYY=@yy and VC_XSDM<>'DEL' order by JC_DICTBM",
                 new[] { new System.Data.SqlClient.SqlParameter("@yy", iLx) });
         }
 
