@@ -113,7 +113,7 @@ namespace SolbeRex.MyClass
             return new[] { total, covered, CentreData.Compensate(covered, Math.Min(_c.Rate(k + "deductible"), covered), _c.Rate(k + "ratio"), _c.Rate(k + "cap")) };
         }
 
-        private Dictionary<string, string> Redeem(DataRow reg, decimal[] v) => Row("inpatientSn", reg["sn"], "outpatientSn", reg["sn"], "memberNo", reg["memberNo"], "name", reg["name"],
+        private Dictionary<string, string> Redeem(DataRow reg, decimal[] v) => Row("inpatientSn", reg["sn"], "memberNo", reg["memberNo"], "name", reg["name"],
             "totalCosts", CentreData.Money(v[0]), "detailCount", Det.Select("sn='" + reg["sn"] + "'").Length, "enableMoney", CentreData.Money(v[1]), "redeemMoney", CentreData.Money(v[2]),
             "selfPayMoney", CentreData.Money(v[0] - v[2]), "status", reg["status"]);
 

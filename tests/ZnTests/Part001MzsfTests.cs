@@ -94,6 +94,7 @@ namespace ZnTests
             List<string> said = null;
             Scheme("|ybWelriRen", "", () => said = Charge(cfh, d =>
             {
+                if (d.GetType().Name != "FrmYh门诊结算") return false;
                 Get<TextBox>(d, "aac001").Text = "GY99999999";
                 Click(d, "B结算_Click");
                 kept = DbHelperMsSql.GetSingle("", "select count(*) from YH_MZJSB");
@@ -118,6 +119,7 @@ namespace ZnTests
             string cfh = Prescribe("王建国", "X0002", "阿莫西林胶囊", 20m, 5m), shown = null, dialog = null;
             Scheme("|ybMiteTec", "", () => Charge(cfh, d =>
             {
+                if (d.GetType().Name != "FrmPzh门诊结算") return false;
                 Click(d, "B结算_Click");
                 dialog = Get<Label>(d, "T医保支付").Text + " " + Get<GroupBox>(d, "groupBox1").Controls["aac001"].Text;
                 d.Close();
@@ -126,6 +128,31 @@ namespace ZnTests
             // 100 covered, at the outpatient rate 0.7
             Assert.Equal("医保支付：70.00 GY00010001 70.00 30.00/70.00/医保", dialog + " " + shown + " " + Paid(cfh));
             Assert.Equal(100m, Convert.ToDecimal(DbHelperMsSql.GetSingle("", "select yka100 from YH_MZJSB where DJH='" + cfh + "'")));
+        }
+
+        [Fact]
+        public void PlugIn021RefusesAnUnpaidMemberAndCompensatesAPaidOne()
+        {
+            Assert.True(Part001Tests.Db(), "the SQL Server replacement answers");
+            Part020Tests.FreshCentres();
+            // the line's ypmc holds the scheme's code of the item, as 021 sends it (medicineNo)
+            string cfh = Prescribe("周春生", "NH0001", "NH0001", 25m, 4m), shown = null;
+            List<string> said = null;
+            Scheme("nhQinTang|", "", () => said = Charge(cfh, d =>
+            {
+                if (d.GetType().Name != "Frm门诊结算") return false;
+                var ok = d.Controls.OfType<Button>().First(b => b.Text == "确定");
+                Get<TextBox>(d, "T疾病代码").Text = "J18.9";
+                foreach (string no in new[] { "430101000201", "430101000101" })
+                {
+                    Get<TextBox>(d, "T个人编码").Text = no;
+                    ok.PerformClick();
+                }
+                return true;
+            }, out shown));
+            // 100 of the centre's catalogue (NH0001 at 100%), outpatient ratio 0.5
+            Assert.Contains(said, m => m.Contains("该人员未参合"));
+            Assert.Equal("50.00 50.00/50.00/医保", shown + " " + Paid(cfh));
         }
     }
 }

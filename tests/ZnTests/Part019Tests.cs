@@ -109,26 +109,55 @@ namespace ZnTests
         }
 
         [Fact]
-        public void SettlementDialogShowsFeesAndVisitKindsAndHandsBackTheAmount()
+        public void CounterSettlementTakesTheCompensationTheCentreGives()
         {
             Assert.True(Db(), "the SQL Server replacement answers");
+            Centres.Start();
             RunSqlCommon.RunMysql("delete from GG_A040001 where D911_01='25'");
             RunSqlCommon.RunMysql("insert into GG_A040001 (D911_01, D911_02, D911_03) values ('25', '11', N'普通门诊'), ('25', '21', N'住院')");
-            var cfq = new DataTable();
-            cfq.Columns.Add("xy_se", typeof(decimal));
-            cfq.Rows.Add(10m); cfq.Rows.Add(5.5m);
-            var cf = new DataTable();
-            cf.Columns.Add("cf_xm");
-            using (var f = new Frm农合门诊结算(cf.Rows.Add("农合甲"), cfq))
+            RunSqlCommon.RunMysql("insert into yp_ypxxb (YP_XMBM, YP_MC, YP_GG, YP_JX, YP_BXLB, YP_LX, YP_DWZ, YP_FYM) values ('H019', N'阿莫西林胶囊', '0.25g', N'胶囊', N'药品', N'西药', N'盒', N'西药费')");
+            RunSqlCommon.RunMysql("insert into GG_YPXXB (LB, DM, MC) values (N'药品', 'Y001', N'阿莫西林胶囊')");
+            // the line's ypmc holds the scheme's code of the item, as 019 pairs it (GG_YPXXB.DM)
+            string cfh = Part001MzsfTests.Prescribe("张大", "H019", "Y001", 15.5m, 2m), shown = null, zje = null;
+            List<string> said = null;
+            Part001MzsfTests.Scheme("|", "GX", () => said = Part001MzsfTests.Charge(cfh, d =>
             {
-                Call(f, "Frm农合门诊结算_Load", null, EventArgs.Empty);
-                Assert.Equal("15.50", Get<TextBox>(f, "txtZje").Text);
-                Assert.Equal(new object[] { "11.普通门诊" }, Get<ComboBox>(f, "cboxJzlb").Items.Cast<object>());
-                Get<TextBox>(f, "txtBcje").Text = "8.2";
-                Call(f, "btnOk_Click", null, EventArgs.Empty);
-                Assert.Equal(8.2m, f._decYbjz);
-                Assert.Equal(DialogResult.OK, f.DialogResult);
-            }
+                if (!(d is Frm农合门诊结算)) return false;
+                zje = Get<TextBox>(d, "txtZje").Text + " " + string.Join(",", Get<ComboBox>(d, "cboxJzlb").Items.Cast<object>());
+                Get<ComboBox>(d, "cboxJzlb").SelectedIndex = 0;
+                foreach (string no in new[] { "450102GX9999999999", "450102GX0000000101" })
+                {
+                    Get<TextBox>(d, "txtYlzh").Text = no;
+                    Call(d, "btnJs_Click", null, EventArgs.Empty);
+                }
+                Call(d, "btnOk_Click", null, EventArgs.Empty);
+                return true;
+            }, out shown));
+            Assert.Equal("31.00 11.普通门诊", zje);
+            Assert.Contains(said, m => m.Contains("人员不存在"));
+            // 31.00 covered, at the outpatient rate 0.4
+            Assert.Equal("12.40 18.60/12.40/医保", shown + " " + Part001MzsfTests.Paid(cfh));
+        }
+
+        [Fact]
+        public void SettlementStopsWhenNoItemPairsWithTheDrugTable()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            Centres.Start();
+            string cfh = Part001MzsfTests.Prescribe("张大", "H999", "Y999", 10m, 1m), lsh = null;
+            List<string> said = null;
+            Part001MzsfTests.Scheme("|", "GX", () => said = Part001MzsfTests.Charge(cfh, d =>
+            {
+                if (!(d is Frm农合门诊结算)) return false;
+                Get<TextBox>(d, "txtYlzh").Text = "450102GX0000000101";
+                Call(d, "btnJs_Click", null, EventArgs.Empty);
+                lsh = Get<TextBox>(d, "txtLsh").Text + Get<TextBox>(d, "txtBcje").Text;
+                d.Close();
+                return true;
+            }, out _));
+            Assert.Contains(said, m => m.Contains("没有找到药品编码"));
+            Assert.Equal("", lsh);
+            Assert.Equal("10.00/0.00/现金", Part001MzsfTests.Paid(cfh));
         }
     }
 }

@@ -61,6 +61,7 @@ namespace QuaraVio.NewNhClass
             this.label6.SetBounds(262, 288, 50, 21);
             this.label6.Text = "补偿金额";
             this.txtBcje.SetBounds(318, 285, 100, 21);
+            this.txtBcje.ReadOnly = true;
             this.btnJs.SetBounds(12, 320, 75, 25);
             this.btnJs.Text = "结算";
             this.btnTp.SetBounds(93, 320, 75, 25);

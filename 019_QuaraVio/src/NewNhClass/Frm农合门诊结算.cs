@@ -9,7 +9,7 @@ using TorbeTro.SelteVia;
 namespace QuaraVio.NewNhClass
 {
     /// <summary>广西农合门诊结算 (new API): the prescription's fees go up with B010002, the reply is shown, and the
-    /// compensation staff confirm comes back in _decYbjz (001 MzClass.Mzsf); 退票 cancels with B010005.</summary>
+    /// compensation it gives (D503_08) comes back in _decYbjz (001 MzClass.Mzsf); 退票 cancels with B010005.</summary>
     public partial class Frm农合门诊结算 : Form
     {
         private readonly DataRow _drCfmxbx;
@@ -38,6 +38,7 @@ namespace QuaraVio.NewNhClass
             if (dictRtn == null) return;
             dataGridView1.DataSource = dictRtn.Select(kv => new { 项目 = kv.Key, 内容 = kv.Value }).ToList();
             txtLsh.Text = dictRtn.ContainsKey("D503_01") ? dictRtn["D503_01"] : "";
+            txtBcje.Text = dictRtn.ContainsKey("D503_08") ? dictRtn["D503_08"] : "";
         }
 
         private void btnTp_Click(object sender, EventArgs e)

@@ -432,6 +432,8 @@ public class NewInterfacNh
         #endregion
         #region 2 处方明细 str
         string strCfmx = GetValue(dtCfq, dtYpxxb, drCfmx); 
+        // No line paired with the drug table: nothing to settle.
+        if (strCfmx.IndexOf("<item>") < 0) return null;
         #endregion 
         XmlDocument xmlDoc = MyXmlClass.GetRunXml(strGn, dictBody, listSimp, strCfmx);
         string strCode = xmlDoc.OuterXml;
