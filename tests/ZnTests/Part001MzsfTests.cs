@@ -154,5 +154,28 @@ namespace ZnTests
             Assert.Contains(said, m => m.Contains("该人员未参合"));
             Assert.Equal("50.00 50.00/50.00/医保", shown + " " + Paid(cfh));
         }
+
+        [Fact]
+        public void GuizhouInsuranceChosenAtTheCounterSettlesTheCardHoldersPrescription()
+        {
+            Assert.True(Part001Tests.Db(), "the SQL Server replacement answers");
+            Part020Tests.FreshCentres();
+            string cfh = Prescribe("王建国", "X0003", "阿莫西林胶囊", 25m, 4m), shown = null;
+            Scheme("|", "GZ", () => Charge(cfh, d =>
+            {
+                if (d is IxleRen.FrmXs.FrmGzSel) Get<Button>(d, "button1").PerformClick();
+                else if (d is SylaFen.FrmYb.Frm医保患者信息) d.DialogResult = DialogResult.OK;
+                else if (d is SylaFen.FrmYb.FrmGzYbMzzb)
+                {
+                    Click(d, "B门诊结算_Click");
+                    d.Close();
+                }
+                else return false;
+                return true;
+            }, out shown));
+            // 100 covered, at the outpatient rate 0.7
+            Assert.Equal("70.00 30.00/70.00/医保", shown + " " + Paid(cfh));
+            Assert.Equal(1, Convert.ToInt32(DbHelperMsSql.GetSingle("", "select count(*) from GZ_YBJSMZ where zyh='" + cfh + "'")));
+        }
     }
 }

@@ -97,47 +97,28 @@ namespace ZnTests
         }
 
         [Fact]
-        public void OutpatientSettlementThroughTheDispatchPaysFromPoolAndFamilyAndIsInvoicedOnce()
+        public void OutpatientSettlementAtTheCounterPaysFromPoolAndFamilyAndIsInvoicedOnce()
         {
             Assert.True(Db(), "the SQL Server replacement answers");
             Centres.Start();
-            RunSqlCommon.RunMysql("delete from JX_MZTCJS where CFH='CF0053'");
             RunSqlCommon.RunMysql("delete from JX_FPI where HISMC=N'西药费'");
             RunSqlCommon.RunMysql("insert into JX_FPI (BM, MC, HISMC) values ('F01', N'西药', N'西药费')");
-            var cf = new DataTable();
-            foreach (string c in new[] { "cf_cfh", "cf_xm", "cf_pym", "cf_wbm", "cf_ys", "cf_cfrq" }) cf.Columns.Add(c);
-            DataRow drCf = cf.Rows.Add("CF0053", "钱二", "QE", "QE", "医生甲", "2026-03-01");
-            var cfq = new DataTable();
-            foreach (string c in new[] { "xy_ym", "ypmc", "xy_gg" }) cfq.Columns.Add(c);
-            foreach (string c in new[] { "xy_zjl", "xy_sj", "xy_se", "xy_je" }) cfq.Columns.Add(c, typeof(decimal));
-            cfq.Rows.Add("阿莫西林胶囊", "阿莫西林胶囊", "0.25g", 2m, 15.5m, 31m, 31m);
-            string type = ZnGeneral.IniRead("ObleNor.ini", "InterfaceType");
-            decimal je = 0;
-            try
+            string cfh = Part001MzsfTests.Prescribe("钱二", "X0053", "阿莫西林胶囊", 15.5m, 2m), shown = null;
+            Part001MzsfTests.Scheme("|", "JX", () => Part001MzsfTests.Charge(cfh, d =>
             {
-                ZnGeneral.IniWrite("ObleNor.ini", "InterfaceType", "|".EncryptDes());
-                Centres.Region("JX");
-                Centres.Answer(() => ZnybInterface.MainClass.MzClass.Mzsf(drCf, cfq, ref je, null), d =>
-                {
-                    if (d is SelraNia.FrmMz.FrmSelRy) { Click(d, "B调入人员"); return true; }
-                    if (!(d is SelraNia.FrmMz.FrmJxMzzb)) return false;
-                    Get<TextBox>(d, "T医疗证号").Text = "JX0001";
-                    Click(d, "myButtonPelmenia6");
-                    Click(d, "B门诊统筹结算");
-                    d.Close();
-                    return true;
-                });
-            }
-            finally
-            {
-                ZnGeneral.IniWrite("ObleNor.ini", "InterfaceType", type);
-                Centres.Region("");
-            }
+                if (d is SelraNia.FrmMz.FrmSelRy) { Click(d, "B调入人员"); return true; }
+                if (!(d is SelraNia.FrmMz.FrmJxMzzb)) return false;
+                Get<TextBox>(d, "T医疗证号").Text = "JX0001";
+                Click(d, "myButtonPelmenia6");
+                Click(d, "B门诊统筹结算");
+                d.Close();
+                return true;
+            }, out shown));
             // pooled fund 31 * 0.5, the rest from the family account
-            Assert.Equal(31m, je);
-            Assert.Equal(15.5m, Num("select MZTCZF from JX_MZTCJS where CFH='CF0053'"));
-            Assert.Contains(Centres.Answer(() => SelraNia.FpIjx.MyIFpjx.FpUpMz("CF0053")), m => m.Contains("发票上传成功"));
-            Assert.Contains(Centres.Answer(() => SelraNia.FpIjx.MyIFpjx.FpUpMz("CF0053")), m => m.Contains("已开具发票"));
+            Assert.Equal("31.00 0.00/31.00/医保", shown + " " + Part001MzsfTests.Paid(cfh));
+            Assert.Equal(15.5m, Num("select MZTCZF from JX_MZTCJS where CFH='" + cfh + "'"));
+            Assert.Contains(Centres.Answer(() => SelraNia.FpIjx.MyIFpjx.FpUpMz(cfh)), m => m.Contains("发票上传成功"));
+            Assert.Contains(Centres.Answer(() => SelraNia.FpIjx.MyIFpjx.FpUpMz(cfh)), m => m.Contains("已开具发票"));
         }
 
         [Fact]
