@@ -62,7 +62,7 @@ CREATE TABLE YB_XMDM (
   YBBM nvarchar(100) NULL,
   YBMC nvarchar(100) NULL
 );
--- 023 科室上传 / 医生上传 (100a / 101a): the beds (one row a bed, zy_bs its department's name) and the unit's staff (MZYS / ZYYS: outpatient / inpatient doctor)
+-- 023 科室上传 / 医生上传 (100a / 101a): the beds (one row a bed, zy_bs its department's name) and the unit's staff (MZYS / ZYYS: outpatient / inpatient doctor; an outpatient settlement's doctor code)
 CREATE TABLE zy_cwset (
   id int IDENTITY(1,1) PRIMARY KEY,
   zy_bs nvarchar(50) NULL
