@@ -33,7 +33,7 @@ namespace ZnTests
             dr["CF_YS"] = "刘医生";
             DataTable q = cfgl.GetCfqNew();
             for (int i = 0; i < lines.Length; i += 4)
-                q.Rows.Add(null, "西药", lines[i], lines[i + 1], "口服", "", "", "盒", 1m, Convert.ToDecimal(lines[i + 3]), Convert.ToDecimal(lines[i + 2]));
+                q.Rows.Add(null, "西药", lines[i], null, lines[i + 1], "", "", "盒", 1m, Convert.ToDecimal(lines[i + 3]), Convert.ToDecimal(lines[i + 2]), null, "口服");
             Assert.Equal("", cfgl.SaveCf(dr, q));
             return dr["CF_CFH"].ToString();
         }
@@ -135,8 +135,9 @@ namespace ZnTests
         {
             Assert.True(Part001Tests.Db(), "the SQL Server replacement answers");
             Part020Tests.FreshCentres();
-            // the line's ypmc holds the scheme's code of the item, as 021 sends it (medicineNo)
-            string cfh = Prescribe("周春生", "NH0001", "NH0001", 25m, 4m), shown = null;
+            // the drug is paired with the scheme's code NH0001 (YP_YPBM), which the saved line carries in ypmc (021's medicineNo)
+            DbHelperMsSql.ExecuteSql("insert into yp_ypxxb (YP_XMBM, YP_YPBM, YP_MC) values ('X0004', 'NH0001', N'阿莫西林胶囊')");
+            string cfh = Prescribe("周春生", "X0004", "阿莫西林胶囊", 25m, 4m), shown = null;
             List<string> said = null;
             Scheme("nhQinTang|", "", () => said = Charge(cfh, d =>
             {

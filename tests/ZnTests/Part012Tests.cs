@@ -76,6 +76,7 @@ namespace ZnTests
             Pick(Get<BindingSource>(f, "bindingSource6"), "xmbm", "TJ1");
             Call(f, "HandleMouse2", f, null);
             Get<DataTable>(f, "dataTable1").Rows[0]["XY_ZJL"] = 2m;
+            Get<DataTable>(f, "dataTable1").Rows[0]["XY_YH"] = "口服";
             return f;
         }
 
@@ -95,6 +96,9 @@ namespace ZnTests
                 DataTable fyb = new Configuration.Models.Cfgl().GetFybNew();
                 new valvalio.MyClass.MyCommon().StringToDataTable(dr["CF_FYB"], fyb, false);
                 Assert.Equal(new[] { "西药费:25.00", "检查费:20.00" }, fyb.Rows.Cast<DataRow>().Select(r => r["YP_MC"] + ":" + (decimal)r["FY_JE"]).ToArray());
+                // the line as the insurance parts read it: name, 用法, and in ypmc the name of a drug paired with no scheme's code
+                DataRow line = new Configuration.Models.Cfgl().GetCfq(dr["CF_CFQX"]).Rows[0];
+                Assert.Equal("测阿莫西林/口服/测阿莫西林", line["XY_YM"] + "/" + line["XY_YH"] + "/" + line["YPMC"]);
 
                 Call(f, "RunCommand", "N");
                 Assert.Empty(Get<DataTable>(f, "dataTable1").Rows);
@@ -160,7 +164,7 @@ namespace ZnTests
                 dr["CF_XM"] = xm;
                 dr["CF_KS"] = "测科";
                 DataTable items = cfgl.GetCfqNew();
-                items.Rows.Add(null, "检查", "TJ1", "测血常规", null, null, null, null, null, 1m, 20m);
+                items.Rows.Add(null, "检查", "TJ1", null, "测血常规", null, null, null, null, 1m, 20m);
                 Assert.Equal("", cfgl.SaveCf(dr, items));
             }
             RunSqlCommon.RunMysql("update cf_cfmxbx set CF_ZT = N'已收费' where CF_XM = N'测收入甲'");

@@ -115,10 +115,10 @@ namespace ZnTests
             Centres.Start();
             RunSqlCommon.RunMysql("delete from GG_A040001 where D911_01='25'");
             RunSqlCommon.RunMysql("insert into GG_A040001 (D911_01, D911_02, D911_03) values ('25', '11', N'普通门诊'), ('25', '21', N'住院')");
-            RunSqlCommon.RunMysql("insert into yp_ypxxb (YP_XMBM, YP_MC, YP_GG, YP_JX, YP_BXLB, YP_LX, YP_DWZ, YP_FYM) values ('H019', N'阿莫西林胶囊', '0.25g', N'胶囊', N'药品', N'西药', N'盒', N'西药费')");
+            RunSqlCommon.RunMysql("insert into yp_ypxxb (YP_XMBM, YP_YPBM, YP_MC, YP_GG, YP_JX, YP_BXLB, YP_LX, YP_DWZ, YP_FYM) values ('H019', 'Y001', N'阿莫西林胶囊', '0.25g', N'胶囊', N'药品', N'西药', N'盒', N'西药费')");
             RunSqlCommon.RunMysql("insert into GG_YPXXB (LB, DM, MC) values (N'药品', 'Y001', N'阿莫西林胶囊')");
-            // the line's ypmc holds the scheme's code of the item, as 019 pairs it (GG_YPXXB.DM)
-            string cfh = Part001MzsfTests.Prescribe("张大", "H019", "Y001", 15.5m, 2m), shown = null, zje = null;
+            // the drug is paired with the scheme's code Y001 (YP_YPBM), which the saved line carries in ypmc (019 looks it up in GG_YPXXB.DM)
+            string cfh = Part001MzsfTests.Prescribe("张大", "H019", "阿莫西林胶囊", 15.5m, 2m), shown = null, zje = null;
             List<string> said = null;
             Part001MzsfTests.Scheme("|", "GX", () => said = Part001MzsfTests.Charge(cfh, d =>
             {

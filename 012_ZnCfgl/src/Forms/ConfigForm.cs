@@ -1022,7 +1022,7 @@ namespace ZnCfgl.Forms
         private void ShowItems(DataTable dt)
         {
             dataTable1 = dt;
-            Bind(dataGridView1, bindingSource1, dataTable1, "XH:序号,LX:类别,YPMC:名称,XY_GG:规格,XY_DW:单位,XY_DJL:单剂量,XY_ZJL:数量,XY_SJ:单价,XY_SE:金额,XY_YM:用法");
+            Bind(dataGridView1, bindingSource1, dataTable1, "XH:序号,LX:类别,XY_YM:名称,XY_GG:规格,XY_DW:单位,XY_DJL:单剂量,XY_ZJL:数量,XY_SJ:单价,XY_SE:金额,XY_YH:用法");
             HandleList1Changed(bindingSource1, new ListChangedEventArgs(ListChangedType.Reset, -1));
         }
 
@@ -1048,7 +1048,7 @@ namespace ZnCfgl.Forms
             DataRow dr = dataTable1.NewRow();
             dr["LX"] = strLx;
             dr["XMBM"] = xmbm;
-            dr["YPMC"] = mc;
+            dr["XY_YM"] = mc;
             dr["XY_GG"] = gg;
             dr["XY_DW"] = dw;
             dr["XY_SJ"] = ZnGeneral.GetValueDecimal(dj);
@@ -1142,8 +1142,8 @@ namespace ZnCfgl.Forms
             DataRow dr = Current(bindingSource1);
             if (dr == null) return;
             string strCol = dataGridView1.CurrentCell == null ? "" : dataGridView1.CurrentCell.OwningColumn.DataPropertyName;
-            if (strCol == "XY_YM")
-                using (var frm = new ListSettingsForm("处方用法", "用法")) { if (frm.ShowDialog(this) == DialogResult.OK) dr["XY_YM"] = frm.StrYf; }
+            if (strCol == "XY_YH")
+                using (var frm = new ListSettingsForm("处方用法", "用法")) { if (frm.ShowDialog(this) == DialogResult.OK) dr["XY_YH"] = frm.StrYf; }
             else if (strCol == "XY_DW")
                 using (var frm = new UnitSelectForm(dr)) { if (frm.ShowDialog(this) == DialogResult.OK) dr["XY_DW"] = frm.StrDw; }
             else

@@ -692,7 +692,7 @@ namespace ZnCfgl.Forms
             bindingSource4.DataSource = dataTable4;
             bindingSource4.Sort = "CS desc";
             myDataGridView2.DataSource = bindingSource4;
-            Cfgl.SetCaptions(myDataGridView2, "YPMC:药名,XY_GG:规格,XY_DW:单位,XY_SJ:单价,CS:次数");
+            Cfgl.SetCaptions(myDataGridView2, "XY_YM:药名,XY_GG:规格,XY_DW:单位,XY_SJ:单价,CS:次数");
         }
 
         private void NewPrescription()
@@ -714,10 +714,10 @@ namespace ZnCfgl.Forms
             dataTable1 = dtItems;
             bindingSource1.DataSource = dataTable1;
             flexGrid2.DataSource = bindingSource1;
-            Cfgl.SetCaptions(flexGrid2, "XH:序号,LX:类别,YPMC:药名,XY_GG:规格,XY_DJL:每贴量,XY_ZJL:总量,XY_DW:单位,XY_SJ:单价,XY_SE:金额,XY_YM:用法");
+            Cfgl.SetCaptions(flexGrid2, "XH:序号,LX:类别,XY_YM:药名,XY_GG:规格,XY_DJL:每贴量,XY_ZJL:总量,XY_DW:单位,XY_SJ:单价,XY_SE:金额,XY_YH:用法");
             Control[] boxes = { myTextBox1, myTextBox2, myTextBox3, myTextBox6, myComboBox1, numEditBox1, myTextBox38, myTextBox39 };
             for (int i = 0; i < boxes.Length; i++) boxes[i].Text = MainRow[mainColumns[i]].ToString();
-            myTextBox37.Text = dataTable1.Rows.Count > 0 ? dataTable1.Rows[0]["XY_YM"].ToString() : "";
+            myTextBox37.Text = dataTable1.Rows.Count > 0 ? dataTable1.Rows[0]["XY_YH"].ToString() : "";
             isLoading = false;
             bindingSource1.ListChanged -= OnItemsChanged;
             bindingSource1.ListChanged += OnItemsChanged;
@@ -761,13 +761,13 @@ namespace ZnCfgl.Forms
             DataRow dr = dataTable1.NewRow();
             dr["LX"] = strLx;
             dr["XMBM"] = xmbm;
-            dr["YPMC"] = mc;
+            dr["XY_YM"] = mc;
             dr["XY_GG"] = gg;
             dr["XY_DW"] = dw;
             dr["XY_SJ"] = ZnGeneral.GetValueDecimal(dj);
             dr["XY_DJL"] = dDjl;
             dr["XY_ZJL"] = strLx == "中药" ? dDjl * Math.Max(1, ZnGeneral.GetValueInt(numEditBox1.Text)) : dDjl;
-            dr["XY_YM"] = myTextBox37.Text;
+            dr["XY_YH"] = myTextBox37.Text;
             dataTable1.Rows.Add(dr);
         }
 
@@ -797,7 +797,7 @@ namespace ZnCfgl.Forms
         private void HandleThirdGridMouse(object sender, MouseEventArgs e)
         {
             if (!(bindingSource4.Current is DataRowView v)) return;
-            AddItem("西药", v["XMBM"], v["YPMC"], v["XY_GG"], v["XY_DW"], v["XY_SJ"], 1m);
+            AddItem("西药", v["XMBM"], v["XY_YM"], v["XY_GG"], v["XY_DW"], v["XY_SJ"], 1m);
         }
 
         /// <summary>中成药处方: a patent medicine.</summary>
@@ -824,7 +824,7 @@ namespace ZnCfgl.Forms
             string[] cols = { "CF_XM", "CF_XB", "CF_NL", "CF_CBZD", "CF_LX", "CF_YZ" };
             Control[] boxes = { myTextBox1, myTextBox2, myTextBox3, myTextBox6, myComboBox1, myTextBox38 };
             foreach (DataRow dr in dataTable1.Select("LX='中药'"))
-                if (dr["XY_YM"].ToString().Length == 0) dr["XY_YM"] = myTextBox37.Text.Trim();
+                if (dr["XY_YH"].ToString().Length == 0) dr["XY_YH"] = myTextBox37.Text.Trim();
             for (int i = 0; i < cols.Length; i++) MainRow[cols[i]] = boxes[i].Text.Trim();
             MainRow["CF_TS"] = Math.Max(1, ZnGeneral.GetValueInt(numEditBox1.Text));
             string strMess = prescriptionConfig.SaveCf(MainRow, dataTable1);

@@ -198,7 +198,7 @@ namespace ZnCfgl.Forms
             _binding2.DataSource = new DataView(_dtData);
             _binding2.Filter = "ISNULL(ZY_ZXSJ, '') <> ''";
             flexGrid2.DataSource = _binding2;
-            const string strCols = "选择:选择,CF_CFRQ:开单日期,CF_CFH:处方号,CF_XM:姓名,CF_KS:科室,CF_YS:医生,LX:类别,YPMC:项目,XY_ZJL:数量,XY_SE:金额,CF_ZT:收费,ZY_ZXSJ:执行时间";
+            const string strCols = "选择:选择,CF_CFRQ:开单日期,CF_CFH:处方号,CF_XM:姓名,CF_KS:科室,CF_YS:医生,LX:类别,XY_YM:项目,XY_ZJL:数量,XY_SE:金额,CF_ZT:收费,ZY_ZXSJ:执行时间";
             Cfgl.SetCaptions(flexGrid1, strCols);
             Cfgl.SetCaptions(flexGrid2, strCols);
             for (int c = flexGrid1.Cols.Fixed; c < flexGrid1.Cols.Count; c++) flexGrid1.Cols[c].AllowEditing = flexGrid1.Cols[c].Name == "选择";

@@ -91,7 +91,7 @@ namespace ZnCfgl.Forms
             _binding2.DataSource = _dt3;
             _binding2.Filter = "ID=" + (_binding1.Position >= 0 && _binding1.Position < _binding1.Count && _binding1.Current is DataRowView v ? v["ID"] : -1);
             flexGrid2.DataSource = _binding2;
-            Configuration.Models.Cfgl.SetCaptions(flexGrid2, "LX:类别,YPMC:项目,XY_ZJL:数量,XY_SJ:单价,XY_SE:金额,ZY_ZXSJ:执行时间");
+            Configuration.Models.Cfgl.SetCaptions(flexGrid2, "LX:类别,XY_YM:项目,XY_ZJL:数量,XY_SJ:单价,XY_SE:金额,ZY_ZXSJ:执行时间");
         }
     }
 }

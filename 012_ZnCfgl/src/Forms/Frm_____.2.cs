@@ -210,7 +210,7 @@ namespace ZnCfgl.Forms
             _table2 = _resultTable.Clone();
             _bindingSource2.DataSource = _table2;
             flexGrid2.DataSource = _bindingSource2;
-            Configuration.Models.Cfgl.SetCaptions(flexGrid2, "YPMC:项目名称,XY_ZJL:数量,XY_SJ:单价");
+            Configuration.Models.Cfgl.SetCaptions(flexGrid2, "XY_YM:项目名称,XY_ZJL:数量,XY_SJ:单价");
             label7.Text = "";
         }
 
@@ -229,7 +229,7 @@ namespace ZnCfgl.Forms
                 DataRow dr = _table2.NewRow();
                 dr["LX"] = comboBox1.Text.Length > 0 ? comboBox1.Text : "检查";
                 dr["XMBM"] = _selectedRow["xmbm"];
-                dr["YPMC"] = _selectedRow["xmmc"];
+                dr["XY_YM"] = _selectedRow["xmmc"];
                 dr["XY_DW"] = "次";
                 dr["XY_SJ"] = TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(_selectedRow["dj"]);
                 dr["XY_ZJL"] = 1m;
@@ -242,7 +242,7 @@ namespace ZnCfgl.Forms
             if (_state == "A")
                 foreach (DataRow dr in _table2.Rows)
                 {
-                    dr["XY_YM"] = myTextBox5.Text;
+                    dr["XY_YH"] = myTextBox5.Text;
                     _resultTable.ImportRow(dr);
                 }
             DialogResult = DialogResult.OK;

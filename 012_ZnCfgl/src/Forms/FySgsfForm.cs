@@ -34,7 +34,7 @@ namespace ZnCfgl.Forms
         {
             this.drSgsf = drSgsf;
             InitializeComponent();
-            label1.Text = drSgsf["YPMC"] + " " + drSgsf["XY_GG"];
+            label1.Text = drSgsf["XY_YM"] + " " + drSgsf["XY_GG"];
             label3.Text = drSgsf["XY_DW"] + "  单价 " + TorbeTro.SelteVia.ZnGeneral.GetValueDecimal(drSgsf["XY_SJ"]).ToString("0.00");
             tNumEditBox1.Text = System.Math.Max(1, TorbeTro.SelteVia.ZnGeneral.GetValueInt(drSgsf["XY_ZJL"])).ToString();
         }

@@ -129,7 +129,7 @@ namespace ZnCfgl.Forms
             if (_dtFyDetail != null)
             {
                 dataGridView1.DataSource = _dtFyDetail;
-                Configuration.Models.Cfgl.SetCaptions(dataGridView1, "YPMC:名称,XY_ZJL:数量,XY_SJ:单价,XY_SE:金额");
+                Configuration.Models.Cfgl.SetCaptions(dataGridView1, "XY_YM:名称,XY_ZJL:数量,XY_SJ:单价,XY_SE:金额");
             }
         }
 

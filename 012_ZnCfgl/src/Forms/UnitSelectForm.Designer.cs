@@ -35,7 +35,7 @@ namespace ZnCfgl.Forms
 			this.dgvUnits.ReadOnly = true;
 			this.dgvUnits.AllowUserToAddRows = false;
 			this.dgvUnits.CellDoubleClick += (s, e) => this.btnOk.PerformClick();
-			this.lblTitle.Text = this._row["YPMC"].ToString();
+			this.lblTitle.Text = this._row["XY_YM"].ToString();
 			this.lblTitle.Dock = DockStyle.Top;
 			this.btnOk.Text = "确定"; this.btnOk.SetBounds(8, 6, 75, 27);
 			this.btnOk.Click += (s, e) => { if (this._bindingSource.Current is DataRowView v) { this.StrDw = v["dw"].ToString(); this.DialogResult = DialogResult.OK; } };

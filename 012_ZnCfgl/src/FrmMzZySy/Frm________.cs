@@ -112,10 +112,10 @@ namespace ZnCfgl.FrmMzZySy
 			string[] kinds = radioButton2.Checked ? usages[0] : radioButton3.Checked ? usages[1] : usages[0].Concat(usages[1]).ToArray();
 			dataTable2 = dataTable1.Clone();
 			foreach (DataRow dr in dataTable1.Rows)
-				if (dr["CF_XM"].ToString().Contains(strXm) && kinds.Any(k => dr["XY_YM"].ToString().Contains(k))) dataTable2.ImportRow(dr);
+				if (dr["CF_XM"].ToString().Contains(strXm) && kinds.Any(k => dr["XY_YH"].ToString().Contains(k))) dataTable2.ImportRow(dr);
 			bindingSource.DataSource = dataTable2;
 			grid1.DataSource = bindingSource;
-			fieldNames = new[] { "CF_CFRQ:日期", "CF_CFH:处方号", "CF_XM:姓名", "YPMC:药品", "XY_GG:规格", "XY_ZJL:数量", "XY_DW:单位", "XY_YM:用法", "XY_DS:频次", "CF_YS:医生" };
+			fieldNames = new[] { "CF_CFRQ:日期", "CF_CFH:处方号", "CF_XM:姓名", "XY_YM:药品", "XY_GG:规格", "XY_ZJL:数量", "XY_DW:单位", "XY_YH:用法", "XY_DS:频次", "CF_YS:医生" };
 			Cfgl.SetCaptions(grid1, string.Join(",", fieldNames));
 			LoadDetail();
 		}
@@ -126,7 +126,7 @@ namespace ZnCfgl.FrmMzZySy
 			selectedId = bindingSource.Position >= 0 && bindingSource.Position < bindingSource.Count && bindingSource.Current is DataRowView v ? v["ID"].ToString() : null;
 			dataTable3 = dataTable2 == null || selectedId == null ? null : new DataView(dataTable2) { RowFilter = "ID=" + selectedId }.ToTable();
 			label2.Text = dataTable3 == null || dataTable3.Rows.Count == 0 ? "" : dataTable3.Rows[0]["CF_XM"] + "（" + dataTable3.Rows[0]["CF_CFH"] + "）\n" +
-				string.Join("\n", dataTable3.Rows.Cast<DataRow>().Select(r => r["YPMC"] + " " + r["XY_GG"] + " × " + r["XY_ZJL"] + r["XY_DW"] + "  " + r["XY_YM"] + " " + r["XY_DS"]));
+				string.Join("\n", dataTable3.Rows.Cast<DataRow>().Select(r => r["XY_YM"] + " " + r["XY_GG"] + " × " + r["XY_ZJL"] + r["XY_DW"] + "  " + r["XY_YH"] + " " + r["XY_DS"]));
 		}
 		#endregion
 	}

@@ -88,7 +88,7 @@ namespace ZnCfgl.FrmQuery
             dataTable2.Columns.Add("单位");
             dataTable2.Columns.Add("数量", typeof(decimal));
             dataTable2.Columns.Add("金额", typeof(decimal));
-            foreach (var g in dataTable1.Rows.Cast<DataRow>().Where(r => r["YPMC"].ToString().Contains(textBox1.Text.Trim())).GroupBy(r => r["YPMC"].ToString()))
+            foreach (var g in dataTable1.Rows.Cast<DataRow>().Where(r => r["XY_YM"].ToString().Contains(textBox1.Text.Trim())).GroupBy(r => r["XY_YM"].ToString()))
                 dataTable2.Rows.Add(g.Key, g.First()["XY_GG"], g.First()["XY_DW"], g.Sum(r => ZnGeneral.GetValueDecimal(r["XY_ZJL"])), g.Sum(r => ZnGeneral.GetValueDecimal(r["XY_SE"])));
             bindingSource1.DataSource = dataTable2;
             grid1.DataSource = bindingSource1;
@@ -100,7 +100,7 @@ namespace ZnCfgl.FrmQuery
             if (dataTable1 == null) return;
             string strYp = bindingSource1.Position >= 0 && bindingSource1.Position < bindingSource1.Count && bindingSource1.Current is DataRowView v ? v["药品"].ToString() : "";
             bindingSource2.DataSource = dataTable1;
-            bindingSource2.Filter = "YPMC='" + strYp.Replace("'", "''") + "'";
+            bindingSource2.Filter = "XY_YM='" + strYp.Replace("'", "''") + "'";
             grid2.DataSource = bindingSource2;
             Cfgl.SetCaptions(grid2, "CF_CFRQ:日期,CF_CFH:处方号,CF_XM:姓名,CF_YS:医生,XY_ZJL:数量,XY_SJ:单价,XY_SE:金额,CF_ZT:状态");
         }

@@ -82,7 +82,7 @@ namespace ZnCfgl.FrmQuery
             DateTime[] d = queryCls.GetQzrq(dateRange1.RunQzrq);
             dataTable4 = queryCls.GetItems(queryCls.GetCf(d[0], d[1], false), "检查,检验,治疗");
             DataGridView[] views = { mergeView1, mergeView2, mergeView3 };
-            string[] keys = { "YPMC", "CF_KS", "CF_YS" }, captions = { "项目", "科室", "医生" };
+            string[] keys = { "XY_YM", "CF_KS", "CF_YS" }, captions = { "项目", "科室", "医生" };
             BindingSource[] sources = { bindingSource1, bindingSource2, bindingSource3 };
             for (int i = 0; i < 3; i++)
             {
@@ -100,7 +100,7 @@ namespace ZnCfgl.FrmQuery
             dataTable3 = (DataTable)bindingSource3.DataSource;
             bindingSource4.DataSource = dataTable4;
             grid1.DataSource = bindingSource4;
-            Configuration.Models.Cfgl.SetCaptions(grid1, "CF_CFRQ:日期,CF_CFH:处方号,CF_XM:姓名,CF_KS:科室,CF_YS:医生,YPMC:项目,XY_ZJL:数量,XY_SE:金额,CF_ZT:状态");
+            Configuration.Models.Cfgl.SetCaptions(grid1, "CF_CFRQ:日期,CF_CFH:处方号,CF_XM:姓名,CF_KS:科室,CF_YS:医生,XY_YM:项目,XY_ZJL:数量,XY_SE:金额,CF_ZT:状态");
             label1.Text = CfglQueryCls.GetTotal(dataTable4, "XY_SE");
         }
     }

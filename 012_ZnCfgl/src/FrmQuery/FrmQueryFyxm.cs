@@ -98,20 +98,20 @@ namespace ZnCfgl.FrmQuery
             }
             dataTable2 = dataTable1.Clone();
             foreach (DataRow dr in dataTable1.Rows)
-                if (dr["YPMC"].ToString().Contains(textBox1.Text.Trim()) && (comboBox1.Text.Length == 0 || dr["CF_KS"].ToString() == comboBox1.Text)
+                if (dr["XY_YM"].ToString().Contains(textBox1.Text.Trim()) && (comboBox1.Text.Length == 0 || dr["CF_KS"].ToString() == comboBox1.Text)
                     && (comboBox2.Text.Length == 0 || dr["CF_YS"].ToString() == comboBox2.Text)) dataTable2.ImportRow(dr);
             dataTable3 = new DataTable();
             dataTable3.Columns.Add("项目");
             dataTable3.Columns.Add("类别");
             dataTable3.Columns.Add("数量", typeof(decimal));
             dataTable3.Columns.Add("金额", typeof(decimal));
-            foreach (var g in dataTable2.Rows.Cast<DataRow>().GroupBy(r => r["YPMC"].ToString()))
+            foreach (var g in dataTable2.Rows.Cast<DataRow>().GroupBy(r => r["XY_YM"].ToString()))
                 dataTable3.Rows.Add(g.Key, g.First()["LX"], g.Sum(r => ZnGeneral.GetValueDecimal(r["XY_ZJL"])), g.Sum(r => ZnGeneral.GetValueDecimal(r["XY_SE"])));
             bindingSource1.DataSource = dataTable3;
             mergeView1.DataSource = bindingSource1;
             bindingSource2.DataSource = dataTable2;
             grid1.DataSource = bindingSource2;
-            Cfgl.SetCaptions(grid1, "CF_CFRQ:日期,CF_CFH:处方号,CF_XM:姓名,CF_KS:科室,CF_YS:医生,LX:类别,YPMC:名称,XY_ZJL:数量,XY_SJ:单价,XY_SE:金额");
+            Cfgl.SetCaptions(grid1, "CF_CFRQ:日期,CF_CFH:处方号,CF_XM:姓名,CF_KS:科室,CF_YS:医生,LX:类别,XY_YM:名称,XY_ZJL:数量,XY_SJ:单价,XY_SE:金额");
             label1.Text = CfglQueryCls.GetTotal(dataTable2, "XY_SE");
         }
     }

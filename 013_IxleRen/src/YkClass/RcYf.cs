@@ -41,12 +41,13 @@ namespace IxleRen.YkClass
 				System.Data.DataRow q = dtCfq.Rows.Add();
 				q["XH"] = dtCfq.Rows.Count;
 				q["XMBM"] = dr["ypbm"];
-				q["YPMC"] = q["XY_YM"] = dr["ypmc"];
+				q["XY_YM"] = dr["ypmc"];
 				q["XY_GG"] = dr["gg"];
 				q["XY_ZJL"] = dr["sl"];
 				q["XY_SJ"] = dr["dj"];
 				q["XY_SE"] = dr["je"];
 			}
+			Configuration.Models.Cfgl.SetYpmc(dtCfq);
 			System.Data.DataRow drCf = dt.Rows.Add();
 			System.Data.DataRow d0 = dtLines.Rows[0];
 			drCf["ID"] = d0["id"];

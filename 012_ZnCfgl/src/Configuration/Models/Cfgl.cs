@@ -39,6 +39,21 @@ namespace Configuration.Models
             return dt;
         }
 
+        /// <summary>
+        /// Each line's YPMC, where the insurance parts look for the scheme's code of the item: the 农合 code its drug is paired
+        /// with (yp_ypxxb.YP_YPBM of the line's XMBM, which 021 uploads as its drug match), else the item's name (XY_YM).
+        /// </summary>
+        public static void SetYpmc(DataTable dtCfq)
+        {
+            DataTable dtYp = RunSqlCommon.GetDataTableSql("select YP_XMBM, YP_YPBM from yp_ypxxb where YP_YPBM <> ''") ?? new DataTable();
+            foreach (DataRow dr in dtCfq.Rows)
+                if (dr.RowState != DataRowState.Deleted)
+                {
+                    DataRow drYp = dtYp.Rows.Cast<DataRow>().FirstOrDefault(r => r["YP_XMBM"].ToString() == dr["XMBM"].ToString());
+                    dr["YPMC"] = drYp == null ? dr["XY_YM"] : drYp["YP_YPBM"];
+                }
+        }
+
         /// <summary>The table as the text CF_CFQX / CF_FYB hold: the column names, then one line a row, tab-separated.</summary>
         public string DtToString(DataTable dt)
         {
@@ -97,7 +112,7 @@ namespace Configuration.Models
         public string SaveCf(DataRow drCf, DataTable dtCfq)
         {
             if (drCf["CF_XM"].ToString().Trim().Length == 0) return "请输入病人姓名！";
-            if (dtCfq.Rows.Cast<DataRow>().All(r => r.RowState == DataRowState.Deleted || r["YPMC"].ToString().Length == 0)) return "请先开药品或项目！";
+            if (dtCfq.Rows.Cast<DataRow>().All(r => r.RowState == DataRowState.Deleted || r["XY_YM"].ToString().Length == 0)) return "请先开药品或项目！";
             if (drCf["CF_ZT"].ToString() == "已收费" || Convert.ToString(DbHelperMsSql.GetSingle("", "select CF_ZT from cf_cfmxbx where ID = @id",
                 new SqlParameter("@id", ZnGeneral.GetValueInt(drCf["ID"])))) == "已收费") return "已收费的处方不能修改！";
             int i = 0;
@@ -107,6 +122,7 @@ namespace Configuration.Models
                     dr["XH"] = ++i;
                     dr["XY_SE"] = Math.Round(ZnGeneral.GetValueDecimal(dr["XY_SJ"]) * ZnGeneral.GetValueDecimal(dr["XY_ZJL"]), 2);
                 }
+            SetYpmc(dtCfq);
             DataTable dtFyb = GetFyb(dtCfq);
             decimal dHj = dtFyb.Rows.Cast<DataRow>().Sum(r => (decimal)r["FY_JE"]);
             drCf["CF_CFQX"] = DtToString(dtCfq);
@@ -128,10 +144,10 @@ namespace Configuration.Models
             drCf.AcceptChanges();
             // The front counter (013) charges and dispenses the prescription from its priced lines.
             foreach (DataRow dr in dtCfq.Rows)
-                if (dr.RowState != DataRowState.Deleted && dr["YPMC"].ToString().Length > 0)
+                if (dr.RowState != DataRowState.Deleted && dr["XY_YM"].ToString().Length > 0)
                     DbHelperMsSql.ExecuteSql("", "insert into query_cf_cfmxbx (cfh, xm, ypbm, ypmc, gg, dj, sl, je, ks, ys, zt, czy, rq) " +
                         "values (@h, @xm, @bm, @mc, @gg, @dj, @sl, @je, @ks, @ys, N'划价', @czy, @rq)", new SqlParameter("@h", drCf["CF_CFH"]),
-                        new SqlParameter("@xm", drCf["CF_XM"]), new SqlParameter("@bm", dr["XMBM"]), new SqlParameter("@mc", dr["YPMC"]),
+                        new SqlParameter("@xm", drCf["CF_XM"]), new SqlParameter("@bm", dr["XMBM"]), new SqlParameter("@mc", dr["XY_YM"]),
                         new SqlParameter("@gg", dr["XY_GG"]), new SqlParameter("@dj", dr["XY_SJ"]), new SqlParameter("@sl", dr["XY_ZJL"]),
                         new SqlParameter("@je", dr["XY_SE"]), new SqlParameter("@ks", drCf["CF_KS"]), new SqlParameter("@ys", drCf["CF_YS"]),
                         new SqlParameter("@czy", ZnPublicClass.StrCzy), new SqlParameter("@rq", drCf["CF_CFRQ"]));
