@@ -38,10 +38,12 @@ namespace ZnTests
             return text.Trim();
         }
 
-        /// <summary>The window tree line of a top-level window or control whose title is text (xwininfo), or null.</summary>
-        public static System.Text.RegularExpressions.Match Find(string text)
+        /// <summary>The window tree line of a top-level window or control whose title is text (xwininfo), or null; with within, only inside the window so titled.</summary>
+        public static System.Text.RegularExpressions.Match Find(string text, string within = null)
         {
-            string tree = Run("xwininfo", "-root -tree");
+            var w = within == null ? null : Find(within);
+            if (within != null && w == null) return null;
+            string tree = Run("xwininfo", w == null ? "-root -tree" : "-tree -id " + w.Groups[1].Value);
             var m = System.Text.RegularExpressions.Regex.Match(tree, @"(0x[0-9a-f]+) ""(?:" + System.Text.RegularExpressions.Regex.Escape(text) + @")"":.*?(\d+)x(\d+)[+-]-?\d+[+-]-?\d+\s+\+(-?\d+)\+(-?\d+)");
             return m.Success ? m : null;
         }
@@ -64,15 +66,17 @@ namespace ZnTests
             return System.Threading.Tasks.Task.Run(() =>
             {
                 for (int i = 0; i < seconds * 4; i++, Thread.Sleep(250))
-                    if (Find(title) != null) { Thread.Sleep(300); Click(button); return true; }
+                    if (Find(title) != null) { Thread.Sleep(300); Click(button, title); return true; }
                 return false;
             });
         }
 
-        /// <summary>Clicks the middle of the window or control titled text (a button's caption).</summary>
-        public static void Click(string text)
+        /// <summary>Clicks the middle of the window or control titled text (a button's caption); with within, the one inside that window, raised first.</summary>
+        public static void Click(string text, string within = null)
         {
-            var m = Find(text);
+            var w = within == null ? null : Find(within);
+            if (w != null) Run("xdotool", "windowraise " + w.Groups[1].Value);
+            var m = Find(text, within);
             int x = int.Parse(m.Groups[4].Value) + int.Parse(m.Groups[2].Value) / 2, y = int.Parse(m.Groups[5].Value) + int.Parse(m.Groups[3].Value) / 2;
             Run("xdotool", "mousemove --sync " + x + " " + y + " click 1");
             Thread.Sleep(300);

@@ -15,7 +15,12 @@ namespace ZnTests
                 // The refused connection and a cold start of Mono on a busy machine can take well over a minute.
                 Assert.True(d.WaitWindow("系统提示", 180));
                 d.Screenshot("start-no-database");
-                Desktop.Click("OK");
+                // The box's own OK, raised over any window left on the screen; clicked again while the box stays.
+                for (int i = 0; i < 5 && !d.Process.HasExited && Desktop.Find("OK", "系统提示") != null; i++)
+                {
+                    Desktop.Click("OK", "系统提示");
+                    d.Process.WaitForExit(10000);
+                }
                 Assert.True(d.Process.WaitForExit(30000));
                 Assert.Equal(0, d.Process.ExitCode);
             }
