@@ -624,8 +624,9 @@ namespace MelnoVex.MyClass
             if (InterfacClass.Icall(ref dr))
             {
                 // Once the details are deleted at the service, the local count and amount are
-                // reset to zero.
+                // reset to zero, and the lines are unsent again.
                 UpYH_YBMAIN(drGrid["ZY_ZYH"].ToString(), 0, 0);
+                MyDataConnection.DbHelperMsSql.ExecuteSql("update zy_cfq set ISSC=0 where glid=(select id from zy_fzxxb where zy_zyh=@zyh)", new System.Data.SqlClient.SqlParameter("@zyh", drGrid["ZY_ZYH"]));
                 ZnGeneral.JbMess("住院费用明细删除成功!");
             }
             else

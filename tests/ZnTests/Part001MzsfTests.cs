@@ -178,5 +178,29 @@ namespace ZnTests
             Assert.Equal("70.00 30.00/70.00/医保", shown + " " + Paid(cfh));
             Assert.Equal(1, Convert.ToInt32(DbHelperMsSql.GetSingle("", "select count(*) from GZ_YBJSMZ where zyh='" + cfh + "'")));
         }
+
+        [Fact]
+        public void GuizhouCooperativeChosenAtTheCounterUploadsThePrescriptionsLinesAndCompensates()
+        {
+            Assert.True(Part001Tests.Db(), "the SQL Server replacement answers");
+            Part020Tests.FreshCentres();
+            string cfh = Prescribe("张三", "X0005", "阿莫西林胶囊", 25m, 4m), shown = null;
+            Scheme("|", "GZ", () => Charge(cfh, d =>
+            {
+                if (d is IxleRen.FrmXs.FrmGzSel) Get<Button>(d, "button2").PerformClick();
+                else if (d is SylaFen.FrmMz.FrmGzMzzb)
+                {
+                    Get<TextBox>(d, "T医疗证号").Text = "520101001";
+                    foreach (string s in new[] { "门诊登记上传", "门诊结算" })
+                        d.Controls.OfType<ToolStrip>().First().Items.Cast<ToolStripItem>().First(i => i.Text == s).PerformClick();
+                    d.Close();
+                }
+                else if (d is SylaFen.Frm.FrmXxView) d.Close();
+                else return false;
+                return true;
+            }, out shown));
+            // 100 of the centre's catalogue at 100%, no deductible, outpatient ratio 0.5
+            Assert.Equal("50.00 50.00/50.00/医保", shown + " " + Paid(cfh));
+        }
     }
 }

@@ -22,7 +22,9 @@ namespace ZnTests
             Part022Tests.Desk("", "ybWelriRen", "B在院医保管理", desk =>
             {
                 Assert.Contains(Part022Tests.Tool(desk, "zy_zyh", "Z2401", "入院办理", d => { d.DialogResult = DialogResult.OK; return true; }), s => s.Contains("住院办理成功"));
-                Part022Tests.Tool(desk, "zy_zyh", "Z2401", "费用上传");
+                // a second upload sends nothing again; after 明细删除 the lines go up again
+                foreach (string s in new[] { "费用上传", "费用上传", "明细删除", "费用上传" })
+                    Part022Tests.Tool(desk, "zy_zyh", "Z2401", s);
                 Assert.Equal(3000m, (decimal)DbHelperMsSql.GetSingle("", "select AKC264 from YH_YBMAIN where ZY_ZYH='Z2401'"));
                 Part022Tests.Tool(desk, "zy_zyh", "Z2401", "住院结算", d =>
                 {

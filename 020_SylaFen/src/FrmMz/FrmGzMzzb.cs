@@ -1,8 +1,10 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using SylaFen.Class;
+using TorbeTro.MyDataConnection;
 using TorbeTro.SelteVia;
 using ZenriRix.Cls;
 
@@ -27,10 +29,32 @@ namespace SylaFen.FrmMz
         {
             _drCfmxbx = drCfmxbx;
             _strGZNHFL = strGZNHFL;
-            _dtCfq = YbZyClass.GetZyMxCl(dtCfq.Copy(), strGZNHFL);
+            _dtCfq = YbZyClass.GetZyMxCl(Lines(dtCfq), strGZNHFL);
             InitializeComponent();
             Text = strGZNHFL + "门诊结算  姓名：" + drCfmxbx["cf_xm"] + "  门诊号：" + drCfmxbx["cf_cfh"];
             myDataGridView1.DataSource = _dtCfq;
+        }
+
+        /// <summary>
+        /// The prescription's lines (CFQ) with the columns the upload (traceQueryTargetM) reads besides CFQ's own: id (XH),
+        /// xy_bm (the item's name, XY_YM) and yp_ywfl (the line's kind LX, else the kind of its drug, yp_ypxxb.YP_LX).
+        /// </summary>
+        private static DataTable Lines(DataTable dtCfq)
+        {
+            DataTable dt = dtCfq.Copy();
+            DataTable dtYp = RunSqlCommon.GetDataTableSql("select YP_XMBM, YP_LX from yp_ypxxb") ?? new DataTable();
+            dt.Columns.Add("id");
+            dt.Columns.Add("xy_bm");
+            dt.Columns.Add("yp_ywfl");
+            foreach (DataRow dr in dt.Rows)
+            {
+                if (dr.RowState == DataRowState.Deleted) continue;
+                dr["id"] = dr["XH"];
+                dr["xy_bm"] = dr["XY_YM"];
+                DataRow drYp = dtYp.Rows.Cast<DataRow>().FirstOrDefault(r => r["YP_XMBM"].ToString() == dr["XMBM"].ToString());
+                dr["yp_ywfl"] = dr["LX"].ToString() != "" || drYp == null ? dr["LX"] : drYp["YP_LX"];
+            }
+            return dt;
         }
 
         private void B登记上传_Click(object sender, EventArgs e)

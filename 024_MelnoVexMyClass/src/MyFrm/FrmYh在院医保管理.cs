@@ -94,6 +94,7 @@ namespace MelnoVex.MyFrm
             if (dtUpload.Rows.Count > 0 && HisClass.GetYb31(dr, dtUpload, ref dtScRun))
             {
                 HisClass.UpYH_YBMAIN(dr["zy_zyh"].ToString(), ZnGeneral.GetValueInt(dr["nums"]) + dtUpload.Rows.Count, ZnGeneral.GetValueDecimal(dr["akc264"]) + dJe);
+                DbHelperMsSql.ExecuteSql("update zy_cfq set ISSC=1 where glid=(select id from zy_fzxxb where zy_zyh=@zyh) and (ISSC=0 or ISSC is null)", new SqlParameter("@zyh", dr["zy_zyh"]));
                 ZnGeneral.GridShow(dtScRun, "费用上传返回");
             }
         }
