@@ -10,7 +10,7 @@ CREATE TABLE sys_query (
 INSERT INTO sys_query (querylx, querymc, querysql) VALUES (N'居民基本信息网络统计', N'按性别',
   N'select sq_sb as 性别, sq_xm as 姓名, sq_sfdm as 健康代码, sq_jdrq as 建档日期, sq_zz as 区域, sq_hjlx as 类型 from sq_jtgrb');
 INSERT INTO sys_query (querylx, querymc, querysql) VALUES (N'居民基本信息网络统计', N'按年龄段',
-  N'select case when datediff(year, sq_csrq, getdate()) < 7 then N''0-6岁'' when datediff(year, sq_csrq, getdate()) < 18 then N''7-17岁'' when datediff(year, sq_csrq, getdate()) < 60 then N''18-59岁'' else N''60岁以上'' end as 年龄段, sq_xm as 姓名, sq_sfdm as 健康代码, sq_jdrq as 建档日期, sq_zz as 区域, sq_hjlx as 类型 from sq_jtgrb');
+  N'select case when nl < 7 then N''0-6岁'' when nl < 18 then N''7-17岁'' when nl < 60 then N''18-59岁'' else N''60岁以上'' end as 年龄段, sq_xm as 姓名, sq_sfdm as 健康代码, sq_jdrq as 建档日期, sq_zz as 区域, sq_hjlx as 类型 from (select *, datediff(year, sq_csrq, getdate()) - case when dateadd(year, datediff(year, sq_csrq, getdate()), sq_csrq) > getdate() then 1 else 0 end as nl from sq_jtgrb) t');
 INSERT INTO sys_query (querylx, querymc, querysql) VALUES (N'居民基本信息网络统计', N'按住址',
   N'select sq_zz as 区域, sq_xm as 姓名, sq_sfdm as 健康代码, sq_jdrq as 建档日期, sq_hjlx as 类型 from sq_jtgrb');
 

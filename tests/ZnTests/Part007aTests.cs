@@ -370,6 +370,11 @@ namespace ZnTests
             }
             foreach (DataRow q in RunSqlCommon.GetDataTableSql("select querysql from sys_query where querylx=N'居民基本信息网络统计'").Rows)
                 Assert.NotNull(RunSqlCommon.GetDataTableSql(q[0].ToString()));
+            // 按年龄段 counts whole years at the day: 7 tomorrow is still 0-6岁, 7 today is 7-17岁
+            foreach (int d in new[] { 1, 0 })
+                RunSqlCommon.RunMysql("insert into sq_jtgrb (sq_sfdm, sq_csrq) values ('" + jt + d + "', '" + DateTime.Today.AddYears(-7).AddDays(d).ToString("yyyy-MM-dd") + "')");
+            DataTable bands = RunSqlCommon.GetDataTableSql(RunSqlCommon.GetDataTableSql("select querysql from sys_query where querymc=N'按年龄段'").Rows[0][0].ToString());
+            Assert.Equal("0-6岁 7-17岁", bands.Select("健康代码='" + jt + "1'")[0]["年龄段"] + " " + bands.Select("健康代码='" + jt + "0'")[0]["年龄段"]);
         }
 
         [Fact]

@@ -150,12 +150,14 @@ namespace ZnTests
             {
                 var answer = Desktop.Answer("系统提示", "OK");
                 using (var owner = new Form())
+                using (var other = new Form())
                 using (var frm = new FrmLock())
                 {
-                    // shown as the menu shows it: it holds the window under it until unlocked
+                    // shown as the menu shows it: it holds the window under it and the program's other windows until unlocked
                     owner.Show();
+                    other.Show();
                     frm.Show(owner);
-                    Assert.False(owner.Enabled);
+                    Assert.False(owner.Enabled || other.Enabled);
                     LoginTests.Field<TextBox>(frm, "txtPassword").Text = "999";
                     LoginTests.Field<Button>(frm, "btnUnlock").PerformClick();
                     Assert.True(answer.Result);
@@ -163,7 +165,7 @@ namespace ZnTests
                     LoginTests.Field<TextBox>(frm, "txtPassword").Text = "123";
                     LoginTests.Field<Button>(frm, "btnUnlock").PerformClick();
                     Assert.False(frm.Visible);
-                    Assert.True(owner.Enabled);
+                    Assert.True(owner.Enabled && other.Enabled);
                 }
                 using (var pass = new FrmValuePass())
                 {

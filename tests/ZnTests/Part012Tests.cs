@@ -178,6 +178,7 @@ namespace ZnTests
             }
             using (var f = new ZnCfgl.Forms.FrmQueryFzZwgl(""))
             {
+                Assert.Equal("请先选择要执行的项目！", Answer(() => Call(f, "BtnExecute_Click", f, EventArgs.Empty)).Single());
                 Get<Control>(f, "textBox1").Text = "测收入";
                 Call(f, "BtnQuery_Click", f, EventArgs.Empty);
                 DataTable data = Get<DataTable>(f, "_dtData");

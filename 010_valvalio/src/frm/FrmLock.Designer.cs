@@ -47,9 +47,9 @@ namespace valvalio.frm
             this.TopMost = true;
             this.Load += (s, e) => ShowWindow(FindWindow("Shell_TrayWnd", null), SwHide);
             this.FormClosing += (s, e) => e.Cancel = !unlocked && e.CloseReason == System.Windows.Forms.CloseReason.UserClosing;
-            // Opened from the menu (not as a dialog), it holds the window under it until unlocked, as 锁定系统's dialog does.
-            this.VisibleChanged += (s, e) => { if (!this.Modal && this.Owner != null) this.Owner.Enabled = !this.Visible; };
-            this.FormClosed += (s, e) => { if (this.Owner != null) this.Owner.Enabled = true; };
+            // Opened from the menu (not as a dialog), it holds the program's windows until unlocked, as 锁定系统's dialog does.
+            this.VisibleChanged += (s, e) => { if (!this.Modal) Hold(this.Visible); };
+            this.FormClosed += (s, e) => Hold(false);
         }
     }
 }

@@ -71,6 +71,20 @@ namespace valvalio.frm
             Close();
         }
 
+        /// <summary>The program's other windows that the lock disabled, until it lets them go (bHold false).</summary>
+        private readonly System.Collections.Generic.List<Form> held = new System.Collections.Generic.List<Form>();
+
+        private void Hold(bool bHold)
+        {
+            if (bHold)
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f != this && f.Enabled) held.Add(f);
+            }
+            foreach (Form f in held) f.Enabled = !bHold;
+            if (!bHold) held.Clear();
+        }
+
         private void timerTop_Tick(object sender, EventArgs e)
         {
             // Set again on every tick so another window cannot stay above the lock screen.

@@ -212,7 +212,7 @@ namespace ZnCfgl.Forms
         private void BtnExecute_Click(object sender, EventArgs e)
         {
             if (_strMode == "指纹") { ShowNoFingerprintDevice(); return; }
-            DataRow[] rows = _dtData.Select("选择 = true and ISNULL(ZY_ZXSJ, '') = ''");
+            DataRow[] rows = _dtData.Columns.Contains("选择") ? _dtData.Select("选择 = true and ISNULL(ZY_ZXSJ, '') = ''") : new DataRow[0];
             if (rows.Length == 0) { ZnGeneral.JbMess("请先选择要执行的项目！"); return; }
             string strNow = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             foreach (var g in rows.GroupBy(r => (int)r["ID"]))
