@@ -284,6 +284,24 @@ namespace ZnTests
         }
 
         [Fact]
+        public void EditAfterSaveShowsTheSavedValues()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            DataRow row = Archive("E" + DateTime.Now.Ticks, "再改");
+            using (var edit = new FrmAjkGrdaEdit(row.Table, row, "", "edit", null))
+            {
+                Call(edit, "LoadRecord");
+                Set(edit, "textBox12", "父亲:高血压");
+                Part007Ui.Answer(() => Call(edit, "SaveRecord"));
+            }
+            using (var edit = new FrmAjkGrdaEdit(row.Table, row, "", "edit", null))
+            {
+                Call(edit, "LoadRecord");
+                Assert.Equal("父亲:高血压", Get<Control>(edit, "textBox12").Text);
+            }
+        }
+
+        [Fact]
         public void HypertensionCardShowsInThePersonsHypertensionScreen()
         {
             Assert.True(Db(), "the SQL Server replacement answers");

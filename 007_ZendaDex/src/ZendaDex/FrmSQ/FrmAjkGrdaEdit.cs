@@ -147,6 +147,7 @@ namespace ZendaDex.FrmSQ
             {
                 BllSqJtgrb.Update(ModelSqJtgrb);
             }
+            if (DrEdit != null) DrEdit.ItemArray = BllSqJtgrb.GetTable("id=" + DrEdit["id"]).Rows[0].ItemArray;
             ZnGeneral.JbMess("保存成功！");
         }
 
