@@ -230,9 +230,10 @@ namespace ZnTests
             string shown = null;
             using (var rtgl = new ZendaDex.Frm3Rtgl.FrmRtglBrow(null, person, "修改"))
                 Part007Ui.Answer(() => Call(rtgl, "ToolButton_Click", Get<ToolStripButton>(rtgl, "toolStripButton5"), EventArgs.Empty),
-                    card => { shown = Bound(card, "rtxm").Text; Call(card, "SaveButton_Click"); });
-            Assert.Equal(person["sq_xm"], shown);
-            Assert.Equal(person["sq_xm"], new ZendaDex.Logic.JtgrkmyjzbLogic().GetTable("sq_sfdm='" + person["sq_sfdm"] + "'").Rows.Cast<DataRow>().Single()["rtxm"]);
+                    card => { shown = Bound(card, "rtxm").Text + " " + Bound(card, "sq_csrq").Text; Call(card, "SaveButton_Click"); });
+            Assert.Equal(person["sq_xm"] + " 1950-01-01", shown);
+            DataRow saved = new ZendaDex.Logic.JtgrkmyjzbLogic().GetTable("sq_sfdm='" + person["sq_sfdm"] + "'").Rows.Cast<DataRow>().Single();
+            Assert.Equal(person["sq_xm"] + " 1950-01-01", saved["rtxm"] + " " + saved["sq_csrq"]);
         }
 
         [Fact]

@@ -13,6 +13,8 @@ namespace ZendaDex.EditForms
 
     partial class JtgrkmyjzbEditForm
     {
+        private TorbeTro.MyControl.MyDateTimePicker dateTimePicker3;
+
         private void InitializeComponent()
         {
             this.panel1 = new TorbeTro.MyControl.MyPanel(); this.button1 = new TorbeTro.MyControl.MyButtonPelmenia(); this.button2 = new TorbeTro.MyControl.MyButtonPelmenia(); this.label1 = new Label();
@@ -30,7 +32,7 @@ namespace ZendaDex.EditForms
             this.column6 = new DataGridViewCheckBoxColumn(); this.button6 = new TorbeTro.MyControl.MyButtonPelmenia(); this.button7 = new TorbeTro.MyControl.MyButtonPelmenia(); this.button8 = new TorbeTro.MyControl.MyButtonPelmenia();
             this.button9 = new TorbeTro.MyControl.MyButtonPelmenia(); this.comboBox3 = new TorbeTro.MyControl.MyComboBox(); this.dateTimePicker2 = new TorbeTro.MyControl.MyDateTimePicker(); this.textBox8 = new TorbeTro.MyControl.MyTextBox();
             this.textBox9 = new TorbeTro.MyControl.MyTextBox(); this.textBox10 = new TorbeTro.MyControl.MyTextBox(); this.textBox11 = new TorbeTro.MyControl.MyTextBox(); this.textBox12 = new TorbeTro.MyControl.MyTextBox();
-            this.label21 = new Label();
+            this.label21 = new Label(); this.dateTimePicker3 = new TorbeTro.MyControl.MyDateTimePicker();
             this.SuspendLayout();
             this.button1.Text = "保存"; this.button2.Text = "关闭"; this.button3.Text = "帮助"; this.button4.Text = "...";
             this.button5.Text = "新增接种"; this.button6.Text = "修改接种"; this.button7.Text = "删除接种"; this.button8.Text = "刷新";
@@ -43,7 +45,8 @@ namespace ZendaDex.EditForms
             this.column5.HeaderText = "批号"; this.column5.DataPropertyName = "ymph";
             this.column6.HeaderText = "已接种"; this.column6.DataPropertyName = "isjz";
             this.rowMergeView1.Columns.AddRange(new DataGridViewColumn[] { this.column1, this.column2, this.column3, this.column4, this.column5, this.column6 });
-            this.label1.Location = new Point(10, 14);
+            this.label1.Location = new Point(10, 14); this.label1.Text = "出生日期";
+            this.dateTimePicker3.Location = new Point(115, 10); this.dateTimePicker3.Tag = "sq_csrq"; this.dateTimePicker3.Width = 130;
             this.label2.Location = new Point(250, 14); this.label2.Text = "儿童姓名";
             this.textBox1.Location = new Point(355, 10); this.textBox1.Tag = "rtxm";
             this.label3.Location = new Point(490, 14); this.label3.Text = "监护人姓名";
@@ -97,7 +100,7 @@ namespace ZendaDex.EditForms
             this.panel4.Controls.Add(this.button8);
             this.panel4.Controls.Add(this.button9);
             this.panel2.AutoScroll = true;
-            this.panel2.Controls.AddRange(new Control[] { this.label1, this.label2, this.textBox1, this.label3, this.textBox2, this.label4, this.label5, this.label6, this.textBox3, this.label7, this.textBox4, this.label8, this.textBox5, this.maskedTextBox1, this.label9, this.maskedTextBox2, this.textBox6, this.comboBox1, this.label10, this.label11, this.dateTimePicker1, this.label12, this.label13, this.label14, this.label15, this.label16, this.label17, this.label18, this.label19, this.textBox7, this.comboBox2, this.label20, this.comboBox3, this.dateTimePicker2, this.textBox8, this.textBox9, this.textBox10, this.textBox11, this.textBox12, this.label21 });
+            this.panel2.Controls.AddRange(new Control[] { this.label1, this.dateTimePicker3, this.label2, this.textBox1, this.label3, this.textBox2, this.label4, this.label5, this.label6, this.textBox3, this.label7, this.textBox4, this.label8, this.textBox5, this.maskedTextBox1, this.label9, this.maskedTextBox2, this.textBox6, this.comboBox1, this.label10, this.label11, this.dateTimePicker1, this.label12, this.label13, this.label14, this.label15, this.label16, this.label17, this.label18, this.label19, this.textBox7, this.comboBox2, this.label20, this.comboBox3, this.dateTimePicker2, this.textBox8, this.textBox9, this.textBox10, this.textBox11, this.textBox12, this.label21 });
             this.panel1.Controls.AddRange(new Control[] { this.button1, this.button2, this.button3, this.button4 });
             this.splitContainer1.Orientation = Orientation.Horizontal; this.splitContainer1.SplitterDistance = 220;
             this.button6.Location = new Point(100, 4); this.button7.Location = new Point(190, 4); this.button8.Location = new Point(280, 4); this.button9.Location = new Point(370, 4);
