@@ -302,6 +302,27 @@ namespace ZnTests
         }
 
         [Fact]
+        public void ArchivePhotoIsKeptAndShownAgain()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            DataRow row = Archive("Z" + DateTime.Now.Ticks, "照片人");
+            string file = System.IO.Path.Combine(Application.StartupPath, "photo-test.bmp");
+            new System.Drawing.Bitmap(30, 40).Save(file);
+            using (var edit = new FrmAjkGrdaEdit(row.Table, row, "", "edit", null))
+            {
+                Call(edit, "LoadRecord");
+                Get<PictureBox>(edit, "pictureBox1").ImageLocation = file;   // as 选择图片 sets it
+                Part007Ui.Answer(() => Call(edit, "SaveRecord"));
+            }
+            Assert.Equal(file, new RecordManager().GetTable("id=" + row["id"]).Rows[0]["sq_zp"]);
+            using (var edit = new FrmAjkGrdaEdit(row.Table, row, "", "edit", null))
+            {
+                Call(edit, "LoadRecord");
+                Assert.Equal(file, Get<PictureBox>(edit, "pictureBox1").ImageLocation);
+            }
+        }
+
+        [Fact]
         public void HypertensionCardShowsInThePersonsHypertensionScreen()
         {
             Assert.True(Db(), "the SQL Server replacement answers");

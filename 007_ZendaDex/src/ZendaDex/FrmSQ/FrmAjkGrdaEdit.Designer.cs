@@ -388,6 +388,11 @@ namespace ZendaDex.FrmSQ
             this.label43.Size = new Size(95, 20);
             this.dateTimePicker2.Location = new Point(400, 312);
             this.dateTimePicker2.Size = new Size(170, 24);
+            this.label44.Text = "照片";
+            this.label44.Location = new Point(10, 345);
+            this.label44.Size = new Size(95, 20);
+            this.pictureBox1.Location = new Point(110, 342);
+            this.pictureBox1.Size = new Size(100, 110);
             this.tsbAsh0000.Text = "保存";
             this.tsbCk.Text = "帮助";
             this.tso.Text = "退出";
@@ -515,6 +520,8 @@ namespace ZendaDex.FrmSQ
             this.tabPage1.Controls.Add(this.dateTimePicker1);
             this.tabPage1.Controls.Add(this.label43);
             this.tabPage1.Controls.Add(this.dateTimePicker2);
+            this.tabPage1.Controls.Add(this.label44);
+            this.tabPage1.Controls.Add(this.pictureBox1);
             this.toolStrip1.Items.Add(this.tsbAsh0000);
             this.toolStrip1.Items.Add(this.tsbCk);
             this.toolStrip1.Items.Add(this.tso);

@@ -118,6 +118,7 @@ namespace ZendaDex.FrmSQ
         private void LoadRecord(object sender, EventArgs e)
         {
             SqBind.Show(this, DrEdit);
+            if (DrEdit != null) pictureBox1.ImageLocation = DrEdit["sq_zp"].ToString();
         }
 
         /// <summary>体质指数 = 体重(kg) / 身高(m)².</summary>
@@ -138,6 +139,7 @@ namespace ZendaDex.FrmSQ
                 return;
             }
             SqBind.Fill(this, ModelSqJtgrb, DrEdit);
+            ModelSqJtgrb.sq_zp = pictureBox1.ImageLocation;
             if (DrEdit == null && newId == 0)
             {
                 ModelSqJtgrb.sq_sfdm = textBox2.Text.Trim() == "" ? DateTime.Now.ToString("yyyyMMddHHmmssfff") : textBox2.Text.Trim();
