@@ -149,7 +149,8 @@ namespace ZendaDex.FrmSQ
             {
                 BllSqJtgrb.Update(ModelSqJtgrb);
             }
-            if (DrEdit != null) DrEdit.ItemArray = BllSqJtgrb.GetTable("id=" + DrEdit["id"]).Rows[0].ItemArray;
+            if (DrEdit != null) DrEdit.ItemArray = TorbeTro.MyDataConnection.RunSqlCommon.GetDataTableSql("select * from sq_jtgrb where id=@id",
+                new[] { new System.Data.SqlClient.SqlParameter("@id", DrEdit["id"]) }).Rows[0].ItemArray;
             ZnGeneral.JbMess("保存成功！");
         }
 
