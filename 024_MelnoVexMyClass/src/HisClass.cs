@@ -938,11 +938,11 @@ namespace MelnoVex.MyClass
             YhModel.YhScall dr = new YhModel.YhScall("43", xmlDoc.OuterXml.ToString());
             if (InterfacClass.Icall(ref dr))
             {
-                ZnGeneral.JbMess("住院费用明细删除成功!");
+                ZnGeneral.GridShow(_yhXml.GetXmlToDr(dr.astr_jysc_xml).Table, "住院费用模拟结算");
             }
             else
             {
-                ZnGeneral.JbMess("住院费用明细删除失败!");
+                ZnGeneral.JbMess("住院费用模拟结算失败!");
             }
         }
 

@@ -79,7 +79,9 @@ namespace MelnoVex.MyClass
 
         private static void B查询个人信息_Click(object sender, EventArgs e)
         {
-            HisClass.GetYb03();
+            var dr = HisClass.GetYb03();
+            if (dr != null)
+                TorbeTro.SelteVia.ZnGeneral.GridShow(dr.Table, "查询个人信息");
         }
 
         private static void B下载编码对照表_Click(object sender, EventArgs e)

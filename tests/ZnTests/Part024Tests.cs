@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using TorbeTro.MyDataConnection;
@@ -19,13 +20,24 @@ namespace ZnTests
             Part020Tests.FreshCentres();
             Part020Tests.Inpatient("Z2401", "医保", "王建国", "", "110200001");
             DbHelperMsSql.ExecuteSql("update zy_cfq set xy_se=3000");
+            Func<Form, DataRowView> shown = d => (DataRowView)((BindingSource)d.GetType().GetField("bindingSource1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(d)).Current;
             Part022Tests.Desk("", "ybWelriRen", "B在院医保管理", desk =>
             {
+                // 医保辅助功能 > 查询个人信息 (03) shows the card's person
+                Form im = ZnybInterface.MainClass.LoadMenu._dockPanel.FindForm();
+                var helper = (ToolStripDropDownButton)im.GetType().GetField("B医保辅助功能", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(im);
+                string person = null;
+                Centres.Answer(helper.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "查询个人信息").PerformClick, d => { person = shown(d)["aac003"].ToString(); return false; });
+                Assert.Equal("王建国", person);
                 Assert.Contains(Part022Tests.Tool(desk, "zy_zyh", "Z2401", "入院办理", d => { d.DialogResult = DialogResult.OK; return true; }), s => s.Contains("住院办理成功"));
                 // a second upload sends nothing again; after 明细删除 the lines go up again
                 foreach (string s in new[] { "费用上传", "费用上传", "明细删除", "费用上传" })
                     Part022Tests.Tool(desk, "zy_zyh", "Z2401", s);
                 Assert.Equal(3000m, (decimal)DbHelperMsSql.GetSingle("", "select AKC264 from YH_YBMAIN where ZY_ZYH='Z2401'"));
+                // 预结算 (43) shows the centre's trial: the fund's part
+                string trial = null;
+                Part022Tests.Tool(desk, "zy_zyh", "Z2401", "预结算", d => { trial = shown(d)["yka248"].ToString(); return false; });
+                Assert.Equal(1870m, decimal.Parse(trial));
                 Part022Tests.Tool(desk, "zy_zyh", "Z2401", "住院结算", d =>
                 {
                     if (d.GetType().Name != "FrmYh结算录入") return false;
