@@ -52,9 +52,10 @@ namespace ZnybInterface.MainClass
             if (dr == null)
             { return default(T); }
 
-            // Converts the whole owning table and returns its first row, which is not necessarily
-            // dr when the table has several rows.
-            List<T> modelList = DataTableToModel(dr.Table);
+            // Copies only dr into an empty table of the same schema and converts that row.
+            DataTable dt = dr.Table.Clone();
+            dt.ImportRow(dr);
+            List<T> modelList = DataTableToModel(dt);
             return modelList[0];
         }
 
@@ -78,7 +79,7 @@ namespace ZnybInterface.MainClass
                 foreach (PropertyInfo pi in typeof(T).GetProperties())
                 {
                     //给查询返回的table各列赋值
-                    dr[pi.Name] = pi.GetValue(model, null);
+                    dr[pi.Name] = pi.GetValue(model, null) ?? DBNull.Value;
                 }
                 dtReturn.Rows.Add(dr);
             }
@@ -125,7 +126,7 @@ namespace ZnybInterface.MainClass
             DataTable dataTable = new DataTable(typeof(T).Name);
             foreach (PropertyInfo propInfo in typeof(T).GetProperties())
             {
-                dataTable.Columns.Add(new DataColumn(propInfo.Name, propInfo.PropertyType));
+                dataTable.Columns.Add(new DataColumn(propInfo.Name, Nullable.GetUnderlyingType(propInfo.PropertyType) ?? propInfo.PropertyType));
             }
             return dataTable;
         }
