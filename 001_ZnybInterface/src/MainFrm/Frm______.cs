@@ -72,6 +72,8 @@ namespace ZnybInterface.MainFrm
             if (!ZnGeneral.JbMess("下载收费项目要花很长时间,继续吗?\r\n\r\n下载完成后,请点按钮“更新本地数据库”！", "YESNO")) return;
            
 
+            // A previous callback may have left the table null; reload it to restore the columns.
+            if (_dt == null) LoadData(_strWhere);
             MyC1GridClass.C1GridQueryCs(_bs, pageC1FlexGrid1.myC1FlexGrid1);
             // Rows are emptied first so the callback starts from the grid's columns with no rows.
             _dt.Rows.Clear();
