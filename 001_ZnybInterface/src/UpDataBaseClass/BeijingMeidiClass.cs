@@ -115,11 +115,11 @@ namespace ZnybInterface.UpDataBaseClass
                     DelData("EMR9911", "HR000099902", strCfh);
                     DelData("EMR9913", "HR000099903", strCfh);
                     DelData("EMR9900", "HR000099903", strCfh);
-                    DelData("EMR050101", "HR000099903", strCfh);
-                    DelData("EMR050102", "HR000099903", strCfh);
-                    DelData("EMR050104", "HR000099903", strCfh);
-                    DelData("EMR050109", "HR000099903", strCfh);
-                    DelData("EMR9902", "HR000099903", strCfh);
+                    DelData("EMR050101", "HR000099902", strCfh);
+                    DelData("EMR050102", "HR000099902", strCfh);
+                    DelData("EMR050104", "HR000099902", strCfh);
+                    DelData("EMR050109", "HR000099902", strCfh);
+                    DelData("EMR9902", "HR000099902", strCfh);
 
                 }
                 // The two serialized columns are parsed into the shared tables before any Add call
@@ -527,11 +527,11 @@ namespace ZnybInterface.UpDataBaseClass
                     DelData("EMR9914", "HR000099904", strZyh);
                     DelData("EMR9912", "HR000099904", strZyh);
                     DelData("EMR9912", "HR000099904", strZyh);
-                    DelData("EMR050101", "HR000099904", strZyh);
-                    DelData("EMR050102", "HR000099904", strZyh);
-                    DelData("EMR050104", "HR000099904", strZyh);
-                    DelData("EMR050109", "HR000099904", strZyh);
-                    DelData("EMR9902", "HR000099904", strZyh);
+                    DelData("EMR050101", "HR000099902", strZyh);
+                    DelData("EMR050102", "HR000099902", strZyh);
+                    DelData("EMR050104", "HR000099902", strZyh);
+                    DelData("EMR050109", "HR000099902", strZyh);
+                    DelData("EMR9902", "HR000099902", strZyh);
                     DelData("EMR060104", "HR000099904", strZyh);
                 }
                 AddEMR1200(strZyh, drBl1);
