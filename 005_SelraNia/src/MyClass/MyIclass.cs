@@ -483,9 +483,9 @@ namespace SelraNia.MyClass
                     {
                         drJs = dtJs.Rows[0];
                         drJs["CFH"] = drCfMain["cf_cfh"];
-                        drJs["xx_xm"] = drCfMain["xx_xm"];
-                        drJs["xx_pym"] = drCfMain["xx_pym"];
-                        drJs["xx_wbm"] = drCfMain["xx_wbm"];
+                        drJs["xx_xm"] = drCfMain["cf_xm"];
+                        drJs["xx_pym"] = drCfMain["cf_pym"];
+                        drJs["xx_wbm"] = drCfMain["cf_wbm"];
                         drJs["GRBH"] = strRybh;
                         drJs["JBDM"] = strJbbm;
                         drJs["LYZT"] = strLyzt;
