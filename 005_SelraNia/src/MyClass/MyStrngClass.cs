@@ -88,7 +88,7 @@ namespace SelraNia.MyClass
                 {
                     continue;
                 }
-                sbRun.AppendFormat(",|{0}|{1}|{2}|", drRow["ypmc"], drRow["xy_zjl"], drRow["xy_sj"], GetStrigFormat(drRow["xy_ym"] + " " + drRow["xy_gg"]));
+                sbRun.AppendFormat(",|{0}|{1}|{2}|", GetStrigFormat(drRow["ypmc"]), drRow["xy_zjl"], drRow["xy_sj"]);
             }
         }
 
