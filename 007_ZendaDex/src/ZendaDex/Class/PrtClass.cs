@@ -42,9 +42,9 @@ namespace ZendaDex.Class
                sw.WriteLine("        凭此单到医院发票处办理挂号手续\r");
                sw.WriteLine("\r");
                sw.WriteLine("\r");
-               // ESC, "J" and '8' go out as separate lines, each with CR LF in between.
-               sw.WriteLine((char)27);
-               sw.WriteLine("J");
+               // ESC, "J" and '8' go out as one command, followed by CR LF.
+               sw.Write((char)27);
+               sw.Write("J");
                sw.WriteLine("\u0038");//退纸剪音
                sw.WriteLine("\r");
                sw.WriteLine((char)12);//回到首行
@@ -100,8 +100,9 @@ namespace ZendaDex.Class
                sw.WriteLine("        凭此单到医院发票处办理挂号手续\r");
                sw.WriteLine("\r");
                sw.WriteLine("\r");
-               sw.WriteLine((char)27);
-               sw.WriteLine("J");
+               sw.Write((char)27);
+               sw.Write("J");
+               sw.WriteLine("\u0038");//退纸剪音
                sw.WriteLine("\r");
                sw.WriteLine((char)12);//回到首行
                sw.WriteLine("\u000f");//回到首行
