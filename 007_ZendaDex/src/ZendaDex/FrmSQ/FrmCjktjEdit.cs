@@ -532,8 +532,10 @@ namespace ZendaDex.FrmSQ
 
         private void comboBoxQxmc_DropDown(object sender, EventArgs e)
         {
-            // Substring(0, 2) throws ArgumentOutOfRangeException when the trimmed comboBoxQuTn
-            // text is shorter than two characters. Nothing here catches it.
+            // When the trimmed comboBoxQuTn text is shorter than two characters, the list is
+            // not reloaded.
+            if (this.comboBoxQuTn.Text.ToString().Trim().Length < 2)
+                return;
             myCmon.ShowComboxSql(((System.Windows.Forms.ComboBox)sender).Name, this.comboBoxQuTn.Text.ToString().Trim().Substring(0, 2), "tq", " where iid=0 ", this.comboBoxQxmc.Name, ref this.dtblTjqkTorq);
         }
         #endregion
