@@ -49,8 +49,8 @@ namespace BraraRen.MyContral
 		[DefaultValue(typeof(Color), "Window")]
 		public new Color BackColor
 		{
-			get;
-			set;
+			get { return base.BackColor; }
+			set { base.BackColor = value; }
 		}
 
 		[DefaultValue(true)]
@@ -74,8 +74,8 @@ namespace BraraRen.MyContral
 
 		public bool ReadOnly
 		{
-			get;
-			set;
+			get { return base.ReadOnly; }
+			set { base.ReadOnly = value; }
 		}
 
 	}
