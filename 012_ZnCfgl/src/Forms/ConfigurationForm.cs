@@ -568,9 +568,9 @@ namespace ZnCfgl.Forms
                     distance = 600;
                 }
                 // WinForms throws if SplitterDistance falls outside the range allowed by the
-                // container width and its panel minimum sizes, so a very large saved value can
-                // fail here.
-                mainSplitContainer.SplitterDistance = distance;
+                // container width and its panel minimum sizes, so the saved value is kept within
+                // that range.
+                mainSplitContainer.SplitterDistance = FitSplitterDistance(mainSplitContainer, distance);
 
                 // The same variable is reused for the detail divider, which has a floor of 500.
                 // For example, "800,300,False" gives 800 for the main divider and 500 for the
@@ -580,7 +580,7 @@ namespace ZnCfgl.Forms
                 {
                     distance = 500;
                 }
-                detailSplitContainer.SplitterDistance = distance;
+                detailSplitContainer.SplitterDistance = FitSplitterDistance(detailSplitContainer, distance);
 
                 // When true, only Panel1 of the title container stays visible. Applying it here,
                 // after the widths, keeps the three saved values together in one place.
@@ -595,6 +595,24 @@ namespace ZnCfgl.Forms
                 // being in the tab collection.
                 tabPage1.Parent = null;
             }
+        }
+        private static int FitSplitterDistance(SplitContainer container, int distance)
+        {
+            int size = container.Orientation == Orientation.Vertical ? container.Width : container.Height;
+            int max = size - container.Panel2MinSize - container.SplitterWidth;
+            if (max < container.Panel1MinSize)
+            {
+                return container.SplitterDistance;
+            }
+            if (distance > max)
+            {
+                distance = max;
+            }
+            if (distance < container.Panel1MinSize)
+            {
+                distance = container.Panel1MinSize;
+            }
+            return distance;
         }
         /// <summary>
         /// Both grids send data errors to the same shared handler. There are two separate methods
