@@ -25,7 +25,7 @@ namespace TorbeTro.MyControl
         private ToolStripButton toolStripButton3;
         private PictureBox pictureBox1;
 
-        public string RunPicName { get; set; }
+        public string RunPicName { get { return runPicName; } set { runPicName = value; } }
 
         private System.ComponentModel.IContainer components = null;
 
