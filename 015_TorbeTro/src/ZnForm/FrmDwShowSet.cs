@@ -82,6 +82,7 @@ namespace TorbeTro.ZnForm
             numericUpDown3.Maximum = decimal.MaxValue;
             numericUpDown4.Maximum = decimal.MaxValue;
             textBox1.Text = (_ts.TextStr);
+            _tempGd = Convert.ToInt16(_dr["DW_GD"]);
         }
 
         //面板点击
@@ -135,7 +136,7 @@ namespace TorbeTro.ZnForm
                 _dr[_strText[i2]] = 0;
             }
             _dr["DW_KD"] = Convert.ToInt16(numericUpDown1.Value);
-            // DW_GD keeps 0 until a panel has been clicked.
+            // DW_GD keeps its stored value until a panel has been clicked.
             _dr["DW_GD"] = _tempGd;
             ZnControl.MyUpdText(this, _dr);
             // Shows the updated row on the shadow text control so the result is visible at once.
