@@ -75,6 +75,9 @@ namespace TorbeTro.ZnForm
             // InitializeComponent runs first, and then the designer's tree is replaced by the
             // caller's tree, which keeps its own ImageList.
             InitializeComponent();
+            myPanel1.Controls.Remove(myTreeViewEx1);
+            treeView.Dock = DockStyle.Fill;
+            myPanel1.Controls.Add(treeView);
             myTreeViewEx1 = treeView;
             // Selection mode is forced on for a passed-in tree, whatever its earlier setting was.
             myTreeViewEx1.IsSel = true;
