@@ -25,7 +25,7 @@ namespace demo.Class
             }
             else
             {
-                return IP.info[0];
+                return IP.info != null && IP.info.Length > 0 ? IP.info[0] : null;
             }
         }
 
@@ -180,7 +180,7 @@ namespace demo.Class
         {
             bool b = true;
             FalseOrTrue _FT = _ys.IsPatient1(PERSONCODE);
-            if (string.IsNullOrEmpty(_FT.falsemessage))
+            if (!string.IsNullOrEmpty(_FT.falsemessage))
             {
                 ZnGeneral.JbMess("该患者还没有办办理入院登记！");
                 b = false;
