@@ -68,11 +68,8 @@ namespace demo.Frm
                     break;
             }
 
-            // The update button starts disabled and is enabled only once a download returns rows.
-            if (_dtGZ_DIICTJBXX.Rows.Count > 0)
-            {
-                B更新本地数据库.Enabled = true;
-            }
+            // The update button starts disabled and is enabled only while the latest download has rows.
+            B更新本地数据库.Enabled = _dtGZ_DIICTJBXX.Rows.Count > 0;
         }
 
         private void B更新本地数据库_Click(object sender, EventArgs e)
