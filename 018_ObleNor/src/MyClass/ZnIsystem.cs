@@ -441,10 +441,9 @@ namespace ObleNor.MyClass
                         string[] sKeyFiels = drSbSysgnb["KeyFiel"].ToString().Split(',');
                         foreach (var sKeyFiel in sKeyFiels)
                         {
-                            // Each pass overwrites sWhere with " and ..." instead of appending to
-                            // it, so with several key fields only the last one survives in the
-                            // filter.
-                            sWhere = string.IsNullOrEmpty(sWhere)
+                            // Each pass appends " and ..." to sWhere, so every key field is part
+                            // of the filter.
+                            sWhere += string.IsNullOrEmpty(sWhere)
                                 ? string.Format("[{0}]='{1}'", sKeyFiel, SqlText(dtRetuanDataTemp.Rows[0][sKeyFiel]))
                                 : string.Format(" and [{0}]='{1}'", sKeyFiel, SqlText(dtRetuanDataTemp.Rows[0][sKeyFiel]));
                         }
@@ -1021,8 +1020,13 @@ namespace ObleNor.MyClass
             {
                 UpQuery(dtSB_HIS_SB_GRJYFYXX_SB_GRJYXX.Rows[0], ref dtQueryTemp);
                 // Only the first row by settlement time is printed. GetFyjsd can return null, and
-                // then the Add on the next line throws.
+                // then nothing is printed.
                 var  hsPrintJsd = GetFyjsd(dtSB_HIS_SB_GRJYFYXX_SB_GRJYXX.Rows[0], dtQueryTemp.Rows[0]);
+                if (hsPrintJsd == null)
+                {
+                    ZnGeneral.JbMess("没有找到费用汇总信息，不能打印！");
+                    return;
+                }
                 hsPrintJsd.Add("区域", _mycommon.IniRead(StrIniFileName,"QY"));
                 ZnGeneral.PrintQx("prt_Ybzb1", hsPrintJsd, new DataTable(), "","FrmTool1");
             }
