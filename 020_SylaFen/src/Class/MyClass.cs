@@ -66,8 +66,11 @@ namespace SylaFen.Class
             {
                 cb.Items.Add(dt.Rows[i]["BM"].ToString().Replace(" ", "") + " " + dt.Rows[i]["HISMC"].ToString().Replace(" ", ""));
             }
-            // Throws when the category has no entries, because Items[0] does not exist.
-            cb.Text = cb.GetItemText(cb.Items[0]);
+            // Shows the first entry when the category has any entries.
+            if (cb.Items.Count > 0)
+            {
+                cb.Text = cb.GetItemText(cb.Items[0]);
+            }
         }
 
         /// <summary>
