@@ -245,7 +245,7 @@ namespace SylaFen.ClsYb
                     object[] args = new object[] { astr_jylsh, -1, string.Empty };
                     System.Reflection.ParameterModifier mod = new System.Reflection.ParameterModifier(3);
                     mod[0] = false;
-                    mod[1] = false;
+                    mod[1] = true;
                     mod[2] = true;
                     System.Reflection.ParameterModifier[] mods = { mod };
                     _yh.InvokeMember("yh_interface_cancel", System.Reflection.BindingFlags.InvokeMethod, null, yhObject, args, mods, System.Globalization.CultureInfo.CurrentCulture, null);
@@ -282,7 +282,7 @@ namespace SylaFen.ClsYb
                     object[] args = new object[] { astr_jybh, astr_jgxml, -1, string.Empty };
                     System.Reflection.ParameterModifier mod = new System.Reflection.ParameterModifier(4);
                     mod[0] = false;
-                    mod[1] = false;
+                    mod[1] = true;
                     mod[2] = true;
                     mod[3] = true;
                     System.Reflection.ParameterModifier[] mods = { mod };
@@ -766,13 +766,19 @@ namespace SylaFen.ClsYb
                     try
                     {
                         // The local record is reset only after the centre confirms. The success
-                        // message and true result follow even when confirmation fails.
+                        // message and true result also wait for confirmation.
                         if (Iconfirm(strLsh, strPageCtrl))
                         {
                             CancelJs("M", strZyh);
+                            b = true;
+                            ZnGeneral.JbMess("取消结算成功！");
                         }
-                        b = true;
-                        ZnGeneral.JbMess("取消结算成功！");
+                        else
+                        {
+                            //回滚
+                            Icancel(strLsh);
+                            ZnGeneral.JbMess("取消结算不成功，请重试!");
+                        }
                     }
                     catch (Exception)
                     {
