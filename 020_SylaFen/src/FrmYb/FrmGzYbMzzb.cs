@@ -86,7 +86,7 @@ namespace SylaFen.FrmYb
             // through HsCs.
             for (var i = 0; i < _dtYpCfq.Rows.Count; i++)
             {
-                _dtYpCfq.Rows[i]["ID"] = i;
+                _dtYpCfq.Rows[i]["ID"] = i + 1;
                 // The date and operator are stamped when the grid is built, so changing the date
                 // picker or operator name later does not change the rows that are sent.
                 _dtYpCfq.Rows[i]["xdsj"] = ZnGeneral.GetDateTimeToString(myDateTimePicker1.Value,19);
