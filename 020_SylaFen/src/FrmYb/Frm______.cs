@@ -619,16 +619,21 @@ namespace SylaFen.FrmYb
                 {
                     try
                     {
-                        // Totals are zeroed before confirming. CancelJs and clearing prm_yka103
-                        // run only when Iconfirm returns true.
-                        RunSqlCommon.RunMysql(string.Format("update zy_fzxxb set GZZFY=0,fhbzje=0,cf_ybjz=0 where zy_zyh='{0}'", SqlText(drSql["zy_zyh"])));
+                        // Totals are zeroed, CancelJs runs and prm_yka103 is cleared only when
+                        // Iconfirm returns true; otherwise the reversal is cancelled.
                         if (_myYh.Iconfirm(_outlog, strBizProcessid))
                         {
+                            RunSqlCommon.RunMysql(string.Format("update zy_fzxxb set GZZFY=0,fhbzje=0,cf_ybjz=0 where zy_zyh='{0}'", SqlText(drSql["zy_zyh"])));
                             _myYh.CancelJs("Z",drSql["zy_zyh"].ToString());
                             RunSqlCommon.RunMysql(string.Format("update GZ_YBMAIN set prm_yka103='' where zy_zyh='{0}'", SqlText(drSql["zy_zyh"])));
                             drSql["prm_yka103"] = "";
+                            ZnGeneral.JbMess("补偿结算退回成功！");
                         }
-                        ZnGeneral.JbMess("补偿结算退回成功！");
+                        else
+                        {
+                            _myYh.Icancel(_outlog);
+                            ZnGeneral.JbMess("补偿结算退回不成功，请重试!");
+                        }
                     }
                     catch (Exception)
                     {
