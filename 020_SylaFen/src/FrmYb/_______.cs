@@ -258,6 +258,7 @@ namespace SylaFen.FrmYb
             // download is removed first and cannot be read as fresh data.
             if (File.Exists(_strFiel))
                 File.Delete(_strFiel);
+            B更新本地数据库.Enabled = false;
             // Rows are cleared but the table is kept, so its columns and MaxLength values are
             // reused for the new rows.
             if (_dtGZ_DIICTJBXX != null && _dtGZ_DIICTJBXX.Rows.Count > 0)
@@ -357,15 +358,15 @@ namespace SylaFen.FrmYb
             _dtGZ_DIICTJBXX.TableName = _strTable;
             var myProg = new MyProgressBar();
             // _iCount is the count taken when the form loaded. Below 200000 rows the whole table
-            // is cleared before inserting.
-            if (_iCount < 200000)
+            // is cleared before inserting, except for the date-limited code 91 download.
+            if (_iCount < 200000 && _strGnh != "91")
             {
                   RunSqlCommon.RunDataDel(_strTable);             
             }
             else
             {
-                // For large tables only rows whose yka002 matches a downloaded row are deleted,
-                // keeping the rest. Quotes are doubled for the SQL literal.
+                // For large tables and code 91 only rows whose yka002 matches a downloaded row are
+                // deleted, keeping the rest. Quotes are doubled for the SQL literal.
                 foreach (DataRow dr in _dtGZ_DIICTJBXX.Rows)
                 {
                     RunSqlCommon.RunDataDel(_strTable, $"yka002='{Convert.ToString(dr["yka002"]).Replace("'", "''")}'", "");
