@@ -101,7 +101,9 @@ namespace SolbeRex.MyClass
         private static DataTable RunMess(string strXml, string strRun, int iRun = 1)
         {
             DataTable dt = null;
+#if DEBUG
             File.WriteAllText("D:\\1.TXT", strXml + "\r\n-----------------------------------------------------\r\n" + strRun);
+#endif
             var dtMess = XmlClass.FindXmlElement(strRun, "//root//base");
             if (dtMess.Rows.Count == 0)
             {
@@ -262,6 +264,7 @@ namespace SolbeRex.MyClass
             var strRun = _server.downloadDisease(_strWsUser, strXml);
 
             var dtTable = RunMess(strXml, strRun);
+            if (dtTable == null) return;
             var dtCol = new Hashtable();
             dtCol.Add("diseaseCode", "AKA120"); dtCol.Add("diseaseName", "AKA121"); dtCol.Add("inputPyCode", "AKA020"); dtCol.Add("remark", "AAE013");
             MyPublic.UpColName(ref dtTable, dtCol);
@@ -287,6 +290,7 @@ namespace SolbeRex.MyClass
         {
             var strRun = _server.downloadRedeemType(_strWsUser);
             var dtTable = RunMess("", strRun);
+            if (dtTable == null) return;
             var dtCol = new Hashtable();
             dtCol.Add("code", "AAA102"); dtCol.Add("name", "AAA103");
             MyPublic.UpColName(ref dtTable, dtCol);
