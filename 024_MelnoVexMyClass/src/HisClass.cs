@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Collections;
 using TorbeTro.SelteVia;
@@ -47,6 +48,22 @@ namespace MelnoVex.MyClass
             // Single quotes are doubled so that values can be embedded inside '...' SQL literals.
             // Null becomes an empty string, so a missing key matches the empty value.
             return value == null ? "" : value.ToString().Replace("'", "''");
+        }
+
+        /// <summary>
+        /// 写回住院结算信息
+        /// </summary>
+        private static void SetZyJs(DataRow drGrid, object ykc113, object gzzfy, object fhbzje, object cfYbjz)
+        {
+            MyDataConnection.DbHelperMsSql.ExecuteSql("update zy_fzxxb set GZZFY=@gzzfy,fhbzje=@fhbzje,cf_ybjz=@cf_ybjz where zy_zyh=@zyh",
+                new SqlParameter("@gzzfy", ZnGeneral.GetValueDecimal(gzzfy)), new SqlParameter("@fhbzje", ZnGeneral.GetValueDecimal(fhbzje)),
+                new SqlParameter("@cf_ybjz", ZnGeneral.GetValueDecimal(cfYbjz)), new SqlParameter("@zyh", drGrid["zy_zyh"]));
+            MyDataConnection.DbHelperMsSql.ExecuteSql("update YH_YBMAIN set ykc113=@ykc113 where zy_zyh=@zyh",
+                new SqlParameter("@ykc113", ykc113), new SqlParameter("@zyh", drGrid["zy_zyh"]));
+            drGrid["ykc113"] = ykc113;
+            drGrid["GZZFY"] = gzzfy;
+            drGrid["fhbzje"] = fhbzje;
+            drGrid["cf_ybjz"] = cfYbjz;
         }
 
         public static void Getuncertaintytrade(string astr_jybh)
@@ -356,9 +373,10 @@ namespace MelnoVex.MyClass
                     }
                     else
                     {
-                        // By this point the local YH_YBMAIN row and the medical-number update from
-                        // GetYb21_23 are already written. Cancelling here does not remove them.
+                        // The local YH_YBMAIN row written by GetYb21_23 is removed on cancel, as after
+                        // a reversal.
                         InterfacClass.Icancel(dr.astr_jylsh);
+                        MyDataConnection.DbHelperMsSql.ExecuteSql("delete from YH_YBMAIN where ZY_ZYH=@zyh", new SqlParameter("@zyh", hs["yke214"]));
                         ZnGeneral.JbMess("住院办理失败!");
                     }
                 }
@@ -388,15 +406,18 @@ namespace MelnoVex.MyClass
 
         private static YhModel.YhScall GetYb21_23(Hashtable hs, string strJybh)
         {
+            YhModel.YhScall dr = null;
+            bool blCalled = false;
             try
             {
                 XmlDocument xmlDoc = _yhXml.XmlInput();
                 _yhXml.NewXmlNode(ref xmlDoc, hs);
 
-                YhModel.YhScall dr = new YhModel.YhScall(strJybh, xmlDoc.OuterXml.ToString());
+                dr = new YhModel.YhScall(strJybh, xmlDoc.OuterXml.ToString());
 
                 if (InterfacClass.Icall(ref dr))
                 {
+                    blCalled = true;
                     DataRow drRun = _yhXml.GetXmlToDr(dr.astr_jysc_xml);
 
                     // One YH_YBMAIN row per admission number (yke214). An existing row is updated
@@ -428,6 +449,8 @@ namespace MelnoVex.MyClass
             {
                 // Errors are reported here and null is returned. Callers treat null as "not
                 // registered".
+                if (blCalled && strJybh == "21")
+                    InterfacClass.Icancel(dr.astr_jylsh);
                 ZnGeneral.JbMess(strJybh + "_住院办理失败!\r\n" + error.Message);
             }
             return null;
@@ -487,18 +510,19 @@ namespace MelnoVex.MyClass
                 try
                 {
                     // The local registration row is deleted, and the grid fields are cleared,
-                    // before the reversal is confirmed. If confirmation then fails, the local data
-                    // is already gone.
-                    MyDataConnection.RunSqlCommon.RunDataDel("YH_YBMAIN", string.Format("ZY_ZYH='{0}'", SqlValue(drGrid["ZY_ZYH"])));
-
-                    drGrid["akc190"] = "";
-                    drGrid["aka130"] = "";
-                    drGrid["yke505"] = "";
-                    drGrid["yka026"] = "";
-                    drGrid["yka027"] = "";
-                    drGrid["ydjy"] = "";
+                    // once the reversal is confirmed.
                     if (InterfacClass.Iconfirm(dr.astr_jylsh, dr.astr_jyyzm))
+                    {
+                        MyDataConnection.RunSqlCommon.RunDataDel("YH_YBMAIN", string.Format("ZY_ZYH='{0}'", SqlValue(drGrid["ZY_ZYH"])));
+
+                        drGrid["akc190"] = "";
+                        drGrid["aka130"] = "";
+                        drGrid["yke505"] = "";
+                        drGrid["yka026"] = "";
+                        drGrid["yka027"] = "";
+                        drGrid["ydjy"] = "";
                         ZnGeneral.JbMess("住院办理回退成功!");
+                    }
                     else
                     {
                         InterfacClass.Icancel(dr.astr_jylsh);
@@ -702,6 +726,7 @@ namespace MelnoVex.MyClass
                     {
                         if (strJybh == "41")
                         {
+                            object oYkc113 = drGrid["ykc113"], oGzzfy = drGrid["GZZFY"], oFhbzje = drGrid["fhbzje"], oCfYbjz = drGrid["cf_ybjz"];
                             // The insured total minus the fund payment is what the patient still
                             // owes, e.g. akc264 1000.00 and akb067 700.00 give 300.00. This amount
                             // is written to the fee summary and the grid.
@@ -724,12 +749,12 @@ namespace MelnoVex.MyClass
                                 DataTable dtFzxx = MyDataConnection.MySql.GetDataTable("*", "zy_fzxxb", string.Format("zy_zyh='{0}'", SqlValue(drGrid["zy_zyh"])));        
                                 if (dtFzxx.Rows.Count > 0 && ZnGeneral.GetValueDecimal(dtFzxx.Rows[0]["GZZFY"]) == ZnGeneral.GetValueDecimal(drAf["akc264"]) && ZnGeneral.GetValueDecimal(dtFzxx.Rows[0]["cf_ybjz"]) == dJe)
                                 {
-                                    // The local settlement record is written before Iconfirm. If
-                                    // confirmation then fails, the transaction is cancelled, but
-                                    // this row stays in place.
-                                    UpYbJs("Z", drGrid["zy_zyh"].ToString(), drAf,"");
+                                    // The local settlement record is written once Iconfirm
+                                    // succeeds. If confirmation fails, the transaction is
+                                    // cancelled and the earlier local values are written back.
                                     if (InterfacClass.Iconfirm(dr.astr_jylsh, dr.astr_jyyzm))
                                     {
+                                        UpYbJs("Z", drGrid["zy_zyh"].ToString(), drAf,"");
                                         FrmYh住院结算信息 Yb01 = new FrmYh住院结算信息(drAf);
                                         Yb01.ShowDialog();
                                         Yb01.Dispose();
@@ -737,6 +762,7 @@ namespace MelnoVex.MyClass
                                     else
                                     {
                                         InterfacClass.Icancel(dr.astr_jylsh);
+                                        SetZyJs(drGrid, oYkc113, oGzzfy, oFhbzje, oCfYbjz);
                                         ZnGeneral.JbMess("住院结算不成功，请重试!");
                                     }
                                 }
@@ -745,6 +771,11 @@ namespace MelnoVex.MyClass
                                     InterfacClass.Icancel(dr.astr_jylsh);
                                     ZnGeneral.JbMess("住院结算不成功，请重试!");
                                 }
+                            }
+                            else
+                            {
+                                InterfacClass.Icancel(dr.astr_jylsh);
+                                ZnGeneral.JbMess("住院结算不成功，请重试!");
                             }
                         }
                         else
@@ -796,7 +827,9 @@ namespace MelnoVex.MyClass
             {
                 // The local totals are cleared and the settlement number is blanked before the
                 // reversal is confirmed. The read-back below checks that both writes took effect
-                // before Iconfirm is called.
+                // before Iconfirm is called. If the reversal is cancelled, the earlier values are
+                // written back.
+                object oYkc113 = drGrid["ykc113"], oGzzfy = drGrid["GZZFY"], oFhbzje = drGrid["fhbzje"], oCfYbjz = drGrid["cf_ybjz"];
                 MyDataConnection.RunSqlCommon.RunMysql(string.Format("update zy_fzxxb set GZZFY={1},fhbzje={2},cf_ybjz={2} where zy_zyh='{0}'", SqlValue(drGrid["zy_zyh"]), 0, 0));
                 MyDataConnection.RunSqlCommon.RunMysql(string.Format("update YH_YBMAIN set ykc113='{1}' where zy_zyh='{0}'", SqlValue(drGrid["zy_zyh"]), ""));
                 drGrid["ykc113"] = "";
@@ -816,14 +849,15 @@ namespace MelnoVex.MyClass
                     {
                         // The inpatient settlement detail is keyed by the admission number in DJH,
                         // which matches how UpYbJs stores it with "Z".
-                        MyDataConnection.RunSqlCommon.RunDataDel("YH_ZYJSB", string.Format("DJH='{0}'", SqlValue(drGrid["zy_zyh"])));
                         if (InterfacClass.Iconfirm(dr.astr_jylsh, dr.astr_jyyzm))
                         {
+                            MyDataConnection.RunSqlCommon.RunDataDel("YH_ZYJSB", string.Format("DJH='{0}'", SqlValue(drGrid["zy_zyh"])));
                             ZnGeneral.JbMess("住院结算回退成功!");
                         }
                         else
                         {
                             InterfacClass.Icancel(dr.astr_jylsh);
+                            SetZyJs(drGrid, oYkc113, oGzzfy, oFhbzje, oCfYbjz);
                             ZnGeneral.JbMess("住院结算不成功，请重试!");
                         }
                     }
@@ -832,6 +866,12 @@ namespace MelnoVex.MyClass
                         InterfacClass.Icancel(dr.astr_jylsh);
                         ZnGeneral.JbMess("住院结算不成功，请重试!");
                     }
+                }
+                else
+                {
+                    InterfacClass.Icancel(dr.astr_jylsh);
+                    SetZyJs(drGrid, oYkc113, oGzzfy, oFhbzje, oCfYbjz);
+                    ZnGeneral.JbMess("住院结算不成功，请重试!");
                 }
             }
         }
@@ -1022,10 +1062,15 @@ namespace MelnoVex.MyClass
                 DataRow drAf = _yhXml.GetXmlToDr(dr.astr_jysc_xml);
                 if (drAf != null)
                 {
+                    // The local record is written and the amount returned only after Iconfirm
+                    // succeeds.
+                    if (!InterfacClass.Iconfirm(dr.astr_jylsh, dr.astr_jyyzm))
+                    {
+                        InterfacClass.Icancel(dr.astr_jylsh);
+                        ZnGeneral.JbMess("补偿结算不成功，请重试!");
+                        return 0;
+                    }
                     UpYbJs("M", drCfmx["CF_CFH"].ToString(), drAf);
-                    // The result of Iconfirm is not checked. The local record is written and the
-                    // amount returned either way.
-                    InterfacClass.Iconfirm(dr.astr_jylsh, dr.astr_jyyzm);
 
                     // What the insurance pays: the total less the patient's own part (yka133), e.g.
                     // akc264 250.00 and yka133 70.00 give 180.00.
@@ -1225,14 +1270,19 @@ namespace MelnoVex.MyClass
                 {
                     try
                     {
-                        // The local flag is reset only when the service confirms. The success
-                        // message is still shown when confirmation returns false.
+                        // The local flag is reset only when the service confirms. Otherwise the
+                        // pending transaction is cancelled.
                         if (InterfacClass.Iconfirm(dr1.astr_jylsh, dr1.astr_jyyzm))
                         {
                             CancelJs("M",strZyh);
+                            blReturn = true;
+                            ZnGeneral.JbMess("取消结算成功！");
                         }
-                        blReturn = true;
-                        ZnGeneral.JbMess("取消结算成功！");
+                        else
+                        {
+                            InterfacClass.Icancel(dr1.astr_jylsh);
+                            ZnGeneral.JbMess("取消结算不成功，请重试!");
+                        }
                     }
                     catch (Exception)
                     {
