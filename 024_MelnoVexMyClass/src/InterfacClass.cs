@@ -157,6 +157,7 @@ namespace MelnoVex.MyClass
             // Runs one transaction and always appends a log block to the day's file, even when the
             // interface is not initialized or the call throws.
             bool returnObj = false;
+            bool called = false;
 
             string strPah = ZnybInterface.MainClass.MyPublic.GetPath();
 
@@ -167,7 +168,7 @@ namespace MelnoVex.MyClass
             try
             {
                 // If initialization fails, the COM call is skipped, but the code still logs and
-                // returns based on whatever aint_appcode the caller passed in.
+                // returns false.
                 if (_inited)
                 {
                     object[] objs = {yhScall.astr_jybh, yhScall.astr_jysr_xml, yhScall.astr_jylsh, yhScall.astr_jyyzm, yhScall.astr_jysc_xml, yhScall.aint_appcode, yhScall.astr_appmsg};
@@ -192,6 +193,7 @@ namespace MelnoVex.MyClass
                     yhScall.astr_jysc_xml = ZnGeneral.GetValueString(objs[4]).Trim();
                     yhScall.aint_appcode = ZnGeneral.GetValueInt(objs[5]);
                     yhScall.astr_appmsg = ZnGeneral.GetValueString(objs[6]).Trim();
+                    called = true;
 
                     logInfo.AppendLine("交易流水号：" + yhScall.astr_jylsh);
                     logInfo.AppendLine("交易校验码：" + yhScall.astr_jyyzm);
@@ -213,7 +215,7 @@ namespace MelnoVex.MyClass
 
             // A non-negative app code means success, the same rule used by every interface call in
             // this class.
-            if (yhScall.aint_appcode >= 0)
+            if (called && yhScall.aint_appcode >= 0)
             {
                 returnObj = true;
             }
