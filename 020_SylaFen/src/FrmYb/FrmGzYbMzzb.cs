@@ -190,9 +190,9 @@ namespace SylaFen.FrmYb
                     if (dt != null && dt.Rows.Count > 0)
                     {
                         if (dt.Rows[0]["prm_akc190"].ToString() == drs["prm_akc190"].ToString()
-                            && dt.Rows[0]["prm_yka103"].ToString() == drs["prm_yka103"].ToString())
+                            && dt.Rows[0]["prm_yka103"].ToString() == drs["prm_yka103"].ToString()
+                            && _myYh.Iconfirm(objConnid, TrCode))
                         {
-                            _myYh.Iconfirm(objConnid, TrCode);
                             _isJs = true;
                             // Reimbursement total, e.g. 20 + 30 + 0 + 5 = 55; the exit button
                             // relies on it.

@@ -161,9 +161,9 @@ namespace SylaFen.FrmYb
                     DataRow drOutPut = _myYh.GetXmlToDr(objErrMsg.ToString());
                     if (drOutPut != null)
                     {
-                        if (drOutPut["prm_ykb053"] != null && !string.IsNullOrEmpty(drOutPut["prm_ykb053"].ToString().Trim()))
+                        if (drOutPut["prm_ykb053"] != null && !string.IsNullOrEmpty(drOutPut["prm_ykb053"].ToString().Trim())
+                            && _myYh.Iconfirm(objXmlOutPut, objOperationID))
                         {
-                            _myYh.Iconfirm(objXmlOutPut, objOperationID);
                             ZnGeneral.JbMess("清算申请成功：" + drOutPut["prm_ykb053"]);
                         }
                         else
@@ -198,8 +198,10 @@ namespace SylaFen.FrmYb
                 // current time go in the same applicant and time fields that the submission uses.
                 if (_myYh.Icall("73", strXmlInPut, ref objXmlOutPut, ref objOperationID, ref objErrMsg, ""))
                 {
-                    _myYh.Iconfirm(objXmlOutPut, objOperationID);
-                    ZnGeneral.JbMess("取消清算申请成功!");
+                    if (_myYh.Iconfirm(objXmlOutPut, objOperationID))
+                        ZnGeneral.JbMess("取消清算申请成功!");
+                    else
+                        _myYh.Icancel(objXmlOutPut);
                 }
             }
         }

@@ -218,14 +218,15 @@ namespace SylaFen.FrmYb
                     // the GZ_YBMAIN value wins because it is written last.
                     SetGZ_YBRYDJ(ref dr, new[] { drR, newrow });
                     // Reads GZ_YBMAIN back and confirms the remote call only if the three stored
-                    // values equal the response. Any mismatch cancels the call through _outlog, so
-                    // the local record and the remote state do not diverge silently.
+                    // values equal the response. Any mismatch, or a refused confirmation, cancels
+                    // the call through _outlog, so the local record and the remote state do not
+                    // diverge silently.
                     dt = MySql.GetDataTable("*", "GZ_YBMAIN", string.Format("zy_zyh='{0}'", SqlText(dr["zy_zyh"])));
                     if (dt.Rows.Count > 0 && dt.Rows[0]["prm_aac001"].ToString() == drR["prm_aac001"].ToString()
                         && dt.Rows[0]["prm_ykb065"].ToString() == drR["prm_ykb065"].ToString()
-                        && dt.Rows[0]["prm_yab003"].ToString() == drR["prm_yab003"].ToString())
+                        && dt.Rows[0]["prm_yab003"].ToString() == drR["prm_yab003"].ToString()
+                        && _myYh.Iconfirm(_outlog, strBizProcessid))
                     {
-                        _myYh.Iconfirm(_outlog, strBizProcessid);
                         ZnGeneral.JbMess(string.Format("个人编号:{0} 保险办法:{1}\r\n分中心编号:{2} 住院登记成功!",
                             dt.Rows[0]["prm_aac001"], dt.Rows[0]["prm_ykb065"], dt.Rows[0]["prm_yab003"]));
                     }
@@ -439,9 +440,9 @@ namespace SylaFen.FrmYb
                     // Confirms only if the blanked fields read back empty, otherwise cancels.
                     if (dt.Rows.Count > 0 &&
                         string.IsNullOrEmpty(dt.Rows[0]["prm_ykb065"].ToString()) &&
-                        string.IsNullOrEmpty(dt.Rows[0]["prm_yab003"].ToString()))
+                        string.IsNullOrEmpty(dt.Rows[0]["prm_yab003"].ToString()) &&
+                        _myYh.Iconfirm(_outlog, strBizProcessid))
                     {
-                        _myYh.Iconfirm(_outlog, strBizProcessid);
                         ZnGeneral.JbMess(string.Format("个人编号:{0}\r\n住院登记取消成功!", dt.Rows[0]["prm_aac001"]));
                     }
                     else
@@ -540,15 +541,15 @@ namespace SylaFen.FrmYb
                         
                         if (dtzyjs.Rows.Count > 0 && ZnGeneral.GetValueDecimal(dtzyjs.Rows[0]["GZZFY"])==ZnGeneral.GetValueDecimal(drlist["prm_yka055"])
                             && ZnGeneral.GetValueDecimal(dtzyjs.Rows[0]["fhbzje"]) == decYbjz
-                            && ZnGeneral.GetValueDecimal(dtzyjs.Rows[0]["cf_ybjz"]) == decYbjz)
+                            && ZnGeneral.GetValueDecimal(dtzyjs.Rows[0]["cf_ybjz"]) == decYbjz
+                            && _myYh.Iconfirm(_outlog, strBizProcessid))
                         {
         
 
-                            // The local settlement record is written before Iconfirm, and the slip
-                            // is shown only after confirming.
+                            // The local settlement record is written and the slip shown only
+                            // after confirming.
                             _myYh.UpYbJs("Z",drSql["zy_zyh"].ToString(), drlist, drSql["prm_akc190"].ToString(), frmYbjl.RunStr[4], drSql["prm_ykb065"].ToString());
 
-                            _myYh.Iconfirm(_outlog, strBizProcessid);
                             //医保结算单
                             Frm结算信息 jsxx = new Frm结算信息(drlist, decYbjz);
                             jsxx.ShowDialog();
