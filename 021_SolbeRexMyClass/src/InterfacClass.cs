@@ -241,6 +241,7 @@ namespace SolbeRex.MyClass
             var strXml = GetXmlDoc(hs);
             var strRun = _server.downloadDrug(_strWsUser, strXml);
             var dtTable = RunMess(strXml, strRun);
+            if (dtTable == null) return;
             var dtCol = new Hashtable();
             dtCol.Add("drugCode", "AKE001"); dtCol.Add("drugName", "AKE002"); dtCol.Add("itemCode", "AKA063"); dtCol.Add("spec", "AKA074"); dtCol.Add("formulation", "AKA070"); dtCol.Add("units", "AKA052"); dtCol.Add("price", "AKA057"); dtCol.Add("setEnableMoney", "AKA070_CN"); dtCol.Add("ratio", "AKA057_JM"); dtCol.Add("adminLevel", "AKA057_LX"); dtCol.Add("status", "AKA057_GS"); dtCol.Add("remark", "AAE013"); dtCol.Add("pyCode", "AKA020"); dtCol.Add("wbCode", "YAA027"); dtCol.Add("suitScope", "AKA057_SY"); dtCol.Add("itemType", "AKA057_DB"); dtCol.Add("manufacturer", "BKA005"); dtCol.Add("winSoes", "YKA007"); dtCol.Add("drugType", "AKE003"); dtCol.Add("updateTime", "AAE030");
             MyPublic.UpColName(ref dtTable, dtCol);
