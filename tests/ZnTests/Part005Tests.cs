@@ -105,6 +105,7 @@ namespace ZnTests
             RunSqlCommon.RunMysql("delete from JX_FPI where HISMC=N'西药费'");
             RunSqlCommon.RunMysql("insert into JX_FPI (BM, MC, HISMC) values ('F01', N'西药', N'西药费')");
             string cfh = Part001MzsfTests.Prescribe("钱二", "X0053", "阿莫西林胶囊", 15.5m, 2m), shown = null;
+            Exception again = null;
             Part001MzsfTests.Scheme("|", "JX", () => Part001MzsfTests.Charge(cfh, d =>
             {
                 if (d is SelraNia.FrmMz.FrmSelRy) { Click(d, "B调入人员"); return true; }
@@ -112,9 +113,11 @@ namespace ZnTests
                 Get<TextBox>(d, "T医疗证号").Text = "JX0001";
                 Click(d, "myButtonPelmenia6");
                 Click(d, "B门诊统筹结算");
+                again = Record.Exception(() => Click(d, "B门诊统筹结算"));   // settled again: the stored settlement is overwritten
                 d.Close();
                 return true;
             }, out shown));
+            Assert.Null(again);
             // pooled fund 31 * 0.5, the rest from the family account
             Assert.Equal("31.00 0.00/31.00/医保", shown + " " + Part001MzsfTests.Paid(cfh));
             Assert.Equal(15.5m, Num("select MZTCZF from JX_MZTCJS where CFH='" + cfh + "'"));

@@ -190,6 +190,24 @@ namespace ZnTests
         }
 
         [Fact]
+        public void ItemDownloadFromADateKeepsTheOlderLocalItems()
+        {
+            Assert.True(Db(), "the SQL Server replacement answers");
+            FreshCentres();
+            DbHelperMsSql.ExecuteSql("insert into GZ_YBXM (yka002, yka003) values (@b, @m)", new SqlParameter("@b", "OLD91"), new SqlParameter("@m", "旧项目"));
+            using (var f = new SylaFen.FrmYb.Frm医保下载信息("91"))
+            {
+                Answer(f.Show);
+                Answer(() => Call(f, "B下载疾病信息_Click", f, EventArgs.Empty));
+                Assert.Contains(Answer(() => Call(f, "B更新本地数据库_Click", f, EventArgs.Empty)), s => s.Contains("本地数据更新成功"));
+            }
+            Desktop.Run("rm", "-f \"" + Path.Combine(Desktop.OutDir, @"D:\Items.TXT") + "\"");   // the centre's file, under the name the form gave
+            var codes = MySql.GetDataTable("yka002", "GZ_YBXM", "").Select().Select(r => r[0].ToString()).ToList();
+            Assert.Contains("OLD91", codes);
+            Assert.True(codes.Count > 1);
+        }
+
+        [Fact]
         public void HisOutpatientSettlementsListAndACancelGoesThroughTheCentre()
         {
             Assert.True(Db(), "the SQL Server replacement answers");
