@@ -769,12 +769,14 @@ namespace MelnoVex.MyClass
                                 else
                                 {
                                     InterfacClass.Icancel(dr.astr_jylsh);
+                                    SetZyJs(drGrid, oYkc113, oGzzfy, oFhbzje, oCfYbjz);
                                     ZnGeneral.JbMess("住院结算不成功，请重试!");
                                 }
                             }
                             else
                             {
                                 InterfacClass.Icancel(dr.astr_jylsh);
+                                SetZyJs(drGrid, oYkc113, oGzzfy, oFhbzje, oCfYbjz);
                                 ZnGeneral.JbMess("住院结算不成功，请重试!");
                             }
                         }
@@ -864,6 +866,7 @@ namespace MelnoVex.MyClass
                     else
                     {
                         InterfacClass.Icancel(dr.astr_jylsh);
+                        SetZyJs(drGrid, oYkc113, oGzzfy, oFhbzje, oCfYbjz);
                         ZnGeneral.JbMess("住院结算不成功，请重试!");
                     }
                 }
