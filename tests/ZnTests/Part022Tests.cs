@@ -72,6 +72,11 @@ namespace ZnTests
                 foreach (string b in new[] { "B下载疾病信息_Click", "B更新本地数据库_Click" })
                     Part020Tests.Answer(() => down.GetType().GetMethod(b, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(down, new object[] { down, EventArgs.Empty }));
                 Assert.Equal(3, MySql.GetDataTable("NHID", "SC_NHML", "LB='诊疗项目'").Rows.Count);
+                ((DataTable)down.GetType().GetField("_dt", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(down)).Columns.Add("XX");
+                Exception failed = null;   // a download that does not fit the local table: the copy fails and the rows stay
+                Part020Tests.Answer(() => failed = Record.Exception(() => down.GetType().GetMethod("B更新本地数据库_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(down, new object[] { down, EventArgs.Empty })));
+                Assert.NotNull(failed);
+                Assert.Equal(3, MySql.GetDataTable("NHID", "SC_NHML", "LB='诊疗项目'").Rows.Count);
                 down.Close();
                 Part020Tests.Answer(() => menu.GetMethod("InZy").Invoke(null, null));
                 Assert.Contains(ZnybInterface.MainClass.LoadMenu._dockPanel.Contents, c => ((Form)c).Text == "在院农合管理");

@@ -97,25 +97,32 @@ namespace ZnybInterface.MainFrm
             _dt.TableName = _strTable;
             if (ZnGeneral.JbMess("真的要更新数据库吗？", "yesno"))
             {
+                // The delete and the copy share one transaction, so a failed copy puts the old
+                // rows back.
+                using (var cn = new SqlConnection(RunSqlCommon.GetConstring()))
+                {
+                    cn.Open();
+                    using (SqlTransaction tran = cn.BeginTransaction())
+                    {
+                        // "1=1" means no filter was given, so the whole table is cleared rather than
+                        // filtered.
+                        if (_strWhere == "1=1") //清空全部
+                        {
+                            new SqlCommand(string.Format("delete from [{0}]", _strTable), cn, tran).ExecuteNonQuery();
+                        }
+                        else
+                        {
+                            new SqlCommand(string.Format("delete from [{0}] where {1}", _strTable, _strWhere), cn, tran).ExecuteNonQuery();
+                        }
 
-                // "1=1" means no filter was given, so the whole table is cleared rather than
-                // filtered.
-                if (_strWhere == "1=1") //清空全部
-                {
-                    RunSqlCommon.RunDataDel(_strTable);
+                        var sqlbulkcopy = new SqlBulkCopy(cn, SqlBulkCopyOptions.Default, tran)
+                        {
+                            DestinationTableName = _strTable
+                        };
+                        sqlbulkcopy.WriteToServer(_dt);
+                        tran.Commit();
+                    }
                 }
-                else
-                {
-                    RunSqlCommon.RunDataDel(_strTable, _strWhere, "");
-                }
-
-                // UseInternalTransaction rolls back the copied rows if the insert fails; the
-                // delete above runs earlier and outside it.
-                var sqlbulkcopy = new SqlBulkCopy(RunSqlCommon.GetConstring(), SqlBulkCopyOptions.UseInternalTransaction)
-                {
-                    DestinationTableName = _strTable
-                };
-                sqlbulkcopy.WriteToServer(_dt);
                 ZnGeneral.JbMess("写入数据库更新成功！");
             }
         }
