@@ -48,6 +48,11 @@ namespace ZnTests
                 Centres.Answer(() => { Tool(f, "B下载字典").PerformClick(); Tool(f, "B更新本地数据库").PerformClick(); });
             }
             Assert.Equal("BLFP", RunSqlCommon.GetDataTableSql("select PYM from GG_YPXXB where LB=N'药品' and DM='Y002'").Rows[0][0]);
+            // a dictionary the centre does not have: its error is shown and the local rows stay
+            RunSqlCommon.RunMysql("delete from GG_A040001 where D911_01='99'");
+            RunSqlCommon.RunMysql("insert into GG_A040001 (D911_01, D911_02, D911_03) values ('99', '1', N'旧')");
+            Centres.Answer(() => NewInterfacNh.Run_A040001("99"));
+            Assert.Equal(1, RunSqlCommon.GetDataTableSql("select * from GG_A040001 where D911_01='99'").Rows.Count);
         }
 
         [Fact]

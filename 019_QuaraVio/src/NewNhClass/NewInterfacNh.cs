@@ -234,9 +234,6 @@ public class NewInterfacNh
         // The empty query 1=2 yields only the column schema of GG_A040001, so parsed reply items
         // can be loaded into a table with the right columns.
         DataTable dtA040001 = TorbeTro.MyDataConnection.MySql.GetDataTable("*", "GG_A040001", "1=2");
-        // Existing rows of this dictionary type are deleted before the service is called, so if
-        // the call fails the local dictionary for this key is left empty rather than stale.
-        TorbeTro.MyDataConnection.RunSqlCommon.RunDataDel("GG_A040001", string.Format("D911_01='{0}'", (strKey ?? "").Replace("'", "''")));
         List<Dictionary<string, string>> listSimp = new List<Dictionary<string, string>>();
         Dictionary<string, string> dictSimp = new Dictionary<string, string>()
         {
@@ -248,6 +245,9 @@ public class NewInterfacNh
         string strRun = RunWebService(strCode);
         if (IsSuccess(strCode, strRun))
         {
+            // Existing rows of this dictionary type are replaced only when IsSuccess passes, so a
+            // failed call leaves the local dictionary as it was.
+            TorbeTro.MyDataConnection.RunSqlCommon.RunDataDel("GG_A040001", string.Format("D911_01='{0}'", (strKey ?? "").Replace("'", "''")));
             // Reply items are only written when IsSuccess passes; the true flag here differs from
             // the false used by the other queries.
             MyXmlClass.GetXmlItem(strRun, ref dtA040001, true);
