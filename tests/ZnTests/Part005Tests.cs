@@ -63,6 +63,7 @@ namespace ZnTests
             Assert.True(Db(), "the SQL Server replacement answers");
             Centres.Start();
             Admit("ZY0051", "360101001");
+            Admit("ZY0054", "360101001");
             using (var f = new SelraNia.FrmZy.Frm江西农合业务处理())
             {
                 f.Show();
@@ -78,6 +79,13 @@ namespace ZnTests
                 // covered 155 + 800 less the threshold 300, at 0.7
                 Assert.Equal(458.5m, Num("select HSBFJE from JX_ZYJS where ZYH='ZY0051'"));
                 Assert.Equal(458.5m, Num("select cf_ybjz from zy_fzxxb where zy_zyh='ZY0051'"));   // the admission shows the compensation
+                using (var q = new SelraNia.FrmQuery.FrmZyybQuery("住院"))
+                {
+                    q.Show();   // today's settlements: the settled admission, not the one still unsettled
+                    var rows = ((DataTable)Get<BindingSource>(q, "_bsQueryBlfzxxZyFzxx").DataSource).Select();
+                    Assert.Contains(rows, r => r["ZYH"].ToString() == "ZY0051");
+                    Assert.DoesNotContain(rows, r => r["ZYH"].ToString() == "ZY0054");
+                }
                 bs.Position = bs.Find("ZYH", "ZY0051");
                 Assert.Contains(Centres.Answer(() => Click(f, "删除住院补偿ToolStripMenuItem")), m => m.Contains("住院补偿作废成功"));
             }

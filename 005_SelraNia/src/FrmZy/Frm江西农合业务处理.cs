@@ -144,7 +144,8 @@ namespace SelraNia.FrmZy
 
         private void B刷新_Click(object sender, System.EventArgs e)
         {
-            _dtZyxx = MyStrngClass.GetZyjs("a.ybbs<=1 and a.cf_fkfs='医保' and (d.ZYBSBM is null or d.ZYBSBM ='')");
+            // Settled admissions stay listed: cancelling, printing and invoicing a settlement start here.
+            _dtZyxx = MyStrngClass.GetZyjs("a.ybbs<=1 and a.cf_fkfs='医保'");
             foreach (DataColumn c in _dtZyxx.Columns)
             {
                 c.ReadOnly = false;

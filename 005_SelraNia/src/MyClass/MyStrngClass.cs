@@ -250,9 +250,8 @@ namespace SelraNia.MyClass
 
             string strSql = string.Format("SELECT a.id,{0}", strFiels);
             strSql += " FROM ((zy_fzxxb a left join JX_NHMAIN b  on a.zy_zyh=b.ZYH) left join tb_blfzxx1 c on a.zy_zyh=c.xx_zyh) LEFT JOIN JX_ZYJS D ON a.zy_zyh=D.ZYH ";
-            // Only admissions with ybbs at most 1 and a payment method of 医保 are listed, newest ID
-            // first.
-            strSql += " where a.ybbs<=1 and a.cf_fkfs='医保'  order by a.ID DESC";
+            // Only the admissions that match the caller's condition are listed, newest ID first.
+            strSql += " where " + strWhere + " order by a.ID DESC";
             // The whole statement is upper-cased, so the literal 医保 is unaffected but any
             // lower-case literal added later would change.
             return RunSqlCommon.GetDataTableSql(strSql.ToUpper(), null, "");
