@@ -44,8 +44,15 @@ namespace ElroNex.MyClass
             if (PzhInterfacClass.Call(ref cm))
             {
                 // 确认交易
-                PzhInterfacClass.Confirm(cm.astr_jylsh, cm.astr_jyyzm, "");
-                ZnGeneral.JbMess("密码修改成功!");
+                if (PzhInterfacClass.Confirm(cm.astr_jylsh, cm.astr_jyyzm, ""))
+                {
+                    ZnGeneral.JbMess("密码修改成功!");
+                }
+                else
+                {
+                    PzhInterfacClass.Cancel(cm.astr_jylsh, "");
+                    ZnGeneral.JbMess("密码修改不成功，请重试!");
+                }
             }
         }
 
@@ -524,13 +531,12 @@ namespace ElroNex.MyClass
             if (PzhInterfacClass.Call(ref cm))
             {
                 DataRow dr = _yhXml.GetXmlToDr(cm.astr_jysc_xml);
-                if (dr != null)
+                if (dr != null && PzhInterfacClass.Confirm(cm.astr_jylsh, cm.astr_jyyzm, ""))
                 {
-                    // The result is stored locally under the prescription number before the
-                    // transaction is confirmed. The confirm result is not checked here.
+                    // The result is stored locally under the prescription number once the
+                    // transaction is confirmed.
                     UpYbJs("M", drCfmx["CF_CFH"].ToString(), dr);
 
-                    PzhInterfacClass.Confirm(cm.astr_jylsh, cm.astr_jyyzm, "");
                     // The amount returned is the total cost (yka100) minus yka137. For example,
                     // 120.00 - 80.00 = 40.00. When no settlement is made, the method returns 0.
                     decimal dSe = ZnGeneral.GetValueDecimal(dr["yka100"]) - ZnGeneral.GetValueDecimal(dr["yka137"]);
@@ -550,8 +556,9 @@ namespace ElroNex.MyClass
                 }
                 else
                 {
-                    // A successful call whose response cannot be read as a row is cancelled on the
-                    // insurer side, so no unconfirmed settlement stays open.
+                    // A successful call whose response cannot be read as a row, or whose confirm
+                    // fails, is cancelled on the insurer side, so no unconfirmed settlement stays
+                    // open.
                     PzhInterfacClass.Cancel(cm.astr_jylsh, "");
                     ZnGeneral.JbMess("补偿结算不成功，请重试!");
                 }
@@ -589,16 +596,21 @@ namespace ElroNex.MyClass
             PzhCallModel cm = new PzhCallModel("12", hsKz, hsSr);
             if (PzhInterfacClass.Call(ref cm))
             {
-                // The local settlement row is deleted only when the confirm succeeds. The method
-                // still returns true once the cancel call itself succeeds.
+                // The local settlement row is deleted, and the cancel reported, only when the
+                // confirm succeeds; otherwise the cancel is withdrawn on the insurer side.
                 if (PzhInterfacClass.Confirm(cm.astr_jylsh, cm.astr_jyyzm, ""))
                 {
                     // "M" selects the outpatient settlement table, keyed by the prescription
                     // number.
                     CancelJs("M", ykc101);
+                    blSuccess = true;
+                    ZnGeneral.JbMess("取消结算成功！");
                 }
-                blSuccess = true;
-                ZnGeneral.JbMess("取消结算成功！");
+                else
+                {
+                    PzhInterfacClass.Cancel(cm.astr_jylsh, "");
+                    ZnGeneral.JbMess("取消结算不成功，请重试!");
+                }
             }
             return blSuccess;
         }
