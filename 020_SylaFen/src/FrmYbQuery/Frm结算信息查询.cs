@@ -151,7 +151,8 @@ namespace SylaFen.FrmYbQuery
                     // it replaces _dtMain.
                     var dtmp = _dtMain.Clone();
                     var s= File.ReadAllText(_strFiel,Encoding.Default);
-                    Regex r = new Regex("\".+\"", RegexOptions.Singleline);
+                    // Each quoted text is matched within its own line, up to its closing quote.
+                    Regex r = new Regex("\"[^\"\\r\\n]*\"");
                     var rcm = r.Matches(s);
                     foreach (Match rm in rcm)
                     {
