@@ -73,6 +73,7 @@ int Initialize(const char *ip, int port, int sndBuf, int recvBuf)
 {
     for (int i = 0; i < g_ninst; i++)
     {
+        if (!g_inst[i]) continue;
         freepairs(g_inst[i]->par, g_inst[i]->npar); freepairs(g_inst[i]->rpar, g_inst[i]->nrpar);
         freeset(g_inst[i]->up, g_inst[i]->nup); freeset(g_inst[i]->rs, g_inst[i]->nrs); free(g_inst[i]);
     }
@@ -87,6 +88,17 @@ int CreateInstace(void)
     if (!g_ip[0] || g_ninst >= 256) return -1;
     g_inst[g_ninst++] = calloc(1, sizeof(Inst));
     return g_ninst;
+}
+
+/* Ends one instance: its parameters and data sets are released and its handle is no longer valid. */
+int DestroyInstance(int h)
+{
+    Inst *in = get(h);
+    if (!in) return -1;
+    freepairs(in->par, in->npar); freepairs(in->rpar, in->nrpar);
+    freeset(in->up, in->nup); freeset(in->rs, in->nrs); free(in);
+    g_inst[h - 1] = NULL;
+    return 1;
 }
 
 int SetParam(int h, const char *name, const char *value)

@@ -172,6 +172,10 @@ namespace ObleNor.MyClass
 
         private void MyDestroyInstance()
         {
+            if (_iHandle > 0)
+            {
+                HnBridge.DestroyInstance(_iHandle);
+            }
         }
         private int MyLocateDataSet(string strTableName)
         {
