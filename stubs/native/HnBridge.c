@@ -68,15 +68,21 @@ static void freeset(Set *s, int n)
 
 static void freepairs(Pair *a, int n) { for (int i = 0; i < n; i++) { free(a[i].name); free(a[i].value); } free(a); }
 
+/* Ends one instance: its parameters and data sets are released and its handle is no longer valid. */
+int DestroyInstance(int h)
+{
+    Inst *in = get(h);
+    if (!in) return -1;
+    freepairs(in->par, in->npar); freepairs(in->rpar, in->nrpar);
+    freeset(in->up, in->nup); freeset(in->rs, in->nrs); free(in);
+    g_inst[h - 1] = NULL;
+    return 1;
+}
+
 /* A new initialisation (the program initialises before each function) ends the earlier instances. */
 int Initialize(const char *ip, int port, int sndBuf, int recvBuf)
 {
-    for (int i = 0; i < g_ninst; i++)
-    {
-        if (!g_inst[i]) continue;
-        freepairs(g_inst[i]->par, g_inst[i]->npar); freepairs(g_inst[i]->rpar, g_inst[i]->nrpar);
-        freeset(g_inst[i]->up, g_inst[i]->nup); freeset(g_inst[i]->rs, g_inst[i]->nrs); free(g_inst[i]);
-    }
+    for (int i = 0; i < g_ninst; i++) DestroyInstance(i + 1);
     g_ninst = 0;
     snprintf(g_ip, sizeof g_ip, "%s", ip ? ip : "");
     g_port = port;
@@ -88,17 +94,6 @@ int CreateInstace(void)
     if (!g_ip[0] || g_ninst >= 256) return -1;
     g_inst[g_ninst++] = calloc(1, sizeof(Inst));
     return g_ninst;
-}
-
-/* Ends one instance: its parameters and data sets are released and its handle is no longer valid. */
-int DestroyInstance(int h)
-{
-    Inst *in = get(h);
-    if (!in) return -1;
-    freepairs(in->par, in->npar); freepairs(in->rpar, in->nrpar);
-    freeset(in->up, in->nup); freeset(in->rs, in->nrs); free(in);
-    g_inst[h - 1] = NULL;
-    return 1;
 }
 
 int SetParam(int h, const char *name, const char *value)
